@@ -1,0 +1,200 @@
+#pragma warning disable 1591
+
+namespace Welnelio.SyreRex.DataEntity {
+
+    [global::System.Serializable()]
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
+    [global::System.Xml.Serialization.XmlRootAttribute("StatusOrderDataSet")]
+    public partial class StatusOrderDataSet : global::System.Data.DataSet {
+        private StatusOrderDetailDataTable tableStatusOrderDetail;
+        private StatusOrderDataTable tableStatusOrder;
+        private StatusOrderServiceDataTable tableStatusOrderService;
+        public StatusOrderDataSet() {
+            this.BeginInit();
+            this.InitClass();
+            this.EndInit();
+        }
+        protected StatusOrderDataSet(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : base(info, context, false) {
+            if (this.IsBinarySerialized(info, context)) {
+                this.InitVars(false);
+                return;
+            }
+            this.InitClass();
+            this.GetSerializationData(info, context);
+        }
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public StatusOrderDetailDataTable StatusOrderDetail { get { return this.tableStatusOrderDetail; } }
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public StatusOrderDataTable StatusOrder { get { return this.tableStatusOrder; } }
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public StatusOrderServiceDataTable StatusOrderService { get { return this.tableStatusOrderService; } }
+        public override global::System.Data.DataSet Clone() {
+            StatusOrderDataSet cln = ((StatusOrderDataSet)(base.Clone()));
+            cln.InitVars();
+            return cln;
+        }
+        protected override void ReadXmlSerializable(global::System.Xml.XmlReader reader) {
+            this.ReadXml(reader);
+            this.InitVars();
+        }
+        protected override global::System.Xml.Schema.XmlSchema GetSchemaSerializable() { return TypedSchema.GetSchema(this); }
+        internal void InitVars() { this.InitVars(true); }
+        internal void InitVars(bool initTable) {
+            this.tableStatusOrderDetail = ((StatusOrderDetailDataTable)(base.Tables["StatusOrderDetail"]));
+            if ((initTable == true) && (this.tableStatusOrderDetail != null)) { this.tableStatusOrderDetail.InitVars(); }
+            this.tableStatusOrder = ((StatusOrderDataTable)(base.Tables["StatusOrder"]));
+            if ((initTable == true) && (this.tableStatusOrder != null)) { this.tableStatusOrder.InitVars(); }
+            this.tableStatusOrderService = ((StatusOrderServiceDataTable)(base.Tables["StatusOrderService"]));
+            if ((initTable == true) && (this.tableStatusOrderService != null)) { this.tableStatusOrderService.InitVars(); }
+        }
+        private void InitClass() {
+            this.DataSetName = "StatusOrderDataSet";
+            this.Prefix = "";
+            this.Namespace = "http://tempuri.org/StatusOrderDataSet.xsd";
+            this.EnforceConstraints = true;
+            this.SchemaSerializationMode = global::System.Data.SchemaSerializationMode.IncludeSchema;
+            this.tableStatusOrderDetail = new StatusOrderDetailDataTable();
+            base.Tables.Add(this.tableStatusOrderDetail);
+            this.tableStatusOrder = new StatusOrderDataTable();
+            base.Tables.Add(this.tableStatusOrder);
+            this.tableStatusOrderService = new StatusOrderServiceDataTable();
+            base.Tables.Add(this.tableStatusOrderService);
+        }
+        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedDataSetSchema(global::System.Xml.Schema.XmlSchemaSet xs) { return TypedSchema.GetDataSet(new StatusOrderDataSet(), xs); }
+
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        public partial class StatusOrderDetailDataTable : global::System.Data.TypedTableBase<StatusOrderDetailRow> {
+            private global::System.Data.DataColumn columnNumber;
+            public StatusOrderDetailDataTable() {
+                this.TableName = "StatusOrderDetail";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            protected StatusOrderDetailDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : base(info, context) {
+                this.InitVars();
+            }
+            public global::System.Data.DataColumn NumberColumn { get { return this.columnNumber; } }
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count { get { return this.Rows.Count; } }
+            public StatusOrderDetailRow this[int index] { get { return ((StatusOrderDetailRow)(this.Rows[index])); } }
+            public void AddStatusOrderDetailRow(StatusOrderDetailRow row) { this.Rows.Add(row); }
+            public StatusOrderDetailRow NewStatusOrderDetailRow() { return ((StatusOrderDetailRow)(this.NewRow())); }
+            public void RemoveStatusOrderDetailRow(StatusOrderDetailRow row) { this.Rows.Remove(row); }
+            public override global::System.Data.DataTable Clone() {
+                StatusOrderDetailDataTable cln = ((StatusOrderDetailDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            protected override global::System.Data.DataTable CreateInstance() { return new StatusOrderDetailDataTable(); }
+            internal void InitVars() {
+                this.columnNumber = base.Columns["Number"];
+            }
+            private void InitClass() {
+                this.columnNumber = new global::System.Data.DataColumn("Number", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnNumber);
+            }
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new StatusOrderDetailRow(builder); }
+            protected override global::System.Type GetRowType() { return typeof(StatusOrderDetailRow); }
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) { return TypedSchema.GetTable(new StatusOrderDataSet(), "StatusOrderDetailDataTable", xs); }
+        }
+
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        public partial class StatusOrderDataTable : global::System.Data.TypedTableBase<StatusOrderRow> {
+            public StatusOrderDataTable() {
+                this.TableName = "StatusOrder";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            protected StatusOrderDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : base(info, context) {
+                this.InitVars();
+            }
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count { get { return this.Rows.Count; } }
+            public StatusOrderRow this[int index] { get { return ((StatusOrderRow)(this.Rows[index])); } }
+            public void AddStatusOrderRow(StatusOrderRow row) { this.Rows.Add(row); }
+            public StatusOrderRow NewStatusOrderRow() { return ((StatusOrderRow)(this.NewRow())); }
+            public void RemoveStatusOrderRow(StatusOrderRow row) { this.Rows.Remove(row); }
+            public override global::System.Data.DataTable Clone() {
+                StatusOrderDataTable cln = ((StatusOrderDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            protected override global::System.Data.DataTable CreateInstance() { return new StatusOrderDataTable(); }
+            internal void InitVars() {
+            }
+            private void InitClass() {
+            }
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new StatusOrderRow(builder); }
+            protected override global::System.Type GetRowType() { return typeof(StatusOrderRow); }
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) { return TypedSchema.GetTable(new StatusOrderDataSet(), "StatusOrderDataTable", xs); }
+        }
+
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        public partial class StatusOrderServiceDataTable : global::System.Data.TypedTableBase<StatusOrderServiceRow> {
+            public StatusOrderServiceDataTable() {
+                this.TableName = "StatusOrderService";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            protected StatusOrderServiceDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : base(info, context) {
+                this.InitVars();
+            }
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count { get { return this.Rows.Count; } }
+            public StatusOrderServiceRow this[int index] { get { return ((StatusOrderServiceRow)(this.Rows[index])); } }
+            public void AddStatusOrderServiceRow(StatusOrderServiceRow row) { this.Rows.Add(row); }
+            public StatusOrderServiceRow NewStatusOrderServiceRow() { return ((StatusOrderServiceRow)(this.NewRow())); }
+            public void RemoveStatusOrderServiceRow(StatusOrderServiceRow row) { this.Rows.Remove(row); }
+            public override global::System.Data.DataTable Clone() {
+                StatusOrderServiceDataTable cln = ((StatusOrderServiceDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            protected override global::System.Data.DataTable CreateInstance() { return new StatusOrderServiceDataTable(); }
+            internal void InitVars() {
+            }
+            private void InitClass() {
+            }
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new StatusOrderServiceRow(builder); }
+            protected override global::System.Type GetRowType() { return typeof(StatusOrderServiceRow); }
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) { return TypedSchema.GetTable(new StatusOrderDataSet(), "StatusOrderServiceDataTable", xs); }
+        }
+
+        public partial class StatusOrderDetailRow : global::System.Data.DataRow {
+            private StatusOrderDetailDataTable tableStatusOrderDetail;
+            internal StatusOrderDetailRow(global::System.Data.DataRowBuilder rb) : base(rb) { this.tableStatusOrderDetail = ((StatusOrderDetailDataTable)(this.Table)); }
+            public int Number {
+                get {
+                    try { return ((int)(this[this.tableStatusOrderDetail.NumberColumn])); }
+                    catch (global::System.InvalidCastException e) { throw new global::System.Data.StrongTypingException("The value for column \'Number\' in table \'StatusOrderDetail\' is DBNull.", e); }
+                }
+                set { this[this.tableStatusOrderDetail.NumberColumn] = value; }
+            }
+            public bool IsNumberNull() { return this.IsNull(this.tableStatusOrderDetail.NumberColumn); }
+            public void SetNumberNull() { this[this.tableStatusOrderDetail.NumberColumn] = global::System.Convert.DBNull; }
+        }
+
+        public partial class StatusOrderRow : global::System.Data.DataRow {
+            private StatusOrderDataTable tableStatusOrder;
+            internal StatusOrderRow(global::System.Data.DataRowBuilder rb) : base(rb) { this.tableStatusOrder = ((StatusOrderDataTable)(this.Table)); }
+        }
+
+        public partial class StatusOrderServiceRow : global::System.Data.DataRow {
+            private StatusOrderServiceDataTable tableStatusOrderService;
+            internal StatusOrderServiceRow(global::System.Data.DataRowBuilder rb) : base(rb) { this.tableStatusOrderService = ((StatusOrderServiceDataTable)(this.Table)); }
+        }
+    }
+}
+
+#pragma warning restore 1591

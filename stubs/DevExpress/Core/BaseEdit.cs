@@ -1,0 +1,134 @@
+// Stand-in for DevExpress.XtraEditors base controls: BaseControl, BaseEdit (EditValue, Properties), XtraForm, XtraUserControl.
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using DevExpress.LookAndFeel;
+using DevExpress.Utils;
+using DevExpress.Utils.Menu;
+using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraEditors.Registrator;
+
+namespace DevExpress.XtraEditors
+{
+    // What an editor's StyleController may be (the layout control implements it).
+    public interface IStyleController { }
+
+    public partial class BaseControl : Control
+    {
+        private static ToolTip toolTips;
+        private string toolTip = "";
+        private readonly UserLookAndFeel lookAndFeel = new UserLookAndFeel();
+        [DefaultValue("")]
+        public virtual string ToolTip
+        {
+            get { return toolTip; }
+            set { toolTip = value ?? ""; if (toolTips == null) toolTips = new ToolTip(); toolTips.SetToolTip(this, toolTip); }
+        }
+        public IStyleController StyleController { get; set; }
+        public IDXMenuManager MenuManager { get; set; }
+        public UserLookAndFeel LookAndFeel { get { return lookAndFeel; } }
+        protected static void SetChildToolTip(Control c, string text) { if (toolTips == null) toolTips = new ToolTip(); toolTips.SetToolTip(c, text); }
+    }
+
+    public partial class BaseStyleControl : BaseControl
+    {
+        private readonly AppearanceObject appearance = new AppearanceObject();
+        public BaseStyleControl() { appearance.Bind(this); }
+        public AppearanceObject Appearance { get { return appearance; } }
+    }
+
+    // An editor: holds EditValue, shows it through its Properties (a RepositoryItem shared with grid cells and bar items).
+    public partial class BaseEdit : BaseControl
+    {
+        private RepositoryItem properties;
+        private object editValue;
+        private bool updating;
+
+        public BaseEdit()
+        {
+            RepositoryItem item = EditorRegistrationInfo.Default.CreateRepositoryItem(EditorTypeName);
+            AttachProperties(item ?? new RepositoryItem());
+            SetStyle(ControlStyles.Selectable, true);
+        }
+
+        public virtual string EditorTypeName { get { return "BaseEdit"; } }
+
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+        public RepositoryItem Properties { get { return properties; } }
+
+        // Makes this editor use the given settings (an in-place editor shares its column's or bar item's RepositoryItem).
+        public void AttachProperties(RepositoryItem item)
+        {
+            if (properties != null) properties.PropertiesChanged -= OnPropertiesChangedHandler;
+            properties = item;
+            properties.PropertiesChanged += OnPropertiesChangedHandler;
+            OnPropertiesChanged();
+        }
+        private void OnPropertiesChangedHandler(object sender, EventArgs e) { OnPropertiesChanged(); }
+        protected virtual void OnPropertiesChanged() { properties.Appearance.ApplyTo(this); UpdateDisplayText(); }
+
+        public event EventHandler EditValueChanged { add { properties.EditValueChanged += value; } remove { properties.EditValueChanged -= value; } }
+        public event EventHandler EditValueChanging;
+
+        [Bindable(true), DefaultValue(null)]
+        public virtual object EditValue
+        {
+            get { return editValue; }
+            set
+            {
+                if (Equals(editValue, value) && (editValue == null) == (value == null)) return;
+                editValue = value;
+                if (EditValueChanging != null) EditValueChanging(this, EventArgs.Empty);
+                if (!updating) UpdateDisplayText();
+                OnEditValueChanged();
+            }
+        }
+
+        // Sets the value from what the user typed, without rewriting the text being typed.
+        protected void SetEditValueFromUser(object value)
+        {
+            updating = true;
+            try { EditValue = value; } finally { updating = false; }
+        }
+
+        protected virtual void OnEditValueChanged() { properties.RaiseEditValueChanged(this); }
+
+        public bool IsEditorActive { get { return ContainsFocus; } }
+        public virtual bool ReadOnly { get { return properties.ReadOnly; } set { properties.ReadOnly = value; } }
+
+        // The text the editor shows for its EditValue (formats, NullText, CustomDisplayText).
+        public virtual string DisplayText { get { return properties.GetDisplayText(this, properties.DisplayFormat, EditValue); } }
+
+        public virtual void UpdateDisplayText() { OnUpdateDisplayText(DisplayText); }
+        protected virtual void OnUpdateDisplayText(string text) { if (base.Text != text) base.Text = text; }
+
+        public override string Text
+        {
+            get { return DisplayText; }
+            set { EditValue = value; }
+        }
+
+        public virtual void SelectAll() { }
+        public virtual bool DoValidate() { return true; }
+        public virtual void Reset() { EditValue = null; }
+    }
+
+    public partial class XtraForm : Form
+    {
+        private readonly AppearanceObject appearance = new AppearanceObject();
+        private readonly UserLookAndFeel lookAndFeel = new UserLookAndFeel();
+        public XtraForm() { appearance.Bind(this); }
+        public AppearanceObject Appearance { get { return appearance; } }
+        public UserLookAndFeel LookAndFeel { get { return lookAndFeel; } }
+    }
+
+    public partial class XtraUserControl : UserControl
+    {
+        private readonly AppearanceObject appearance = new AppearanceObject();
+        private readonly UserLookAndFeel lookAndFeel = new UserLookAndFeel();
+        public XtraUserControl() { appearance.Bind(this); }
+        public AppearanceObject Appearance { get { return appearance; } }
+        public UserLookAndFeel LookAndFeel { get { return lookAndFeel; } }
+    }
+}

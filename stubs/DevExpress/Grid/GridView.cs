@@ -1,0 +1,909 @@
+// Stand-in for DevExpress.XtraGrid.Views.Grid.GridView: rows of the data source shown through its columns on a DataGridView.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.Drawing.Printing;
+using System.Linq;
+using System.Windows.Forms;
+using System.Xml.Linq;
+using DevExpress.Data;
+using DevExpress.Utils;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Base;
+using DevExpress.XtraGrid.Views.Grid.ViewInfo;
+
+namespace DevExpress.XtraGrid.Views.Grid
+{
+    // Row handles are indexes into the bound list as shown (sorted/filtered); GetDataRow gives DataRowView.Row.
+    public partial class GridView : ColumnView
+    {
+        private readonly Panel host = new Panel();
+        private readonly Label captionLabel = new Label { Dock = DockStyle.Top, Height = 20, TextAlign = ContentAlignment.MiddleCenter, Visible = false };
+        protected readonly Panel bandHeader = new Panel { Dock = DockStyle.Top, Visible = false };
+        private readonly Panel footer = new Panel { Dock = DockStyle.Bottom, Height = 22, Visible = false };
+        internal readonly DataGridView grid = new DataGridView();
+        private object source;
+        private string member = "";
+        private IList list;
+        private PropertyDescriptorCollection props;
+        private int lastFocused = GridControl.InvalidRowHandle, fallbackFocus, expandedRow = GridControl.InvalidRowHandle;
+        private GridView[] detailViews;
+        private GridColumn focusedColumn;
+        private bool building, settingValue;
+        private BaseEdit editor;
+        private GridColumn editColumn;
+        private int editRow;
+        private object editOriginal;
+
+        public GridView() : this(null) { }
+        public GridView(GridControl ownerGrid)
+        {
+            grid.Dock = DockStyle.Fill;
+            grid.AutoGenerateColumns = false;
+            grid.AllowUserToDeleteRows = false;
+            grid.AllowUserToResizeRows = false;
+            grid.AllowUserToOrderColumns = true;
+            grid.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
+            grid.MultiSelect = false;
+            grid.EditMode = DataGridViewEditMode.EditOnKeystrokeOrF2;
+            grid.BackgroundColor = SystemColors.Window;
+            grid.BorderStyle = BorderStyle.None;
+            grid.RowHeadersWidth = 24;
+            grid.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            host.Controls.Add(grid);
+            host.Controls.Add(bandHeader);
+            host.Controls.Add(captionLabel);
+            host.Controls.Add(footer);
+            footer.Paint += PaintFooter;
+            bandHeader.Paint += delegate(object s, PaintEventArgs e) { PaintBands(e.Graphics); };
+            HookGrid();
+            if (ownerGrid != null) GridControl = ownerGrid;
+        }
+
+        internal override Control HostControl { get { return host; } }
+        internal string LevelName { get; set; }
+
+        public GridOptionsView OptionsView { get { return OptionsViewCore; } }
+        protected virtual GridOptionsView OptionsViewCore { get { return optionsView ?? (optionsView = new GridOptionsView()); } }
+        private GridOptionsView optionsView;
+        public GridOptionsSelection OptionsSelection { get; } = new GridOptionsSelection();
+        public GridOptionsDetail OptionsDetail { get; } = new GridOptionsDetail();
+        public GridOptionsFilter OptionsFilter { get; } = new GridOptionsFilter();
+        public GridOptionsPrint OptionsPrint { get; } = new GridOptionsPrint();
+        public GridOptionsBehavior OptionsBehavior { get; } = new GridOptionsBehavior();
+        public GridOptionsCustomization OptionsCustomization { get; } = new GridOptionsCustomization();
+        public GridOptionsNavigation OptionsNavigation { get; } = new GridOptionsNavigation();
+        public GridOptionsMenu OptionsMenu { get; } = new GridOptionsMenu();
+        public GridViewAppearances Appearance { get; } = new GridViewAppearances();
+        public GridViewAppearances AppearancePrint { get; } = new GridViewAppearances();
+        public DrawFocusRectStyle FocusRectStyle { get; set; }
+        public ShowButtonModeEnum ShowButtonMode { get; set; }
+        public Rectangle CustomizationFormBounds { get; set; }
+        public int LevelIndent { get; set; } = -1;
+        public int GroupCount { get; set; }
+        public string GroupPanelText { get; set; }
+        public int RowHeight { get { return grid.RowTemplate.Height; } set { if (value > 0) { grid.RowTemplate.Height = value; foreach (DataGridViewRow r in grid.Rows) r.Height = value; } } }
+        public override string ViewCaption { get { return captionLabel.Text; } set { captionLabel.Text = value ?? ""; } }
+        public int SourceRowHandle { get; internal set; } = GridControl.InvalidRowHandle;
+        public GridView MasterView { get; internal set; }
+        public override BaseView ParentView { get { return MasterView; } }
+        public BaseEdit ActiveEditor { get { return editor; } }
+        public bool IsEditing { get { return editor != null || grid.IsCurrentCellInEditMode; } }
+        public object EditingValue
+        {
+            get { return editor != null ? editor.EditValue : grid.IsCurrentCellInEditMode ? grid.EditingControl?.Text : null; }
+            set { if (editor != null) editor.EditValue = value; else if (grid.EditingControl != null) grid.EditingControl.Text = Convert.ToString(value); }
+        }
+        public object DataSource { get { return source; } }
+        public GridColumnReadOnlyCollection VisibleColumns { get { return new GridColumnReadOnlyCollection(OrderedVisibleColumns()); } }
+
+        public event CellValueChangedEventHandler CellValueChanged;
+        public event CellValueChangedEventHandler CellValueChanging;
+        public event FocusedRowChangedEventHandler FocusedRowChanged;
+        public event EventHandler FocusedColumnChanged;
+        public event RowCellClickEventHandler RowCellClick;
+        public event RowClickEventHandler RowClick;
+        public event RowStyleEventHandler RowStyle;
+        public event RowCellStyleEventHandler RowCellStyle;
+        public event ValidateRowEventHandler ValidateRow;
+        public event InvalidRowExceptionEventHandler InvalidRowException;
+        public event EventHandler ShownEditor;
+        public event CancelEventHandler ShowingEditor;
+        public event EventHandler HiddenEditor;
+
+        // ---- data ----
+        internal override void Bind(object dataSource, string dataMember)
+        {
+            HideEditor(false);
+            if (list is IBindingList) ((IBindingList)list).ListChanged -= OnListChanged;
+            source = dataSource; member = dataMember ?? "";
+            list = null; props = null;
+            try { if (source != null) list = ListBindingHelper.GetList(source, member) as IList; } catch (ArgumentException) { }
+            if (list is IBindingList) ((IBindingList)list).ListChanged += OnListChanged;
+            try { grid.DataSource = null; grid.DataMember = member; grid.DataSource = source; }
+            catch (ArgumentException) { grid.DataSource = null; }
+            fallbackFocus = 0;
+            Rebuild();
+            CheckFocus();
+        }
+
+        private void OnListChanged(object sender, ListChangedEventArgs e)
+        {
+            if (e.ListChangedType == ListChangedType.Reset || e.ListChangedType == ListChangedType.PropertyDescriptorAdded
+                || e.ListChangedType == ListChangedType.PropertyDescriptorChanged || e.ListChangedType == ListChangedType.PropertyDescriptorDeleted) props = null;
+            footer.Invalidate();
+            if (expandedRow >= RowCount) CollapseAllDetails();
+            CheckFocus();
+        }
+
+        private PropertyDescriptorCollection Props
+        {
+            get { if (props == null && list != null) props = ListBindingHelper.GetListItemProperties(list); return props; }
+        }
+        private PropertyDescriptor Prop(string field) { return Props == null || string.IsNullOrEmpty(field) ? null : Props.Find(field, true); }
+        internal override Type GetFieldType(string fieldName) { PropertyDescriptor p = Prop(fieldName); return p == null ? typeof(object) : p.PropertyType; }
+
+        private CurrencyManager Cm
+        {
+            get
+            {
+                if (source == null) return null;
+                BindingContext bc = grid.DataSource != null ? grid.BindingContext : null;
+                if (bc != null) try { return (CurrencyManager)bc[source, member]; } catch (ArgumentException) { }
+                return source is BindingSource && member.Length == 0 ? ((BindingSource)source).CurrencyManager : null;
+            }
+        }
+
+        public int RowCount { get { return list == null ? 0 : list.Count; } }
+        public int DataRowCount { get { return RowCount; } }
+        public bool IsValidRowHandle(int rowHandle) { return rowHandle >= 0 && rowHandle < RowCount; }
+        public bool IsDataRow(int rowHandle) { return IsValidRowHandle(rowHandle); }
+        public bool IsNewItemRow(int rowHandle) { return rowHandle == GridControl.NewItemRowHandle; }
+        public bool IsGroupRow(int rowHandle) { return false; }
+        public int GetDataSourceRowIndex(int rowHandle) { return rowHandle; }
+        public int GetRowHandle(int dataSourceIndex) { return dataSourceIndex; }
+        public int GetVisibleRowHandle(int visibleIndex) { return visibleIndex; }
+
+        public object GetRow(int rowHandle) { return IsValidRowHandle(rowHandle) ? list[rowHandle] : null; }
+        public DataRow GetDataRow(int rowHandle) { DataRowView v = GetRow(rowHandle) as DataRowView; return v == null ? null : v.Row; }
+        public object GetFocusedRow() { return GetRow(FocusedRowHandle); }
+        public DataRow GetFocusedDataRow() { return GetDataRow(FocusedRowHandle); }
+        public object GetRowCellValue(int rowHandle, GridColumn column) { return column == null ? null : GetRowCellValue(rowHandle, column.FieldName); }
+        public object GetRowCellValue(int rowHandle, string fieldName)
+        {
+            object row = GetRow(rowHandle);
+            PropertyDescriptor p = Prop(fieldName);
+            return row == null || p == null ? null : p.GetValue(row);
+        }
+        public object GetFocusedRowCellValue(GridColumn column) { return GetRowCellValue(FocusedRowHandle, column); }
+        public object GetFocusedRowCellValue(string fieldName) { return GetRowCellValue(FocusedRowHandle, fieldName); }
+        public string GetRowCellDisplayText(int rowHandle, GridColumn column) { return column == null ? "" : DisplayText(column, GetRowCellValue(rowHandle, column)); }
+        public string GetRowCellDisplayText(int rowHandle, string fieldName) { return GetRowCellDisplayText(rowHandle, Columns[fieldName]); }
+        public string GetFocusedRowCellDisplayText(GridColumn column) { return GetRowCellDisplayText(FocusedRowHandle, column); }
+
+        public void SetRowCellValue(int rowHandle, GridColumn column, object value)
+        {
+            object row = GetRow(rowHandle);
+            PropertyDescriptor p = column == null ? null : Prop(column.FieldName);
+            if (row == null || p == null) return;
+            if (value == null && row is DataRowView) value = DBNull.Value;
+            settingValue = true;
+            try { p.SetValue(row, value); } finally { settingValue = false; }
+            if (rowHandle < grid.Rows.Count) grid.InvalidateRow(rowHandle);
+            footer.Invalidate();
+            if (CellValueChanged != null) CellValueChanged(this, new CellValueChangedEventArgs(rowHandle, column, value));
+        }
+        public void SetRowCellValue(int rowHandle, string fieldName, object value) { SetRowCellValue(rowHandle, Columns[fieldName], value); }
+        public void SetFocusedRowCellValue(GridColumn column, object value) { SetRowCellValue(FocusedRowHandle, column, value); }
+        public void SetFocusedRowCellValue(string fieldName, object value) { SetRowCellValue(FocusedRowHandle, fieldName, value); }
+
+        // ---- focus and selection ----
+        public int FocusedRowHandle
+        {
+            get
+            {
+                int n = RowCount;
+                if (n == 0) return GridControl.InvalidRowHandle;
+                CurrencyManager cm = grid.DataSource != null && grid.BindingContext != null ? Cm : null;
+                int p = cm != null ? cm.Position : fallbackFocus;
+                return p < 0 ? GridControl.InvalidRowHandle : Math.Min(p, n - 1);
+            }
+            set
+            {
+                if (!IsValidRowHandle(value)) return;
+                fallbackFocus = value;
+                int col = grid.CurrentCell != null ? grid.CurrentCell.ColumnIndex : FirstFocusableColumn();
+                try
+                {
+                    if (value < grid.Rows.Count && col >= 0) grid.CurrentCell = grid[col, value];
+                    else { CurrencyManager cm = Cm; if (cm != null) cm.Position = value; }
+                }
+                catch (InvalidOperationException) { }
+                CheckFocus();
+            }
+        }
+
+        public GridColumn FocusedColumn
+        {
+            get { return grid.CurrentCell != null ? ColumnAt(grid.CurrentCell.ColumnIndex) : focusedColumn; }
+            set
+            {
+                focusedColumn = value;
+                int c = DgvIndex(value), r = grid.CurrentCell != null ? grid.CurrentCell.RowIndex : FocusedRowHandle;
+                if (c >= 0 && r >= 0 && r < grid.Rows.Count) try { grid.CurrentCell = grid[c, r]; } catch (InvalidOperationException) { }
+                if (FocusedColumnChanged != null) FocusedColumnChanged(this, EventArgs.Empty);
+            }
+        }
+
+        private void CheckFocus()
+        {
+            int f = FocusedRowHandle;
+            if (f == lastFocused) return;
+            int prev = lastFocused;
+            lastFocused = f;
+            if (FocusedRowChanged != null) FocusedRowChanged(this, new FocusedRowChangedEventArgs(prev, f));
+            if (expandedRow >= 0 && f >= 0 && f != expandedRow) ExpandMasterRow(f);
+            if (GridControl != null && GridControl.MainView == this) GridControl.Navigator.UpdateText();
+        }
+
+        public void MoveFirst() { FocusedRowHandle = 0; }
+        public void MoveLast() { FocusedRowHandle = RowCount - 1; }
+        public void MoveNext() { FocusedRowHandle = Math.Min(FocusedRowHandle + 1, RowCount - 1); }
+        public void MovePrev() { FocusedRowHandle = Math.Max(FocusedRowHandle - 1, 0); }
+        public void MoveNextPage() { FocusedRowHandle = Math.Min(FocusedRowHandle + PageRows, RowCount - 1); }
+        public void MovePrevPage() { FocusedRowHandle = Math.Max(FocusedRowHandle - PageRows, 0); }
+        public void MoveBy(int delta) { FocusedRowHandle = Math.Max(0, Math.Min(FocusedRowHandle + delta, RowCount - 1)); }
+        private int PageRows { get { return Math.Max(1, grid.DisplayedRowCount(false)); } }
+
+        public int[] GetSelectedRows()
+        {
+            SortedSet<int> rows = new SortedSet<int>();
+            foreach (DataGridViewRow r in grid.SelectedRows) if (IsValidRowHandle(r.Index)) rows.Add(r.Index);
+            foreach (DataGridViewCell c in grid.SelectedCells) if (IsValidRowHandle(c.RowIndex)) rows.Add(c.RowIndex);
+            if (rows.Count == 0 && IsValidRowHandle(FocusedRowHandle)) rows.Add(FocusedRowHandle);
+            return rows.ToArray();
+        }
+        public int SelectedRowsCount { get { return GetSelectedRows().Length; } }
+        public void SelectRow(int rowHandle) { if (rowHandle >= 0 && rowHandle < grid.Rows.Count) grid.Rows[rowHandle].Selected = true; }
+        public void UnselectRow(int rowHandle) { if (rowHandle >= 0 && rowHandle < grid.Rows.Count) grid.Rows[rowHandle].Selected = false; }
+        public void ClearSelection() { grid.ClearSelection(); }
+        public void SelectAll() { if (grid.MultiSelect) grid.SelectAll(); }
+        public void SelectCell(int rowHandle, GridColumn column)
+        {
+            FocusedRowHandle = rowHandle;
+            if (column != null) FocusedColumn = column;
+            SelectRow(rowHandle);
+        }
+        public bool IsRowSelected(int rowHandle) { return Array.IndexOf(GetSelectedRows(), rowHandle) >= 0; }
+
+        // ---- rows ----
+        public void AddNewRow()
+        {
+            CloseEditor();
+            CurrencyManager cm = Cm;
+            try
+            {
+                if (cm != null) cm.AddNew();
+                else if (list is IBindingList && ((IBindingList)list).AllowNew) ((IBindingList)list).AddNew();
+                else return;
+            }
+            catch (Exception ex) when (ex is InvalidOperationException || ex is NotSupportedException || ex is DataException) { return; }
+            FocusedRowHandle = RowCount - 1;
+            footer.Invalidate();
+        }
+
+        public void DeleteRow(int rowHandle)
+        {
+            if (!IsValidRowHandle(rowHandle)) return;
+            HideEditor(false);
+            if (grid.IsCurrentCellInEditMode) grid.CancelEdit();
+            CurrencyManager cm = Cm;
+            if (cm != null) cm.RemoveAt(rowHandle); else list.RemoveAt(rowHandle);
+            footer.Invalidate();
+            CheckFocus();
+        }
+        public void DeleteSelectedRows() { int[] rows = GetSelectedRows(); for (int i = rows.Length - 1; i >= 0; i--) DeleteRow(rows[i]); }
+
+        public bool UpdateCurrentRow()
+        {
+            CloseEditor();
+            try
+            {
+                if (grid.IsCurrentCellInEditMode) grid.EndEdit();
+                CurrencyManager cm = Cm;
+                if (cm != null) cm.EndCurrentEdit();
+                else { IEditableObject o = GetFocusedRow() as IEditableObject; if (o != null) o.EndEdit(); }
+            }
+            catch (Exception ex) when (ex is DataException || ex is ArgumentException || ex is InvalidOperationException)
+            {
+                return RaiseInvalidRow(FocusedRowHandle, ex.Message);
+            }
+            footer.Invalidate();
+            return true;
+        }
+        public void CancelUpdateCurrentRow()
+        {
+            HideEditor(false);
+            if (grid.IsCurrentCellInEditMode) grid.CancelEdit();
+            CurrencyManager cm = Cm;
+            if (cm != null) cm.CancelCurrentEdit();
+            footer.Invalidate();
+        }
+
+        public override void RefreshData()
+        {
+            CurrencyManager cm = Cm;
+            if (cm != null) cm.Refresh();
+            grid.Invalidate();
+            footer.Invalidate();
+            CheckFocus();
+        }
+        public void RefreshRow(int rowHandle) { if (rowHandle >= 0 && rowHandle < grid.Rows.Count) grid.InvalidateRow(rowHandle); footer.Invalidate(); }
+        public void InvalidateRow(int rowHandle) { RefreshRow(rowHandle); }
+        public void InvalidateRows() { grid.Invalidate(); }
+        public override void LayoutChanged() { Rebuild(); }
+        internal override void InvalidateView() { grid.Invalidate(); footer.Invalidate(); }
+
+        // Grouping shows the rows ordered by the group columns; there are no group rows to expand.
+        public void ExpandAllGroups() { }
+        public void CollapseAllGroups() { }
+        public void ClearColumnsFilter() { }
+        public void ClearSorting() { SortInfo.Clear(); }
+        public string ActiveFilterString { get { return ""; } set { } }
+
+        public void SetColumnError(GridColumn column, string errorText)
+        {
+            DataRow row = GetFocusedDataRow();
+            if (row == null) return;
+            if (column == null) row.RowError = errorText ?? ""; else if (row.Table.Columns.Contains(column.FieldName)) row.SetColumnError(column.FieldName, errorText ?? "");
+            grid.Invalidate();
+        }
+        public void ClearColumnErrors() { DataRow row = GetFocusedDataRow(); if (row != null) row.ClearErrors(); grid.Invalidate(); }
+
+        public GridHitInfo CalcHitInfo(Point pt)
+        {
+            DataGridView.HitTestInfo h = grid.HitTest(pt.X, pt.Y);
+            GridHitInfo info = new GridHitInfo { HitPoint = pt, Column = ColumnAt(h.ColumnIndex) };
+            info.RowHandle = h.RowIndex >= 0 && h.RowIndex < RowCount ? h.RowIndex : h.RowIndex >= 0 ? GridControl.NewItemRowHandle : GridControl.InvalidRowHandle;
+            info.InRow = h.RowIndex >= 0;
+            info.InRowCell = h.Type == DataGridViewHitTestType.Cell && h.RowIndex >= 0;
+            info.InColumn = h.Type == DataGridViewHitTestType.ColumnHeader;
+            return info;
+        }
+        public GridHitInfo CalcHitInfo(int x, int y) { return CalcHitInfo(new Point(x, y)); }
+
+        public void BestFitColumns()
+        {
+            foreach (DataGridViewColumn dc in grid.Columns) BestFit(dc);
+        }
+        internal void BestFitColumn(GridColumn column) { int i = DgvIndex(column); if (i >= 0) BestFit(grid.Columns[i]); }
+        private void BestFit(DataGridViewColumn dc)
+        {
+            int w = Math.Max(30, dc.GetPreferredWidth(DataGridViewAutoSizeColumnMode.AllCells, true));
+            if (dc.Tag is GridColumn) ((GridColumn)dc.Tag).SetWidthSilently(w);
+            if (grid.AutoSizeColumnsMode == DataGridViewAutoSizeColumnsMode.Fill) dc.FillWeight = w; else dc.Width = w;
+        }
+
+        // ---- master-detail: one master row at a time shows the child rows of its relations below the grid ----
+        public void ExpandMasterRow(int rowHandle) { ExpandMasterRow(rowHandle, 0); }
+        public void ExpandMasterRow(int rowHandle, int relationIndex)
+        {
+            GridControl gc = GridControl;
+            DataRowView row = GetRow(rowHandle) as DataRowView;
+            GridLevelNodeCollection nodes = gc == null ? null : gc.LevelTree.NodesOf(this, gc.MainView);
+            if (row == null || nodes == null || nodes.Count == 0) return;
+            GridView[] views = new GridView[nodes.Count];
+            List<GridView> shown = new List<GridView>();
+            for (int i = 0; i < nodes.Count; i++)
+            {
+                GridLevelNode n = nodes[i];
+                if (string.IsNullOrEmpty(n.RelationName) || !row.Row.Table.ChildRelations.Contains(n.RelationName)) continue;
+                GridView t = n.LevelTemplate as GridView;
+                if (t == null) { t = new GridView(); n.LevelTemplate = t; }
+                t.GridControl = gc;
+                t.MasterView = this;
+                t.SourceRowHandle = rowHandle;
+                t.LevelName = n.RelationName;
+                t.Bind(row.CreateChildView(n.RelationName), "");
+                views[i] = t;
+                shown.Add(t);
+            }
+            if (shown.Count == 0) return;
+            expandedRow = rowHandle;
+            detailViews = views;
+            gc.ShowDetails(shown);
+            grid.InvalidateRow(rowHandle);
+        }
+        public void CollapseMasterRow(int rowHandle) { if (rowHandle == expandedRow) CollapseAllDetails(); }
+        public void CollapseAllDetails()
+        {
+            if (expandedRow == GridControl.InvalidRowHandle) return;
+            expandedRow = GridControl.InvalidRowHandle;
+            detailViews = null;
+            if (GridControl != null) GridControl.ShowDetails(null);
+            grid.Invalidate();
+        }
+        public bool GetMasterRowExpanded(int rowHandle) { return rowHandle == expandedRow; }
+        public void SetMasterRowExpanded(int rowHandle, bool expanded) { if (expanded) ExpandMasterRow(rowHandle); else CollapseMasterRow(rowHandle); }
+        public BaseView GetDetailView(int rowHandle, int relationIndex)
+        {
+            return rowHandle == expandedRow && detailViews != null && relationIndex >= 0 && relationIndex < detailViews.Length ? detailViews[relationIndex] : null;
+        }
+        public BaseView GetVisibleDetailView(int rowHandle) { return rowHandle == expandedRow && detailViews != null ? detailViews.FirstOrDefault(v => v != null) : null; }
+        private bool HasDetails { get { GridControl gc = GridControl; GridLevelNodeCollection n = gc == null ? null : gc.LevelTree.NodesOf(this, gc.MainView); return n != null && n.Count > 0 && OptionsDetail.EnableMasterViewMode; } }
+
+        // ---- editing ----
+        private bool CanEdit(GridColumn c)
+        {
+            if (c == null || !OptionsBehavior.Editable || !c.OptionsColumn.AllowEdit || c.OptionsColumn.ReadOnly || OptionsBehavior.ReadOnly) return false;
+            if (c.ColumnEdit != null && c.ColumnEdit.ReadOnly) return false;
+            PropertyDescriptor p = Prop(c.FieldName);
+            return p == null || !p.IsReadOnly;
+        }
+
+        public void ShowEditor()
+        {
+            if (grid.CurrentCell == null || editor != null || grid.IsCurrentCellInEditMode) return;
+            try { grid.BeginEdit(true); } catch (InvalidOperationException) { }
+        }
+
+        private void ShowInplaceEditor(int row, GridColumn column)
+        {
+            CancelEventArgs ce = new CancelEventArgs();
+            if (ShowingEditor != null) ShowingEditor(this, ce);
+            if (ce.Cancel) return;
+            HideEditor(true);
+            BaseEdit ed = column.ColumnEdit.CreateEditor();
+            int ci = DgvIndex(column);
+            if (ed == null || ci < 0) return;
+            editColumn = column; editRow = row;
+            object v = GetRowCellValue(row, column);
+            editOriginal = v is DBNull ? null : v;
+            ed.EditValue = editOriginal;
+            ed.Bounds = grid.GetCellDisplayRectangle(ci, row, false);
+            ed.EditValueChanged += delegate { if (editor == ed && CellValueChanging != null) CellValueChanging(this, new CellValueChangedEventArgs(editRow, editColumn, ed.EditValue)); };
+            ed.KeyDown += delegate(object s, KeyEventArgs e)
+            {
+                if (e.KeyCode == Keys.Enter || e.KeyCode == Keys.Tab) { e.Handled = true; CloseEditor(); grid.Focus(); }
+                else if (e.KeyCode == Keys.Escape) { e.Handled = true; HideEditor(false); grid.Focus(); }
+            };
+            ed.Leave += delegate { if (editor == ed) CloseEditor(); };
+            editor = ed;
+            grid.Controls.Add(ed);
+            ed.Focus();
+            if (ShownEditor != null) ShownEditor(this, EventArgs.Empty);
+        }
+
+        // Writes the open editor's value to the row (raises CellValueChanged when it differs).
+        public bool PostEditor()
+        {
+            if (editor != null)
+            {
+                object v = editor.EditValue;
+                if (!Equals(v, editOriginal)) { editOriginal = v; SetRowCellValue(editRow, editColumn, v); }
+                return true;
+            }
+            if (grid.IsCurrentCellInEditMode && grid.IsCurrentCellDirty) return grid.CommitEdit(DataGridViewDataErrorContexts.Commit);
+            return true;
+        }
+        public void CloseEditor() { PostEditor(); HideEditor(false); if (grid.IsCurrentCellInEditMode) try { grid.EndEdit(); } catch (InvalidOperationException) { } }
+        public void HideEditor() { HideEditor(false); if (grid.IsCurrentCellInEditMode) grid.CancelEdit(); }
+        private void HideEditor(bool post)
+        {
+            if (editor == null) return;
+            if (post) PostEditor();
+            BaseEdit ed = editor;
+            editor = null;
+            grid.Controls.Remove(ed);
+            ed.Dispose();
+            if (HiddenEditor != null) HiddenEditor(this, EventArgs.Empty);
+        }
+
+        private bool RaiseInvalidRow(int rowHandle, string error)
+        {
+            InvalidRowExceptionEventArgs e = new InvalidRowExceptionEventArgs(rowHandle, GetRow(rowHandle), error);
+            if (InvalidRowException != null) InvalidRowException(this, e);
+            if (e.ExceptionMode == ExceptionMode.DisplayError) MessageBox.Show(grid.FindForm(), e.ErrorText, e.WindowCaption, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            else if (e.ExceptionMode == ExceptionMode.ThrowException) throw new DataException(e.ErrorText);
+            return e.ExceptionMode == ExceptionMode.Ignore;
+        }
+
+        // ---- columns on the DataGridView ----
+        internal override void OnColumnsChanged() { if (!building) Rebuild(); }
+        internal override void OnSortChanged() { if (!building && !IsInitializing) ApplySort(); }
+        internal override void OnColumnOptionsChanged(GridColumn column)
+        {
+            int i = DgvIndex(column);
+            if (i >= 0) grid.Columns[i].ReadOnly = !CanEdit(column);
+        }
+        protected override void OnEndInit() { Rebuild(); }
+
+        protected virtual List<GridColumn> OrderedVisibleColumns()
+        {
+            List<GridColumn> cols = Columns.Cast<GridColumn>().Where(c => c.Visible).ToList();
+            return cols.OrderBy(c => c.OrderKey).ThenBy(c => Columns.IndexOf(c)).ToList();
+        }
+        internal override int GetVisibleIndex(GridColumn column) { return OrderedVisibleColumns().IndexOf(column); }
+        private GridColumn ColumnAt(int dgvIndex) { return dgvIndex >= 0 && dgvIndex < grid.Columns.Count ? grid.Columns[dgvIndex].Tag as GridColumn : null; }
+        private int DgvIndex(GridColumn column) { for (int i = 0; i < grid.Columns.Count; i++) if (grid.Columns[i].Tag == column) return i; return -1; }
+        private int FirstFocusableColumn() { return grid.Columns.Count > 0 ? 0 : -1; }
+
+        internal void Rebuild()
+        {
+            if (IsInitializing || building) return;
+            building = true;
+            try
+            {
+                HideEditor(false);
+                if (Columns.Count == 0 && Props != null && grid.IsHandleCreated)
+                {
+                    int i = 0;
+                    foreach (PropertyDescriptor p in Props)
+                        if (!typeof(IList).IsAssignableFrom(p.PropertyType) || p.PropertyType == typeof(byte[]))
+                            Columns.Add(new GridColumn { Name = "col" + p.Name, FieldName = p.Name, Caption = p.DisplayName, VisibleIndex = i++ });
+                }
+                int row = grid.CurrentCell != null ? grid.CurrentCell.RowIndex : -1;
+                GridColumn fc = FocusedColumn;
+                grid.Columns.Clear();
+                grid.AutoSizeColumnsMode = OptionsView.ColumnAutoWidth ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
+                foreach (GridColumn c in OrderedVisibleColumns()) grid.Columns.Add(CreateDgvColumn(c));
+                ApplyOptions();
+                ApplySort();
+                int ci = DgvIndex(fc);
+                if (row >= 0 && row < grid.Rows.Count && grid.Columns.Count > 0) try { grid.CurrentCell = grid[ci >= 0 ? ci : 0, row]; } catch (InvalidOperationException) { }
+            }
+            finally { building = false; }
+            bandHeader.Invalidate();
+            footer.Invalidate();
+        }
+
+        private DataGridViewColumn CreateDgvColumn(GridColumn c)
+        {
+            Type t = GetFieldType(c.FieldName);
+            Type u = Nullable.GetUnderlyingType(t) ?? t;
+            DataGridViewColumn dc = u == typeof(bool) ? new DataGridViewCheckBoxColumn()
+                : u == typeof(byte[]) || typeof(Image).IsAssignableFrom(u) ? (DataGridViewColumn)new DataGridViewImageColumn { ImageLayout = DataGridViewImageCellLayout.Zoom }
+                : new DataGridViewTextBoxColumn();
+            dc.Tag = c;
+            dc.Name = c.Name ?? c.FieldName;
+            dc.DataPropertyName = c.FieldName;
+            dc.HeaderText = c.Caption;
+            dc.ToolTipText = c.ToolTip ?? "";
+            dc.MinimumWidth = Math.Max(2, c.MinWidth);
+            dc.Width = Math.Max(dc.MinimumWidth, c.Width);
+            dc.FillWeight = Math.Max(1, c.Width);
+            dc.ReadOnly = !CanEdit(c);
+            dc.SortMode = OptionsCustomization.AllowSort && c.OptionsColumn.AllowSort != DefaultBoolean.False ? DataGridViewColumnSortMode.Automatic : DataGridViewColumnSortMode.NotSortable;
+            AppearanceObject a = c.AppearanceCell;
+            if (a.Options.UseBackColor && a.BackColor.A == 255) dc.DefaultCellStyle.BackColor = a.BackColor;
+            if (a.Options.UseForeColor && !a.ForeColor.IsEmpty) dc.DefaultCellStyle.ForeColor = a.ForeColor;
+            if (a.Options.UseFont && a.Font != null) dc.DefaultCellStyle.Font = a.Font;
+            HorzAlignment h = a.TextOptions.HAlignment;
+            bool numeric = u == typeof(decimal) || u == typeof(double) || u == typeof(float) || u == typeof(int) || u == typeof(long) || u == typeof(short);
+            dc.DefaultCellStyle.Alignment = h == HorzAlignment.Center ? DataGridViewContentAlignment.MiddleCenter
+                : h == HorzAlignment.Far || (h == HorzAlignment.Default && numeric && c.ColumnEdit == null) ? DataGridViewContentAlignment.MiddleRight : DataGridViewContentAlignment.MiddleLeft;
+            return dc;
+        }
+
+        private void ApplyOptions()
+        {
+            GridOptionsView o = OptionsView;
+            grid.ColumnHeadersVisible = o.ShowColumnHeaders;
+            grid.RowHeadersVisible = o.ShowIndicator;
+            grid.MultiSelect = OptionsSelection.MultiSelect;
+            IBindingList bl = list as IBindingList;
+            grid.AllowUserToAddRows = o.NewItemRowPosition != NewItemRowPosition.None && OptionsBehavior.Editable && bl != null && bl.AllowNew;
+            captionLabel.Visible = o.ShowViewCaption;
+            footer.Visible = o.ShowFooter;
+            bandHeader.Height = BandHeaderHeight;
+            bandHeader.Visible = BandHeaderHeight > 0 && o.ShowBands;
+            if (Appearance.Row.Options.UseBackColor && Appearance.Row.BackColor.A == 255) grid.DefaultCellStyle.BackColor = Appearance.Row.BackColor;
+            if (Appearance.Row.Options.UseFont && Appearance.Row.Font != null) grid.DefaultCellStyle.Font = Appearance.Row.Font;
+        }
+
+        // SortInfo (group columns first) becomes the sort of the bound list.
+        private void ApplySort()
+        {
+            List<string> keys = new List<string>();
+            foreach (GridColumnSortInfo s in SortInfo)
+                if (s.Column != null && s.SortOrder != ColumnSortOrder.None && Prop(s.Column.FieldName) != null)
+                    keys.Add(s.Column.FieldName + (s.SortOrder == ColumnSortOrder.Descending ? " DESC" : " ASC"));
+            if (keys.Count == 0) return;
+            try
+            {
+                if (list is BindingSource && ((BindingSource)list).SupportsSorting) ((BindingSource)list).Sort = string.Join(",", keys);
+                else if (list is DataView) ((DataView)list).Sort = "[" + string.Join(",[", keys.Select(k => k.Replace(" ASC", "] ASC").Replace(" DESC", "] DESC"))) ;
+            }
+            catch (Exception ex) when (ex is ArgumentException || ex is IndexOutOfRangeException || ex is NotSupportedException) { }
+            foreach (GridColumnSortInfo s in SortInfo)
+            {
+                int i = DgvIndex(s.Column);
+                if (i >= 0 && grid.Columns[i].SortMode != DataGridViewColumnSortMode.NotSortable)
+                    grid.Columns[i].HeaderCell.SortGlyphDirection = s.SortOrder == ColumnSortOrder.Descending ? SortOrder.Descending : SortOrder.Ascending;
+            }
+        }
+
+        private string DisplayText(GridColumn c, object value)
+        {
+            if (c.ColumnEdit != null) return c.ColumnEdit.GetDisplayText(c.DisplayFormat.IsEmpty ? c.ColumnEdit.DisplayFormat : c.DisplayFormat, value);
+            if (value is bool) return (bool)value ? "✓" : "";
+            return c.DisplayFormat.GetDisplayText(value);
+        }
+
+        private void HookGrid()
+        {
+            grid.HandleCreated += delegate { if (Columns.Count == 0 || grid.Columns.Count == 0) Rebuild(); };
+            grid.DataBindingComplete += delegate { ApplyOptions(); ApplySortGlyphs(); CheckFocus(); };
+            grid.CurrentCellChanged += delegate { if (!building) CheckFocus(); };
+            grid.DataError += delegate(object s, DataGridViewDataErrorEventArgs e) { e.ThrowException = false; };
+            grid.Scroll += delegate { HideEditor(true); footer.Invalidate(); bandHeader.Invalidate(); };
+            grid.ColumnWidthChanged += delegate(object s, DataGridViewColumnEventArgs e)
+            {
+                if (!building && e.Column.Tag is GridColumn) ((GridColumn)e.Column.Tag).SetWidthSilently(e.Column.Width);
+                footer.Invalidate(); bandHeader.Invalidate();
+            };
+            grid.ColumnDisplayIndexChanged += delegate
+            {
+                if (building) return;
+                foreach (DataGridViewColumn dc in grid.Columns) if (dc.Tag is GridColumn) ((GridColumn)dc.Tag).OrderKey = dc.DisplayIndex;
+                footer.Invalidate(); bandHeader.Invalidate();
+            };
+            grid.Sorted += delegate
+            {
+                DataGridViewColumn dc = grid.SortedColumn;
+                if (dc == null || !(dc.Tag is GridColumn)) return;
+                building = true;
+                SortInfo.Clear();
+                SortInfo.Add((GridColumn)dc.Tag, grid.SortOrder == SortOrder.Descending ? ColumnSortOrder.Descending : ColumnSortOrder.Ascending);
+                building = false;
+            };
+            grid.CellFormatting += OnCellFormatting;
+            grid.CellBeginEdit += delegate(object s, DataGridViewCellCancelEventArgs e)
+            {
+                GridColumn c = ColumnAt(e.ColumnIndex);
+                if (!CanEdit(c)) { e.Cancel = true; return; }
+                if (c.ColumnEdit != null && !(grid.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn))
+                {
+                    e.Cancel = true;
+                    int row = e.RowIndex;
+                    grid.BeginInvoke((MethodInvoker)delegate { if (row < grid.Rows.Count) ShowInplaceEditor(row, c); });
+                }
+            };
+            grid.EditingControlShowing += delegate(object s, DataGridViewEditingControlShowingEventArgs e)
+            {
+                e.Control.TextChanged -= OnEditingTextChanged;
+                e.Control.TextChanged += OnEditingTextChanged;
+                if (ShownEditor != null) ShownEditor(this, EventArgs.Empty);
+            };
+            grid.CellEndEdit += delegate { if (HiddenEditor != null) HiddenEditor(this, EventArgs.Empty); };
+            grid.CurrentCellDirtyStateChanged += delegate
+            {
+                if (grid.IsCurrentCellDirty && grid.CurrentCell is DataGridViewCheckBoxCell) grid.CommitEdit(DataGridViewDataErrorContexts.Commit);
+            };
+            grid.CellValueChanged += delegate(object s, DataGridViewCellEventArgs e)
+            {
+                if (settingValue || building || e.RowIndex < 0) return;
+                footer.Invalidate();
+                GridColumn c = ColumnAt(e.ColumnIndex);
+                if (c != null && CellValueChanged != null) CellValueChanged(this, new CellValueChangedEventArgs(e.RowIndex, c, grid[e.ColumnIndex, e.RowIndex].Value));
+            };
+            grid.RowValidating += delegate(object s, DataGridViewCellCancelEventArgs e)
+            {
+                if (ValidateRow == null || building || !IsValidRowHandle(e.RowIndex)) return;
+                DataRowView drv = GetRow(e.RowIndex) as DataRowView;
+                if (!grid.IsCurrentRowDirty && (drv == null || !(drv.IsEdit || drv.IsNew))) return;
+                ValidateRowEventArgs v = new ValidateRowEventArgs(e.RowIndex, GetRow(e.RowIndex));
+                ValidateRow(this, v);
+                if (!v.Valid && !RaiseInvalidRow(e.RowIndex, v.ErrorText)) e.Cancel = true;
+            };
+            grid.CellMouseClick += delegate(object s, DataGridViewCellMouseEventArgs e)
+            {
+                if (e.RowIndex < 0) return;
+                int h = IsValidRowHandle(e.RowIndex) ? e.RowIndex : GridControl.NewItemRowHandle;
+                MouseEventArgs m = new MouseEventArgs(e.Button, e.Clicks, e.X, e.Y, e.Delta);
+                if (e.ColumnIndex < 0 && HasDetails && h >= 0) { if (h == expandedRow) CollapseAllDetails(); else ExpandMasterRow(h); }
+                if (RowClick != null) RowClick(this, new RowClickEventArgs(m, h));
+                GridColumn c = ColumnAt(e.ColumnIndex);
+                if (c != null && RowCellClick != null) RowCellClick(this, new RowCellClickEventArgs(m, h, c));
+                if (c != null && e.Button == MouseButtons.Left && grid.CurrentCell != null && grid.CurrentCell.RowIndex == e.RowIndex
+                    && grid.CurrentCell.ColumnIndex == e.ColumnIndex && !grid.IsCurrentCellInEditMode && editor == null && CanEdit(c)) ShowEditor();
+            };
+            grid.RowPostPaint += delegate(object s, DataGridViewRowPostPaintEventArgs e)
+            {
+                if (!grid.RowHeadersVisible || !HasDetails || !IsValidRowHandle(e.RowIndex)) return;
+                Rectangle r = new Rectangle(e.RowBounds.Left + 6, e.RowBounds.Top + (e.RowBounds.Height - 9) / 2, 9, 9);
+                e.Graphics.DrawRectangle(SystemPens.ControlDark, r);
+                e.Graphics.DrawLine(SystemPens.ControlText, r.Left + 2, r.Top + 4, r.Right - 2, r.Top + 4);
+                if (e.RowIndex != expandedRow) e.Graphics.DrawLine(SystemPens.ControlText, r.Left + 4, r.Top + 2, r.Left + 4, r.Bottom - 2);
+            };
+            grid.MouseDown += delegate(object s, MouseEventArgs e) { RaiseMouseDown(e); };
+            grid.MouseUp += delegate(object s, MouseEventArgs e) { RaiseMouseUp(e); };
+            grid.KeyDown += delegate(object s, KeyEventArgs e) { RaiseKeyDown(e); };
+            grid.KeyUp += delegate(object s, KeyEventArgs e) { RaiseKeyUp(e); };
+            grid.KeyPress += delegate(object s, KeyPressEventArgs e) { RaiseKeyPress(e); };
+            grid.Click += delegate(object s, EventArgs e) { RaiseClick(e); };
+            grid.DoubleClick += delegate(object s, EventArgs e) { RaiseDoubleClick(e); };
+        }
+
+        private void ApplySortGlyphs() { if (!building) { building = true; try { ApplySort(); } finally { building = false; } } }
+
+        private void OnEditingTextChanged(object sender, EventArgs e)
+        {
+            if (CellValueChanging == null || grid.CurrentCell == null || !grid.IsCurrentCellInEditMode) return;
+            CellValueChanging(this, new CellValueChangedEventArgs(grid.CurrentCell.RowIndex, ColumnAt(grid.CurrentCell.ColumnIndex), ((Control)sender).Text));
+        }
+
+        private void OnCellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
+        {
+            if (e.RowIndex < 0) return;
+            GridColumn c = ColumnAt(e.ColumnIndex);
+            if (c != null && !(grid.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn) && !(grid.Columns[e.ColumnIndex] is DataGridViewImageColumn)
+                && (c.ColumnEdit != null || !c.DisplayFormat.IsEmpty))
+            {
+                e.Value = DisplayText(c, e.Value);
+                e.FormattingApplied = true;
+            }
+            if (RowStyle == null && RowCellStyle == null) return;
+            int h = IsValidRowHandle(e.RowIndex) ? e.RowIndex : GridControl.NewItemRowHandle;
+            AppearanceObject a = new AppearanceObject();
+            if (RowStyle != null) RowStyle(this, new RowStyleEventArgs(h, a));
+            if (RowCellStyle != null && c != null) RowCellStyle(this, new RowCellStyleEventArgs(h, c, a));
+            if (a.Options.UseBackColor && a.BackColor.A == 255) { e.CellStyle.BackColor = a.BackColor; e.CellStyle.SelectionBackColor = ControlPaint.Dark(a.BackColor, 0.1f); }
+            if (a.Options.UseForeColor && a.ForeColor.A == 255) e.CellStyle.ForeColor = a.ForeColor;
+            if (a.Options.UseFont && a.Font != null) e.CellStyle.Font = a.Font;
+        }
+
+        // ---- summaries ----
+        internal object ComputeSummary(GridSummaryItem item, GridColumn column)
+        {
+            string field = string.IsNullOrEmpty(item.FieldName) ? column.FieldName : item.FieldName;
+            int n = RowCount, count = 0;
+            decimal sum = 0, min = decimal.MaxValue, max = decimal.MinValue;
+            PropertyDescriptor p = Prop(field);
+            for (int i = 0; i < n; i++)
+            {
+                object v = p == null ? null : p.GetValue(list[i]);
+                if (item.SummaryType == SummaryItemType.Count) { count++; continue; }
+                if (v == null || v is DBNull) continue;
+                decimal d;
+                try { d = Convert.ToDecimal(v); } catch (Exception ex) when (ex is FormatException || ex is InvalidCastException || ex is OverflowException) { continue; }
+                sum += d; count++; min = Math.Min(min, d); max = Math.Max(max, d);
+            }
+            switch (item.SummaryType)
+            {
+                case SummaryItemType.Sum: return sum;
+                case SummaryItemType.Count: return count;
+                case SummaryItemType.Average: return count == 0 ? 0m : sum / count;
+                case SummaryItemType.Min: return count == 0 ? (object)null : min;
+                case SummaryItemType.Max: return count == 0 ? (object)null : max;
+                default: return null;
+            }
+        }
+
+        public string SummaryText(GridColumn c)
+        {
+            List<string> parts = new List<string>();
+            foreach (GridSummaryItem s in c.Summary)
+            {
+                if (s.SummaryType == SummaryItemType.None || s.SummaryType == SummaryItemType.Custom) continue;
+                s.SummaryValue = ComputeSummary(s, c);
+                parts.Add(s.GetDisplayText(s.SummaryValue));
+            }
+            return string.Join("  ", parts);
+        }
+
+        private void PaintFooter(object sender, PaintEventArgs e)
+        {
+            e.Graphics.Clear(SystemColors.Control);
+            foreach (DataGridViewColumn dc in grid.Columns)
+            {
+                GridColumn c = dc.Tag as GridColumn;
+                Rectangle r = grid.GetColumnDisplayRectangle(dc.Index, false);
+                if (c == null || r.Width <= 0) continue;
+                string t = SummaryText(c);
+                if (t.Length == 0) continue;
+                Rectangle cell = new Rectangle(r.X + 1, 2, r.Width - 2, footer.Height - 4);
+                e.Graphics.DrawRectangle(SystemPens.ControlDark, cell);
+                TextRenderer.DrawText(e.Graphics, t, grid.Font, cell, SystemColors.ControlText, TextFormatFlags.Right | TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis);
+            }
+        }
+
+        // ---- bands (BandedGridView) ----
+        internal virtual int BandHeaderHeight { get { return 0; } }
+        protected virtual void PaintBands(Graphics g) { }
+        protected Rectangle ColumnBounds(GridColumn column)
+        {
+            int i = DgvIndex(column);
+            return i < 0 ? Rectangle.Empty : grid.GetColumnDisplayRectangle(i, false);
+        }
+        protected Font GridFont { get { return grid.Font; } }
+
+        // ---- printing ----
+        public PrintDocument CreatePrintDocument()
+        {
+            CloseEditor();
+            PrintDocument doc = new PrintDocument { DocumentName = string.IsNullOrEmpty(ViewCaption) ? Name ?? "Grid" : ViewCaption };
+            int next = 0;
+            doc.BeginPrint += delegate { next = 0; };
+            doc.PrintPage += delegate(object s, PrintPageEventArgs e) { next = PrintPage(e, next); };
+            return doc;
+        }
+
+        private int PrintPage(PrintPageEventArgs e, int first)
+        {
+            List<GridColumn> cols = OrderedVisibleColumns();
+            Rectangle m = e.MarginBounds;
+            Graphics g = e.Graphics;
+            using (Font font = new Font(grid.Font.FontFamily, 9f))
+            using (Font bold = new Font(font, FontStyle.Bold))
+            {
+                int total = Math.Max(1, cols.Sum(c => Math.Max(20, c.Width)));
+                float scale = Math.Min(1f, (float)m.Width / total);
+                int lineH = (int)g.MeasureString("Ag", font).Height + 4, y = m.Top;
+                Action<Func<GridColumn, string>, Font, bool> line = (text, f, right) =>
+                {
+                    float x = m.Left;
+                    foreach (GridColumn c in cols)
+                    {
+                        float w = Math.Max(20, c.Width) * scale;
+                        RectangleF r = new RectangleF(x, y, w, lineH);
+                        g.DrawRectangle(Pens.Gray, r.X, r.Y, r.Width, r.Height);
+                        using (StringFormat sf = new StringFormat { Trimming = StringTrimming.EllipsisCharacter, FormatFlags = StringFormatFlags.NoWrap, LineAlignment = StringAlignment.Center })
+                            g.DrawString(text(c), f, Brushes.Black, new RectangleF(r.X + 2, r.Y, r.Width - 4, r.Height), sf);
+                        x += w;
+                    }
+                    y += lineH;
+                };
+                if (first == 0 && !string.IsNullOrEmpty(ViewCaption)) { g.DrawString(ViewCaption, bold, Brushes.Black, m.Left, y); y += lineH; }
+                line(c => c.Caption, bold, false);
+                int row = first;
+                for (; row < RowCount && y + lineH <= m.Bottom; row++) { int r0 = row; line(c => GetRowCellDisplayText(r0, c), font, false); }
+                e.HasMorePages = row < RowCount || (OptionsView.ShowFooter && y + lineH > m.Bottom);
+                if (!e.HasMorePages && OptionsView.ShowFooter) line(SummaryText, bold, true);
+                return row;
+            }
+        }
+
+        // ---- layout ----
+        public override void SaveLayoutToXml(string xmlFile)
+        {
+            XElement root = new XElement("Layout", new XAttribute("View", Name ?? ""));
+            foreach (GridColumn c in Columns)
+                root.Add(new XElement("Column", new XAttribute("Name", c.Name ?? ""), new XAttribute("FieldName", c.FieldName),
+                    new XAttribute("Visible", c.Visible), new XAttribute("VisibleIndex", c.VisibleIndex), new XAttribute("Width", c.Width)));
+            SaveBands(root);
+            root.Save(xmlFile);
+        }
+        public override void RestoreLayoutFromXml(string xmlFile)
+        {
+            XElement root = XElement.Load(xmlFile);
+            building = true;
+            try
+            {
+                foreach (XElement e in root.Elements("Column"))
+                {
+                    string name = (string)e.Attribute("Name");
+                    GridColumn c = string.IsNullOrEmpty(name) ? Columns.ColumnByFieldName((string)e.Attribute("FieldName")) : Columns.ColumnByName(name);
+                    if (c == null) continue;
+                    c.Width = (int?)e.Attribute("Width") ?? c.Width;
+                    c.VisibleIndex = (bool?)e.Attribute("Visible") == false ? -1 : (int?)e.Attribute("VisibleIndex") ?? c.VisibleIndex;
+                }
+                RestoreBands(root);
+            }
+            finally { building = false; }
+            Rebuild();
+        }
+        protected virtual void SaveBands(XElement root) { }
+        protected virtual void RestoreBands(XElement root) { }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing) { if (list is IBindingList) ((IBindingList)list).ListChanged -= OnListChanged; host.Dispose(); }
+            base.Dispose(disposing);
+        }
+    }
+}

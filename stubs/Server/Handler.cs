@@ -1,0 +1,364 @@
+// Stand-in for the application server's services: one generic handler answering every operation from the store.
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+
+namespace Welnelio.Server
+{
+    public class Handler
+    {
+        static readonly List<Tuple<Handler, Type, MethodInfo>> Methods = new List<Tuple<Handler, Type, MethodInfo>>();
+        readonly Store store;
+
+        public Handler(Store store) { this.store = store; }
+
+        public int Register(Type contract, MethodInfo m)
+        {
+            lock (Methods) { Methods.Add(Tuple.Create(this, contract, m)); return Methods.Count - 1; }
+        }
+
+        public static object Dispatch(int id, object[] args)
+        {
+            Tuple<Handler, Type, MethodInfo> call;
+            lock (Methods) call = Methods[id];
+            var ps = call.Item3.GetParameters();
+            lock (call.Item1.store)
+            {
+                var result = call.Item1.Handle(call.Item2, call.Item3, ps, args);
+                for (int i = 0; i < ps.Length; i++)
+                    if (ps[i].ParameterType.IsByRef && args[i] == null) args[i] = Default(ps[i].ParameterType.GetElementType());
+                return Fit(result, call.Item3.ReturnType);
+            }
+        }
+
+        static object Default(Type t)
+        {
+            return t == typeof(string) ? "" : t.IsValueType ? Activator.CreateInstance(t) : null;
+        }
+
+        static object Fit(object value, Type t)
+        {
+            if (t == typeof(void)) return null;
+            if (value == null || value is DBNull) return t == typeof(string) || t == typeof(bool) ? Default(t) : t.IsValueType && Nullable.GetUnderlyingType(t) == null ? Default(t) : null;
+            if (t.IsInstanceOfType(value)) return value;
+            var u = Nullable.GetUnderlyingType(t) ?? t;
+            if (u == typeof(Guid)) return new Guid(value.ToString());
+            if (u == typeof(string)) return value.ToString();
+            try { return Convert.ChangeType(value, u); } catch { return Default(t); }
+        }
+
+        static Type DataSetOf(Type t)
+        {
+            if (t.IsByRef) t = t.GetElementType();
+            if (typeof(DataSet).IsAssignableFrom(t) && t != typeof(DataSet)) return t;
+            if (typeof(DataTable).IsAssignableFrom(t) && t.DeclaringType != null && typeof(DataSet).IsAssignableFrom(t.DeclaringType)) return t.DeclaringType;
+            return null;
+        }
+
+        // The DataSet a contract is about: the one named like it, else the one its operations use most.
+        static Type MainSet(Type contract)
+        {
+            string name = contract.Name.Substring(1).Replace("Service", "") + "DataSet";
+            var used = contract.GetMethods().SelectMany(m => m.GetParameters().Select(p => p.ParameterType).Concat(new[] { m.ReturnType }))
+                .Select(DataSetOf).Where(t => t != null).ToList();
+            return used.FirstOrDefault(t => t.Name == name) ?? used.GroupBy(t => t).OrderByDescending(g => g.Count()).Select(g => g.Key).FirstOrDefault();
+        }
+
+        static DataTable MainTable(DataSet ds)
+        {
+            return ds.Tables[ds.GetType().Name.Replace("DataSet", "")] ?? (ds.Tables.Count > 0 ? ds.Tables[0] : null);
+        }
+
+        static DataColumn Key(DataTable t)
+        {
+            return t.PrimaryKey.FirstOrDefault() ?? t.Columns[t.TableName + "ID"] ?? t.Columns[0];
+        }
+
+        static string Product(Type contract) { return contract.Namespace.Contains(".Torrarix.") ? "Torrarix" : "SyreRex"; }
+
+        static bool IsKeyType(Type t) { return t == typeof(int) || t == typeof(Guid); }
+
+        object Handle(Type contract, MethodInfo m, ParameterInfo[] ps, object[] args)
+        {
+            string n = m.Name, product = Product(contract);
+            Type rt = m.ReturnType;
+            var setType = MainSet(contract);
+            var main = setType == null ? null : store.Get(setType);
+            var mainTable = main == null ? null : MainTable(main);
+            int data = Array.FindIndex(args, a => a is DataSet || a is DataTable);
+            var criteria = args.OfType<object[][]>().FirstOrDefault();
+            switch (n)
+            {
+                case "Login":
+                    {
+                        // Passwords are kept in the settings under "Password:<UserID>", not in the clients' User table.
+                        var users = store.Get(DataSetOf(rt)).Tables["User"];
+                        var row = users.Rows.Cast<DataRow>().FirstOrDefault(r => Equals(r["UserNumber"], args[0]) && Equals(store.GetSetting(product, "Password:" + r["UserID"]), args[1]));
+                        return row == null ? null : Copy(users, new[] { row });
+                    }
+                case "ChangePassword":
+                    store.SetSetting(product, "Password:" + args[0], args[1]);
+                    return null;
+                case "ValidatePassword":
+                    return Equals(store.GetSetting(product, "Password:" + args[0]), args[1]);
+                case "GetServerDateTime":
+                case "GetDataTime":
+                    return DateTime.Now;
+                case "GetIsTrial":
+                    return true;
+                case "GetExpiredDate":
+                    return store.GetSetting(product, "ExpiredDate") ?? DateTime.MinValue;
+                case "UpdateExpiredDate":
+                    store.SetSetting(product, "ExpiredDate", DateTime.Now);
+                    return null;
+                case "GetConfigValue":
+                    return store.GetSetting(product, (string)args[0]);
+                case "UpdateConfigValue":
+                    store.SetSetting(product, (string)args[0], args[1]);
+                    return "";
+            }
+            if (ps.Length == 0 && n.StartsWith("Get") && !n.StartsWith("GetNext") && !n.EndsWith("Count") && DataSetOf(rt) == null && rt != typeof(DataTable))
+                return store.GetSetting(product, n.Substring(3));
+            if (data >= 0)
+                return Update(args[data], rt);
+            if ((n.StartsWith("Delete") || n.StartsWith("Remove")) && mainTable != null)
+            {
+                if (Filters(mainTable, ps, args, n, null).Count > 0)
+                    foreach (var row in Find(mainTable, ps, args, n).ToList()) DeleteTree(row);
+                store.Save(main);
+                return rt == typeof(bool) ? (object)true : "";
+            }
+            var resultSet = DataSetOf(rt);
+            if (resultSet != null)
+            {
+                var ds = store.Get(resultSet);
+                if (typeof(DataTable).IsAssignableFrom(rt))
+                {
+                    var table = ds.Tables.Cast<DataTable>().First(t => t.GetType() == rt);
+                    return Copy(table, Find(table, ps, args, n, criteria));
+                }
+                return Select(ds, ps, args, n, criteria);
+            }
+            if (rt == typeof(DataTable))
+            {
+                var table = NamedTable(main, n) ?? NamedTable(null, n) ?? mainTable;
+                if (table == null) return new DataTable(n);
+                var plain = new DataTable(table.TableName);
+                foreach (DataColumn c in table.Columns) plain.Columns.Add(c.ColumnName, c.DataType);
+                foreach (var r in Find(table, ps, args, n, criteria)) plain.ImportRow(r);
+                return plain;
+            }
+            if (n.StartsWith("GetNext") && rt == typeof(string))
+            {
+                string prefix = args.OfType<string>().FirstOrDefault() ?? new string(contract.Name.Substring(1).Replace("Service", "").Where(char.IsUpper).ToArray());
+                string counter = contract.Name + "." + n + "." + prefix;
+                int next = Convert.ToInt32(store.GetSetting(product, counter) ?? 0) + 1;
+                store.SetSetting(product, counter, next);
+                return prefix + DateTime.Now.ToString("yyyyMMdd") + next.ToString("0000");
+            }
+            if (mainTable == null) return null;
+            bool approve = n.StartsWith("Approve"), unApprove = n.StartsWith("UnApprove");
+            if (approve || unApprove || n.StartsWith("IsApprove"))
+            {
+                int user = Array.FindIndex(ps, p => p.Name.IndexOf("user", StringComparison.OrdinalIgnoreCase) >= 0);
+                int id = Array.FindLastIndex(ps, p => IsKeyType(p.ParameterType) && Array.IndexOf(ps, p) != user);
+                var row = id < 0 ? null : mainTable.Rows.Cast<DataRow>().FirstOrDefault(r => Equals(r[Key(mainTable)], args[id]));
+                var cols = mainTable.Columns.Cast<DataColumn>().Where(c => c.ColumnName.Contains("Approve")).ToList();
+                if (row == null) return approve || unApprove ? "" : (object)false;
+                if (!approve && !unApprove)
+                    return cols.Where(c => c.DataType == typeof(bool)).Select(c => row[c]).FirstOrDefault(v => v is bool) ?? false;
+                foreach (var c in cols)
+                    row[c] = c.DataType == typeof(bool) ? (object)approve : unApprove ? DBNull.Value : c.DataType == typeof(DateTime) ? DateTime.Now : user >= 0 && c.DataType == args[user].GetType() ? args[user] : row[c];
+                store.Save(main);
+                return "";
+            }
+            // Scalar operations: the arguments that name columns pick rows; Set/Update/Change write the other named columns,
+            // Get<Column>… reads one, Is/Exist/Check/Validate… test that a row exists.
+            var hit = main.Tables.Cast<DataTable>().OrderByDescending(t => ps.Count(p => t.Columns.Contains(p.Name)) * 2 + (t == mainTable ? 1 : 0)).First();
+            var named = ps.Select((p, i) => i).Where(i => hit.Columns.Contains(ps[i].Name)).ToList();
+            var keys = named.Where(i => hit.Columns[ps[i].Name] == Key(hit) || ps[i].Name.EndsWith("ID", StringComparison.OrdinalIgnoreCase)).ToList();
+            if (n.StartsWith("Set") || n.StartsWith("Update") || n.StartsWith("Change"))
+            {
+                var rows = keys.Count == 0 ? new List<DataRow>() : hit.Rows.Cast<DataRow>().Where(r => keys.All(i => Same(r[ps[i].Name], args[i]))).ToList();
+                foreach (var r in rows)
+                    foreach (var i in named.Except(keys)) r[ps[i].Name] = args[i] ?? DBNull.Value;
+                store.Save(main);
+                return rt == typeof(bool) ? (object)(rows.Count > 0) : rt == typeof(string) ? "" : null;
+            }
+            var found = hit.Rows.Cast<DataRow>().Where(r => named.All(i => Same(r[ps[i].Name], args[i]))).ToList();
+            if (rt == typeof(bool)) return named.Count == 0 ? !(n.StartsWith("Is") || n.StartsWith("Exist")) : found.Count > 0;
+            if (n.EndsWith("Count") && rt == typeof(int)) return found.Count;
+            string column = n.StartsWith("Get") ? n.Substring(3).Split(new[] { "By" }, StringSplitOptions.None)[0] : null;
+            if (named.Count > 0 && found.Count > 0)
+            {
+                if (column != null && hit.Columns.Contains(column)) return found[0][column];
+                if (Nullable.GetUnderlyingType(rt) != null || rt == typeof(Guid)) return found[0][Key(hit)];
+            }
+            return null;
+        }
+
+        static bool Same(object stored, object arg)
+        {
+            if (arg == null || arg is DBNull) return stored is DBNull;
+            if (stored is string && arg is string) return string.Equals((string)stored, (string)arg, StringComparison.OrdinalIgnoreCase);
+            return Equals(stored, arg) || Convert.ToString(stored) == Convert.ToString(arg);
+        }
+
+        static DataTable NamedTable(DataSet ds, string op)
+        {
+            return ds?.Tables.Cast<DataTable>().Where(t => op.Contains(t.TableName)).OrderByDescending(t => t.TableName.Length).FirstOrDefault();
+        }
+
+        // Rows of a table matching the arguments that name its columns (or the op's By<Column>, or the key), and the {field, value} criteria.
+        static IEnumerable<DataRow> Find(DataTable t, ParameterInfo[] ps, object[] args, string op, object[][] criteria = null)
+        {
+            var filters = Filters(t, ps, args, op, criteria);
+            return t.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted && filters.All(f => f(r)));
+        }
+
+        static List<Func<DataRow, bool>> Filters(DataTable t, ParameterInfo[] ps, object[] args, string op, object[][] criteria)
+        {
+            var filters = new List<Func<DataRow, bool>>();
+            int by = op.IndexOf("By", StringComparison.Ordinal);
+            for (int i = 0; i < ps.Length; i++)
+            {
+                if (ps[i].ParameterType.IsByRef || args[i] is object[][] || args[i] == null) continue;
+                var ids = args[i] as Guid[];
+                if (ids != null) { var k = Key(t); filters.Add(r => ids.Contains(r[k] is Guid ? (Guid)r[k] : Guid.Empty)); continue; }
+                var c = t.Columns[ps[i].Name];
+                if (c == null && by >= 0) c = t.Columns[op.Substring(by + 2)];
+                if (c == null && ps.Length == 1 && IsKeyType(ps[i].ParameterType)) c = Key(t);
+                if (c == null) continue;
+                object v = args[i];
+                filters.Add(r => Same(r[c], v));
+            }
+            foreach (var pair in criteria ?? new object[0][])
+            {
+                if (pair == null || pair.Length < 2 || pair[1] == null || "".Equals(pair[1])) continue;
+                string field = pair[0] + "";
+                object v = pair[1];
+                var c = t.Columns[field];
+                if (c != null)
+                {
+                    if (v is string && c.DataType == typeof(string)) filters.Add(r => (r[c] + "").IndexOf((string)v, StringComparison.OrdinalIgnoreCase) >= 0);
+                    else filters.Add(r => Same(r[c], v));
+                    continue;
+                }
+                bool from = field.EndsWith("From"), to = field.EndsWith("To");
+                c = from || to ? t.Columns[field.Substring(0, field.Length - (from ? 4 : 2))] : null;
+                if (c == null || !(v is IComparable)) continue;
+                filters.Add(r => !(r[c] is DBNull) && Comparer<object>.Default.Compare(r[c], Convert.ChangeType(v, c.DataType)) * (from ? 1 : -1) >= 0);
+            }
+            return filters;
+        }
+
+        static DataTable Copy(DataTable t, IEnumerable<DataRow> rows)
+        {
+            var copy = t.Clone();
+            foreach (var r in rows) copy.ImportRow(r);
+            return copy;
+        }
+
+        // A DataSet answer: the main table's matching rows and, through the relations, the rows that belong to them.
+        static DataSet Select(DataSet ds, ParameterInfo[] ps, object[] args, string op, object[][] criteria)
+        {
+            var result = (DataSet)Activator.CreateInstance(ds.GetType());
+            result.EnforceConstraints = false;
+            var main = MainTable(ds);
+            if (main == null || (ps.Length == 0 && criteria == null)) { result.Merge(ds); return result; }
+            var kept = new Dictionary<DataTable, List<DataRow>> { { main, Find(main, ps, args, op, criteria).ToList() } };
+            for (bool grew = true; grew;)
+            {
+                grew = false;
+                foreach (DataRelation rel in ds.Relations)
+                {
+                    List<DataRow> parents;
+                    if (kept.ContainsKey(rel.ChildTable) || !kept.TryGetValue(rel.ParentTable, out parents)) continue;
+                    var pc = rel.ParentColumns; var cc = rel.ChildColumns;
+                    kept[rel.ChildTable] = rel.ChildTable.Rows.Cast<DataRow>().Where(c => parents.Any(p => pc.Select((col, i) => Same(c[cc[i]], p[col])).All(x => x))).ToList();
+                    grew = true;
+                }
+            }
+            foreach (DataTable t in ds.Tables)
+            {
+                List<DataRow> rows;
+                var mk = Key(main);
+                IEnumerable<DataRow> src = kept.TryGetValue(t, out rows) ? rows : t.Columns.Contains(mk.ColumnName)
+                    ? t.Rows.Cast<DataRow>().Where(r => kept[main].Any(p => Same(r[mk.ColumnName], p[mk]))) : t.Rows.Cast<DataRow>();
+                foreach (var r in src) result.Tables[t.TableName].ImportRow(r);
+            }
+            return result;
+        }
+
+        void DeleteTree(DataRow row)
+        {
+            foreach (DataRelation rel in row.Table.ChildRelations)
+                foreach (var child in row.Table.DataSet.Tables[rel.ChildTable.TableName].Rows.Cast<DataRow>()
+                    .Where(c => c.RowState != DataRowState.Deleted && rel.ParentColumns.Select((col, i) => Same(c[rel.ChildColumns[i]], row[col])).All(x => x)).ToList())
+                    DeleteTree(child);
+            row.Delete();
+        }
+
+        // Update/Save: new rows get their key (int max+1, Guid new, children follow), rows apply by RowState, the saved set returns.
+        object Update(object data, Type rt)
+        {
+            var set = data as DataSet ?? ((DataTable)data).DataSet;
+            var tables = set != null ? set.Tables.Cast<DataTable>().ToList() : new List<DataTable> { (DataTable)data };
+            var stored = store.Get(DataSetOf(data.GetType()));
+            tables = tables.OrderBy(t => Depth(t, 0)).ToList();
+            foreach (var t in tables)
+            {
+                var st = stored.Tables[t.TableName];
+                if (st == null) continue;
+                var key = Key(st);
+                var tk = t.Columns[key.ColumnName];
+                foreach (var r in t.Rows.Cast<DataRow>().Where(r => r.RowState == DataRowState.Added).ToList())
+                {
+                    object old = r[tk], fresh = null;
+                    if (key.DataType == typeof(int) && (old is DBNull || (int)old <= 0 || st.Rows.Cast<DataRow>().Any(x => Equals(x[key], old))))
+                        fresh = st.Rows.Cast<DataRow>().Concat(t.Rows.Cast<DataRow>()).Where(x => x.RowState != DataRowState.Deleted && !(x[key.ColumnName] is DBNull))
+                            .Select(x => (int)x[key.ColumnName]).DefaultIfEmpty(0).Max() + 1;
+                    else if (key.DataType == typeof(Guid) && (old is DBNull || (Guid)old == Guid.Empty))
+                        fresh = Guid.NewGuid();
+                    if (fresh == null) continue;
+                    if (tk.ReadOnly) tk.ReadOnly = false;
+                    r[tk] = fresh;
+                    foreach (DataRelation rel in t.ChildRelations)
+                        if (rel.ParentColumns.Length == 1 && rel.ParentColumns[0] == tk)
+                            foreach (var c in rel.ChildTable.Rows.Cast<DataRow>().Where(c => c.RowState != DataRowState.Deleted && Equals(c[rel.ChildColumns[0]], old)))
+                                c[rel.ChildColumns[0]] = fresh;
+                }
+            }
+            foreach (var t in tables)
+            {
+                var st = stored.Tables[t.TableName];
+                if (st == null) continue;
+                var key = Key(st);
+                foreach (DataRow r in t.Rows)
+                {
+                    if (r.RowState == DataRowState.Unchanged) continue;
+                    bool deleted = r.RowState == DataRowState.Deleted;
+                    object k = r[key.ColumnName, deleted ? DataRowVersion.Original : DataRowVersion.Current];
+                    var target = st.Rows.Cast<DataRow>().FirstOrDefault(x => x.RowState != DataRowState.Deleted && Equals(x[key], k));
+                    if (deleted) { if (target != null) target.Delete(); continue; }
+                    if (target == null) target = st.NewRow();
+                    foreach (DataColumn c in t.Columns)
+                        if (st.Columns.Contains(c.ColumnName) && string.IsNullOrEmpty(st.Columns[c.ColumnName].Expression)) target[c.ColumnName] = r[c];
+                    if (target.RowState == DataRowState.Detached) st.Rows.Add(target);
+                }
+            }
+            store.Save(stored);
+            if (set != null) set.AcceptChanges(); else ((DataTable)data).AcceptChanges();
+            if (rt.IsInstanceOfType(data)) return data;
+            if (typeof(DataTable).IsAssignableFrom(rt)) return tables.First(t => t.GetType() == rt).Copy();
+            return rt == typeof(bool) ? (object)true : rt == typeof(string) ? "" : null;
+        }
+
+        static int Depth(DataTable t, int guard)
+        {
+            return guard > 10 || t.ParentRelations.Count == 0 ? 0 : 1 + t.ParentRelations.Cast<DataRelation>().Where(r => r.ParentTable != t).Select(r => Depth(r.ParentTable, guard + 1)).DefaultIfEmpty(-1).Max();
+        }
+    }
+}
