@@ -2,6 +2,7 @@ namespace Welnelio.SyreRex.Qianka
 {
     using DevExpress.XtraEditors;
     using Welnelio.SyreRex.DataEntity;
+    using Welnelio.SyreRex.UI.Attendance;
     using System;
     using System.ComponentModel;
     using System.Windows.Forms;

@@ -25,7 +25,6 @@ namespace Welnelio.Torrarix.DataEntity {
             this.InitVars();
         }
         [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public BranchDataTable Branch { get { return this.tableBranch; } }
         public override DataSet Clone() {
             BranchDataSet cln = ((BranchDataSet)(base.Clone()));
@@ -120,7 +119,6 @@ namespace Welnelio.Torrarix.DataEntity {
             }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new BranchRow(builder); }
             protected override Type GetRowType() { return typeof(BranchRow); }
-            public void RemoveBranchRow(BranchRow row) { this.Rows.Remove(row); }
             public static XmlSchemaComplexType GetTypedTableSchema(XmlSchemaSet xs) {
                 BranchDataSet ds = new BranchDataSet();
                 return TypedSchema.ForTable(ds.Namespace, ds.GetSchemaSerializable(), "BranchDataTable", xs);

@@ -25,7 +25,6 @@ namespace Welnelio.Torrarix.DataEntity {
             this.InitVars();
         }
         [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public ColorDataTable Color { get { return this.tableColor; } }
         public override DataSet Clone() {
             ColorDataSet cln = ((ColorDataSet)(base.Clone()));
@@ -110,7 +109,6 @@ namespace Welnelio.Torrarix.DataEntity {
             }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new ColorRow(builder); }
             protected override Type GetRowType() { return typeof(ColorRow); }
-            public void RemoveColorRow(ColorRow row) { this.Rows.Remove(row); }
             public static XmlSchemaComplexType GetTypedTableSchema(XmlSchemaSet xs) {
                 ColorDataSet ds = new ColorDataSet();
                 return TypedSchema.ForTable(ds.Namespace, ds.GetSchemaSerializable(), "ColorDataTable", xs);

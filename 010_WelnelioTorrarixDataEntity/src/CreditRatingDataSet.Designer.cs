@@ -25,7 +25,6 @@ namespace Welnelio.Torrarix.DataEntity {
             this.InitVars();
         }
         [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public CreditRatingDataTable CreditRating { get { return this.tableCreditRating; } }
         public override DataSet Clone() {
             CreditRatingDataSet cln = ((CreditRatingDataSet)(base.Clone()));
@@ -110,7 +109,6 @@ namespace Welnelio.Torrarix.DataEntity {
             }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new CreditRatingRow(builder); }
             protected override Type GetRowType() { return typeof(CreditRatingRow); }
-            public void RemoveCreditRatingRow(CreditRatingRow row) { this.Rows.Remove(row); }
             public static XmlSchemaComplexType GetTypedTableSchema(XmlSchemaSet xs) {
                 CreditRatingDataSet ds = new CreditRatingDataSet();
                 return TypedSchema.ForTable(ds.Namespace, ds.GetSchemaSerializable(), "CreditRatingDataTable", xs);

@@ -25,7 +25,6 @@ namespace Welnelio.Torrarix.DataEntity {
             this.InitVars();
         }
         [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public CustomerCategoryDataTable CustomerCategory { get { return this.tableCustomerCategory; } }
         public override DataSet Clone() {
             CustomerCategoryDataSet cln = ((CustomerCategoryDataSet)(base.Clone()));
@@ -110,7 +109,6 @@ namespace Welnelio.Torrarix.DataEntity {
             }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new CustomerCategoryRow(builder); }
             protected override Type GetRowType() { return typeof(CustomerCategoryRow); }
-            public void RemoveCustomerCategoryRow(CustomerCategoryRow row) { this.Rows.Remove(row); }
             public static XmlSchemaComplexType GetTypedTableSchema(XmlSchemaSet xs) {
                 CustomerCategoryDataSet ds = new CustomerCategoryDataSet();
                 return TypedSchema.ForTable(ds.Namespace, ds.GetSchemaSerializable(), "CustomerCategoryDataTable", xs);

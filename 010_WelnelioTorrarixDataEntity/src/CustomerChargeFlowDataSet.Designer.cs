@@ -28,16 +28,12 @@ namespace Welnelio.Torrarix.DataEntity {
             this.InitVars();
         }
         [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public CustomerChargeFlowDataTable CustomerChargeFlow { get { return this.tableCustomerChargeFlow; } }
         [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public ExtraChargeDataTable ExtraCharge { get { return this.tableExtraCharge; } }
         [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public PrintCustomerChargeFlowDataTable PrintCustomerChargeFlow { get { return this.tablePrintCustomerChargeFlow; } }
         [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public SalesDeliveryDetailDataTable SalesDeliveryDetail { get { return this.tableSalesDeliveryDetail; } }
         public override DataSet Clone() {
             CustomerChargeFlowDataSet cln = ((CustomerChargeFlowDataSet)(base.Clone()));
@@ -161,7 +157,6 @@ namespace Welnelio.Torrarix.DataEntity {
             }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new CustomerChargeFlowRow(builder); }
             protected override Type GetRowType() { return typeof(CustomerChargeFlowRow); }
-            public void RemoveCustomerChargeFlowRow(CustomerChargeFlowRow row) { this.Rows.Remove(row); }
             public static XmlSchemaComplexType GetTypedTableSchema(XmlSchemaSet xs) {
                 CustomerChargeFlowDataSet ds = new CustomerChargeFlowDataSet();
                 return TypedSchema.ForTable(ds.Namespace, ds.GetSchemaSerializable(), "CustomerChargeFlowDataTable", xs);
@@ -250,7 +245,6 @@ namespace Welnelio.Torrarix.DataEntity {
             }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new ExtraChargeRow(builder); }
             protected override Type GetRowType() { return typeof(ExtraChargeRow); }
-            public void RemoveExtraChargeRow(ExtraChargeRow row) { this.Rows.Remove(row); }
             public static XmlSchemaComplexType GetTypedTableSchema(XmlSchemaSet xs) {
                 CustomerChargeFlowDataSet ds = new CustomerChargeFlowDataSet();
                 return TypedSchema.ForTable(ds.Namespace, ds.GetSchemaSerializable(), "ExtraChargeDataTable", xs);
@@ -363,7 +357,6 @@ namespace Welnelio.Torrarix.DataEntity {
             }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new PrintCustomerChargeFlowRow(builder); }
             protected override Type GetRowType() { return typeof(PrintCustomerChargeFlowRow); }
-            public void RemovePrintCustomerChargeFlowRow(PrintCustomerChargeFlowRow row) { this.Rows.Remove(row); }
             public static XmlSchemaComplexType GetTypedTableSchema(XmlSchemaSet xs) {
                 CustomerChargeFlowDataSet ds = new CustomerChargeFlowDataSet();
                 return TypedSchema.ForTable(ds.Namespace, ds.GetSchemaSerializable(), "PrintCustomerChargeFlowDataTable", xs);
@@ -522,7 +515,6 @@ namespace Welnelio.Torrarix.DataEntity {
             }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new SalesDeliveryDetailRow(builder); }
             protected override Type GetRowType() { return typeof(SalesDeliveryDetailRow); }
-            public void RemoveSalesDeliveryDetailRow(SalesDeliveryDetailRow row) { this.Rows.Remove(row); }
             public static XmlSchemaComplexType GetTypedTableSchema(XmlSchemaSet xs) {
                 CustomerChargeFlowDataSet ds = new CustomerChargeFlowDataSet();
                 return TypedSchema.ForTable(ds.Namespace, ds.GetSchemaSerializable(), "SalesDeliveryDetailDataTable", xs);

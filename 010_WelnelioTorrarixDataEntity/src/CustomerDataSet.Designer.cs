@@ -26,10 +26,8 @@ namespace Welnelio.Torrarix.DataEntity {
             this.InitVars();
         }
         [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public CustomerDataTable Customer { get { return this.tableCustomer; } }
         [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public CustomerContactDataTable CustomerContact { get { return this.tableCustomerContact; } }
         public override DataSet Clone() {
             CustomerDataSet cln = ((CustomerDataSet)(base.Clone()));
@@ -159,7 +157,6 @@ namespace Welnelio.Torrarix.DataEntity {
             }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new CustomerRow(builder); }
             protected override Type GetRowType() { return typeof(CustomerRow); }
-            public void RemoveCustomerRow(CustomerRow row) { this.Rows.Remove(row); }
             public static XmlSchemaComplexType GetTypedTableSchema(XmlSchemaSet xs) {
                 CustomerDataSet ds = new CustomerDataSet();
                 return TypedSchema.ForTable(ds.Namespace, ds.GetSchemaSerializable(), "CustomerDataTable", xs);
@@ -249,7 +246,6 @@ namespace Welnelio.Torrarix.DataEntity {
             }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new CustomerContactRow(builder); }
             protected override Type GetRowType() { return typeof(CustomerContactRow); }
-            public void RemoveCustomerContactRow(CustomerContactRow row) { this.Rows.Remove(row); }
             public static XmlSchemaComplexType GetTypedTableSchema(XmlSchemaSet xs) {
                 CustomerDataSet ds = new CustomerDataSet();
                 return TypedSchema.ForTable(ds.Namespace, ds.GetSchemaSerializable(), "CustomerContactDataTable", xs);

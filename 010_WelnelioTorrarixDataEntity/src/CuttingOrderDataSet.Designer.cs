@@ -25,7 +25,6 @@ namespace Welnelio.Torrarix.DataEntity {
             this.InitVars();
         }
         [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public CuttingOrderDataTable CuttingOrder { get { return this.tableCuttingOrder; } }
         public override DataSet Clone() {
             CuttingOrderDataSet cln = ((CuttingOrderDataSet)(base.Clone()));
@@ -277,7 +276,6 @@ namespace Welnelio.Torrarix.DataEntity {
             }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new CuttingOrderRow(builder); }
             protected override Type GetRowType() { return typeof(CuttingOrderRow); }
-            public void RemoveCuttingOrderRow(CuttingOrderRow row) { this.Rows.Remove(row); }
             public static XmlSchemaComplexType GetTypedTableSchema(XmlSchemaSet xs) {
                 CuttingOrderDataSet ds = new CuttingOrderDataSet();
                 return TypedSchema.ForTable(ds.Namespace, ds.GetSchemaSerializable(), "CuttingOrderDataTable", xs);

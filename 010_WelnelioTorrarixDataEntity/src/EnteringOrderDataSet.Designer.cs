@@ -27,13 +27,10 @@ namespace Welnelio.Torrarix.DataEntity {
             this.InitVars();
         }
         [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public EnteringOrderDataTable EnteringOrder { get { return this.tableEnteringOrder; } }
         [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public EnteringOrderDetailDataTable EnteringOrderDetail { get { return this.tableEnteringOrderDetail; } }
         [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public EnteringOrderQtyDataTable EnteringOrderQty { get { return this.tableEnteringOrderQty; } }
         public override DataSet Clone() {
             EnteringOrderDataSet cln = ((EnteringOrderDataSet)(base.Clone()));
@@ -207,7 +204,6 @@ namespace Welnelio.Torrarix.DataEntity {
             }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new EnteringOrderRow(builder); }
             protected override Type GetRowType() { return typeof(EnteringOrderRow); }
-            public void RemoveEnteringOrderRow(EnteringOrderRow row) { this.Rows.Remove(row); }
             public static XmlSchemaComplexType GetTypedTableSchema(XmlSchemaSet xs) {
                 EnteringOrderDataSet ds = new EnteringOrderDataSet();
                 return TypedSchema.ForTable(ds.Namespace, ds.GetSchemaSerializable(), "EnteringOrderDataTable", xs);
@@ -485,7 +481,6 @@ namespace Welnelio.Torrarix.DataEntity {
             }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new EnteringOrderDetailRow(builder); }
             protected override Type GetRowType() { return typeof(EnteringOrderDetailRow); }
-            public void RemoveEnteringOrderDetailRow(EnteringOrderDetailRow row) { this.Rows.Remove(row); }
             public static XmlSchemaComplexType GetTypedTableSchema(XmlSchemaSet xs) {
                 EnteringOrderDataSet ds = new EnteringOrderDataSet();
                 return TypedSchema.ForTable(ds.Namespace, ds.GetSchemaSerializable(), "EnteringOrderDetailDataTable", xs);
@@ -727,7 +722,6 @@ namespace Welnelio.Torrarix.DataEntity {
             }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new EnteringOrderQtyRow(builder); }
             protected override Type GetRowType() { return typeof(EnteringOrderQtyRow); }
-            public void RemoveEnteringOrderQtyRow(EnteringOrderQtyRow row) { this.Rows.Remove(row); }
             public static XmlSchemaComplexType GetTypedTableSchema(XmlSchemaSet xs) {
                 EnteringOrderDataSet ds = new EnteringOrderDataSet();
                 return TypedSchema.ForTable(ds.Namespace, ds.GetSchemaSerializable(), "EnteringOrderQtyDataTable", xs);

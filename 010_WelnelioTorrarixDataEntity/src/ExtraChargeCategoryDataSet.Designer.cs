@@ -25,7 +25,6 @@ namespace Welnelio.Torrarix.DataEntity {
             this.InitVars();
         }
         [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public ExtraChargeCategoryDataTable ExtraChargeCategory { get { return this.tableExtraChargeCategory; } }
         public override DataSet Clone() {
             ExtraChargeCategoryDataSet cln = ((ExtraChargeCategoryDataSet)(base.Clone()));
@@ -110,7 +109,6 @@ namespace Welnelio.Torrarix.DataEntity {
             }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new ExtraChargeCategoryRow(builder); }
             protected override Type GetRowType() { return typeof(ExtraChargeCategoryRow); }
-            public void RemoveExtraChargeCategoryRow(ExtraChargeCategoryRow row) { this.Rows.Remove(row); }
             public static XmlSchemaComplexType GetTypedTableSchema(XmlSchemaSet xs) {
                 ExtraChargeCategoryDataSet ds = new ExtraChargeCategoryDataSet();
                 return TypedSchema.ForTable(ds.Namespace, ds.GetSchemaSerializable(), "ExtraChargeCategoryDataTable", xs);

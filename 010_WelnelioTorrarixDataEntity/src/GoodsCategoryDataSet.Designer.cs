@@ -25,7 +25,6 @@ namespace Welnelio.Torrarix.DataEntity {
             this.InitVars();
         }
         [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public GoodsCategoryDataTable GoodsCategory { get { return this.tableGoodsCategory; } }
         public override DataSet Clone() {
             GoodsCategoryDataSet cln = ((GoodsCategoryDataSet)(base.Clone()));
@@ -110,7 +109,6 @@ namespace Welnelio.Torrarix.DataEntity {
             }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new GoodsCategoryRow(builder); }
             protected override Type GetRowType() { return typeof(GoodsCategoryRow); }
-            public void RemoveGoodsCategoryRow(GoodsCategoryRow row) { this.Rows.Remove(row); }
             public static XmlSchemaComplexType GetTypedTableSchema(XmlSchemaSet xs) {
                 GoodsCategoryDataSet ds = new GoodsCategoryDataSet();
                 return TypedSchema.ForTable(ds.Namespace, ds.GetSchemaSerializable(), "GoodsCategoryDataTable", xs);

@@ -25,7 +25,6 @@ namespace Welnelio.Torrarix.DataEntity {
             this.InitVars();
         }
         [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public GoodsDataTable Goods { get { return this.tableGoods; } }
         public override DataSet Clone() {
             GoodsDataSet cln = ((GoodsDataSet)(base.Clone()));
@@ -231,7 +230,6 @@ namespace Welnelio.Torrarix.DataEntity {
             }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new GoodsRow(builder); }
             protected override Type GetRowType() { return typeof(GoodsRow); }
-            public void RemoveGoodsRow(GoodsRow row) { this.Rows.Remove(row); }
             public static XmlSchemaComplexType GetTypedTableSchema(XmlSchemaSet xs) {
                 GoodsDataSet ds = new GoodsDataSet();
                 return TypedSchema.ForTable(ds.Namespace, ds.GetSchemaSerializable(), "GoodsDataTable", xs);

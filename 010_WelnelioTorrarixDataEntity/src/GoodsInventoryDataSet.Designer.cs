@@ -26,10 +26,8 @@ namespace Welnelio.Torrarix.DataEntity {
             this.InitVars();
         }
         [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public GoodsInventoryDataTable GoodsInventory { get { return this.tableGoodsInventory; } }
         [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public GoodsQtyInventoryDataTable GoodsQtyInventory { get { return this.tableGoodsQtyInventory; } }
         public override DataSet Clone() {
             GoodsInventoryDataSet cln = ((GoodsInventoryDataSet)(base.Clone()));
@@ -165,7 +163,6 @@ namespace Welnelio.Torrarix.DataEntity {
             }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new GoodsInventoryRow(builder); }
             protected override Type GetRowType() { return typeof(GoodsInventoryRow); }
-            public void RemoveGoodsInventoryRow(GoodsInventoryRow row) { this.Rows.Remove(row); }
             public static XmlSchemaComplexType GetTypedTableSchema(XmlSchemaSet xs) {
                 GoodsInventoryDataSet ds = new GoodsInventoryDataSet();
                 return TypedSchema.ForTable(ds.Namespace, ds.GetSchemaSerializable(), "GoodsInventoryDataTable", xs);
@@ -338,7 +335,6 @@ namespace Welnelio.Torrarix.DataEntity {
             }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new GoodsQtyInventoryRow(builder); }
             protected override Type GetRowType() { return typeof(GoodsQtyInventoryRow); }
-            public void RemoveGoodsQtyInventoryRow(GoodsQtyInventoryRow row) { this.Rows.Remove(row); }
             public static XmlSchemaComplexType GetTypedTableSchema(XmlSchemaSet xs) {
                 GoodsInventoryDataSet ds = new GoodsInventoryDataSet();
                 return TypedSchema.ForTable(ds.Namespace, ds.GetSchemaSerializable(), "GoodsQtyInventoryDataTable", xs);

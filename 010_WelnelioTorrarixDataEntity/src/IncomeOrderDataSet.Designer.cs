@@ -26,10 +26,8 @@ namespace Welnelio.Torrarix.DataEntity {
             this.InitVars();
         }
         [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public IncomeOrderDataTable IncomeOrder { get { return this.tableIncomeOrder; } }
         [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public IncomeOrderDetailDataTable IncomeOrderDetail { get { return this.tableIncomeOrderDetail; } }
         public override DataSet Clone() {
             IncomeOrderDataSet cln = ((IncomeOrderDataSet)(base.Clone()));
@@ -205,7 +203,6 @@ namespace Welnelio.Torrarix.DataEntity {
             }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new IncomeOrderRow(builder); }
             protected override Type GetRowType() { return typeof(IncomeOrderRow); }
-            public void RemoveIncomeOrderRow(IncomeOrderRow row) { this.Rows.Remove(row); }
             public static XmlSchemaComplexType GetTypedTableSchema(XmlSchemaSet xs) {
                 IncomeOrderDataSet ds = new IncomeOrderDataSet();
                 return TypedSchema.ForTable(ds.Namespace, ds.GetSchemaSerializable(), "IncomeOrderDataTable", xs);
@@ -351,7 +348,6 @@ namespace Welnelio.Torrarix.DataEntity {
             }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new IncomeOrderDetailRow(builder); }
             protected override Type GetRowType() { return typeof(IncomeOrderDetailRow); }
-            public void RemoveIncomeOrderDetailRow(IncomeOrderDetailRow row) { this.Rows.Remove(row); }
             public static XmlSchemaComplexType GetTypedTableSchema(XmlSchemaSet xs) {
                 IncomeOrderDataSet ds = new IncomeOrderDataSet();
                 return TypedSchema.ForTable(ds.Namespace, ds.GetSchemaSerializable(), "IncomeOrderDetailDataTable", xs);

@@ -25,7 +25,6 @@ namespace Welnelio.Torrarix.DataEntity {
             this.InitVars();
         }
         [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public IncomeOrderDetailFlowDataTable IncomeOrderDetailFlow { get { return this.tableIncomeOrderDetailFlow; } }
         public override DataSet Clone() {
             IncomeOrderDetailDataSet cln = ((IncomeOrderDetailDataSet)(base.Clone()));
@@ -116,7 +115,6 @@ namespace Welnelio.Torrarix.DataEntity {
             }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new IncomeOrderDetailFlowRow(builder); }
             protected override Type GetRowType() { return typeof(IncomeOrderDetailFlowRow); }
-            public void RemoveIncomeOrderDetailFlowRow(IncomeOrderDetailFlowRow row) { this.Rows.Remove(row); }
             public static XmlSchemaComplexType GetTypedTableSchema(XmlSchemaSet xs) {
                 IncomeOrderDetailDataSet ds = new IncomeOrderDetailDataSet();
                 return TypedSchema.ForTable(ds.Namespace, ds.GetSchemaSerializable(), "IncomeOrderDetailFlowDataTable", xs);

@@ -25,7 +25,6 @@ namespace Welnelio.Torrarix.DataEntity {
             this.InitVars();
         }
         [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public LocationDataTable Location { get { return this.tableLocation; } }
         public override DataSet Clone() {
             LocationDataSet cln = ((LocationDataSet)(base.Clone()));
@@ -115,7 +114,6 @@ namespace Welnelio.Torrarix.DataEntity {
             }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new LocationRow(builder); }
             protected override Type GetRowType() { return typeof(LocationRow); }
-            public void RemoveLocationRow(LocationRow row) { this.Rows.Remove(row); }
             public static XmlSchemaComplexType GetTypedTableSchema(XmlSchemaSet xs) {
                 LocationDataSet ds = new LocationDataSet();
                 return TypedSchema.ForTable(ds.Namespace, ds.GetSchemaSerializable(), "LocationDataTable", xs);

@@ -25,7 +25,6 @@ namespace Welnelio.Torrarix.DataEntity {
             this.InitVars();
         }
         [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public ManufacturerCategoryDataTable ManufacturerCategory { get { return this.tableManufacturerCategory; } }
         public override DataSet Clone() {
             ManufacturerCategoryDataSet cln = ((ManufacturerCategoryDataSet)(base.Clone()));
@@ -110,7 +109,6 @@ namespace Welnelio.Torrarix.DataEntity {
             }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new ManufacturerCategoryRow(builder); }
             protected override Type GetRowType() { return typeof(ManufacturerCategoryRow); }
-            public void RemoveManufacturerCategoryRow(ManufacturerCategoryRow row) { this.Rows.Remove(row); }
             public static XmlSchemaComplexType GetTypedTableSchema(XmlSchemaSet xs) {
                 ManufacturerCategoryDataSet ds = new ManufacturerCategoryDataSet();
                 return TypedSchema.ForTable(ds.Namespace, ds.GetSchemaSerializable(), "ManufacturerCategoryDataTable", xs);

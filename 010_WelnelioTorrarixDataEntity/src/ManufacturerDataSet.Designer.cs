@@ -26,10 +26,8 @@ namespace Welnelio.Torrarix.DataEntity {
             this.InitVars();
         }
         [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public ManufacturerDataTable Manufacturer { get { return this.tableManufacturer; } }
         [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public ManufacturerContactDataTable ManufacturerContact { get { return this.tableManufacturerContact; } }
         public override DataSet Clone() {
             ManufacturerDataSet cln = ((ManufacturerDataSet)(base.Clone()));
@@ -126,7 +124,6 @@ namespace Welnelio.Torrarix.DataEntity {
             }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new ManufacturerRow(builder); }
             protected override Type GetRowType() { return typeof(ManufacturerRow); }
-            public void RemoveManufacturerRow(ManufacturerRow row) { this.Rows.Remove(row); }
             public static XmlSchemaComplexType GetTypedTableSchema(XmlSchemaSet xs) {
                 ManufacturerDataSet ds = new ManufacturerDataSet();
                 return TypedSchema.ForTable(ds.Namespace, ds.GetSchemaSerializable(), "ManufacturerDataTable", xs);
@@ -180,7 +177,6 @@ namespace Welnelio.Torrarix.DataEntity {
             }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new ManufacturerContactRow(builder); }
             protected override Type GetRowType() { return typeof(ManufacturerContactRow); }
-            public void RemoveManufacturerContactRow(ManufacturerContactRow row) { this.Rows.Remove(row); }
             public static XmlSchemaComplexType GetTypedTableSchema(XmlSchemaSet xs) {
                 ManufacturerDataSet ds = new ManufacturerDataSet();
                 return TypedSchema.ForTable(ds.Namespace, ds.GetSchemaSerializable(), "ManufacturerContactDataTable", xs);

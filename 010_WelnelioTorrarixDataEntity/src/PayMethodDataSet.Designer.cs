@@ -25,7 +25,6 @@ namespace Welnelio.Torrarix.DataEntity {
             this.InitVars();
         }
         [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public PayMethodDataTable PayMethod { get { return this.tablePayMethod; } }
         public override DataSet Clone() {
             PayMethodDataSet cln = ((PayMethodDataSet)(base.Clone()));
@@ -110,7 +109,6 @@ namespace Welnelio.Torrarix.DataEntity {
             }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new PayMethodRow(builder); }
             protected override Type GetRowType() { return typeof(PayMethodRow); }
-            public void RemovePayMethodRow(PayMethodRow row) { this.Rows.Remove(row); }
             public static XmlSchemaComplexType GetTypedTableSchema(XmlSchemaSet xs) {
                 PayMethodDataSet ds = new PayMethodDataSet();
                 return TypedSchema.ForTable(ds.Namespace, ds.GetSchemaSerializable(), "PayMethodDataTable", xs);

@@ -28,16 +28,12 @@ namespace Welnelio.Torrarix.DataEntity {
             this.InitVars();
         }
         [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public PermissionDataTable Permission { get { return this.tablePermission; } }
         [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public RoleDataTable Role { get { return this.tableRole; } }
         [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public RolePermissionDataTable RolePermission { get { return this.tableRolePermission; } }
         [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public UserInRoleDataTable UserInRole { get { return this.tableUserInRole; } }
         public override DataSet Clone() {
             PermissionDataSet cln = ((PermissionDataSet)(base.Clone()));
@@ -160,7 +156,6 @@ namespace Welnelio.Torrarix.DataEntity {
             }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new PermissionRow(builder); }
             protected override Type GetRowType() { return typeof(PermissionRow); }
-            public void RemovePermissionRow(PermissionRow row) { this.Rows.Remove(row); }
             public static XmlSchemaComplexType GetTypedTableSchema(XmlSchemaSet xs) {
                 PermissionDataSet ds = new PermissionDataSet();
                 return TypedSchema.ForTable(ds.Namespace, ds.GetSchemaSerializable(), "PermissionDataTable", xs);
@@ -256,7 +251,6 @@ namespace Welnelio.Torrarix.DataEntity {
             }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new RoleRow(builder); }
             protected override Type GetRowType() { return typeof(RoleRow); }
-            public void RemoveRoleRow(RoleRow row) { this.Rows.Remove(row); }
             public static XmlSchemaComplexType GetTypedTableSchema(XmlSchemaSet xs) {
                 PermissionDataSet ds = new PermissionDataSet();
                 return TypedSchema.ForTable(ds.Namespace, ds.GetSchemaSerializable(), "RoleDataTable", xs);
@@ -363,7 +357,6 @@ namespace Welnelio.Torrarix.DataEntity {
             }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new RolePermissionRow(builder); }
             protected override Type GetRowType() { return typeof(RolePermissionRow); }
-            public void RemoveRolePermissionRow(RolePermissionRow row) { this.Rows.Remove(row); }
             public static XmlSchemaComplexType GetTypedTableSchema(XmlSchemaSet xs) {
                 PermissionDataSet ds = new PermissionDataSet();
                 return TypedSchema.ForTable(ds.Namespace, ds.GetSchemaSerializable(), "RolePermissionDataTable", xs);
@@ -485,7 +478,6 @@ namespace Welnelio.Torrarix.DataEntity {
             }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new UserInRoleRow(builder); }
             protected override Type GetRowType() { return typeof(UserInRoleRow); }
-            public void RemoveUserInRoleRow(UserInRoleRow row) { this.Rows.Remove(row); }
             public static XmlSchemaComplexType GetTypedTableSchema(XmlSchemaSet xs) {
                 PermissionDataSet ds = new PermissionDataSet();
                 return TypedSchema.ForTable(ds.Namespace, ds.GetSchemaSerializable(), "UserInRoleDataTable", xs);

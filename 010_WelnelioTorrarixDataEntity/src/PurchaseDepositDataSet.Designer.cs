@@ -25,7 +25,6 @@ namespace Welnelio.Torrarix.DataEntity {
             this.InitVars();
         }
         [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public PurchaseDepositDataTable PurchaseDeposit { get { return this.tablePurchaseDeposit; } }
         public override DataSet Clone() {
             PurchaseDepositDataSet cln = ((PurchaseDepositDataSet)(base.Clone()));
@@ -229,7 +228,6 @@ namespace Welnelio.Torrarix.DataEntity {
             }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new PurchaseDepositRow(builder); }
             protected override Type GetRowType() { return typeof(PurchaseDepositRow); }
-            public void RemovePurchaseDepositRow(PurchaseDepositRow row) { this.Rows.Remove(row); }
             public static XmlSchemaComplexType GetTypedTableSchema(XmlSchemaSet xs) {
                 PurchaseDepositDataSet ds = new PurchaseDepositDataSet();
                 return TypedSchema.ForTable(ds.Namespace, ds.GetSchemaSerializable(), "PurchaseDepositDataTable", xs);

@@ -27,13 +27,10 @@ namespace Welnelio.Torrarix.DataEntity {
             this.InitVars();
         }
         [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public ExtraChargeDataTable ExtraCharge { get { return this.tableExtraCharge; } }
         [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public PurchaseOrderDataTable PurchaseOrder { get { return this.tablePurchaseOrder; } }
         [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public PurchaseOrderDetailDataTable PurchaseOrderDetail { get { return this.tablePurchaseOrderDetail; } }
         public override DataSet Clone() {
             PurchaseOrderDataSet cln = ((PurchaseOrderDataSet)(base.Clone()));
@@ -143,7 +140,6 @@ namespace Welnelio.Torrarix.DataEntity {
             }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new ExtraChargeRow(builder); }
             protected override Type GetRowType() { return typeof(ExtraChargeRow); }
-            public void RemoveExtraChargeRow(ExtraChargeRow row) { this.Rows.Remove(row); }
             public static XmlSchemaComplexType GetTypedTableSchema(XmlSchemaSet xs) {
                 PurchaseOrderDataSet ds = new PurchaseOrderDataSet();
                 return TypedSchema.ForTable(ds.Namespace, ds.GetSchemaSerializable(), "ExtraChargeDataTable", xs);
@@ -355,7 +351,6 @@ namespace Welnelio.Torrarix.DataEntity {
             }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new PurchaseOrderRow(builder); }
             protected override Type GetRowType() { return typeof(PurchaseOrderRow); }
-            public void RemovePurchaseOrderRow(PurchaseOrderRow row) { this.Rows.Remove(row); }
             public static XmlSchemaComplexType GetTypedTableSchema(XmlSchemaSet xs) {
                 PurchaseOrderDataSet ds = new PurchaseOrderDataSet();
                 return TypedSchema.ForTable(ds.Namespace, ds.GetSchemaSerializable(), "PurchaseOrderDataTable", xs);
@@ -632,7 +627,6 @@ namespace Welnelio.Torrarix.DataEntity {
             }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new PurchaseOrderDetailRow(builder); }
             protected override Type GetRowType() { return typeof(PurchaseOrderDetailRow); }
-            public void RemovePurchaseOrderDetailRow(PurchaseOrderDetailRow row) { this.Rows.Remove(row); }
             public static XmlSchemaComplexType GetTypedTableSchema(XmlSchemaSet xs) {
                 PurchaseOrderDataSet ds = new PurchaseOrderDataSet();
                 return TypedSchema.ForTable(ds.Namespace, ds.GetSchemaSerializable(), "PurchaseOrderDetailDataTable", xs);

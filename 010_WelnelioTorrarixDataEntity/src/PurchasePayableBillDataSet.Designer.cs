@@ -25,7 +25,6 @@ namespace Welnelio.Torrarix.DataEntity {
             this.InitVars();
         }
         [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public PurchasePayableBillDataTable PurchasePayableBill { get { return this.tablePurchasePayableBill; } }
         public override DataSet Clone() {
             PurchasePayableBillDataSet cln = ((PurchasePayableBillDataSet)(base.Clone()));
@@ -149,7 +148,6 @@ namespace Welnelio.Torrarix.DataEntity {
             }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new PurchasePayableBillRow(builder); }
             protected override Type GetRowType() { return typeof(PurchasePayableBillRow); }
-            public void RemovePurchasePayableBillRow(PurchasePayableBillRow row) { this.Rows.Remove(row); }
             public static XmlSchemaComplexType GetTypedTableSchema(XmlSchemaSet xs) {
                 PurchasePayableBillDataSet ds = new PurchasePayableBillDataSet();
                 return TypedSchema.ForTable(ds.Namespace, ds.GetSchemaSerializable(), "PurchasePayableBillDataTable", xs);

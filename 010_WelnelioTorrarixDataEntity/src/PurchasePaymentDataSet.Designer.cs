@@ -26,10 +26,8 @@ namespace Welnelio.Torrarix.DataEntity {
             this.InitVars();
         }
         [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public PurchasePaymentDataTable PurchasePayment { get { return this.tablePurchasePayment; } }
         [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public PurchasePaymentDetailDataTable PurchasePaymentDetail { get { return this.tablePurchasePaymentDetail; } }
         public override DataSet Clone() {
             PurchasePaymentDataSet cln = ((PurchasePaymentDataSet)(base.Clone()));
@@ -218,7 +216,6 @@ namespace Welnelio.Torrarix.DataEntity {
             }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new PurchasePaymentRow(builder); }
             protected override Type GetRowType() { return typeof(PurchasePaymentRow); }
-            public void RemovePurchasePaymentRow(PurchasePaymentRow row) { this.Rows.Remove(row); }
             public static XmlSchemaComplexType GetTypedTableSchema(XmlSchemaSet xs) {
                 PurchasePaymentDataSet ds = new PurchasePaymentDataSet();
                 return TypedSchema.ForTable(ds.Namespace, ds.GetSchemaSerializable(), "PurchasePaymentDataTable", xs);
@@ -424,7 +421,6 @@ namespace Welnelio.Torrarix.DataEntity {
             }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new PurchasePaymentDetailRow(builder); }
             protected override Type GetRowType() { return typeof(PurchasePaymentDetailRow); }
-            public void RemovePurchasePaymentDetailRow(PurchasePaymentDetailRow row) { this.Rows.Remove(row); }
             public static XmlSchemaComplexType GetTypedTableSchema(XmlSchemaSet xs) {
                 PurchasePaymentDataSet ds = new PurchasePaymentDataSet();
                 return TypedSchema.ForTable(ds.Namespace, ds.GetSchemaSerializable(), "PurchasePaymentDetailDataTable", xs);

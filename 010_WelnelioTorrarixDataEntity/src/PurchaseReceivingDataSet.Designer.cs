@@ -29,19 +29,14 @@ namespace Welnelio.Torrarix.DataEntity {
             this.InitVars();
         }
         [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public PurchaseReceivingDataTable PurchaseReceiving { get { return this.tablePurchaseReceiving; } }
         [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public PurchaseReceivingAdditionalQtyDataTable PurchaseReceivingAdditionalQty { get { return this.tablePurchaseReceivingAdditionalQty; } }
         [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public PurchaseReceivingDetailDataTable PurchaseReceivingDetail { get { return this.tablePurchaseReceivingDetail; } }
         [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public PurchaseReceivingDetailPrintDataTable PurchaseReceivingDetailPrint { get { return this.tablePurchaseReceivingDetailPrint; } }
         [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public PurchaseReceivingQtyDataTable PurchaseReceivingQty { get { return this.tablePurchaseReceivingQty; } }
         public override DataSet Clone() {
             PurchaseReceivingDataSet cln = ((PurchaseReceivingDataSet)(base.Clone()));
@@ -263,7 +258,6 @@ namespace Welnelio.Torrarix.DataEntity {
             }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new PurchaseReceivingRow(builder); }
             protected override Type GetRowType() { return typeof(PurchaseReceivingRow); }
-            public void RemovePurchaseReceivingRow(PurchaseReceivingRow row) { this.Rows.Remove(row); }
             public static XmlSchemaComplexType GetTypedTableSchema(XmlSchemaSet xs) {
                 PurchaseReceivingDataSet ds = new PurchaseReceivingDataSet();
                 return TypedSchema.ForTable(ds.Namespace, ds.GetSchemaSerializable(), "PurchaseReceivingDataTable", xs);
@@ -434,7 +428,6 @@ namespace Welnelio.Torrarix.DataEntity {
             }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new PurchaseReceivingAdditionalQtyRow(builder); }
             protected override Type GetRowType() { return typeof(PurchaseReceivingAdditionalQtyRow); }
-            public void RemovePurchaseReceivingAdditionalQtyRow(PurchaseReceivingAdditionalQtyRow row) { this.Rows.Remove(row); }
             public static XmlSchemaComplexType GetTypedTableSchema(XmlSchemaSet xs) {
                 PurchaseReceivingDataSet ds = new PurchaseReceivingDataSet();
                 return TypedSchema.ForTable(ds.Namespace, ds.GetSchemaSerializable(), "PurchaseReceivingAdditionalQtyDataTable", xs);
@@ -637,7 +630,6 @@ namespace Welnelio.Torrarix.DataEntity {
             }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new PurchaseReceivingDetailRow(builder); }
             protected override Type GetRowType() { return typeof(PurchaseReceivingDetailRow); }
-            public void RemovePurchaseReceivingDetailRow(PurchaseReceivingDetailRow row) { this.Rows.Remove(row); }
             public static XmlSchemaComplexType GetTypedTableSchema(XmlSchemaSet xs) {
                 PurchaseReceivingDataSet ds = new PurchaseReceivingDataSet();
                 return TypedSchema.ForTable(ds.Namespace, ds.GetSchemaSerializable(), "PurchaseReceivingDetailDataTable", xs);
@@ -849,7 +841,6 @@ namespace Welnelio.Torrarix.DataEntity {
             }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new PurchaseReceivingDetailPrintRow(builder); }
             protected override Type GetRowType() { return typeof(PurchaseReceivingDetailPrintRow); }
-            public void RemovePurchaseReceivingDetailPrintRow(PurchaseReceivingDetailPrintRow row) { this.Rows.Remove(row); }
             public static XmlSchemaComplexType GetTypedTableSchema(XmlSchemaSet xs) {
                 PurchaseReceivingDataSet ds = new PurchaseReceivingDataSet();
                 return TypedSchema.ForTable(ds.Namespace, ds.GetSchemaSerializable(), "PurchaseReceivingDetailPrintDataTable", xs);
@@ -953,7 +944,6 @@ namespace Welnelio.Torrarix.DataEntity {
             }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new PurchaseReceivingQtyRow(builder); }
             protected override Type GetRowType() { return typeof(PurchaseReceivingQtyRow); }
-            public void RemovePurchaseReceivingQtyRow(PurchaseReceivingQtyRow row) { this.Rows.Remove(row); }
             public static XmlSchemaComplexType GetTypedTableSchema(XmlSchemaSet xs) {
                 PurchaseReceivingDataSet ds = new PurchaseReceivingDataSet();
                 return TypedSchema.ForTable(ds.Namespace, ds.GetSchemaSerializable(), "PurchaseReceivingQtyDataTable", xs);

@@ -26,10 +26,8 @@ namespace Welnelio.Torrarix.DataEntity {
             this.InitVars();
         }
         [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public QuotationDataTable Quotation { get { return this.tableQuotation; } }
         [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public QuotationDetailDataTable QuotationDetail { get { return this.tableQuotationDetail; } }
         public override DataSet Clone() {
             QuotationDataSet cln = ((QuotationDataSet)(base.Clone()));
@@ -253,7 +251,6 @@ namespace Welnelio.Torrarix.DataEntity {
             }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new QuotationRow(builder); }
             protected override Type GetRowType() { return typeof(QuotationRow); }
-            public void RemoveQuotationRow(QuotationRow row) { this.Rows.Remove(row); }
             public static XmlSchemaComplexType GetTypedTableSchema(XmlSchemaSet xs) {
                 QuotationDataSet ds = new QuotationDataSet();
                 return TypedSchema.ForTable(ds.Namespace, ds.GetSchemaSerializable(), "QuotationDataTable", xs);
@@ -521,7 +518,6 @@ namespace Welnelio.Torrarix.DataEntity {
             }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new QuotationDetailRow(builder); }
             protected override Type GetRowType() { return typeof(QuotationDetailRow); }
-            public void RemoveQuotationDetailRow(QuotationDetailRow row) { this.Rows.Remove(row); }
             public static XmlSchemaComplexType GetTypedTableSchema(XmlSchemaSet xs) {
                 QuotationDataSet ds = new QuotationDataSet();
                 return TypedSchema.ForTable(ds.Namespace, ds.GetSchemaSerializable(), "QuotationDetailDataTable", xs);

@@ -25,7 +25,6 @@ namespace Welnelio.Torrarix.DataEntity {
             this.InitVars();
         }
         [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public RegionDataTable Region { get { return this.tableRegion; } }
         public override DataSet Clone() {
             RegionDataSet cln = ((RegionDataSet)(base.Clone()));
@@ -115,7 +114,6 @@ namespace Welnelio.Torrarix.DataEntity {
             }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new RegionRow(builder); }
             protected override Type GetRowType() { return typeof(RegionRow); }
-            public void RemoveRegionRow(RegionRow row) { this.Rows.Remove(row); }
             public static XmlSchemaComplexType GetTypedTableSchema(XmlSchemaSet xs) {
                 RegionDataSet ds = new RegionDataSet();
                 return TypedSchema.ForTable(ds.Namespace, ds.GetSchemaSerializable(), "RegionDataTable", xs);

@@ -28,16 +28,12 @@ namespace Welnelio.Torrarix.DataEntity {
             this.InitVars();
         }
         [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public SalesDeliveryDataTable SalesDelivery { get { return this.tableSalesDelivery; } }
         [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public SalesDeliveryDetailDataTable SalesDeliveryDetail { get { return this.tableSalesDeliveryDetail; } }
         [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public SalesDeliveryDetailPrintDataTable SalesDeliveryDetailPrint { get { return this.tableSalesDeliveryDetailPrint; } }
         [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public SalesDeliveryQtyDataTable SalesDeliveryQty { get { return this.tableSalesDeliveryQty; } }
         public override DataSet Clone() {
             SalesDeliveryDataSet cln = ((SalesDeliveryDataSet)(base.Clone()));
@@ -275,7 +271,6 @@ namespace Welnelio.Torrarix.DataEntity {
             }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new SalesDeliveryRow(builder); }
             protected override Type GetRowType() { return typeof(SalesDeliveryRow); }
-            public void RemoveSalesDeliveryRow(SalesDeliveryRow row) { this.Rows.Remove(row); }
             public static XmlSchemaComplexType GetTypedTableSchema(XmlSchemaSet xs) {
                 SalesDeliveryDataSet ds = new SalesDeliveryDataSet();
                 return TypedSchema.ForTable(ds.Namespace, ds.GetSchemaSerializable(), "SalesDeliveryDataTable", xs);
@@ -615,7 +610,6 @@ namespace Welnelio.Torrarix.DataEntity {
             }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new SalesDeliveryDetailRow(builder); }
             protected override Type GetRowType() { return typeof(SalesDeliveryDetailRow); }
-            public void RemoveSalesDeliveryDetailRow(SalesDeliveryDetailRow row) { this.Rows.Remove(row); }
             public static XmlSchemaComplexType GetTypedTableSchema(XmlSchemaSet xs) {
                 SalesDeliveryDataSet ds = new SalesDeliveryDataSet();
                 return TypedSchema.ForTable(ds.Namespace, ds.GetSchemaSerializable(), "SalesDeliveryDetailDataTable", xs);
@@ -837,7 +831,6 @@ namespace Welnelio.Torrarix.DataEntity {
             }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new SalesDeliveryDetailPrintRow(builder); }
             protected override Type GetRowType() { return typeof(SalesDeliveryDetailPrintRow); }
-            public void RemoveSalesDeliveryDetailPrintRow(SalesDeliveryDetailPrintRow row) { this.Rows.Remove(row); }
             public static XmlSchemaComplexType GetTypedTableSchema(XmlSchemaSet xs) {
                 SalesDeliveryDataSet ds = new SalesDeliveryDataSet();
                 return TypedSchema.ForTable(ds.Namespace, ds.GetSchemaSerializable(), "SalesDeliveryDetailPrintDataTable", xs);
@@ -941,7 +934,6 @@ namespace Welnelio.Torrarix.DataEntity {
             }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new SalesDeliveryQtyRow(builder); }
             protected override Type GetRowType() { return typeof(SalesDeliveryQtyRow); }
-            public void RemoveSalesDeliveryQtyRow(SalesDeliveryQtyRow row) { this.Rows.Remove(row); }
             public static XmlSchemaComplexType GetTypedTableSchema(XmlSchemaSet xs) {
                 SalesDeliveryDataSet ds = new SalesDeliveryDataSet();
                 return TypedSchema.ForTable(ds.Namespace, ds.GetSchemaSerializable(), "SalesDeliveryQtyDataTable", xs);

@@ -25,7 +25,6 @@ namespace Welnelio.Torrarix.DataEntity {
             this.InitVars();
         }
         [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public SalesDepositDataTable SalesDeposit { get { return this.tableSalesDeposit; } }
         public override DataSet Clone() {
             SalesDepositDataSet cln = ((SalesDepositDataSet)(base.Clone()));
@@ -229,7 +228,6 @@ namespace Welnelio.Torrarix.DataEntity {
             }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new SalesDepositRow(builder); }
             protected override Type GetRowType() { return typeof(SalesDepositRow); }
-            public void RemoveSalesDepositRow(SalesDepositRow row) { this.Rows.Remove(row); }
             public static XmlSchemaComplexType GetTypedTableSchema(XmlSchemaSet xs) {
                 SalesDepositDataSet ds = new SalesDepositDataSet();
                 return TypedSchema.ForTable(ds.Namespace, ds.GetSchemaSerializable(), "SalesDepositDataTable", xs);

@@ -27,13 +27,10 @@ namespace Welnelio.Torrarix.DataEntity {
             this.InitVars();
         }
         [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public ExtraChargeDataTable ExtraCharge { get { return this.tableExtraCharge; } }
         [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public SalesOrderDataTable SalesOrder { get { return this.tableSalesOrder; } }
         [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public SalesOrderDetailDataTable SalesOrderDetail { get { return this.tableSalesOrderDetail; } }
         public override DataSet Clone() {
             SalesOrderDataSet cln = ((SalesOrderDataSet)(base.Clone()));
@@ -143,7 +140,6 @@ namespace Welnelio.Torrarix.DataEntity {
             }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new ExtraChargeRow(builder); }
             protected override Type GetRowType() { return typeof(ExtraChargeRow); }
-            public void RemoveExtraChargeRow(ExtraChargeRow row) { this.Rows.Remove(row); }
             public static XmlSchemaComplexType GetTypedTableSchema(XmlSchemaSet xs) {
                 SalesOrderDataSet ds = new SalesOrderDataSet();
                 return TypedSchema.ForTable(ds.Namespace, ds.GetSchemaSerializable(), "ExtraChargeDataTable", xs);
@@ -386,7 +382,6 @@ namespace Welnelio.Torrarix.DataEntity {
             }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new SalesOrderRow(builder); }
             protected override Type GetRowType() { return typeof(SalesOrderRow); }
-            public void RemoveSalesOrderRow(SalesOrderRow row) { this.Rows.Remove(row); }
             public static XmlSchemaComplexType GetTypedTableSchema(XmlSchemaSet xs) {
                 SalesOrderDataSet ds = new SalesOrderDataSet();
                 return TypedSchema.ForTable(ds.Namespace, ds.GetSchemaSerializable(), "SalesOrderDataTable", xs);
@@ -707,7 +702,6 @@ namespace Welnelio.Torrarix.DataEntity {
             }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new SalesOrderDetailRow(builder); }
             protected override Type GetRowType() { return typeof(SalesOrderDetailRow); }
-            public void RemoveSalesOrderDetailRow(SalesOrderDetailRow row) { this.Rows.Remove(row); }
             public static XmlSchemaComplexType GetTypedTableSchema(XmlSchemaSet xs) {
                 SalesOrderDataSet ds = new SalesOrderDataSet();
                 return TypedSchema.ForTable(ds.Namespace, ds.GetSchemaSerializable(), "SalesOrderDetailDataTable", xs);

@@ -25,7 +25,6 @@ namespace Welnelio.Torrarix.DataEntity {
             this.InitVars();
         }
         [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public SalesPayBillDataTable SalesPayBill { get { return this.tableSalesPayBill; } }
         public override DataSet Clone() {
             SalesPayBillDataSet cln = ((SalesPayBillDataSet)(base.Clone()));
@@ -149,7 +148,6 @@ namespace Welnelio.Torrarix.DataEntity {
             }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new SalesPayBillRow(builder); }
             protected override Type GetRowType() { return typeof(SalesPayBillRow); }
-            public void RemoveSalesPayBillRow(SalesPayBillRow row) { this.Rows.Remove(row); }
             public static XmlSchemaComplexType GetTypedTableSchema(XmlSchemaSet xs) {
                 SalesPayBillDataSet ds = new SalesPayBillDataSet();
                 return TypedSchema.ForTable(ds.Namespace, ds.GetSchemaSerializable(), "SalesPayBillDataTable", xs);

@@ -26,10 +26,8 @@ namespace Welnelio.Torrarix.DataEntity {
             this.InitVars();
         }
         [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public SalesReceiptDataTable SalesReceipt { get { return this.tableSalesReceipt; } }
         [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public SalesReceiptDetailDataTable SalesReceiptDetail { get { return this.tableSalesReceiptDetail; } }
         public override DataSet Clone() {
             SalesReceiptDataSet cln = ((SalesReceiptDataSet)(base.Clone()));
@@ -218,7 +216,6 @@ namespace Welnelio.Torrarix.DataEntity {
             }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new SalesReceiptRow(builder); }
             protected override Type GetRowType() { return typeof(SalesReceiptRow); }
-            public void RemoveSalesReceiptRow(SalesReceiptRow row) { this.Rows.Remove(row); }
             public static XmlSchemaComplexType GetTypedTableSchema(XmlSchemaSet xs) {
                 SalesReceiptDataSet ds = new SalesReceiptDataSet();
                 return TypedSchema.ForTable(ds.Namespace, ds.GetSchemaSerializable(), "SalesReceiptDataTable", xs);
@@ -428,7 +425,6 @@ namespace Welnelio.Torrarix.DataEntity {
             }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new SalesReceiptDetailRow(builder); }
             protected override Type GetRowType() { return typeof(SalesReceiptDetailRow); }
-            public void RemoveSalesReceiptDetailRow(SalesReceiptDetailRow row) { this.Rows.Remove(row); }
             public static XmlSchemaComplexType GetTypedTableSchema(XmlSchemaSet xs) {
                 SalesReceiptDataSet ds = new SalesReceiptDataSet();
                 return TypedSchema.ForTable(ds.Namespace, ds.GetSchemaSerializable(), "SalesReceiptDetailDataTable", xs);

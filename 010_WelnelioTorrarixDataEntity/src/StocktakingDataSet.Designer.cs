@@ -27,13 +27,10 @@ namespace Welnelio.Torrarix.DataEntity {
             this.InitVars();
         }
         [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public StocktakingDataTable Stocktaking { get { return this.tableStocktaking; } }
         [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public StocktakingDetailDataTable StocktakingDetail { get { return this.tableStocktakingDetail; } }
         [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public StocktakingQtyDataTable StocktakingQty { get { return this.tableStocktakingQty; } }
         public override DataSet Clone() {
             StocktakingDataSet cln = ((StocktakingDataSet)(base.Clone()));
@@ -202,7 +199,6 @@ namespace Welnelio.Torrarix.DataEntity {
             }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new StocktakingRow(builder); }
             protected override Type GetRowType() { return typeof(StocktakingRow); }
-            public void RemoveStocktakingRow(StocktakingRow row) { this.Rows.Remove(row); }
             public static XmlSchemaComplexType GetTypedTableSchema(XmlSchemaSet xs) {
                 StocktakingDataSet ds = new StocktakingDataSet();
                 return TypedSchema.ForTable(ds.Namespace, ds.GetSchemaSerializable(), "StocktakingDataTable", xs);
@@ -491,7 +487,6 @@ namespace Welnelio.Torrarix.DataEntity {
             }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new StocktakingDetailRow(builder); }
             protected override Type GetRowType() { return typeof(StocktakingDetailRow); }
-            public void RemoveStocktakingDetailRow(StocktakingDetailRow row) { this.Rows.Remove(row); }
             public static XmlSchemaComplexType GetTypedTableSchema(XmlSchemaSet xs) {
                 StocktakingDataSet ds = new StocktakingDataSet();
                 return TypedSchema.ForTable(ds.Namespace, ds.GetSchemaSerializable(), "StocktakingDetailDataTable", xs);
@@ -754,7 +749,6 @@ namespace Welnelio.Torrarix.DataEntity {
             }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new StocktakingQtyRow(builder); }
             protected override Type GetRowType() { return typeof(StocktakingQtyRow); }
-            public void RemoveStocktakingQtyRow(StocktakingQtyRow row) { this.Rows.Remove(row); }
             public static XmlSchemaComplexType GetTypedTableSchema(XmlSchemaSet xs) {
                 StocktakingDataSet ds = new StocktakingDataSet();
                 return TypedSchema.ForTable(ds.Namespace, ds.GetSchemaSerializable(), "StocktakingQtyDataTable", xs);

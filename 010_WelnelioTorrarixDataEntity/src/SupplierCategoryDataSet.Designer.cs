@@ -25,7 +25,6 @@ namespace Welnelio.Torrarix.DataEntity {
             this.InitVars();
         }
         [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public SupplierCategoryDataTable SupplierCategory { get { return this.tableSupplierCategory; } }
         public override DataSet Clone() {
             SupplierCategoryDataSet cln = ((SupplierCategoryDataSet)(base.Clone()));
@@ -110,7 +109,6 @@ namespace Welnelio.Torrarix.DataEntity {
             }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new SupplierCategoryRow(builder); }
             protected override Type GetRowType() { return typeof(SupplierCategoryRow); }
-            public void RemoveSupplierCategoryRow(SupplierCategoryRow row) { this.Rows.Remove(row); }
             public static XmlSchemaComplexType GetTypedTableSchema(XmlSchemaSet xs) {
                 SupplierCategoryDataSet ds = new SupplierCategoryDataSet();
                 return TypedSchema.ForTable(ds.Namespace, ds.GetSchemaSerializable(), "SupplierCategoryDataTable", xs);

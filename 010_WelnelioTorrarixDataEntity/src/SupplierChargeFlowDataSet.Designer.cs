@@ -28,16 +28,12 @@ namespace Welnelio.Torrarix.DataEntity {
             this.InitVars();
         }
         [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public ExtraChargeDataTable ExtraCharge { get { return this.tableExtraCharge; } }
         [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public PrintSupplierChargeFlowDataTable PrintSupplierChargeFlow { get { return this.tablePrintSupplierChargeFlow; } }
         [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public PurchaseReceivingDetailDataTable PurchaseReceivingDetail { get { return this.tablePurchaseReceivingDetail; } }
         [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public SupplierChargeFlowDataTable SupplierChargeFlow { get { return this.tableSupplierChargeFlow; } }
         public override DataSet Clone() {
             SupplierChargeFlowDataSet cln = ((SupplierChargeFlowDataSet)(base.Clone()));
@@ -132,7 +128,6 @@ namespace Welnelio.Torrarix.DataEntity {
             }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new ExtraChargeRow(builder); }
             protected override Type GetRowType() { return typeof(ExtraChargeRow); }
-            public void RemoveExtraChargeRow(ExtraChargeRow row) { this.Rows.Remove(row); }
             public static XmlSchemaComplexType GetTypedTableSchema(XmlSchemaSet xs) {
                 SupplierChargeFlowDataSet ds = new SupplierChargeFlowDataSet();
                 return TypedSchema.ForTable(ds.Namespace, ds.GetSchemaSerializable(), "ExtraChargeDataTable", xs);
@@ -245,7 +240,6 @@ namespace Welnelio.Torrarix.DataEntity {
             }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new PrintSupplierChargeFlowRow(builder); }
             protected override Type GetRowType() { return typeof(PrintSupplierChargeFlowRow); }
-            public void RemovePrintSupplierChargeFlowRow(PrintSupplierChargeFlowRow row) { this.Rows.Remove(row); }
             public static XmlSchemaComplexType GetTypedTableSchema(XmlSchemaSet xs) {
                 SupplierChargeFlowDataSet ds = new SupplierChargeFlowDataSet();
                 return TypedSchema.ForTable(ds.Namespace, ds.GetSchemaSerializable(), "PrintSupplierChargeFlowDataTable", xs);
@@ -394,7 +388,6 @@ namespace Welnelio.Torrarix.DataEntity {
             }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new PurchaseReceivingDetailRow(builder); }
             protected override Type GetRowType() { return typeof(PurchaseReceivingDetailRow); }
-            public void RemovePurchaseReceivingDetailRow(PurchaseReceivingDetailRow row) { this.Rows.Remove(row); }
             public static XmlSchemaComplexType GetTypedTableSchema(XmlSchemaSet xs) {
                 SupplierChargeFlowDataSet ds = new SupplierChargeFlowDataSet();
                 return TypedSchema.ForTable(ds.Namespace, ds.GetSchemaSerializable(), "PurchaseReceivingDetailDataTable", xs);
@@ -515,7 +508,6 @@ namespace Welnelio.Torrarix.DataEntity {
             }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new SupplierChargeFlowRow(builder); }
             protected override Type GetRowType() { return typeof(SupplierChargeFlowRow); }
-            public void RemoveSupplierChargeFlowRow(SupplierChargeFlowRow row) { this.Rows.Remove(row); }
             public static XmlSchemaComplexType GetTypedTableSchema(XmlSchemaSet xs) {
                 SupplierChargeFlowDataSet ds = new SupplierChargeFlowDataSet();
                 return TypedSchema.ForTable(ds.Namespace, ds.GetSchemaSerializable(), "SupplierChargeFlowDataTable", xs);

@@ -26,10 +26,8 @@ namespace Welnelio.Torrarix.DataEntity {
             this.InitVars();
         }
         [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public SupplierDataTable Supplier { get { return this.tableSupplier; } }
         [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public SupplierContactDataTable SupplierContact { get { return this.tableSupplierContact; } }
         public override DataSet Clone() {
             SupplierDataSet cln = ((SupplierDataSet)(base.Clone()));
@@ -127,7 +125,6 @@ namespace Welnelio.Torrarix.DataEntity {
             }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new SupplierRow(builder); }
             protected override Type GetRowType() { return typeof(SupplierRow); }
-            public void RemoveSupplierRow(SupplierRow row) { this.Rows.Remove(row); }
             public static XmlSchemaComplexType GetTypedTableSchema(XmlSchemaSet xs) {
                 SupplierDataSet ds = new SupplierDataSet();
                 return TypedSchema.ForTable(ds.Namespace, ds.GetSchemaSerializable(), "SupplierDataTable", xs);
@@ -181,7 +178,6 @@ namespace Welnelio.Torrarix.DataEntity {
             }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new SupplierContactRow(builder); }
             protected override Type GetRowType() { return typeof(SupplierContactRow); }
-            public void RemoveSupplierContactRow(SupplierContactRow row) { this.Rows.Remove(row); }
             public static XmlSchemaComplexType GetTypedTableSchema(XmlSchemaSet xs) {
                 SupplierDataSet ds = new SupplierDataSet();
                 return TypedSchema.ForTable(ds.Namespace, ds.GetSchemaSerializable(), "SupplierContactDataTable", xs);

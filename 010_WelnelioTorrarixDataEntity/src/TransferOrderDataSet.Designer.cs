@@ -27,13 +27,10 @@ namespace Welnelio.Torrarix.DataEntity {
             this.InitVars();
         }
         [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public TransferOrderDataTable TransferOrder { get { return this.tableTransferOrder; } }
         [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public TransferOrderDetailDataTable TransferOrderDetail { get { return this.tableTransferOrderDetail; } }
         [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public TransferOrderQtyDataTable TransferOrderQty { get { return this.tableTransferOrderQty; } }
         public override DataSet Clone() {
             TransferOrderDataSet cln = ((TransferOrderDataSet)(base.Clone()));
@@ -202,7 +199,6 @@ namespace Welnelio.Torrarix.DataEntity {
             }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new TransferOrderRow(builder); }
             protected override Type GetRowType() { return typeof(TransferOrderRow); }
-            public void RemoveTransferOrderRow(TransferOrderRow row) { this.Rows.Remove(row); }
             public static XmlSchemaComplexType GetTypedTableSchema(XmlSchemaSet xs) {
                 TransferOrderDataSet ds = new TransferOrderDataSet();
                 return TypedSchema.ForTable(ds.Namespace, ds.GetSchemaSerializable(), "TransferOrderDataTable", xs);
@@ -476,7 +472,6 @@ namespace Welnelio.Torrarix.DataEntity {
             }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new TransferOrderDetailRow(builder); }
             protected override Type GetRowType() { return typeof(TransferOrderDetailRow); }
-            public void RemoveTransferOrderDetailRow(TransferOrderDetailRow row) { this.Rows.Remove(row); }
             public static XmlSchemaComplexType GetTypedTableSchema(XmlSchemaSet xs) {
                 TransferOrderDataSet ds = new TransferOrderDataSet();
                 return TypedSchema.ForTable(ds.Namespace, ds.GetSchemaSerializable(), "TransferOrderDetailDataTable", xs);
@@ -708,7 +703,6 @@ namespace Welnelio.Torrarix.DataEntity {
             }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new TransferOrderQtyRow(builder); }
             protected override Type GetRowType() { return typeof(TransferOrderQtyRow); }
-            public void RemoveTransferOrderQtyRow(TransferOrderQtyRow row) { this.Rows.Remove(row); }
             public static XmlSchemaComplexType GetTypedTableSchema(XmlSchemaSet xs) {
                 TransferOrderDataSet ds = new TransferOrderDataSet();
                 return TypedSchema.ForTable(ds.Namespace, ds.GetSchemaSerializable(), "TransferOrderQtyDataTable", xs);

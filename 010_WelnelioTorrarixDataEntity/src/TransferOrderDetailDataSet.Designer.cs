@@ -25,7 +25,6 @@ namespace Welnelio.Torrarix.DataEntity {
             this.InitVars();
         }
         [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public TransferOrderDetailDataTable TransferOrderDetail { get { return this.tableTransferOrderDetail; } }
         public override DataSet Clone() {
             TransferOrderDetailDataSet cln = ((TransferOrderDetailDataSet)(base.Clone()));
@@ -129,7 +128,6 @@ namespace Welnelio.Torrarix.DataEntity {
             }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new TransferOrderDetailRow(builder); }
             protected override Type GetRowType() { return typeof(TransferOrderDetailRow); }
-            public void RemoveTransferOrderDetailRow(TransferOrderDetailRow row) { this.Rows.Remove(row); }
             public static XmlSchemaComplexType GetTypedTableSchema(XmlSchemaSet xs) {
                 TransferOrderDetailDataSet ds = new TransferOrderDetailDataSet();
                 return TypedSchema.ForTable(ds.Namespace, ds.GetSchemaSerializable(), "TransferOrderDetailDataTable", xs);

@@ -27,13 +27,10 @@ namespace Welnelio.Torrarix.DataEntity {
             this.InitVars();
         }
         [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public GroupItemUnitDataTable GroupItemUnit { get { return this.tableGroupItemUnit; } }
         [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public GroupUnitDataTable GroupUnit { get { return this.tableGroupUnit; } }
         [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public UnitDataTable Unit { get { return this.tableUnit; } }
         public override DataSet Clone() {
             UnitDataSet cln = ((UnitDataSet)(base.Clone()));
@@ -136,7 +133,6 @@ namespace Welnelio.Torrarix.DataEntity {
             }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new GroupItemUnitRow(builder); }
             protected override Type GetRowType() { return typeof(GroupItemUnitRow); }
-            public void RemoveGroupItemUnitRow(GroupItemUnitRow row) { this.Rows.Remove(row); }
             public static XmlSchemaComplexType GetTypedTableSchema(XmlSchemaSet xs) {
                 UnitDataSet ds = new UnitDataSet();
                 return TypedSchema.ForTable(ds.Namespace, ds.GetSchemaSerializable(), "GroupItemUnitDataTable", xs);
@@ -198,7 +194,6 @@ namespace Welnelio.Torrarix.DataEntity {
             }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new GroupUnitRow(builder); }
             protected override Type GetRowType() { return typeof(GroupUnitRow); }
-            public void RemoveGroupUnitRow(GroupUnitRow row) { this.Rows.Remove(row); }
             public static XmlSchemaComplexType GetTypedTableSchema(XmlSchemaSet xs) {
                 UnitDataSet ds = new UnitDataSet();
                 return TypedSchema.ForTable(ds.Namespace, ds.GetSchemaSerializable(), "GroupUnitDataTable", xs);
@@ -279,7 +274,6 @@ namespace Welnelio.Torrarix.DataEntity {
             }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new UnitRow(builder); }
             protected override Type GetRowType() { return typeof(UnitRow); }
-            public void RemoveUnitRow(UnitRow row) { this.Rows.Remove(row); }
             public static XmlSchemaComplexType GetTypedTableSchema(XmlSchemaSet xs) {
                 UnitDataSet ds = new UnitDataSet();
                 return TypedSchema.ForTable(ds.Namespace, ds.GetSchemaSerializable(), "UnitDataTable", xs);

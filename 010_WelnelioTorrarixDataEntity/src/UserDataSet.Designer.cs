@@ -25,7 +25,6 @@ namespace Welnelio.Torrarix.DataEntity {
             this.InitVars();
         }
         [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public UserDataTable User { get { return this.tableUser; } }
         public override DataSet Clone() {
             UserDataSet cln = ((UserDataSet)(base.Clone()));
@@ -113,7 +112,6 @@ namespace Welnelio.Torrarix.DataEntity {
             }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new UserRow(builder); }
             protected override Type GetRowType() { return typeof(UserRow); }
-            public void RemoveUserRow(UserRow row) { this.Rows.Remove(row); }
             public static XmlSchemaComplexType GetTypedTableSchema(XmlSchemaSet xs) {
                 UserDataSet ds = new UserDataSet();
                 return TypedSchema.ForTable(ds.Namespace, ds.GetSchemaSerializable(), "UserDataTable", xs);

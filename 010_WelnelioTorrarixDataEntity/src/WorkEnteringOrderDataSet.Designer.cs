@@ -28,16 +28,12 @@ namespace Welnelio.Torrarix.DataEntity {
             this.InitVars();
         }
         [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public ExtraChargeDataTable ExtraCharge { get { return this.tableExtraCharge; } }
         [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public WorkEnteringOrderDataTable WorkEnteringOrder { get { return this.tableWorkEnteringOrder; } }
         [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public WorkEnteringOrderDetailDataTable WorkEnteringOrderDetail { get { return this.tableWorkEnteringOrderDetail; } }
         [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public WorkEnteringOrderQtyDataTable WorkEnteringOrderQty { get { return this.tableWorkEnteringOrderQty; } }
         public override DataSet Clone() {
             WorkEnteringOrderDataSet cln = ((WorkEnteringOrderDataSet)(base.Clone()));
@@ -141,7 +137,6 @@ namespace Welnelio.Torrarix.DataEntity {
             }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new ExtraChargeRow(builder); }
             protected override Type GetRowType() { return typeof(ExtraChargeRow); }
-            public void RemoveExtraChargeRow(ExtraChargeRow row) { this.Rows.Remove(row); }
             public static XmlSchemaComplexType GetTypedTableSchema(XmlSchemaSet xs) {
                 WorkEnteringOrderDataSet ds = new WorkEnteringOrderDataSet();
                 return TypedSchema.ForTable(ds.Namespace, ds.GetSchemaSerializable(), "ExtraChargeDataTable", xs);
@@ -216,7 +211,6 @@ namespace Welnelio.Torrarix.DataEntity {
             }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new WorkEnteringOrderRow(builder); }
             protected override Type GetRowType() { return typeof(WorkEnteringOrderRow); }
-            public void RemoveWorkEnteringOrderRow(WorkEnteringOrderRow row) { this.Rows.Remove(row); }
             public static XmlSchemaComplexType GetTypedTableSchema(XmlSchemaSet xs) {
                 WorkEnteringOrderDataSet ds = new WorkEnteringOrderDataSet();
                 return TypedSchema.ForTable(ds.Namespace, ds.GetSchemaSerializable(), "WorkEnteringOrderDataTable", xs);
@@ -336,7 +330,6 @@ namespace Welnelio.Torrarix.DataEntity {
             }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new WorkEnteringOrderDetailRow(builder); }
             protected override Type GetRowType() { return typeof(WorkEnteringOrderDetailRow); }
-            public void RemoveWorkEnteringOrderDetailRow(WorkEnteringOrderDetailRow row) { this.Rows.Remove(row); }
             public static XmlSchemaComplexType GetTypedTableSchema(XmlSchemaSet xs) {
                 WorkEnteringOrderDataSet ds = new WorkEnteringOrderDataSet();
                 return TypedSchema.ForTable(ds.Namespace, ds.GetSchemaSerializable(), "WorkEnteringOrderDetailDataTable", xs);
@@ -443,7 +436,6 @@ namespace Welnelio.Torrarix.DataEntity {
             }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new WorkEnteringOrderQtyRow(builder); }
             protected override Type GetRowType() { return typeof(WorkEnteringOrderQtyRow); }
-            public void RemoveWorkEnteringOrderQtyRow(WorkEnteringOrderQtyRow row) { this.Rows.Remove(row); }
             public static XmlSchemaComplexType GetTypedTableSchema(XmlSchemaSet xs) {
                 WorkEnteringOrderDataSet ds = new WorkEnteringOrderDataSet();
                 return TypedSchema.ForTable(ds.Namespace, ds.GetSchemaSerializable(), "WorkEnteringOrderQtyDataTable", xs);

@@ -27,13 +27,10 @@ namespace Welnelio.Torrarix.DataEntity {
             this.InitVars();
         }
         [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public WorkOrderDataTable WorkOrder { get { return this.tableWorkOrder; } }
         [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public WorkOrderDetailDataTable WorkOrderDetail { get { return this.tableWorkOrderDetail; } }
         [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public WorkOrderExtraChargeDataTable WorkOrderExtraCharge { get { return this.tableWorkOrderExtraCharge; } }
         public override DataSet Clone() {
             WorkOrderDataSet cln = ((WorkOrderDataSet)(base.Clone()));
@@ -205,7 +202,6 @@ namespace Welnelio.Torrarix.DataEntity {
             }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new WorkOrderRow(builder); }
             protected override Type GetRowType() { return typeof(WorkOrderRow); }
-            public void RemoveWorkOrderRow(WorkOrderRow row) { this.Rows.Remove(row); }
             public static XmlSchemaComplexType GetTypedTableSchema(XmlSchemaSet xs) {
                 WorkOrderDataSet ds = new WorkOrderDataSet();
                 return TypedSchema.ForTable(ds.Namespace, ds.GetSchemaSerializable(), "WorkOrderDataTable", xs);
@@ -372,7 +368,6 @@ namespace Welnelio.Torrarix.DataEntity {
             }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new WorkOrderDetailRow(builder); }
             protected override Type GetRowType() { return typeof(WorkOrderDetailRow); }
-            public void RemoveWorkOrderDetailRow(WorkOrderDetailRow row) { this.Rows.Remove(row); }
             public static XmlSchemaComplexType GetTypedTableSchema(XmlSchemaSet xs) {
                 WorkOrderDataSet ds = new WorkOrderDataSet();
                 return TypedSchema.ForTable(ds.Namespace, ds.GetSchemaSerializable(), "WorkOrderDetailDataTable", xs);
@@ -473,7 +468,6 @@ namespace Welnelio.Torrarix.DataEntity {
             }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new WorkOrderExtraChargeRow(builder); }
             protected override Type GetRowType() { return typeof(WorkOrderExtraChargeRow); }
-            public void RemoveWorkOrderExtraChargeRow(WorkOrderExtraChargeRow row) { this.Rows.Remove(row); }
             public static XmlSchemaComplexType GetTypedTableSchema(XmlSchemaSet xs) {
                 WorkOrderDataSet ds = new WorkOrderDataSet();
                 return TypedSchema.ForTable(ds.Namespace, ds.GetSchemaSerializable(), "WorkOrderExtraChargeDataTable", xs);

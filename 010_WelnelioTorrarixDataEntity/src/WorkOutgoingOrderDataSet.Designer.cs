@@ -28,16 +28,12 @@ namespace Welnelio.Torrarix.DataEntity {
             this.InitVars();
         }
         [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public WorkOutgoingOrderDataTable WorkOutgoingOrder { get { return this.tableWorkOutgoingOrder; } }
         [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public WorkOutgoingOrderDetailDataTable WorkOutgoingOrderDetail { get { return this.tableWorkOutgoingOrderDetail; } }
         [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public WorkOutgoingOrderExtraChargeDataTable WorkOutgoingOrderExtraCharge { get { return this.tableWorkOutgoingOrderExtraCharge; } }
         [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public WorkOutgoingOrderQtyDataTable WorkOutgoingOrderQty { get { return this.tableWorkOutgoingOrderQty; } }
         public override DataSet Clone() {
             WorkOutgoingOrderDataSet cln = ((WorkOutgoingOrderDataSet)(base.Clone()));
@@ -215,7 +211,6 @@ namespace Welnelio.Torrarix.DataEntity {
             }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new WorkOutgoingOrderRow(builder); }
             protected override Type GetRowType() { return typeof(WorkOutgoingOrderRow); }
-            public void RemoveWorkOutgoingOrderRow(WorkOutgoingOrderRow row) { this.Rows.Remove(row); }
             public static XmlSchemaComplexType GetTypedTableSchema(XmlSchemaSet xs) {
                 WorkOutgoingOrderDataSet ds = new WorkOutgoingOrderDataSet();
                 return TypedSchema.ForTable(ds.Namespace, ds.GetSchemaSerializable(), "WorkOutgoingOrderDataTable", xs);
@@ -448,7 +443,6 @@ namespace Welnelio.Torrarix.DataEntity {
             }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new WorkOutgoingOrderDetailRow(builder); }
             protected override Type GetRowType() { return typeof(WorkOutgoingOrderDetailRow); }
-            public void RemoveWorkOutgoingOrderDetailRow(WorkOutgoingOrderDetailRow row) { this.Rows.Remove(row); }
             public static XmlSchemaComplexType GetTypedTableSchema(XmlSchemaSet xs) {
                 WorkOutgoingOrderDataSet ds = new WorkOutgoingOrderDataSet();
                 return TypedSchema.ForTable(ds.Namespace, ds.GetSchemaSerializable(), "WorkOutgoingOrderDetailDataTable", xs);
@@ -595,7 +589,6 @@ namespace Welnelio.Torrarix.DataEntity {
             }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new WorkOutgoingOrderExtraChargeRow(builder); }
             protected override Type GetRowType() { return typeof(WorkOutgoingOrderExtraChargeRow); }
-            public void RemoveWorkOutgoingOrderExtraChargeRow(WorkOutgoingOrderExtraChargeRow row) { this.Rows.Remove(row); }
             public static XmlSchemaComplexType GetTypedTableSchema(XmlSchemaSet xs) {
                 WorkOutgoingOrderDataSet ds = new WorkOutgoingOrderDataSet();
                 return TypedSchema.ForTable(ds.Namespace, ds.GetSchemaSerializable(), "WorkOutgoingOrderExtraChargeDataTable", xs);
@@ -699,7 +692,6 @@ namespace Welnelio.Torrarix.DataEntity {
             }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new WorkOutgoingOrderQtyRow(builder); }
             protected override Type GetRowType() { return typeof(WorkOutgoingOrderQtyRow); }
-            public void RemoveWorkOutgoingOrderQtyRow(WorkOutgoingOrderQtyRow row) { this.Rows.Remove(row); }
             public static XmlSchemaComplexType GetTypedTableSchema(XmlSchemaSet xs) {
                 WorkOutgoingOrderDataSet ds = new WorkOutgoingOrderDataSet();
                 return TypedSchema.ForTable(ds.Namespace, ds.GetSchemaSerializable(), "WorkOutgoingOrderQtyDataTable", xs);

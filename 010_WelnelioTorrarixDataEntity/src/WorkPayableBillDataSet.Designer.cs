@@ -25,7 +25,6 @@ namespace Welnelio.Torrarix.DataEntity {
             this.InitVars();
         }
         [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public WorkPayableBillDataTable WorkPayableBill { get { return this.tableWorkPayableBill; } }
         public override DataSet Clone() {
             WorkPayableBillDataSet cln = ((WorkPayableBillDataSet)(base.Clone()));
@@ -154,7 +153,6 @@ namespace Welnelio.Torrarix.DataEntity {
             }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new WorkPayableBillRow(builder); }
             protected override Type GetRowType() { return typeof(WorkPayableBillRow); }
-            public void RemoveWorkPayableBillRow(WorkPayableBillRow row) { this.Rows.Remove(row); }
             public static XmlSchemaComplexType GetTypedTableSchema(XmlSchemaSet xs) {
                 WorkPayableBillDataSet ds = new WorkPayableBillDataSet();
                 return TypedSchema.ForTable(ds.Namespace, ds.GetSchemaSerializable(), "WorkPayableBillDataTable", xs);

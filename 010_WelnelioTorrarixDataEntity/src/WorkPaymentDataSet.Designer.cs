@@ -26,10 +26,8 @@ namespace Welnelio.Torrarix.DataEntity {
             this.InitVars();
         }
         [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public WorkPaymentDataTable WorkPayment { get { return this.tableWorkPayment; } }
         [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public WorkPaymentDetailDataTable WorkPaymentDetail { get { return this.tableWorkPaymentDetail; } }
         public override DataSet Clone() {
             WorkPaymentDataSet cln = ((WorkPaymentDataSet)(base.Clone()));
@@ -203,7 +201,6 @@ namespace Welnelio.Torrarix.DataEntity {
             }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new WorkPaymentRow(builder); }
             protected override Type GetRowType() { return typeof(WorkPaymentRow); }
-            public void RemoveWorkPaymentRow(WorkPaymentRow row) { this.Rows.Remove(row); }
             public static XmlSchemaComplexType GetTypedTableSchema(XmlSchemaSet xs) {
                 WorkPaymentDataSet ds = new WorkPaymentDataSet();
                 return TypedSchema.ForTable(ds.Namespace, ds.GetSchemaSerializable(), "WorkPaymentDataTable", xs);
@@ -395,7 +392,6 @@ namespace Welnelio.Torrarix.DataEntity {
             }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new WorkPaymentDetailRow(builder); }
             protected override Type GetRowType() { return typeof(WorkPaymentDetailRow); }
-            public void RemoveWorkPaymentDetailRow(WorkPaymentDetailRow row) { this.Rows.Remove(row); }
             public static XmlSchemaComplexType GetTypedTableSchema(XmlSchemaSet xs) {
                 WorkPaymentDataSet ds = new WorkPaymentDataSet();
                 return TypedSchema.ForTable(ds.Namespace, ds.GetSchemaSerializable(), "WorkPaymentDetailDataTable", xs);

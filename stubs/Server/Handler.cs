@@ -73,7 +73,7 @@ namespace Welnelio.Server
 
         static DataColumn Key(DataTable t)
         {
-            return t.PrimaryKey.FirstOrDefault() ?? t.Columns[t.TableName + "ID"] ?? t.Columns[0];
+            return t.PrimaryKey.FirstOrDefault() ?? t.Columns[t.TableName + "ID"] ?? (t.Columns.Count > 0 ? t.Columns[0] : null);
         }
 
         static string Product(Type contract) { return contract.Namespace.Contains(".Torrarix.") ? "Torrarix" : "SyreRex"; }
@@ -87,6 +87,7 @@ namespace Welnelio.Server
             var setType = MainSet(contract);
             var main = setType == null ? null : store.Get(setType);
             var mainTable = main == null ? null : MainTable(main);
+            if (mainTable != null && mainTable.Columns.Count == 0) mainTable = null;
             int data = Array.FindIndex(args, a => a is DataSet || a is DataTable);
             var criteria = args.OfType<object[][]>().FirstOrDefault();
             switch (n)
@@ -179,6 +180,15 @@ namespace Welnelio.Server
             var hit = main.Tables.Cast<DataTable>().OrderByDescending(t => ps.Count(p => t.Columns.Contains(p.Name)) * 2 + (t == mainTable ? 1 : 0)).First();
             var named = ps.Select((p, i) => i).Where(i => hit.Columns.Contains(ps[i].Name)).ToList();
             var keys = named.Where(i => hit.Columns[ps[i].Name] == Key(hit) || ps[i].Name.EndsWith("ID", StringComparison.OrdinalIgnoreCase)).ToList();
+            // A column the clients' table lacks (e.g. SetSkinName/GetSkinName) is kept in the settings under "<Column>:<key>".
+            string column = n.StartsWith("Get") ? n.Substring(3).Split(new[] { "By" }, StringSplitOptions.None)[0] : n.StartsWith("Set") ? n.Substring(3) : null;
+            int keyArg = Array.FindIndex(ps, p => IsKeyType(p.ParameterType));
+            if (column != null && !hit.Columns.Contains(column) && keyArg >= 0 && ps.Length <= 2 && (n.StartsWith("Get") ? ps.Length == 1 : ps.Length == 2))
+            {
+                if (n.StartsWith("Get")) return store.GetSetting(product, column + ":" + args[keyArg]);
+                store.SetSetting(product, column + ":" + args[keyArg], args[1 - keyArg]);
+                return null;
+            }
             if (n.StartsWith("Set") || n.StartsWith("Update") || n.StartsWith("Change"))
             {
                 var rows = keys.Count == 0 ? new List<DataRow>() : hit.Rows.Cast<DataRow>().Where(r => keys.All(i => Same(r[ps[i].Name], args[i]))).ToList();
@@ -190,7 +200,6 @@ namespace Welnelio.Server
             var found = hit.Rows.Cast<DataRow>().Where(r => named.All(i => Same(r[ps[i].Name], args[i]))).ToList();
             if (rt == typeof(bool)) return named.Count == 0 ? !(n.StartsWith("Is") || n.StartsWith("Exist")) : found.Count > 0;
             if (n.EndsWith("Count") && rt == typeof(int)) return found.Count;
-            string column = n.StartsWith("Get") ? n.Substring(3).Split(new[] { "By" }, StringSplitOptions.None)[0] : null;
             if (named.Count > 0 && found.Count > 0)
             {
                 if (column != null && hit.Columns.Contains(column)) return found[0][column];
@@ -226,7 +235,7 @@ namespace Welnelio.Server
             {
                 if (ps[i].ParameterType.IsByRef || args[i] is object[][] || args[i] == null) continue;
                 var ids = args[i] as Guid[];
-                if (ids != null) { var k = Key(t); filters.Add(r => ids.Contains(r[k] is Guid ? (Guid)r[k] : Guid.Empty)); continue; }
+                if (ids != null && Key(t) != null) { var k = Key(t); filters.Add(r => ids.Contains(r[k] is Guid ? (Guid)r[k] : Guid.Empty)); continue; }
                 var c = t.Columns[ps[i].Name];
                 if (c == null && by >= 0) c = t.Columns[op.Substring(by + 2)];
                 if (c == null && ps.Length == 1 && IsKeyType(ps[i].ParameterType)) c = Key(t);
@@ -285,7 +294,7 @@ namespace Welnelio.Server
             {
                 List<DataRow> rows;
                 var mk = Key(main);
-                IEnumerable<DataRow> src = kept.TryGetValue(t, out rows) ? rows : t.Columns.Contains(mk.ColumnName)
+                IEnumerable<DataRow> src = kept.TryGetValue(t, out rows) ? rows : mk != null && t.Columns.Contains(mk.ColumnName)
                     ? t.Rows.Cast<DataRow>().Where(r => kept[main].Any(p => Same(r[mk.ColumnName], p[mk]))) : t.Rows.Cast<DataRow>();
                 foreach (var r in src) result.Tables[t.TableName].ImportRow(r);
             }
@@ -311,7 +320,7 @@ namespace Welnelio.Server
             foreach (var t in tables)
             {
                 var st = stored.Tables[t.TableName];
-                if (st == null) continue;
+                if (st == null || st.Columns.Count == 0) continue;
                 var key = Key(st);
                 var tk = t.Columns[key.ColumnName];
                 foreach (var r in t.Rows.Cast<DataRow>().Where(r => r.RowState == DataRowState.Added).ToList())
@@ -334,7 +343,7 @@ namespace Welnelio.Server
             foreach (var t in tables)
             {
                 var st = stored.Tables[t.TableName];
-                if (st == null) continue;
+                if (st == null || st.Columns.Count == 0) continue;
                 var key = Key(st);
                 foreach (DataRow r in t.Rows)
                 {

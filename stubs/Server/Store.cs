@@ -4,6 +4,8 @@ using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Linq;
+using System.Xml;
+using System.Xml.Linq;
 
 namespace Welnelio.Server
 {
@@ -41,9 +43,29 @@ namespace Welnelio.Server
             foreach (DataTable t in ds.Tables)
                 foreach (DataColumn c in t.Columns) c.ReadOnly = false;
             string file = Path.Combine(folder, type.FullName + ".xml");
-            if (File.Exists(file)) ds.ReadXml(file, XmlReadMode.IgnoreSchema);
+            if (File.Exists(file))
+                foreach (var e in XDocument.Load(file).Root.Elements())
+                {
+                    var t = ds.Tables[e.Name.LocalName];
+                    if (t == null) continue;
+                    var row = t.NewRow();
+                    foreach (var v in e.Elements())
+                        if (t.Columns.Contains(v.Name.LocalName)) row[v.Name.LocalName] = Parse(v.Value, t.Columns[v.Name.LocalName].DataType);
+                    t.Rows.Add(row);
+                }
             ds.AcceptChanges();
             return sets[type] = ds;
+        }
+
+        // Rows are read by element name, whatever the XML namespace, so the seed stays plain.
+        static object Parse(string s, Type t)
+        {
+            if (t == typeof(Guid)) return new Guid(s);
+            if (t == typeof(bool)) return XmlConvert.ToBoolean(s);
+            if (t == typeof(DateTime)) return XmlConvert.ToDateTime(s, XmlDateTimeSerializationMode.RoundtripKind);
+            if (t == typeof(byte[])) return Convert.FromBase64String(s);
+            if (t == typeof(TimeSpan)) return XmlConvert.ToTimeSpan(s);
+            return Convert.ChangeType(s, t, System.Globalization.CultureInfo.InvariantCulture);
         }
 
         public void Save(DataSet ds)

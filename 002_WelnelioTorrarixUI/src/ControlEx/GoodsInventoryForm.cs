@@ -197,7 +197,7 @@ namespace Welnelio.Torrarix.UI.ControlEx
             this._GoodsNumberTextEdit = new DevExpress.XtraEditors.TextEdit();
             this._DyeLotNOTextEdit = new DevExpress.XtraEditors.TextEdit();
             this._LocationButtonEdit = new DevExpress.XtraEditors.ButtonEdit();
-            this._ColorLookUpEdit = new Welnelio.Torrarix.UI.Info.ColorLookUpEdit();
+            this._ColorLookUpEdit = new Welnelio.Torrarix.UI.ControlEx.ColorLookUpEdit();
             this.layoutControlGroup1 = new DevExpress.XtraLayout.LayoutControlGroup();
             this.layoutControlItem2 = new DevExpress.XtraLayout.LayoutControlItem();
             this.layoutControlItem4 = new DevExpress.XtraLayout.LayoutControlItem();

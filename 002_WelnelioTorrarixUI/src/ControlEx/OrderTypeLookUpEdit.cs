@@ -1,7 +1,5 @@
 using System.Windows.Forms;
-using Welnelio.Torrarix.UI.Info.EmployeeWS;
 using DevExpress.XtraEditors.Controls;
-using Welnelio.Torrarix.DataEntity.Common;
 using System.Data;
 using DevExpress.XtraEditors.Repository;
 

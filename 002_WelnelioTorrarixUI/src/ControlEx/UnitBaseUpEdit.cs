@@ -14,7 +14,6 @@ using Welnelio.Torrarix.DataEntity;
 using Welnelio.Torrarix.UI.Info.UnitWS;
 using Welnelio.Torrarix.UI.Info.ManufacturerWS;
 using Welnelio.Torrarix.DataEntity;
-using Welnelio.Torrarix.UI.Info.ConfigurationInfoWS;
 
 namespace Welnelio.Torrarix.UI.ControlEx
 {

@@ -3,7 +3,6 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using Welnelio.Torrarix.DataEntity.TreeInfo;
 using DevExpress.Utils;
 using DevExpress.Accessibility;
 

@@ -103,7 +103,7 @@ namespace Welnelio.Torrarix.UI.Info
             this.IsHQCheckEdit = new RepositoryItemCheckEdit();
             this.colIsStop = new GridColumn();
             this.gridControl1.BeginInit();
-            this._BranchBindingSource.BeginInit();
+            ((System.ComponentModel.ISupportInitialize)this._BranchBindingSource).BeginInit();
             this.gridView1.BeginInit();
             this.nvarChar25TextEdit.BeginInit();
             this.nvarChar50TextEdit.BeginInit();
@@ -189,7 +189,7 @@ namespace Welnelio.Torrarix.UI.Info
             base.Load += new EventHandler(this.BranchForm_Load);
             base.Controls.SetChildIndex(this.gridControl1, 0);
             this.gridControl1.EndInit();
-            this._BranchBindingSource.EndInit();
+            ((System.ComponentModel.ISupportInitialize)this._BranchBindingSource).EndInit();
             this.gridView1.EndInit();
             this.nvarChar25TextEdit.EndInit();
             this.nvarChar50TextEdit.EndInit();

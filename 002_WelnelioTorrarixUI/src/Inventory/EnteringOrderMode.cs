@@ -1,7 +1,7 @@
 using System;
 using System.Data;
 using Welnelio.Torrarix.DataEntity;
-using Bluegrid.Utility;
+using Welnelio.Torrarix.UI.Inventory.GoodsInventoryWS;
 using Welnelio.Torrarix.UI.Inventory.EnteringOrderWS;
 using Welnelio.Torrarix.UI.Info.GoodsWS;
 using Welnelio.Torrarix.UI.Info.UnitWS;

@@ -10,7 +10,8 @@ namespace Welnelio.Torrarix.UI.Main
     {
         New,
         Edit,
-        Browse
+        Browse,
+        Create
     }
 
     /// <summary>
@@ -21,6 +22,9 @@ namespace Welnelio.Torrarix.UI.Main
         List,
         SingleSelect,
         MultiSelect,
-        Report
+        Report,
+        General,
+        Query,
+        Edit
     }
 }

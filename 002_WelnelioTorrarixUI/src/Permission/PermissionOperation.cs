@@ -1,7 +1,5 @@
-using Bluegrid.Utility;
 using Welnelio.Torrarix.DataEntity;
 using Welnelio.Torrarix.UI.Info.UserWS;
-using Welnelio.Torrarix.UI.Info.ModuleOperationWS;
 using DevExpress.XtraEditors;
 using Welnelio.Torrarix.UI.Inventory.GoodsInventoryWS;
 

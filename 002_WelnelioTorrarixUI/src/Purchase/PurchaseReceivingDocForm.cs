@@ -12,8 +12,8 @@ using Welnelio.Torrarix.UI.ControlEx;
 using Welnelio.Torrarix.UI.Info;
 using Welnelio.Torrarix.UI.Main;
 using Welnelio.Torrarix.Report.Purchase;
-using Welnelio.Torrarix.UI.Finance;
-using Welnelio.Torrarix.UI.Sale;
+using Welnelio.Torrarix.UI.Accounting;
+using Welnelio.Torrarix.UI.Sales;
 using Welnelio.Torrarix.UI.Properties;
 
 namespace Welnelio.Torrarix.UI.Purchase

@@ -17,7 +17,7 @@ using Welnelio.Torrarix.UI.Permission;
 using Welnelio.Torrarix.UI.Info;
 using System.Security.Permissions;
 using DevExpress.XtraEditors.Controls;
-using Welnelio.Torrarix.UI.Finance;
+using Welnelio.Torrarix.UI.Accounting;
 using DevExpress.XtraBars;
 
 

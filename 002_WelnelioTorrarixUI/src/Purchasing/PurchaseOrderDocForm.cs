@@ -512,7 +512,7 @@ namespace Welnelio.Torrarix.UI.Purchasing
                DevExpress.XtraEditors.XtraMessageBox.Show("请先保存后再打印。", Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                   return;
             }
-            Report.Purchase.PurchaseReportPrint purchaseReportPrint = new Welnelio.Torrarix.Report.Purchase.PurchaseReportPrint();
+            global::Welnelio.Torrarix.Report.Purchase.PurchaseReportPrint purchaseReportPrint = new Welnelio.Torrarix.Report.Purchase.PurchaseReportPrint();
             purchaseReportPrint.PrintPurchaseOrder(_PurchaseOrderMode.PurchaseOrderDS);
         }
 
@@ -728,7 +728,7 @@ namespace Welnelio.Torrarix.UI.Purchasing
 
             // The units offered are filtered by the line's by-length and by-weight flags. The
             // clear button is hidden, but OK with no row selected still clears the unit.
-            Info.UnitSelectForm unitSelectForm = new Info.UnitSelectForm(_RowView.IsByLength,_RowView.IsByWeight);
+            ControlEx.UnitSelectForm unitSelectForm = new ControlEx.UnitSelectForm(_RowView.IsByLength,_RowView.IsByWeight);
             unitSelectForm._ClearSimpleButton.Visible = false;
             if (unitSelectForm.ShowDialog() == DialogResult.OK)
             {

@@ -5,7 +5,6 @@ using DevExpress.XtraEditors.Repository;
 using Welnelio.Torrarix.UI.ControlEx;
 using Welnelio.Torrarix.UI.Main;
 
-using Welnelio.Torrarix.UI.BLLInvoke;
 using Welnelio.Torrarix.DataEntity;
 using System.ServiceModel;
 using Welnelio.Torrarix.UI.Sales.SalesDeliveryWS;

@@ -9,9 +9,7 @@ using Welnelio.Torrarix.UI.Info.GoodsWS;
 using Welnelio.Torrarix.UI.Info.UnitWS;
 using Welnelio.Torrarix.UI.Info.CustomerWS;
 using Welnelio.Torrarix.UI.Info.ColorWS;
-using Welnelio.Torrarix.UI.Info.WeightUnitWS;
 using Welnelio.Torrarix.UI.Inventory.GoodsInventoryWS;
-using Welnelio.Torrarix.UI.Info.LengthUnitWS;
 namespace Welnelio.Torrarix.UI.Sales
 {
     public class SalesDeliveryMode

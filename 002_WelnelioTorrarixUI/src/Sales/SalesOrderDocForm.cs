@@ -652,7 +652,7 @@ namespace Welnelio.Torrarix.UI.Sales
                 return;
             }
 
-            Report.Sales.SalesReportPrint reportPrint = new Report.Sales.SalesReportPrint();
+            global::Welnelio.Torrarix.Report.Sales.SalesReportPrint reportPrint = new global::Welnelio.Torrarix.Report.Sales.SalesReportPrint();
 
             reportPrint.PrintSalesOrder(this._SalesOrderMode.SalesOrderDS);
         }

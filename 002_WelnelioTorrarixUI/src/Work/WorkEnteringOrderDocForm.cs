@@ -481,7 +481,7 @@ namespace Welnelio.Torrarix.UI.Work
                 XtraMessageBox.Show("请保存后再打印。", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
-            Welnelio.Torrarix.Report.Work.WorkReportPrint worklPrint = new Report.Work.WorkReportPrint();
+            Welnelio.Torrarix.Report.Work.WorkReportPrint worklPrint = new global::Welnelio.Torrarix.Report.Work.WorkReportPrint();
             worklPrint.PrintWorkEnteringOrder(_WorkEnteringOrderMode.WorkEnteringOrderDS);
         }
 

@@ -5,7 +5,7 @@ namespace Welnelio.SyreRex.Report.Business
     /// <summary>
     /// 条码XtraReport类
     /// </summary>
-    public class BarCodeXtraReport : DevExpress.XtraReports.UI.XtraReport
+    public partial class BarCodeXtraReport : DevExpress.XtraReports.UI.XtraReport
     {
         #region 声明变量
 

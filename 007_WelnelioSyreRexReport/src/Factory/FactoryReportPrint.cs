@@ -6,6 +6,8 @@ using System.Data;
 using System.Drawing.Printing;
 using System.IO;
 using System.Windows.Forms;
+using Welnelio.SyreRex.DataEntity;
+using Welnelio.SyreRex.Report.Business;
 
 namespace Welnelio.SyreRex.Report.Factory
 {

@@ -2,7 +2,7 @@ using System;
 using System.Collections;
 using System.Linq;
 using Welnelio.SyreRex.DataEntity;
-using Welnelio.SyreRex.DataEntity.AppointmentDataSet;
+using static Welnelio.SyreRex.DataEntity.AppointmentDataSet;
 using Welnelio.SyreRex.UI.Business.AppointmentWS;
 using System.Data;
 using Welnelio.SyreRex.UI.Info;
@@ -425,7 +425,7 @@ namespace Welnelio.SyreRex.UI.Business
                             messageRow.SourceType = "Appointment";
                             messageRow.SourceID = this.HeaderRow.AppointmentID;
                             messageDT.AddMessageRow(messageRow);
-                            using (MessageWS.MessageServiceClient messageWS = new MessageWS.MessageServiceClient())
+                            using (Info.MessageWS.MessageServiceClient messageWS = new Info.MessageWS.MessageServiceClient())
                             {
                                 // The message is saved and the collector recorded before sending,
                                 // so both persist even when the send itself fails.

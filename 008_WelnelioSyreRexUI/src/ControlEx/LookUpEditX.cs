@@ -94,7 +94,7 @@ namespace Welnelio.SyreRex.UI.ControlEx
         {
             // Adds an entry on every call, while both static constructors call this.
             EditorRegistrationInfo.Default.Editors.Add( new
-            EditorClassInfo( "LookUpEditExx", typeof( UserLookUpEdit ), typeof( RepositoryItemUserLookUpEdit ), typeof( LookUpEditViewInfo ), new ButtonEditPainter(), true ) );
+            EditorClassInfo( "LookUpEditExx", typeof( LookUpEditExx ), typeof( RepositoryItemUserLookUpEdit ), typeof( LookUpEditViewInfo ), new ButtonEditPainter(), true ) );
         }
         /// <summary>
         /// 编辑器名称

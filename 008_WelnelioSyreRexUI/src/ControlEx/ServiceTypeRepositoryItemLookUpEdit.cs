@@ -29,7 +29,7 @@ namespace Welnelio.SyreRex.UI.ControlEx
 
             // The client is disposed when the block ends; the view keeps the returned table, which
             // stays usable afterwards.
-            using (ServiceTypeWS.ServiceTypeServiceClient client = new Welnelio.SyreRex.UI.Info.ServiceTypeWS.ServiceTypeServiceClient())
+            using (Info.ServiceTypeWS.ServiceTypeServiceClient client = new Welnelio.SyreRex.UI.Info.ServiceTypeWS.ServiceTypeServiceClient())
             {
 
                 dataSource = client.GetServiceType();

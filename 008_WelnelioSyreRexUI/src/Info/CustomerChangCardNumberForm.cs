@@ -6,7 +6,7 @@ using DevExpress.XtraEditors;
 using Welnelio.SyreRex.Category;
 using Welnelio.SyreRex.DataEntity;
 using Welnelio.SyreRex.UI.Reserve;
-using Welnelio.SyreRex.UI.Common;
+using Welnelio.SyreRex.UI.Info;
 using Welnelio.SyreRex.Device;
 using Welnelio.SyreRex.UI.ControlEx;
 using Welnelio.SyreRex.UI;

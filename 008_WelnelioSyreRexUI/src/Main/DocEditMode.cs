@@ -19,6 +19,8 @@ namespace Welnelio.SyreRex.UI.Main{
 		/// <summary>
 		/// 改单状态(只用于独立的改单窗口)
 		/// </summary>
-		Change
+		Change,
+		AddNew,
+		Add
 	}
 }

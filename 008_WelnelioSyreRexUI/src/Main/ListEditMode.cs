@@ -19,6 +19,11 @@ namespace Welnelio.SyreRex.UI.Main{
 		/// <summary>
 		/// 报表
 		/// </summary>
-		Report
+		Report,
+		Select,
+		ReadOnly,
+		BrowseEdit,
+		ViewList,
+		ViewReport
 	}
 }

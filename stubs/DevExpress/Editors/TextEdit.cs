@@ -43,11 +43,12 @@ namespace DevExpress.XtraEditors
         {
             Controls.Add(box);
             box.TextChanged += OnBoxTextChanged;
-            box.GotFocus += delegate { if (!Properties.ReadOnly || true) ShowEditText(); };
+            box.GotFocus += delegate { ShowEditText(); };
             box.LostFocus += delegate { UpdateDisplayText(); };
             box.KeyPress += OnBoxKeyPress;
             ForwardEvents(box);
             Size = DefaultSize;
+            OnPropertiesChanged();
         }
         protected override Size DefaultSize { get { return new Size(100, 20); } }
         public override string EditorTypeName { get { return "TextEdit"; } }
@@ -178,7 +179,7 @@ namespace DevExpress.XtraEditors
                 Controls.Add(c);
             }
             RefreshButtons();
-            Controls.SetChildIndex(box, 0);
+            if (box.Parent == this) Controls.SetChildIndex(box, 0);
         }
 
         private void RefreshButtons()

@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Columns;
 
 namespace DevExpress.XtraGrid.Views.Base
@@ -105,8 +106,6 @@ namespace DevExpress.XtraGrid.Views.Base
     }
     public delegate void ValidateRowEventHandler(object sender, ValidateRowEventArgs e);
 
-    public enum ExceptionMode { DisplayError, ThrowException, NoAction, Ignore }
-
     public partial class InvalidRowExceptionEventArgs : EventArgs
     {
         public InvalidRowExceptionEventArgs(int rowHandle, object row, string errorText) { RowHandle = rowHandle; Row = row; ErrorText = errorText; }
@@ -117,4 +116,9 @@ namespace DevExpress.XtraGrid.Views.Base
         public ExceptionMode ExceptionMode { get; set; }
     }
     public delegate void InvalidRowExceptionEventHandler(object sender, InvalidRowExceptionEventArgs e);
+}
+
+namespace DevExpress.XtraEditors.Controls
+{
+    public enum ExceptionMode { DisplayError, ThrowException, NoAction, Ignore }
 }

@@ -50,8 +50,8 @@ namespace DevExpress.XtraGrid
         protected virtual BaseView CreateDefaultView() { return new GridView(); }
 
         [AttributeProvider(typeof(IListSource)), DefaultValue(null)]
-        public object DataSource { get { return dataSource; } set { if (dataSource == value) return; dataSource = value; OnDataSourceChanged(); } }
-        public string DataMember { get { return dataMember; } set { dataMember = value ?? ""; OnDataSourceChanged(); } }
+        public virtual object DataSource { get { return dataSource; } set { if (dataSource == value) return; dataSource = value; OnDataSourceChanged(); } }
+        public virtual string DataMember { get { return dataMember; } set { dataMember = value ?? ""; OnDataSourceChanged(); } }
         public BaseView MainView
         {
             get { return mainView; }
@@ -130,7 +130,7 @@ namespace DevExpress.XtraGrid
         internal void RaiseDoubleClick(EventArgs e) { OnDoubleClick(e); }
 
         // Prints the rows of the main view as a table (column captions, cell texts, summary footer).
-        public void ShowPrintPreview()
+        public virtual void ShowPrintPreview()
         {
             GridView v = mainView as GridView;
             if (v == null) return;
@@ -143,7 +143,7 @@ namespace DevExpress.XtraGrid
             catch (InvalidPrinterException ex) { MessageBox.Show(FindForm(), ex.Message, Text, MessageBoxButtons.OK, MessageBoxIcon.Warning); }
         }
         public void ShowRibbonPrintPreview() { ShowPrintPreview(); }
-        public void Print()
+        public virtual void Print()
         {
             GridView v = mainView as GridView;
             if (v == null) return;

@@ -157,4 +157,4 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
     }
 }
 
-namespace DevExpress.XtraGrid.Views.Layout { internal static class NamespaceMarker { } }
+namespace DevExpress.XtraGrid.Views.Layout { internal static partial class NamespaceMarker { } }

@@ -7,11 +7,13 @@ using System.Data;
 using System.Drawing;
 using System.Drawing.Printing;
 using System.Linq;
+using System.Text;
 using System.Windows.Forms;
 using System.Xml.Linq;
 using DevExpress.Data;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
@@ -30,14 +32,15 @@ namespace DevExpress.XtraGrid.Views.Grid
         private string member = "";
         private IList list;
         private PropertyDescriptorCollection props;
-        private int lastFocused = GridControl.InvalidRowHandle, fallbackFocus, expandedRow = GridControl.InvalidRowHandle;
+        private int lastFocused = GridControl.InvalidRowHandle, fallbackFocus, pendingFocus = -1, expandedRow = GridControl.InvalidRowHandle;
         private GridView[] detailViews;
         private GridColumn focusedColumn;
         private bool building, settingValue;
         private BaseEdit editor;
         private GridColumn editColumn;
         private int editRow;
-        private object editOriginal;
+        private static readonly object NoValue = new object();
+        private object editOriginal, cellOriginal = NoValue;
 
         public GridView() : this(null) { }
         public GridView(GridControl ownerGrid)
@@ -55,10 +58,12 @@ namespace DevExpress.XtraGrid.Views.Grid
             grid.RowHeadersWidth = 24;
             grid.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             host.Controls.Add(grid);
+            host.Controls.Add(filterRow);
             host.Controls.Add(bandHeader);
             host.Controls.Add(captionLabel);
             host.Controls.Add(footer);
             footer.Paint += PaintFooter;
+            host.VisibleChanged += delegate { if (host.Visible && !building) ApplyOptions(); };
             bandHeader.Paint += delegate(object s, PaintEventArgs e) { PaintBands(e.Graphics); };
             HookGrid();
             if (ownerGrid != null) GridControl = ownerGrid;
@@ -121,6 +126,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             HideEditor(false);
             if (list is IBindingList) ((IBindingList)list).ListChanged -= OnListChanged;
             source = dataSource; member = dataMember ?? "";
+            ownView = false;
             list = null; props = null;
             try { if (source != null) list = ListBindingHelper.GetList(source, member) as IList; } catch (ArgumentException) { }
             if (list is IBindingList) ((IBindingList)list).ListChanged += OnListChanged;
@@ -134,11 +140,22 @@ namespace DevExpress.XtraGrid.Views.Grid
         private void OnListChanged(object sender, ListChangedEventArgs e)
         {
             if (e.ListChangedType == ListChangedType.Reset || e.ListChangedType == ListChangedType.PropertyDescriptorAdded
-                || e.ListChangedType == ListChangedType.PropertyDescriptorChanged || e.ListChangedType == ListChangedType.PropertyDescriptorDeleted) props = null;
+                || e.ListChangedType == ListChangedType.PropertyDescriptorChanged || e.ListChangedType == ListChangedType.PropertyDescriptorDeleted)
+            {
+                props = null;
+                if (schema != Schema())
+                {
+                    if (grid.IsHandleCreated) grid.BeginInvoke((MethodInvoker)Rebuild); else Rebuild();
+                }
+            }
             footer.Invalidate();
             if (expandedRow >= RowCount) CollapseAllDetails();
             CheckFocus();
         }
+
+        // The field types behind the columns; a new data source schema rebuilds the columns (check boxes, images).
+        private string schema;
+        private string Schema() { return string.Join(";", Columns.Cast<GridColumn>().Select(c => c.FieldName + ":" + GetFieldType(c.FieldName).Name)); }
 
         private PropertyDescriptorCollection Props
         {
@@ -220,10 +237,10 @@ namespace DevExpress.XtraGrid.Views.Grid
                 try
                 {
                     if (value < grid.Rows.Count && col >= 0) grid.CurrentCell = grid[col, value];
-                    else { CurrencyManager cm = Cm; if (cm != null) cm.Position = value; }
+                    else { CurrencyManager cm = Cm; if (cm != null) cm.Position = value; if (grid.Rows.Count == 0) pendingFocus = value; }
                 }
                 catch (InvalidOperationException) { }
-                CheckFocus();
+                CheckFocus(true);
             }
         }
 
@@ -239,7 +256,9 @@ namespace DevExpress.XtraGrid.Views.Grid
             }
         }
 
-        private void CheckFocus()
+        // Raised once the grid shows its rows (as when DX loads data), then on every focus change.
+        private void CheckFocus() { if (grid.IsHandleCreated) CheckFocus(true); }
+        private void CheckFocus(bool force)
         {
             int f = FocusedRowHandle;
             if (f == lastFocused) return;
@@ -351,9 +370,74 @@ namespace DevExpress.XtraGrid.Views.Grid
         // Grouping shows the rows ordered by the group columns; there are no group rows to expand.
         public void ExpandAllGroups() { }
         public void CollapseAllGroups() { }
-        public void ClearColumnsFilter() { }
+        public void ClearColumnsFilter() { foreach (Control t in filterRow.Controls) t.Text = ""; ApplyFilter(); }
         public void ClearSorting() { SortInfo.Clear(); }
-        public string ActiveFilterString { get { return ""; } set { } }
+        public string ActiveFilterString { get { return FilterText(); } }
+
+        // ---- auto filter row: a text box over each column; its text filters the rows (AutoFilterCondition) ----
+        private readonly Panel filterRow = new Panel { Dock = DockStyle.Top, Height = 22, Visible = false };
+        private bool ownView;
+        private void LayoutFilterRow()
+        {
+            if (!filterRow.Visible || building) return;
+            Dictionary<GridColumn, Control> boxes = filterRow.Controls.Cast<Control>().ToDictionary(t => (GridColumn)t.Tag);
+            foreach (DataGridViewColumn dc in grid.Columns)
+            {
+                Rectangle r = grid.GetColumnDisplayRectangle(dc.Index, true);
+                GridColumn c = dc.Tag as GridColumn;
+                if (c == null) continue;
+                Control t;
+                if (!boxes.TryGetValue(c, out t))
+                {
+                    t = new TextBox { Tag = c };
+                    t.TextChanged += delegate { ApplyFilter(); };
+                    filterRow.Controls.Add(t);
+                }
+                boxes.Remove(c);
+                t.Bounds = new Rectangle(r.X, 0, r.Width, filterRow.Height);
+                t.Visible = r.Width > 0;
+            }
+            foreach (Control t in boxes.Values) { filterRow.Controls.Remove(t); t.Dispose(); }
+        }
+        private static string Escape(string s)
+        {
+            StringBuilder b = new StringBuilder();
+            foreach (char ch in s) b.Append(ch == '\'' ? "''" : ch == '*' || ch == '%' || ch == '[' || ch == ']' ? "[" + ch + "]" : ch.ToString());
+            return b.ToString();
+        }
+        private string FilterText()
+        {
+            List<string> parts = new List<string>();
+            foreach (Control t in filterRow.Controls)
+            {
+                GridColumn c = t.Tag as GridColumn;
+                if (c == null || t.Text.Length == 0 || Prop(c.FieldName) == null) continue;
+                string f = "Convert([" + c.FieldName + "], 'System.String')", v = Escape(t.Text);
+                AutoFilterCondition k = c.OptionsFilter.AutoFilterCondition;
+                parts.Add(k == AutoFilterCondition.Contains ? f + " LIKE '%" + v + "%'" : k == AutoFilterCondition.Equals ? f + " = '" + t.Text.Replace("'", "''") + "'" : f + " LIKE '" + v + "%'");
+            }
+            return string.Join(" AND ", parts);
+        }
+        private void ApplyFilter()
+        {
+            string filter = FilterText();
+            if (list is DataView && !ownView)
+            {
+                if (filter.Length == 0) return;
+                DataView shared = (DataView)list;
+                Bind(new DataView(shared.Table, shared.RowFilter, shared.Sort, shared.RowStateFilter), "");
+                ownView = true;
+            }
+            try
+            {
+                if (list is DataView) ((DataView)list).RowFilter = filter;
+                else if (list is BindingSource && ((BindingSource)list).SupportsFiltering) ((BindingSource)list).Filter = filter.Length == 0 ? null : filter;
+            }
+            catch (Exception ex) when (ex is EvaluateException || ex is SyntaxErrorException || ex is ArgumentException) { }
+            footer.Invalidate();
+            CheckFocus();
+        }
+
 
         public void SetColumnError(GridColumn column, string errorText)
         {
@@ -383,8 +467,10 @@ namespace DevExpress.XtraGrid.Views.Grid
         internal void BestFitColumn(GridColumn column) { int i = DgvIndex(column); if (i >= 0) BestFit(grid.Columns[i]); }
         private void BestFit(DataGridViewColumn dc)
         {
-            int w = Math.Max(30, dc.GetPreferredWidth(DataGridViewAutoSizeColumnMode.AllCells, true));
-            if (dc.Tag is GridColumn) ((GridColumn)dc.Tag).SetWidthSilently(w);
+            GridColumn c = dc.Tag as GridColumn;
+            int w = TextRenderer.MeasureText(dc.HeaderText, grid.ColumnHeadersDefaultCellStyle.Font ?? grid.Font).Width + 24;
+            for (int r = 0; c != null && r < Math.Min(RowCount, 500); r++) w = Math.Max(w, TextRenderer.MeasureText(GetRowCellDisplayText(r, c), grid.Font).Width + 8);
+            if (c != null) c.SetWidthSilently(w);
             if (grid.AutoSizeColumnsMode == DataGridViewAutoSizeColumnsMode.Fill) dc.FillWeight = w; else dc.Width = w;
         }
 
@@ -549,6 +635,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 int row = grid.CurrentCell != null ? grid.CurrentCell.RowIndex : -1;
                 GridColumn fc = FocusedColumn;
                 grid.Columns.Clear();
+                schema = Schema();
                 grid.AutoSizeColumnsMode = OptionsView.ColumnAutoWidth ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
                 foreach (GridColumn c in OrderedVisibleColumns()) grid.Columns.Add(CreateDgvColumn(c));
                 ApplyOptions();
@@ -556,9 +643,15 @@ namespace DevExpress.XtraGrid.Views.Grid
                 int ci = DgvIndex(fc);
                 if (row >= 0 && row < grid.Rows.Count && grid.Columns.Count > 0) try { grid.CurrentCell = grid[ci >= 0 ? ci : 0, row]; } catch (InvalidOperationException) { }
             }
+            catch (InvalidOperationException)
+            {
+                // The DataGridView refuses column changes inside some of its own events: do it right after.
+                if (grid.IsHandleCreated) grid.BeginInvoke((MethodInvoker)Rebuild);
+            }
             finally { building = false; }
             bandHeader.Invalidate();
             footer.Invalidate();
+            LayoutFilterRow();
         }
 
         private DataGridViewColumn CreateDgvColumn(GridColumn c)
@@ -577,6 +670,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             dc.Width = Math.Max(dc.MinimumWidth, c.Width);
             dc.FillWeight = Math.Max(1, c.Width);
             dc.ReadOnly = !CanEdit(c);
+            if (u == typeof(DateTime)) dc.DefaultCellStyle.Format = "d";
             dc.SortMode = OptionsCustomization.AllowSort && c.OptionsColumn.AllowSort != DefaultBoolean.False ? DataGridViewColumnSortMode.Automatic : DataGridViewColumnSortMode.NotSortable;
             AppearanceObject a = c.AppearanceCell;
             if (a.Options.UseBackColor && a.BackColor.A == 255) dc.DefaultCellStyle.BackColor = a.BackColor;
@@ -598,6 +692,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             IBindingList bl = list as IBindingList;
             grid.AllowUserToAddRows = o.NewItemRowPosition != NewItemRowPosition.None && OptionsBehavior.Editable && bl != null && bl.AllowNew;
             captionLabel.Visible = o.ShowViewCaption;
+            if (filterRow.Visible != o.ShowAutoFilterRow) { filterRow.Visible = o.ShowAutoFilterRow; LayoutFilterRow(); }
             footer.Visible = o.ShowFooter;
             bandHeader.Height = BandHeaderHeight;
             bandHeader.Visible = BandHeaderHeight > 0 && o.ShowBands;
@@ -637,20 +732,32 @@ namespace DevExpress.XtraGrid.Views.Grid
         private void HookGrid()
         {
             grid.HandleCreated += delegate { if (Columns.Count == 0 || grid.Columns.Count == 0) Rebuild(); };
-            grid.DataBindingComplete += delegate { ApplyOptions(); ApplySortGlyphs(); CheckFocus(); };
+            grid.DataBindingComplete += delegate
+            {
+                ApplyOptions(); ApplySortGlyphs();
+                int p = pendingFocus;
+                pendingFocus = -1;
+                if (p > 0 && p < grid.Rows.Count) FocusedRowHandle = p; else CheckFocus();
+            };
             grid.CurrentCellChanged += delegate { if (!building) CheckFocus(); };
-            grid.DataError += delegate(object s, DataGridViewDataErrorEventArgs e) { e.ThrowException = false; };
-            grid.Scroll += delegate { HideEditor(true); footer.Invalidate(); bandHeader.Invalidate(); };
+            grid.DataError += delegate(object s, DataGridViewDataErrorEventArgs e)
+            {
+                e.ThrowException = false;
+                if ((e.Context & (DataGridViewDataErrorContexts.Commit | DataGridViewDataErrorContexts.Parsing)) != 0 && e.Exception != null)
+                    e.Cancel = !RaiseInvalidRow(e.RowIndex, e.Exception.Message);
+            };
+            grid.Scroll += delegate { HideEditor(true); footer.Invalidate(); bandHeader.Invalidate(); LayoutFilterRow(); };
+            grid.SizeChanged += delegate { LayoutFilterRow(); };
             grid.ColumnWidthChanged += delegate(object s, DataGridViewColumnEventArgs e)
             {
                 if (!building && e.Column.Tag is GridColumn) ((GridColumn)e.Column.Tag).SetWidthSilently(e.Column.Width);
-                footer.Invalidate(); bandHeader.Invalidate();
+                footer.Invalidate(); bandHeader.Invalidate(); LayoutFilterRow();
             };
             grid.ColumnDisplayIndexChanged += delegate
             {
                 if (building) return;
                 foreach (DataGridViewColumn dc in grid.Columns) if (dc.Tag is GridColumn) ((GridColumn)dc.Tag).OrderKey = dc.DisplayIndex;
-                footer.Invalidate(); bandHeader.Invalidate();
+                footer.Invalidate(); bandHeader.Invalidate(); LayoutFilterRow();
             };
             grid.Sorted += delegate
             {
@@ -666,6 +773,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             {
                 GridColumn c = ColumnAt(e.ColumnIndex);
                 if (!CanEdit(c)) { e.Cancel = true; return; }
+                cellOriginal = grid[e.ColumnIndex, e.RowIndex].Value;
                 if (c.ColumnEdit != null && !(grid.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn))
                 {
                     e.Cancel = true;
@@ -679,7 +787,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 e.Control.TextChanged += OnEditingTextChanged;
                 if (ShownEditor != null) ShownEditor(this, EventArgs.Empty);
             };
-            grid.CellEndEdit += delegate { if (HiddenEditor != null) HiddenEditor(this, EventArgs.Empty); };
+            grid.CellEndEdit += delegate { cellOriginal = NoValue; if (HiddenEditor != null) HiddenEditor(this, EventArgs.Empty); };
             grid.CurrentCellDirtyStateChanged += delegate
             {
                 if (grid.IsCurrentCellDirty && grid.CurrentCell is DataGridViewCheckBoxCell) grid.CommitEdit(DataGridViewDataErrorContexts.Commit);
@@ -689,7 +797,10 @@ namespace DevExpress.XtraGrid.Views.Grid
                 if (settingValue || building || e.RowIndex < 0) return;
                 footer.Invalidate();
                 GridColumn c = ColumnAt(e.ColumnIndex);
-                if (c != null && CellValueChanged != null) CellValueChanged(this, new CellValueChangedEventArgs(e.RowIndex, c, grid[e.ColumnIndex, e.RowIndex].Value));
+                object v = grid[e.ColumnIndex, e.RowIndex].Value;
+                if (Equals(v, cellOriginal)) return;
+                cellOriginal = v;
+                if (c != null && CellValueChanged != null) CellValueChanged(this, new CellValueChangedEventArgs(e.RowIndex, c, v));
             };
             grid.RowValidating += delegate(object s, DataGridViewCellCancelEventArgs e)
             {
@@ -784,7 +895,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             }
         }
 
-        public string SummaryText(GridColumn c)
+        internal string SummaryText(GridColumn c)
         {
             List<string> parts = new List<string>();
             foreach (GridSummaryItem s in c.Summary)
@@ -823,7 +934,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         protected Font GridFont { get { return grid.Font; } }
 
         // ---- printing ----
-        public PrintDocument CreatePrintDocument()
+        internal PrintDocument CreatePrintDocument()
         {
             CloseEditor();
             PrintDocument doc = new PrintDocument { DocumentName = string.IsNullOrEmpty(ViewCaption) ? Name ?? "Grid" : ViewCaption };

@@ -11,7 +11,7 @@ namespace DevExpress.XtraEditors
     public partial class NavigatorButton
     {
         private bool visible = true;
-        public readonly ToolStripButton Item;
+        internal readonly ToolStripButton Item;
         internal NavigatorButton(GridControlNavigator owner, NavigatorButtonType type, string text, string hint)
         {
             ButtonType = type;

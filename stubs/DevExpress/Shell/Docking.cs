@@ -183,11 +183,18 @@ namespace DevExpress.XtraBars.Docking
             panel.DockManager = this;
             if (form == null) return;
             if (panel.Parent == null) form.Controls.Add(panel);
-            if (panel.Parent != form) return;
-            Control fill = null;
-            foreach (Control c in form.Controls) if (c.Dock == DockStyle.Fill && !(c is DockPanel)) fill = c;
-            if (fill != null && form.Controls.GetChildIndex(panel) < form.Controls.GetChildIndex(fill))
-                form.Controls.SetChildIndex(panel, form.Controls.GetChildIndex(fill));
+            if (panel.Parent == form) DockOrder.DockInside(panel);
+        }
+    }
+
+    internal static class DockOrder
+    {
+        // Docks the control after the form's other edge controls (under its bars and ribbon) and before its filling control.
+        public static void DockInside(Control c)
+        {
+            Control.ControlCollection cs = c.Parent.Controls;
+            cs.SetChildIndex(c, 0);
+            foreach (Control x in cs) if (x.Dock == DockStyle.Fill) { cs.SetChildIndex(x, 0); break; }
         }
     }
 }

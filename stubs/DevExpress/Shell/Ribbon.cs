@@ -213,16 +213,16 @@ namespace DevExpress.XtraBars.Ribbon
 
         private void ShowSelected()
         {
-            if (!shown.Contains(selectedPage))
+            if (!shown.Contains(selectedPage) && shown.Count > 0)
             {
                 RibbonPage alias = selectedPage == null ? null : shown.Find(p => p.Text == selectedPage.Text);
-                selectedPage = alias ?? (shown.Count > 0 ? shown[0] : null);
+                selectedPage = alias ?? shown[0];
             }
             foreach (ToolStripItem t in tabs.Items) ((ToolStripButton)t).Checked = t.Tag == selectedPage;
             body.SuspendLayout();
             foreach (Control c in body.Controls) foreach (Control s in c.Controls) if (s is ToolStrip) BarItemLinkCollection.Detach(((ToolStrip)s).Items);
             body.Controls.Clear();
-            if (selectedPage != null)
+            if (shown.Contains(selectedPage))
                 foreach (RibbonPageGroup g in GroupsOf(selectedPage)) body.Controls.Add(GroupPanel(g));
             body.ResumeLayout();
         }

@@ -53,7 +53,7 @@ namespace DevExpress.XtraTab
     public partial class XtraTabControl : Control, ISupportInitialize
     {
         private readonly XtraTabPageCollection tabPages;
-        private readonly ToolStrip strip = new ToolStrip { GripStyle = ToolStripGripStyle.Hidden, Dock = DockStyle.None, AutoSize = true, CanOverflow = false };
+        private readonly ToolStrip strip = new ToolStrip { GripStyle = ToolStripGripStyle.Hidden, Dock = DockStyle.None, AutoSize = false, Height = 25, CanOverflow = false };
         private XtraTabPage selected, pending;
         private DefaultBoolean showTabHeader = DefaultBoolean.Default;
 
@@ -124,8 +124,8 @@ namespace DevExpress.XtraTab
 
         protected override void OnLayout(LayoutEventArgs levent)
         {
-            int top = strip.Visible ? strip.PreferredSize.Height : 0;
-            strip.SetBounds(0, 0, Width, top);
+            int top = strip.Visible ? strip.Height : 0;
+            strip.Width = Width;
             foreach (XtraTabPage p in tabPages) p.SetBounds(1, top + 1, Math.Max(0, Width - 2), Math.Max(0, Height - top - 2));
         }
 
@@ -159,7 +159,7 @@ namespace DevExpress.XtraTabbedMdi
     }
 
     // Shows each MDI child of MdiParent full size under a row of tabs, one per child; the active child's tab is the selected page.
-    public partial class XtraTabbedMdiManager : Component
+    public partial class XtraTabbedMdiManager : Component, ISupportInitialize
     {
         private readonly XtraMdiTabPageCollection pages = new XtraMdiTabPageCollection();
         private Form mdiParent;
@@ -171,6 +171,8 @@ namespace DevExpress.XtraTabbedMdi
         public XtraTabbedMdiManager() { }
         public XtraTabbedMdiManager(IContainer container) { if (container != null) container.Add(this); }
         public XtraMdiTabPageCollection Pages { get { return pages; } }
+        public void BeginInit() { }
+        public void EndInit() { }
         public ClosePageButtonShowMode ClosePageButtonShowMode { get; set; }
         public event EventHandler SelectedPageChanged;
 
@@ -224,8 +226,7 @@ namespace DevExpress.XtraTabbedMdi
             closeButton.Click += delegate { if (selectedPage != null) selectedPage.MdiChild.Close(); };
             strip.Items.Add(closeButton);
             mdiParent.Controls.Add(strip);
-            // Docked just before the MDI client, so it sits under the bars and ribbon and over the children.
-            mdiParent.Controls.SetChildIndex(strip, mdiParent.Controls.GetChildIndex(client) + 1);
+            DevExpress.XtraBars.Docking.DockOrder.DockInside(strip);
             ApplyBackground();
         }
 

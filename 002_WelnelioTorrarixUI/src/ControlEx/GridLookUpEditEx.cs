@@ -1,0 +1,15 @@
+using DevExpress.XtraEditors;
+
+namespace Welnelio.Torrarix.UI.ControlEx
+{
+    /// <summary>
+    /// 表格下拉选择基类：子类设置数据源、显示列和值列后调用 base.DataBind()。
+    /// </summary>
+    public class GridLookUpEditEx : GridLookUpEdit
+    {
+        public virtual void DataBind()
+        {
+            this.Properties.NullText = "";
+        }
+    }
+}

@@ -1,0 +1,12 @@
+namespace Welnelio.Torrarix.UI.ControlEx
+{
+    /// <summary>
+    /// 单位类型
+    /// </summary>
+    public enum UnitType
+    {
+        RollType,
+        LengthType,
+        QtyType
+    }
+}

@@ -1,0 +1,20 @@
+// Namespaces that 008's files import with `using` though they take no type from them.
+namespace Welnelio.SyreRex.Lib { internal static class NamespaceHolder { } }
+namespace Welnelio.SyreRex.Report.SettlementOrder { internal static class NamespaceHolder { } }
+namespace Welnelio.SyreRex.Category { internal static class NamespaceHolder { } }
+namespace Welnelio.SyreRex.Utilities { internal static class NamespaceHolder { } }
+namespace Welnelio.SyreRex.BLL { internal static class NamespaceHolder { } }
+namespace Welnelio.SyreRex.BLL.Wechat { internal static class NamespaceHolder { } }
+namespace Welnelio.SyreRex.BLL.Basis { internal static class NamespaceHolder { } }
+namespace Welnelio.SyreRex.UI.Inventory { internal static class NamespaceHolder { } }
+namespace Welnelio.SyreRex.UI.Reserve { internal static class NamespaceHolder { } }
+namespace Welnelio.SyreRex.UI.Password { internal static class NamespaceHolder { } }
+namespace Welnelio.SyreRex.UI.SystemInfoSettings { internal static class NamespaceHolder { } }
+namespace Welnelio.SyreRex.UI.Info.GuaranteeWS { internal static class NamespaceHolder { } }
+namespace Welnelio.SyreRex.UI.Info.EquipmentWS { internal static class NamespaceHolder { } }
+namespace Welnelio.SyreRex.UI.Info.VagueGradeWS { internal static class NamespaceHolder { } }
+namespace Welnelio.SyreRex.UI.Business.EmployeeWS { internal static class NamespaceHolder { } }
+namespace Welnelio.SyreRex.UI.Business.BranchWS { internal static class NamespaceHolder { } }
+namespace Welnelio.SyreRex.UI.Business.CustomerWS { internal static class NamespaceHolder { } }
+namespace Welnelio.SyreRex.UI.Business.IdentificationWS { internal static class NamespaceHolder { } }
+namespace Welnelio.SyreRex.UI.Device { internal static class NamespaceHolder { } }

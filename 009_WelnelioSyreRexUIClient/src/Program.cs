@@ -1,0 +1,28 @@
+using System;
+using System.Windows.Forms;
+
+namespace Welnelio.SyreRex.UI.Client
+{
+    static class Program
+    {
+        /// <summary>
+        /// 应用程序的主入口点：先登录，登录成功（LoginForm.OK 置 DialogResult.OK）后打开主窗体。
+        /// </summary>
+        [STAThread]
+        static void Main()
+        {
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+
+            DialogResult result;
+            using (XERP.UI.Main.LoginForm loginForm = new XERP.UI.Main.LoginForm())
+            {
+                result = loginForm.ShowDialog();
+            }
+            if (result == DialogResult.OK)
+            {
+                Application.Run(new MainForm());
+            }
+        }
+    }
+}
