@@ -160,7 +160,7 @@ namespace Welnelio.Torrarix.UI.Client
         /// </summary>
         public void ShowNavigatorForm()
         {
-            NavigatorForm1 form = new NavigatorForm1();
+            NavigatorForm form = new NavigatorForm();
             form.MdiParent = this;
             form.Show();
         }

@@ -613,7 +613,7 @@ namespace Welnelio.Torrarix.UI.Client
         /// </summary>
         private void barButtonItem22_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            NavigatorForm1 m = new NavigatorForm1();
+            NavigatorForm m = new NavigatorForm();
             // Setting MdiParent makes the tabbed MDI manager host the navigator as a page.
             // xtraTabbedMdiManager1_SelectedPageChanged recognises that page by its Name.
             m.MdiParent = this;
@@ -645,9 +645,9 @@ namespace Welnelio.Torrarix.UI.Client
                     if (manager.SelectedPage.MdiChild != null)
                     {
                         // The comparison is case-insensitive, so the navigator's Name must stay
-                        // "navigatorform1" in any casing. Selecting any other page leaves the
+                        // "navigatorform" in any casing. Selecting any other page leaves the
                         // title untouched here.
-                        if (manager.SelectedPage.MdiChild.Name.ToLower() == "navigatorform1")
+                        if (manager.SelectedPage.MdiChild.Name.ToLower() == "navigatorform")
                         {
                             // Selecting the navigator page restores the plain application title on
                             // the main window.

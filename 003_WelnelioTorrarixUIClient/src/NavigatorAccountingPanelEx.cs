@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using Welnelio.Torrarix.UI.Accounting;
-using Welnelio.Torrarix.UI.Commom;
 using Welnelio.Torrarix.UI.Finance;
 using Welnelio.Torrarix.UI.Main;
 using Welnelio.Torrarix.UI.Purchase;

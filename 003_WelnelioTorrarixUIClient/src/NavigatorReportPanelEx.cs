@@ -5,8 +5,6 @@ using DevExpress.XtraEditors.Columns;
 using Welnelio.Torrarix.UI;
 using Welnelio.Torrarix.DataEntity;
 using Welnelio.Torrarix.UI.ControlEx;
-using Welnelio.Torrarix.UI.Class;
-using Welnelio.Torrarix.UI.Class.DataSource;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Grid;

@@ -328,7 +328,7 @@ namespace Welnelio.Server
                     object old = r[tk], fresh = null;
                     if (key.DataType == typeof(int) && (old is DBNull || (int)old <= 0 || st.Rows.Cast<DataRow>().Any(x => Equals(x[key], old))))
                         fresh = st.Rows.Cast<DataRow>().Concat(t.Rows.Cast<DataRow>()).Where(x => x.RowState != DataRowState.Deleted && !(x[key.ColumnName] is DBNull))
-                            .Select(x => (int)x[key.ColumnName]).DefaultIfEmpty(0).Max() + 1;
+                            .Select(x => (int)x[key.ColumnName]).Concat(new[] { 0 }).Max() + 1;
                     else if (key.DataType == typeof(Guid) && (old is DBNull || (Guid)old == Guid.Empty))
                         fresh = Guid.NewGuid();
                     if (fresh == null) continue;

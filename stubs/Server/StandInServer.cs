@@ -1,44 +1,46 @@
-// Stand-in for the application server: hosts every WCF contract of the client libraries on BasicHttpBinding.
+// Stand-in for the application server: answers every WCF contract of the client libraries on BasicHttpBinding.
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
-using System.Reflection.Emit;
+using System.Runtime.Serialization;
 using System.ServiceModel;
+using System.ServiceModel.Channels;
 using System.ServiceModel.Description;
+using System.Xml;
 
 namespace Welnelio.Server
 {
     public static class StandInServer
     {
         static readonly string[] Libraries = { "Welnelio.Torrarix.UI", "Welnelio.SyreRex.Report", "Welnelio.SyreRex.UI" };
-        static ModuleBuilder module;
-        static int typeCount;
 
         public static IDisposable Start(int port, string dataFolder)
         {
             return Start(port, dataFolder, Libraries.Select(Assembly.Load).ToArray());
         }
 
-        // Contracts of the assemblies, first one of each product and ConfigurationName (007's ReceivingOrder before 008's).
+        // One listener per product at http://127.0.0.1:<port>/<product>/ takes every <ConfigurationName> below it and picks the
+        // operation by its SOAP action (the first contract of each action wins: 007's ReceivingOrder before 008's).
+        // One endpoint per contract would cost Mono ~4 blocked pool threads each, and Mono adds only ~10 threads a second.
         public static IDisposable Start(int port, string dataFolder, Assembly[] assemblies)
         {
             var handler = new Handler(new Store(dataFolder));
-            var hosts = new Hosts();
-            var seen = new HashSet<string>();
-            foreach (var contract in assemblies.SelectMany(Types).Where(t => t.IsInterface))
+            var routers = new Dictionary<string, Router>();
+            foreach (var contract in assemblies.SelectMany(Types).Where(t => t.IsInterface && t.IsDefined(typeof(ServiceContractAttribute), false)))
             {
-                var attr = contract.GetCustomAttribute<ServiceContractAttribute>();
-                if (attr == null) continue;
                 string product = contract.Namespace.Contains(".Torrarix.") ? "Torrarix" : "SyreRex";
-                string path = product + "/" + (attr.ConfigurationName ?? contract.FullName);
-                if (!seen.Add(path)) continue;
-                var host = new ServiceHost(Emit(contract, handler), new Uri("http://127.0.0.1:" + port + "/" + path));
-                var endpoint = host.AddServiceEndpoint(contract, CreateBinding(), "");
-                foreach (var op in endpoint.Contract.Operations)
-                    foreach (var known in new[] { typeof(object[]), typeof(object[][]), typeof(Guid[]) })
-                        if (!op.KnownTypes.Contains(known)) op.KnownTypes.Add(known);
-                host.Description.Behaviors.Find<ServiceDebugBehavior>().IncludeExceptionDetailInFaults = true;
+                Router router;
+                if (!routers.TryGetValue(product, out router)) routers[product] = router = new Router();
+                foreach (var op in ContractDescription.GetContract(contract).Operations)
+                    if (!router.Operations.ContainsKey(op.Messages[0].Action))
+                        router.Operations[op.Messages[0].Action] = Tuple.Create(handler.Register(contract, op.SyncMethod), op);
+            }
+            var hosts = new Hosts();
+            foreach (var r in routers)
+            {
+                var host = new ServiceHost(r.Value);
+                host.AddServiceEndpoint(typeof(IRouter), CreateBinding(), "http://127.0.0.1:" + port + "/" + r.Key + "/");
                 host.Open();
                 hosts.Add(host);
             }
@@ -50,7 +52,7 @@ namespace Welnelio.Server
             return new BasicHttpBinding
             {
                 MaxReceivedMessageSize = int.MaxValue, MaxBufferSize = int.MaxValue, MaxBufferPoolSize = int.MaxValue,
-                ReaderQuotas = System.Xml.XmlDictionaryReaderQuotas.Max,
+                ReaderQuotas = XmlDictionaryReaderQuotas.Max,
                 SendTimeout = TimeSpan.FromMinutes(5), ReceiveTimeout = TimeSpan.FromMinutes(5)
             };
         }
@@ -61,54 +63,74 @@ namespace Welnelio.Server
             catch (ReflectionTypeLoadException e) { return e.Types.Where(t => t != null); }
         }
 
-        // One class per contract; each method packs its arguments into object[] and calls Handler.Dispatch(id, args).
-        static Type Emit(Type contract, Handler handler)
+        [ServiceContract]
+        public interface IRouter
         {
-            if (module == null)
-                module = AppDomain.CurrentDomain.DefineDynamicAssembly(new AssemblyName("StandInServices"), AssemblyBuilderAccess.Run).DefineDynamicModule("StandInServices");
-            var tb = module.DefineType("Service" + (++typeCount) + "_" + contract.Name, TypeAttributes.Public | TypeAttributes.Class, typeof(object), new[] { contract });
-            tb.DefineDefaultConstructor(MethodAttributes.Public);
-            var dispatch = typeof(Handler).GetMethod(nameof(Handler.Dispatch));
-            foreach (var m in contract.GetMethods())
+            [OperationContract(Action = "*", ReplyAction = "*")]
+            Message Process(Message request);
+        }
+
+        [ServiceBehavior(AddressFilterMode = AddressFilterMode.Any, InstanceContextMode = InstanceContextMode.Single, ConcurrencyMode = ConcurrencyMode.Multiple, IncludeExceptionDetailInFaults = true)]
+        class Router : IRouter
+        {
+            static readonly Type[] Known = { typeof(object[]), typeof(object[][]), typeof(Guid[]) };
+            public readonly Dictionary<string, Tuple<int, OperationDescription>> Operations = new Dictionary<string, Tuple<int, OperationDescription>>();
+
+            static DataContractSerializer Serializer(MessagePartDescription part)
             {
-                int id = handler.Register(contract, m);
-                var ps = m.GetParameters();
-                var mb = tb.DefineMethod(m.Name, MethodAttributes.Public | MethodAttributes.Virtual | MethodAttributes.Final | MethodAttributes.HideBySig | MethodAttributes.NewSlot,
-                    m.ReturnType, ps.Select(p => p.ParameterType).ToArray());
-                var il = mb.GetILGenerator();
-                var args = il.DeclareLocal(typeof(object[]));
-                il.Emit(OpCodes.Ldc_I4, ps.Length);
-                il.Emit(OpCodes.Newarr, typeof(object));
-                il.Emit(OpCodes.Stloc, args);
-                for (int i = 0; i < ps.Length; i++)
-                {
-                    if (ps[i].ParameterType.IsByRef) continue;
-                    il.Emit(OpCodes.Ldloc, args);
-                    il.Emit(OpCodes.Ldc_I4, i);
-                    il.Emit(OpCodes.Ldarg, i + 1);
-                    if (ps[i].ParameterType.IsValueType) il.Emit(OpCodes.Box, ps[i].ParameterType);
-                    il.Emit(OpCodes.Stelem_Ref);
-                }
-                il.Emit(OpCodes.Ldc_I4, id);
-                il.Emit(OpCodes.Ldloc, args);
-                il.Emit(OpCodes.Call, dispatch);
-                if (m.ReturnType == typeof(void)) il.Emit(OpCodes.Pop);
-                for (int i = 0; i < ps.Length; i++)
-                {
-                    if (!ps[i].ParameterType.IsByRef) continue;
-                    var t = ps[i].ParameterType.GetElementType();
-                    il.Emit(OpCodes.Ldarg, i + 1);
-                    il.Emit(OpCodes.Ldloc, args);
-                    il.Emit(OpCodes.Ldc_I4, i);
-                    il.Emit(OpCodes.Ldelem_Ref);
-                    il.Emit(OpCodes.Unbox_Any, t);
-                    il.Emit(OpCodes.Stobj, t);
-                }
-                if (m.ReturnType != typeof(void)) il.Emit(OpCodes.Unbox_Any, m.ReturnType);
-                il.Emit(OpCodes.Ret);
-                tb.DefineMethodOverride(mb, m);
+                return new DataContractSerializer(part.Type, part.Name, part.Namespace, Known);
             }
-            return tb.CreateType();
+
+            // Reads the wrapped parameters as WCF's DataContractSerializer formatter writes them, calls the handler, writes the reply.
+            public Message Process(Message request)
+            {
+                Tuple<int, OperationDescription> op;
+                if (!Operations.TryGetValue(request.Headers.Action, out op)) throw new ActionNotSupportedException(request.Headers.Action);
+                var ps = op.Item2.SyncMethod.GetParameters();
+                var args = new object[ps.Length];
+                var input = op.Item2.Messages[0].Body;
+                using (var r = request.GetReaderAtBodyContents())
+                {
+                    r.ReadStartElement(input.WrapperName, input.WrapperNamespace);
+                    while (r.MoveToContent() == XmlNodeType.Element)
+                    {
+                        var part = input.Parts.FirstOrDefault(p => p.Name == r.LocalName);
+                        if (part == null) { r.Skip(); continue; }
+                        args[Array.FindIndex(ps, p => p.Name == part.Name)] = Serializer(part).ReadObject(r);
+                    }
+                }
+                object result = Handler.Dispatch(op.Item1, args);
+                var output = op.Item2.Messages[1];
+                return Message.CreateMessage(request.Version, output.Action, new Reply(output.Body, result, ps, args));
+            }
+        }
+
+        class Reply : BodyWriter
+        {
+            readonly MessageBodyDescription body;
+            readonly object result;
+            readonly ParameterInfo[] ps;
+            readonly object[] args;
+
+            public Reply(MessageBodyDescription body, object result, ParameterInfo[] ps, object[] args) : base(true)
+            {
+                this.body = body; this.result = result; this.ps = ps; this.args = args;
+            }
+
+            protected override void OnWriteBodyContents(XmlDictionaryWriter w)
+            {
+                w.WriteStartElement(body.WrapperName, body.WrapperNamespace);
+                if (body.ReturnValue != null && body.ReturnValue.Type != typeof(void))
+                    Router_Serializer(body.ReturnValue).WriteObject(w, result);
+                foreach (var part in body.Parts)
+                    Router_Serializer(part).WriteObject(w, args[Array.FindIndex(ps, p => p.Name == part.Name)]);
+                w.WriteEndElement();
+            }
+
+            static DataContractSerializer Router_Serializer(MessagePartDescription part)
+            {
+                return new DataContractSerializer(part.Type, part.Name, part.Namespace, new[] { typeof(object[]), typeof(object[][]), typeof(Guid[]) });
+            }
         }
 
         class Hosts : List<ServiceHost>, IDisposable

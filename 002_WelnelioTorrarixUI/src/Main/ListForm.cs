@@ -57,6 +57,18 @@ namespace Welnelio.Torrarix.UI.Main
         }
 
         /// <summary>
+        /// 单选时选中的行（SingleSelect 模式）
+        /// </summary>
+        public DataRow CurrentRow
+        {
+            get
+            {
+                DataRowView view = _ListBindingSource == null ? null : _ListBindingSource.Current as DataRowView;
+                return view == null ? null : view.Row;
+            }
+        }
+
+        /// <summary>
         /// 多选时选中的行（MultiSelect 模式）
         /// </summary>
         public DataRow[] SelectedMultiRows

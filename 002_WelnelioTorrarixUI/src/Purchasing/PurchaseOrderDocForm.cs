@@ -179,7 +179,7 @@ namespace Welnelio.Torrarix.UI.Purchasing
                     return;
                 }
 
-                ControlEx.UnitSelectForm unitSelectForm = new ControlEx.UnitSelectForm(_RowView.GoodsID);
+                Info.UnitSelectForm unitSelectForm = new Info.UnitSelectForm(_RowView.GoodsID);
                 if (unitSelectForm.ShowDialog() == DialogResult.OK)
                 {
                     _RowView.UnitID = unitSelectForm.UnitID;
@@ -728,7 +728,7 @@ namespace Welnelio.Torrarix.UI.Purchasing
 
             // The units offered are filtered by the line's by-length and by-weight flags. The
             // clear button is hidden, but OK with no row selected still clears the unit.
-            ControlEx.UnitSelectForm unitSelectForm = new ControlEx.UnitSelectForm(_RowView.IsByLength,_RowView.IsByWeight);
+            Info.UnitSelectForm unitSelectForm = new Info.UnitSelectForm(_RowView.IsByLength,_RowView.IsByWeight);
             unitSelectForm._ClearSimpleButton.Visible = false;
             if (unitSelectForm.ShowDialog() == DialogResult.OK)
             {

@@ -240,7 +240,7 @@ namespace Welnelio.Torrarix.UI.Sales
                 }
                 else
                 {
-                    UnitSelectForm form = new UnitSelectForm(detailRow.GoodsID);
+                    Info.UnitSelectForm form = new Info.UnitSelectForm(detailRow.GoodsID);
 
                     if (form.ShowDialog() == DialogResult.OK)
                     {

@@ -19,7 +19,6 @@ namespace Welnelio.SyreRex.Report.Business
         private BottomMarginBand bottomMarginBand1;
         private ReportHeaderBand ReportHeader;
         private XRLabel xrLabel1;
-        private PageHeaderBand PageHeader;
         private XRTable xrTable1;
         private XRTableRow xrTableRow1;
         private XRTableCell xrTableCell1;
@@ -82,7 +81,6 @@ namespace Welnelio.SyreRex.Report.Business
             bottomMarginBand1 = new BottomMarginBand();
             ReportHeader = new ReportHeaderBand();
             xrLabel1 = new XRLabel();
-            PageHeader = new PageHeaderBand();
             xrTable1 = new XRTable();
             xrTableRow1 = new XRTableRow();
             xrTableCell1 = new XRTableCell();
@@ -138,12 +136,8 @@ namespace Welnelio.SyreRex.Report.Business
             xrLabel1.SizeF = new SizeF(2770F, 80F);
             xrLabel1.Text = "收衣单汇总";
             xrLabel1.TextAlignment = TextAlignment.MiddleCenter;
-            ReportHeader.Controls.AddRange(new XRControl[] { xrLabel1 });
-            ReportHeader.Dpi = 254F;
-            ReportHeader.HeightF = 90F;
-            ReportHeader.Name = "ReportHeader";
             xrTable1.Dpi = 254F;
-            xrTable1.LocationFloat = new PointFloat(0F, 0F);
+            xrTable1.LocationFloat = new PointFloat(0F, 90F);
             xrTable1.Name = "xrTable1";
             xrTable1.SizeF = new SizeF(2770F, 50F);
             xrTable1.Borders = BorderSide.All;
@@ -193,10 +187,10 @@ namespace Welnelio.SyreRex.Report.Business
             xrTableRow1.Name = "xrTableRow1";
             xrTableRow1.Weight = 1D;
             xrTable1.Rows.AddRange(new XRTableRow[] { xrTableRow1 });
-            PageHeader.Controls.AddRange(new XRControl[] { xrTable1 });
-            PageHeader.Dpi = 254F;
-            PageHeader.HeightF = 50F;
-            PageHeader.Name = "PageHeader";
+            ReportHeader.Controls.AddRange(new XRControl[] { xrLabel1, xrTable1 });
+            ReportHeader.Dpi = 254F;
+            ReportHeader.HeightF = 140F;
+            ReportHeader.Name = "ReportHeader";
             xrTable2.Dpi = 254F;
             xrTable2.LocationFloat = new PointFloat(0F, 0F);
             xrTable2.Name = "xrTable2";
@@ -318,7 +312,7 @@ namespace Welnelio.SyreRex.Report.Business
             PageFooter.Dpi = 254F;
             PageFooter.HeightF = 50F;
             PageFooter.Name = "PageFooter";
-            Bands.AddRange(new Band[] { topMarginBand1, bottomMarginBand1, ReportHeader, PageHeader, Detail, ReportFooter, PageFooter });
+            Bands.AddRange(new Band[] { topMarginBand1, bottomMarginBand1, ReportHeader, Detail, ReportFooter, PageFooter });
             DesignerOptions.ShowExportWarnings = false;
             DesignerOptions.ShowPrintingWarnings = false;
             Dpi = 254F;

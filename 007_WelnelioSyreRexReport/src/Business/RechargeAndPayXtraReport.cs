@@ -19,7 +19,6 @@ namespace Welnelio.SyreRex.Report.Business
         private BottomMarginBand bottomMarginBand1;
         private ReportHeaderBand ReportHeader;
         public XRLabel _TitleXrLabel;
-        private PageHeaderBand PageHeader;
         private XRTable xrTable1;
         private XRTableRow xrTableRow1;
         private XRTableCell xrTableCell1;
@@ -73,7 +72,6 @@ namespace Welnelio.SyreRex.Report.Business
             bottomMarginBand1 = new BottomMarginBand();
             ReportHeader = new ReportHeaderBand();
             _TitleXrLabel = new XRLabel();
-            PageHeader = new PageHeaderBand();
             xrTable1 = new XRTable();
             xrTableRow1 = new XRTableRow();
             xrTableCell1 = new XRTableCell();
@@ -120,12 +118,8 @@ namespace Welnelio.SyreRex.Report.Business
             _TitleXrLabel.SizeF = new SizeF(2770F, 80F);
             _TitleXrLabel.Text = "会员消费记录表";
             _TitleXrLabel.TextAlignment = TextAlignment.MiddleCenter;
-            ReportHeader.Controls.AddRange(new XRControl[] { _TitleXrLabel });
-            ReportHeader.Dpi = 254F;
-            ReportHeader.HeightF = 90F;
-            ReportHeader.Name = "ReportHeader";
             xrTable1.Dpi = 254F;
-            xrTable1.LocationFloat = new PointFloat(0F, 0F);
+            xrTable1.LocationFloat = new PointFloat(0F, 90F);
             xrTable1.Name = "xrTable1";
             xrTable1.SizeF = new SizeF(2770F, 50F);
             xrTable1.Borders = BorderSide.All;
@@ -163,10 +157,10 @@ namespace Welnelio.SyreRex.Report.Business
             xrTableRow1.Name = "xrTableRow1";
             xrTableRow1.Weight = 1D;
             xrTable1.Rows.AddRange(new XRTableRow[] { xrTableRow1 });
-            PageHeader.Controls.AddRange(new XRControl[] { xrTable1 });
-            PageHeader.Dpi = 254F;
-            PageHeader.HeightF = 50F;
-            PageHeader.Name = "PageHeader";
+            ReportHeader.Controls.AddRange(new XRControl[] { _TitleXrLabel, xrTable1 });
+            ReportHeader.Dpi = 254F;
+            ReportHeader.HeightF = 140F;
+            ReportHeader.Name = "ReportHeader";
             xrTable2.Dpi = 254F;
             xrTable2.LocationFloat = new PointFloat(0F, 0F);
             xrTable2.Name = "xrTable2";
@@ -266,7 +260,7 @@ namespace Welnelio.SyreRex.Report.Business
             PageFooter.Dpi = 254F;
             PageFooter.HeightF = 50F;
             PageFooter.Name = "PageFooter";
-            Bands.AddRange(new Band[] { topMarginBand1, bottomMarginBand1, ReportHeader, PageHeader, Detail, ReportFooter, PageFooter });
+            Bands.AddRange(new Band[] { topMarginBand1, bottomMarginBand1, ReportHeader, Detail, ReportFooter, PageFooter });
             DesignerOptions.ShowExportWarnings = false;
             DesignerOptions.ShowPrintingWarnings = false;
             Dpi = 254F;

@@ -37,7 +37,6 @@ namespace Welnelio.SyreRex.Report.Business
         public XRTableCell _ReturnedCustomerSubTotalCell;
         public XRTableCell _SubTotalCell;
         public XRTableCell _SalesRateCell;
-        private PageHeaderBand PageHeader;
         private XRTable xrTable3;
         private XRTableRow xrTableRow3;
         private XRTableCell xrTableCell7;
@@ -103,7 +102,6 @@ namespace Welnelio.SyreRex.Report.Business
             _ReturnedCustomerSubTotalCell = new XRTableCell();
             _SubTotalCell = new XRTableCell();
             _SalesRateCell = new XRTableCell();
-            PageHeader = new PageHeaderBand();
             xrTable3 = new XRTable();
             xrTableRow3 = new XRTableRow();
             xrTableCell7 = new XRTableCell();
@@ -217,12 +215,8 @@ namespace Welnelio.SyreRex.Report.Business
             xrTableRow2.Name = "xrTableRow2";
             xrTableRow2.Weight = 1D;
             xrTable2.Rows.AddRange(new XRTableRow[] { xrTableRow2 });
-            ReportHeader.Controls.AddRange(new XRControl[] { xrLabel1, _BranchXrLabel, _DateXrLabel, xrTable1, xrTable2 });
-            ReportHeader.Dpi = 254F;
-            ReportHeader.HeightF = 260F;
-            ReportHeader.Name = "ReportHeader";
             xrTable3.Dpi = 254F;
-            xrTable3.LocationFloat = new PointFloat(0F, 0F);
+            xrTable3.LocationFloat = new PointFloat(0F, 260F);
             xrTable3.Name = "xrTable3";
             xrTable3.SizeF = new SizeF(2770F, 50F);
             xrTable3.Borders = BorderSide.All;
@@ -252,10 +246,10 @@ namespace Welnelio.SyreRex.Report.Business
             xrTableRow3.Name = "xrTableRow3";
             xrTableRow3.Weight = 1D;
             xrTable3.Rows.AddRange(new XRTableRow[] { xrTableRow3 });
-            PageHeader.Controls.AddRange(new XRControl[] { xrTable3 });
-            PageHeader.Dpi = 254F;
-            PageHeader.HeightF = 50F;
-            PageHeader.Name = "PageHeader";
+            ReportHeader.Controls.AddRange(new XRControl[] { xrLabel1, _BranchXrLabel, _DateXrLabel, xrTable1, xrTable2, xrTable3 });
+            ReportHeader.Dpi = 254F;
+            ReportHeader.HeightF = 310F;
+            ReportHeader.Name = "ReportHeader";
             xrTable4.Dpi = 254F;
             xrTable4.LocationFloat = new PointFloat(0F, 0F);
             xrTable4.Name = "xrTable4";
@@ -335,7 +329,7 @@ namespace Welnelio.SyreRex.Report.Business
             PageFooter.Dpi = 254F;
             PageFooter.HeightF = 50F;
             PageFooter.Name = "PageFooter";
-            Bands.AddRange(new Band[] { topMarginBand1, bottomMarginBand1, ReportHeader, PageHeader, Detail, ReportFooter, PageFooter });
+            Bands.AddRange(new Band[] { topMarginBand1, bottomMarginBand1, ReportHeader, Detail, ReportFooter, PageFooter });
             DesignerOptions.ShowExportWarnings = false;
             DesignerOptions.ShowPrintingWarnings = false;
             Dpi = 254F;

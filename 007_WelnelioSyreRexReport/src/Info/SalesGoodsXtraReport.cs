@@ -19,7 +19,6 @@ namespace Welnelio.SyreRex.Report.Info
         private BottomMarginBand bottomMarginBand1;
         private ReportHeaderBand ReportHeader;
         private XRLabel xrLabel1;
-        private PageHeaderBand PageHeader;
         private XRTable xrTable1;
         private XRTableRow xrTableRow1;
         private XRTableCell xrTableCell1;
@@ -58,7 +57,6 @@ namespace Welnelio.SyreRex.Report.Info
             bottomMarginBand1 = new BottomMarginBand();
             ReportHeader = new ReportHeaderBand();
             xrLabel1 = new XRLabel();
-            PageHeader = new PageHeaderBand();
             xrTable1 = new XRTable();
             xrTableRow1 = new XRTableRow();
             xrTableCell1 = new XRTableCell();
@@ -90,12 +88,8 @@ namespace Welnelio.SyreRex.Report.Info
             xrLabel1.SizeF = new SizeF(760F, 80F);
             xrLabel1.Text = "商品";
             xrLabel1.TextAlignment = TextAlignment.MiddleCenter;
-            ReportHeader.Controls.AddRange(new XRControl[] { xrLabel1 });
-            ReportHeader.Dpi = 254F;
-            ReportHeader.HeightF = 90F;
-            ReportHeader.Name = "ReportHeader";
             xrTable1.Dpi = 254F;
-            xrTable1.LocationFloat = new PointFloat(0F, 0F);
+            xrTable1.LocationFloat = new PointFloat(0F, 90F);
             xrTable1.Name = "xrTable1";
             xrTable1.SizeF = new SizeF(760F, 50F);
             xrTable1.Borders = BorderSide.All;
@@ -121,10 +115,10 @@ namespace Welnelio.SyreRex.Report.Info
             xrTableRow1.Name = "xrTableRow1";
             xrTableRow1.Weight = 1D;
             xrTable1.Rows.AddRange(new XRTableRow[] { xrTableRow1 });
-            PageHeader.Controls.AddRange(new XRControl[] { xrTable1 });
-            PageHeader.Dpi = 254F;
-            PageHeader.HeightF = 50F;
-            PageHeader.Name = "PageHeader";
+            ReportHeader.Controls.AddRange(new XRControl[] { xrLabel1, xrTable1 });
+            ReportHeader.Dpi = 254F;
+            ReportHeader.HeightF = 140F;
+            ReportHeader.Name = "ReportHeader";
             xrTable2.Dpi = 254F;
             xrTable2.LocationFloat = new PointFloat(0F, 0F);
             xrTable2.Name = "xrTable2";
@@ -165,7 +159,7 @@ namespace Welnelio.SyreRex.Report.Info
             PageFooter.Dpi = 254F;
             PageFooter.HeightF = 50F;
             PageFooter.Name = "PageFooter";
-            Bands.AddRange(new Band[] { topMarginBand1, bottomMarginBand1, ReportHeader, PageHeader, Detail, PageFooter });
+            Bands.AddRange(new Band[] { topMarginBand1, bottomMarginBand1, ReportHeader, Detail, PageFooter });
             DataMember = "SalesGoods";
             DataSource = salesGoodsDataSet1;
             DesignerOptions.ShowExportWarnings = false;

@@ -186,6 +186,14 @@ namespace Welnelio.SyreRex.UI.Attendance
             }
         }
 
+        public static EmployeeDataSet.EmployeeDataTable GetEmploeeByEmployeNumber(string employeeNumber)
+        {
+            using (EmployeeServiceClient serviceClient = new EmployeeServiceClient())
+            {
+                return serviceClient.GetDataByEmployeeNumber(employeeNumber);
+            }
+        }
+
         /// <summary>
         /// 根据EmployeeID和日期取员工班次
         /// </summary>

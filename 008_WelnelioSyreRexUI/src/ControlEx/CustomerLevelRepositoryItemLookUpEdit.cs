@@ -11,7 +11,7 @@ namespace Welnelio.SyreRex.UI.ControlEx
     {
         public override void DataBind()
         {
-            CustomerLevelWS.CustomerLevelServiceClient service;
+            Info.CustomerLevelWS.CustomerLevelServiceClient service;
             using (service = new Welnelio.SyreRex.UI.Info.CustomerLevelWS.CustomerLevelServiceClient())
             {
                 Welnelio.SyreRex.DataEntity.CustomerLevelDataSet.CustomerLevelDataTable dt = service.GetCustomerLevel();

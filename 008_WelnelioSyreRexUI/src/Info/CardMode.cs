@@ -26,9 +26,9 @@ namespace Welnelio.SyreRex.UI.Info
             using (CardServiceClient client = new CardServiceClient())
             {
                 CardDataSet.CardDataTable table = client.GetDataByFirstCardNumber(cardNumber);
-                if (table.Count > 0 && !table[0].IsActivationDateNull())
+                if (table.Count > 0 && table[0]["ActivationDate"] != System.DBNull.Value)
                 {
-                    return table[0].ActivationDate;
+                    return (DateTime)table[0]["ActivationDate"];
                 }
             }
             return DateTime.Today;

@@ -98,7 +98,7 @@ namespace Welnelio.SyreRex.UI.Info
             row.Mobile = mobile;
             row.Content = content;
             row.SourceType = sourceType;
-            row.IsSent = false;
+            row["IsSent"] = false;
             table.AddMessageRow(row);
             using (MessageServiceClient client = new MessageServiceClient())
             {

@@ -26,7 +26,7 @@ namespace Welnelio.SyreRex.UI.Info
             _MessageDS = new MessageDataSet();
             MessageDataSet.MessageRow row = _MessageDS.Message.NewMessageRow();
             row.MessageID = Guid.NewGuid();
-            row.IsSent = false;
+            row["IsSent"] = false;
             _MessageDS.Message.AddMessageRow(row);
         }
 

@@ -124,7 +124,7 @@ namespace Welnelio.SyreRex.UI.Report
             this._RightGroupPanel.BeginInit();
             this._RightGroupPanel.SuspendLayout();
             this._List_RibbonControl.BeginInit();
-            this._CustomerBindingSource.BeginInit();
+            ((System.ComponentModel.ISupportInitialize)this._CustomerBindingSource).BeginInit();
             this._Customer_GridControl.BeginInit();
             this.gridView1.BeginInit();
             this.gridView2.BeginInit();
@@ -296,7 +296,7 @@ namespace Welnelio.SyreRex.UI.Report
             this._RightGroupPanel.EndInit();
             this._RightGroupPanel.ResumeLayout(false);
             this._List_RibbonControl.EndInit();
-            this._CustomerBindingSource.EndInit();
+            ((System.ComponentModel.ISupportInitialize)this._CustomerBindingSource).EndInit();
             this._Customer_GridControl.EndInit();
             this.gridView1.EndInit();
             this.gridView2.EndInit();

@@ -139,7 +139,7 @@ namespace Welnelio.SyreRex.UI.Report
             base._RightGroupPanel.SuspendLayout();
             base._List_RibbonControl.BeginInit();
             this.gridControlEx1.BeginInit();
-            this._SalesGoodsStocFlowbindingSource.BeginInit();
+            ((System.ComponentModel.ISupportInitialize)this._SalesGoodsStocFlowbindingSource).BeginInit();
             this.gridView1.BeginInit();
             this.layoutControl1.BeginInit();
             this.layoutControl1.SuspendLayout();
@@ -421,7 +421,7 @@ namespace Welnelio.SyreRex.UI.Report
             base._RightGroupPanel.ResumeLayout(false);
             base._List_RibbonControl.EndInit();
             this.gridControlEx1.EndInit();
-            this._SalesGoodsStocFlowbindingSource.EndInit();
+            ((System.ComponentModel.ISupportInitialize)this._SalesGoodsStocFlowbindingSource).EndInit();
             this.gridView1.EndInit();
             this.layoutControl1.EndInit();
             this.layoutControl1.ResumeLayout(false);

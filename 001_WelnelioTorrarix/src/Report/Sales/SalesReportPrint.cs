@@ -456,15 +456,15 @@ namespace Welnelio.Torrarix.Report.Sales
         public void PrintSalesReceivableFlow(CustomerChargeFlowDataSet ds,DateTime startTime,DateTime endTime)
         {
             SalesReceivableFollowXtraReport rpt = new SalesReceivableFollowXtraReport();
-            // The dates are shown in Chinese year-month-day form, for example 2024年03月05日.
-            rpt.startTimeXrLabel.Text = startTime.ToString("yyyy年MM月dd日");
-            rpt.endTimeXrLabel.Text = endTime.ToString("yyyy年MM月dd日");
 
-            string filePath = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, @"Report\SalesReceivableFlow.repx");
+            string filePath = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, @"Report\SalesReceivableFollowXtraReport.repx");
             if (File.Exists(filePath))
             {
                 rpt.LoadLayout(filePath);
             }
+            // The dates are shown in Chinese year-month-day form, for example 2024年03月05日.
+            rpt.startTimeXrLabel.Text = startTime.ToString("yyyy年MM月dd日");
+            rpt.endTimeXrLabel.Text = endTime.ToString("yyyy年MM月dd日");
             rpt.DataSource = ds;
             rpt._TitleXrLabel.Text = "销售应收对账单";
             rpt.ShowPreview();
@@ -545,8 +545,6 @@ namespace Welnelio.Torrarix.Report.Sales
         {
             SalesReceivableFollowXtraReport rpt = new SalesReceivableFollowXtraReport();
 
-            // This layout file name differs from the one PrintSalesReceivableFlow loads, so
-            // designer changes saved here are not picked up when printing.
             string filePath = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, @"Report\SalesReceivableFollowXtraReport.repx");
             if (File.Exists(filePath))
             {

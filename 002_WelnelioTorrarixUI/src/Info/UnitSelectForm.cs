@@ -5,10 +5,11 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using Welnelio.Torrarix.DataEntity;
+using Welnelio.Torrarix.UI.ControlEx;
 using Welnelio.Torrarix.UI.Info.GoodsWS;
 using Welnelio.Torrarix.UI.Main;
 
-namespace Welnelio.Torrarix.UI.ControlEx
+namespace Welnelio.Torrarix.UI.Info
 {
     /// <summary>
     /// 单位选择对话框：匹卷单位，以及按长度、按重量计量时的长度、重量单位。

@@ -1,0 +1,143 @@
+namespace Welnelio.Torrarix.Report.Purchase
+{
+	using System.ComponentModel;
+	using System.Drawing;
+	using DevExpress.Utils;
+	using DevExpress.XtraPrinting;
+	using DevExpress.XtraReports.UI;
+
+	public class PurchaseReturnWeightXtraReport : XtraReport
+	{
+		public XRLabel _TitleXrLabel;
+		public XRLabel _PrintDateXrLabel;
+		private TopMarginBand topMarginBand1;
+		private PageHeaderBand PageHeader;
+		private DetailBand Detail;
+		private ReportFooterBand ReportFooter;
+		private PageFooterBand PageFooter;
+		private BottomMarginBand bottomMarginBand1;
+		private IContainer components = null;
+
+		public PurchaseReturnWeightXtraReport()
+		{
+			InitializeComponent();
+		}
+
+		protected override void Dispose(bool disposing)
+		{
+			if (disposing && components != null)
+			{
+				components.Dispose();
+			}
+			base.Dispose(disposing);
+		}
+
+		private void InitializeComponent()
+		{
+			((ISupportInitialize)(this)).BeginInit();
+			_TitleXrLabel = new XRLabel { Name = "_TitleXrLabel", LocationFloat = new PointFloat(0F, 0F), SizeF = new SizeF(1069F, 40F), Font = new Font("宋体", 16F, FontStyle.Bold), Text = "采购退货单", TextAlignment = TextAlignment.MiddleCenter };
+			_PrintDateXrLabel = new XRLabel { Name = "_PrintDateXrLabel", LocationFloat = new PointFloat(889F, 5F), SizeF = new SizeF(180F, 22F), Text = "" };
+			topMarginBand1 = new TopMarginBand { Name = "topMarginBand1", HeightF = 50F };
+			PageHeader = new PageHeaderBand { Name = "PageHeader", HeightF = 119F, Controls =
+				{
+					_TitleXrLabel,
+					new XRLabel { Name = "xrLabel1", LocationFloat = new PointFloat(0F, 45F), SizeF = new SizeF(80F, 22F), Text = "单号：" },
+					new XRLabel { Name = "xrLabel2", LocationFloat = new PointFloat(80F, 45F), SizeF = new SizeF(276.333F, 22F), ExpressionBindings = { new ExpressionBinding("BeforePrint", "Text", "[PurchaseReceiving.PurchaseReceivingNumber]") } },
+					new XRLabel { Name = "xrLabel3", LocationFloat = new PointFloat(356.333F, 45F), SizeF = new SizeF(80F, 22F), Text = "日期：" },
+					new XRLabel { Name = "xrLabel4", LocationFloat = new PointFloat(436.333F, 45F), SizeF = new SizeF(276.333F, 22F), ExpressionBindings = { new ExpressionBinding("BeforePrint", "Text", "[PurchaseReceiving.OrderDate]") }, TextFormatString = "{0:yyyy-MM-dd}" },
+					new XRLabel { Name = "xrLabel5", LocationFloat = new PointFloat(712.667F, 45F), SizeF = new SizeF(80F, 22F), Text = "供应商：" },
+					new XRLabel { Name = "xrLabel6", LocationFloat = new PointFloat(792.667F, 45F), SizeF = new SizeF(276.333F, 22F), ExpressionBindings = { new ExpressionBinding("BeforePrint", "Text", "[PurchaseReceiving.SupplierName]") } },
+					new XRLabel { Name = "xrLabel7", LocationFloat = new PointFloat(0F, 67F), SizeF = new SizeF(80F, 22F), Text = "采购订单：" },
+					new XRLabel { Name = "xrLabel8", LocationFloat = new PointFloat(80F, 67F), SizeF = new SizeF(276.333F, 22F), ExpressionBindings = { new ExpressionBinding("BeforePrint", "Text", "[PurchaseReceiving.PurchaseOrderNumber]") } },
+					new XRLabel { Name = "xrLabel9", LocationFloat = new PointFloat(356.333F, 67F), SizeF = new SizeF(80F, 22F), Text = "送货单号：" },
+					new XRLabel { Name = "xrLabel10", LocationFloat = new PointFloat(436.333F, 67F), SizeF = new SizeF(276.333F, 22F), ExpressionBindings = { new ExpressionBinding("BeforePrint", "Text", "[PurchaseReceiving.SupplierDeliveryOrderNumber]") } },
+					new XRLabel { Name = "xrLabel11", LocationFloat = new PointFloat(712.667F, 67F), SizeF = new SizeF(80F, 22F), Text = "业务员：" },
+					new XRLabel { Name = "xrLabel12", LocationFloat = new PointFloat(792.667F, 67F), SizeF = new SizeF(276.333F, 22F), ExpressionBindings = { new ExpressionBinding("BeforePrint", "Text", "[PurchaseReceiving.OperatorUserName]") } },
+					new XRTable { Name = "xrTable1", Borders = BorderSide.All, Padding = new PaddingInfo(2, 2, 0, 0, 100F), Font = new Font("宋体", 9F, FontStyle.Bold), LocationFloat = new PointFloat(0F, 94F), SizeF = new SizeF(1069F, 25F), TextAlignment = TextAlignment.MiddleCenter, Rows = { new XRTableRow { Name = "xrTableRow1", Cells =
+						{
+							new XRTableCell { Name = "xrTableCell1", Weight = 1.4D, Text = "布品编号" },
+							new XRTableCell { Name = "xrTableCell2", Weight = 1.8D, Text = "布品名称" },
+							new XRTableCell { Name = "xrTableCell3", Weight = 1.2D, Text = "规格" },
+							new XRTableCell { Name = "xrTableCell4", Text = "颜色" },
+							new XRTableCell { Name = "xrTableCell5", Text = "缸号" },
+							new XRTableCell { Name = "xrTableCell6", Text = "仓库" },
+							new XRTableCell { Name = "xrTableCell7", Weight = 0.8D, Text = "匹数" },
+							new XRTableCell { Name = "xrTableCell8", Text = "长度" },
+							new XRTableCell { Name = "xrTableCell9", Text = "重量" },
+							new XRTableCell { Name = "xrTableCell10", Weight = 0.7D, Text = "单位" },
+							new XRTableCell { Name = "xrTableCell11", Text = "单价" },
+							new XRTableCell { Name = "xrTableCell12", Weight = 1.2D, Text = "金额" }
+						} } } }
+				}
+			};
+			Detail = new DetailBand { Name = "Detail", HeightF = 22F, Controls =
+				{
+					new XRTable { Name = "xrTable2", Borders = BorderSide.All, Padding = new PaddingInfo(2, 2, 0, 0, 100F), LocationFloat = new PointFloat(0F, 0F), SizeF = new SizeF(1069F, 22F), TextAlignment = TextAlignment.MiddleLeft, Rows = { new XRTableRow { Name = "xrTableRow2", Cells =
+						{
+							new XRTableCell { Name = "xrTableCell13", Weight = 1.4D, ExpressionBindings = { new ExpressionBinding("BeforePrint", "Text", "[GoodsNumber]") } },
+							new XRTableCell { Name = "xrTableCell14", Weight = 1.8D, ExpressionBindings = { new ExpressionBinding("BeforePrint", "Text", "[GoodsName]") } },
+							new XRTableCell { Name = "xrTableCell15", Weight = 1.2D, ExpressionBindings = { new ExpressionBinding("BeforePrint", "Text", "[GoodsSpec]") } },
+							new XRTableCell { Name = "xrTableCell16", ExpressionBindings = { new ExpressionBinding("BeforePrint", "Text", "[ColorName]") } },
+							new XRTableCell { Name = "xrTableCell17", ExpressionBindings = { new ExpressionBinding("BeforePrint", "Text", "[DyeLotNo]") } },
+							new XRTableCell { Name = "xrTableCell18", ExpressionBindings = { new ExpressionBinding("BeforePrint", "Text", "[LocationName]") } },
+							new XRTableCell { Name = "xrTableCell19", Weight = 0.8D, ExpressionBindings = { new ExpressionBinding("BeforePrint", "Text", "[RollQty]") }, TextFormatString = "{0:n2}", TextAlignment = TextAlignment.MiddleRight },
+							new XRTableCell { Name = "xrTableCell20", ExpressionBindings = { new ExpressionBinding("BeforePrint", "Text", "[Length]") }, TextFormatString = "{0:n2}", TextAlignment = TextAlignment.MiddleRight },
+							new XRTableCell { Name = "xrTableCell21", ExpressionBindings = { new ExpressionBinding("BeforePrint", "Text", "[Weight]") }, TextFormatString = "{0:n2}", TextAlignment = TextAlignment.MiddleRight },
+							new XRTableCell { Name = "xrTableCell22", Weight = 0.7D, ExpressionBindings = { new ExpressionBinding("BeforePrint", "Text", "[UnitName]") } },
+							new XRTableCell { Name = "xrTableCell23", ExpressionBindings = { new ExpressionBinding("BeforePrint", "Text", "[UnitPrice]") }, TextFormatString = "{0:n2}", TextAlignment = TextAlignment.MiddleRight },
+							new XRTableCell { Name = "xrTableCell24", Weight = 1.2D, ExpressionBindings = { new ExpressionBinding("BeforePrint", "Text", "[LineTotal]") }, TextFormatString = "{0:n2}", TextAlignment = TextAlignment.MiddleRight }
+						} } } }
+				}
+			};
+			ReportFooter = new ReportFooterBand { Name = "ReportFooter", HeightF = 98F, Controls =
+				{
+					new XRTable { Name = "xrTable3", Borders = BorderSide.All, Padding = new PaddingInfo(2, 2, 0, 0, 100F), Font = new Font("宋体", 9F, FontStyle.Bold), LocationFloat = new PointFloat(0F, 0F), SizeF = new SizeF(1069F, 22F), TextAlignment = TextAlignment.MiddleLeft, Rows = { new XRTableRow { Name = "xrTableRow3", Cells =
+						{
+							new XRTableCell { Name = "xrTableCell25", Weight = 1.4D, Text = "合计" },
+							new XRTableCell { Name = "xrTableCell26", Weight = 1.8D },
+							new XRTableCell { Name = "xrTableCell27", Weight = 1.2D },
+							new XRTableCell { Name = "xrTableCell28" },
+							new XRTableCell { Name = "xrTableCell29" },
+							new XRTableCell { Name = "xrTableCell30" },
+							new XRTableCell { Name = "xrTableCell31", Weight = 0.8D, ExpressionBindings = { new ExpressionBinding("BeforePrint", "Text", "sumSum([RollQty])") }, TextFormatString = "{0:n2}", TextAlignment = TextAlignment.MiddleRight },
+							new XRTableCell { Name = "xrTableCell32", ExpressionBindings = { new ExpressionBinding("BeforePrint", "Text", "sumSum([Length])") }, TextFormatString = "{0:n2}", TextAlignment = TextAlignment.MiddleRight },
+							new XRTableCell { Name = "xrTableCell33", ExpressionBindings = { new ExpressionBinding("BeforePrint", "Text", "sumSum([Weight])") }, TextFormatString = "{0:n2}", TextAlignment = TextAlignment.MiddleRight },
+							new XRTableCell { Name = "xrTableCell34", Weight = 0.7D },
+							new XRTableCell { Name = "xrTableCell35" },
+							new XRTableCell { Name = "xrTableCell36", Weight = 1.2D, ExpressionBindings = { new ExpressionBinding("BeforePrint", "Text", "sumSum([LineTotal])") }, TextFormatString = "{0:n2}", TextAlignment = TextAlignment.MiddleRight }
+						} } } },
+					new XRLabel { Name = "xrLabel13", LocationFloat = new PointFloat(0F, 27F), SizeF = new SizeF(80F, 22F), Text = "合计金额：" },
+					new XRLabel { Name = "xrLabel14", LocationFloat = new PointFloat(80F, 27F), SizeF = new SizeF(276.333F, 22F), ExpressionBindings = { new ExpressionBinding("BeforePrint", "Text", "[PurchaseReceiving.SubTotal]") }, TextFormatString = "{0:n2}" },
+					new XRLabel { Name = "xrLabel15", LocationFloat = new PointFloat(356.333F, 27F), SizeF = new SizeF(80F, 22F), Text = "税额：" },
+					new XRLabel { Name = "xrLabel16", LocationFloat = new PointFloat(436.333F, 27F), SizeF = new SizeF(276.333F, 22F), ExpressionBindings = { new ExpressionBinding("BeforePrint", "Text", "[PurchaseReceiving.Taxes]") }, TextFormatString = "{0:n2}" },
+					new XRLabel { Name = "xrLabel17", LocationFloat = new PointFloat(712.667F, 27F), SizeF = new SizeF(80F, 22F), Text = "实际金额：" },
+					new XRLabel { Name = "xrLabel18", LocationFloat = new PointFloat(792.667F, 27F), SizeF = new SizeF(276.333F, 22F), ExpressionBindings = { new ExpressionBinding("BeforePrint", "Text", "[PurchaseReceiving.RealityTotal]") }, TextFormatString = "{0:n2}" },
+					new XRLabel { Name = "xrLabel19", LocationFloat = new PointFloat(0F, 49F), SizeF = new SizeF(80F, 22F), Text = "已付金额：" },
+					new XRLabel { Name = "xrLabel20", LocationFloat = new PointFloat(80F, 49F), SizeF = new SizeF(276.333F, 22F), ExpressionBindings = { new ExpressionBinding("BeforePrint", "Text", "[PurchaseReceiving.PaidAmount]") }, TextFormatString = "{0:n2}" },
+					new XRLabel { Name = "xrLabel21", LocationFloat = new PointFloat(356.333F, 49F), SizeF = new SizeF(80F, 22F), Text = "未付金额：" },
+					new XRLabel { Name = "xrLabel22", LocationFloat = new PointFloat(436.333F, 49F), SizeF = new SizeF(276.333F, 22F), ExpressionBindings = { new ExpressionBinding("BeforePrint", "Text", "[PurchaseReceiving.UnPaidAmount]") }, TextFormatString = "{0:n2}" },
+					new XRLabel { Name = "xrLabel23", LocationFloat = new PointFloat(712.667F, 49F), SizeF = new SizeF(80F, 22F), Text = "制单人：" },
+					new XRLabel { Name = "xrLabel24", LocationFloat = new PointFloat(792.667F, 49F), SizeF = new SizeF(276.333F, 22F), ExpressionBindings = { new ExpressionBinding("BeforePrint", "Text", "[PurchaseReceiving.CreatedUserName]") } },
+					new XRLabel { Name = "xrLabel25", LocationFloat = new PointFloat(0F, 71F), SizeF = new SizeF(80F, 22F), Text = "备注：" },
+					new XRLabel { Name = "xrLabel26", LocationFloat = new PointFloat(80F, 71F), SizeF = new SizeF(276.333F, 22F), ExpressionBindings = { new ExpressionBinding("BeforePrint", "Text", "[PurchaseReceiving.Remark]") } }
+				}
+			};
+			PageFooter = new PageFooterBand { Name = "PageFooter", HeightF = 32F, Controls =
+				{
+					new XRPageInfo { Name = "xrPageInfo1", LocationFloat = new PointFloat(0F, 5F), SizeF = new SizeF(200F, 22F), TextFormatString = "第{0}页 共{1}页" },
+					new XRLabel { Name = "xrLabel27", LocationFloat = new PointFloat(809F, 5F), SizeF = new SizeF(80F, 22F), Text = "打印时间：" },
+					_PrintDateXrLabel
+				}
+			};
+			bottomMarginBand1 = new BottomMarginBand { Name = "bottomMarginBand1", HeightF = 50F };
+			Bands.AddRange(new Band[] { topMarginBand1, PageHeader, Detail, ReportFooter, PageFooter, bottomMarginBand1 });
+			DataMember = "PurchaseReceivingDetail";
+			Font = new Font("宋体", 9F);
+			Landscape = true;
+			Margins = new System.Drawing.Printing.Margins(50, 50, 50, 50);
+			PaperKind = System.Drawing.Printing.PaperKind.A4;
+			Version = "17.2";
+			((ISupportInitialize)(this)).EndInit();
+		}
+	}
+}

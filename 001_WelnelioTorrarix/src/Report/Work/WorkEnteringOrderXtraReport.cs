@@ -1,0 +1,112 @@
+namespace Welnelio.Torrarix.Report.Work
+{
+	using System.ComponentModel;
+	using System.Drawing;
+	using DevExpress.Utils;
+	using DevExpress.XtraPrinting;
+	using DevExpress.XtraReports.UI;
+
+	public class WorkEnteringOrderXtraReport : XtraReport
+	{
+		public XRLabel _TitleXrLabel;
+		public XRLabel _PrintDateXrLabel;
+		private TopMarginBand topMarginBand1;
+		private PageHeaderBand PageHeader;
+		private DetailBand Detail;
+		private ReportFooterBand ReportFooter;
+		private PageFooterBand PageFooter;
+		private BottomMarginBand bottomMarginBand1;
+		private IContainer components = null;
+
+		public WorkEnteringOrderXtraReport()
+		{
+			InitializeComponent();
+		}
+
+		protected override void Dispose(bool disposing)
+		{
+			if (disposing && components != null)
+			{
+				components.Dispose();
+			}
+			base.Dispose(disposing);
+		}
+
+		private void InitializeComponent()
+		{
+			((ISupportInitialize)(this)).BeginInit();
+			_TitleXrLabel = new XRLabel { Name = "_TitleXrLabel", LocationFloat = new PointFloat(0F, 0F), SizeF = new SizeF(727F, 40F), Font = new Font("宋体", 16F, FontStyle.Bold), Text = "加工入库单", TextAlignment = TextAlignment.MiddleCenter };
+			_PrintDateXrLabel = new XRLabel { Name = "_PrintDateXrLabel", LocationFloat = new PointFloat(547F, 5F), SizeF = new SizeF(180F, 22F), Text = "" };
+			topMarginBand1 = new TopMarginBand { Name = "topMarginBand1", HeightF = 50F };
+			PageHeader = new PageHeaderBand { Name = "PageHeader", HeightF = 119F, Controls =
+				{
+					_TitleXrLabel,
+					new XRLabel { Name = "xrLabel1", LocationFloat = new PointFloat(0F, 45F), SizeF = new SizeF(80F, 22F), Text = "单号：" },
+					new XRLabel { Name = "xrLabel2", LocationFloat = new PointFloat(80F, 45F), SizeF = new SizeF(283.5F, 22F), ExpressionBindings = { new ExpressionBinding("BeforePrint", "Text", "[WorkEnteringOrder.WorkEnteringOrderNumber]") } },
+					new XRLabel { Name = "xrLabel3", LocationFloat = new PointFloat(363.5F, 45F), SizeF = new SizeF(80F, 22F), Text = "日期：" },
+					new XRLabel { Name = "xrLabel4", LocationFloat = new PointFloat(443.5F, 45F), SizeF = new SizeF(283.5F, 22F), ExpressionBindings = { new ExpressionBinding("BeforePrint", "Text", "[WorkEnteringOrder.OrderDate]") }, TextFormatString = "{0:yyyy-MM-dd}" },
+					new XRLabel { Name = "xrLabel5", LocationFloat = new PointFloat(0F, 67F), SizeF = new SizeF(80F, 22F), Text = "加工单号：" },
+					new XRLabel { Name = "xrLabel6", LocationFloat = new PointFloat(80F, 67F), SizeF = new SizeF(283.5F, 22F), ExpressionBindings = { new ExpressionBinding("BeforePrint", "Text", "[WorkEnteringOrder.WorkOrderNumber]") } },
+					new XRLabel { Name = "xrLabel7", LocationFloat = new PointFloat(363.5F, 67F), SizeF = new SizeF(80F, 22F), Text = "加工商：" },
+					new XRLabel { Name = "xrLabel8", LocationFloat = new PointFloat(443.5F, 67F), SizeF = new SizeF(283.5F, 22F), ExpressionBindings = { new ExpressionBinding("BeforePrint", "Text", "[WorkEnteringOrder.ManufacturerName]") } },
+					new XRTable { Name = "xrTable1", Borders = BorderSide.All, Padding = new PaddingInfo(2, 2, 0, 0, 100F), Font = new Font("宋体", 9F, FontStyle.Bold), LocationFloat = new PointFloat(0F, 94F), SizeF = new SizeF(727F, 25F), TextAlignment = TextAlignment.MiddleCenter, Rows = { new XRTableRow { Name = "xrTableRow1", Cells =
+						{
+							new XRTableCell { Name = "xrTableCell1", Weight = 2.2D, Text = "布品名称" },
+							new XRTableCell { Name = "xrTableCell2", Weight = 1.2D, Text = "仓库" },
+							new XRTableCell { Name = "xrTableCell3", Weight = 0.8D, Text = "匹数" },
+							new XRTableCell { Name = "xrTableCell4", Text = "数量" },
+							new XRTableCell { Name = "xrTableCell5", Text = "长度" },
+							new XRTableCell { Name = "xrTableCell6", Text = "重量" }
+						} } } }
+				}
+			};
+			Detail = new DetailBand { Name = "Detail", HeightF = 22F, Controls =
+				{
+					new XRTable { Name = "xrTable2", Borders = BorderSide.All, Padding = new PaddingInfo(2, 2, 0, 0, 100F), LocationFloat = new PointFloat(0F, 0F), SizeF = new SizeF(727F, 22F), TextAlignment = TextAlignment.MiddleLeft, Rows = { new XRTableRow { Name = "xrTableRow2", Cells =
+						{
+							new XRTableCell { Name = "xrTableCell7", Weight = 2.2D, ExpressionBindings = { new ExpressionBinding("BeforePrint", "Text", "[GoodsName]") } },
+							new XRTableCell { Name = "xrTableCell8", Weight = 1.2D, ExpressionBindings = { new ExpressionBinding("BeforePrint", "Text", "[LocationName]") } },
+							new XRTableCell { Name = "xrTableCell9", Weight = 0.8D, ExpressionBindings = { new ExpressionBinding("BeforePrint", "Text", "[RollQty]") }, TextFormatString = "{0:n2}", TextAlignment = TextAlignment.MiddleRight },
+							new XRTableCell { Name = "xrTableCell10", ExpressionBindings = { new ExpressionBinding("BeforePrint", "Text", "[Qty]") }, TextFormatString = "{0:n2}", TextAlignment = TextAlignment.MiddleRight },
+							new XRTableCell { Name = "xrTableCell11", ExpressionBindings = { new ExpressionBinding("BeforePrint", "Text", "[Length]") }, TextFormatString = "{0:n2}", TextAlignment = TextAlignment.MiddleRight },
+							new XRTableCell { Name = "xrTableCell12", ExpressionBindings = { new ExpressionBinding("BeforePrint", "Text", "[Weight]") }, TextFormatString = "{0:n2}", TextAlignment = TextAlignment.MiddleRight }
+						} } } }
+				}
+			};
+			ReportFooter = new ReportFooterBand { Name = "ReportFooter", HeightF = 76F, Controls =
+				{
+					new XRTable { Name = "xrTable3", Borders = BorderSide.All, Padding = new PaddingInfo(2, 2, 0, 0, 100F), Font = new Font("宋体", 9F, FontStyle.Bold), LocationFloat = new PointFloat(0F, 0F), SizeF = new SizeF(727F, 22F), TextAlignment = TextAlignment.MiddleLeft, Rows = { new XRTableRow { Name = "xrTableRow3", Cells =
+						{
+							new XRTableCell { Name = "xrTableCell13", Weight = 2.2D, Text = "合计" },
+							new XRTableCell { Name = "xrTableCell14", Weight = 1.2D },
+							new XRTableCell { Name = "xrTableCell15", Weight = 0.8D, ExpressionBindings = { new ExpressionBinding("BeforePrint", "Text", "sumSum([RollQty])") }, TextFormatString = "{0:n2}", TextAlignment = TextAlignment.MiddleRight },
+							new XRTableCell { Name = "xrTableCell16", ExpressionBindings = { new ExpressionBinding("BeforePrint", "Text", "sumSum([Qty])") }, TextFormatString = "{0:n2}", TextAlignment = TextAlignment.MiddleRight },
+							new XRTableCell { Name = "xrTableCell17", ExpressionBindings = { new ExpressionBinding("BeforePrint", "Text", "sumSum([Length])") }, TextFormatString = "{0:n2}", TextAlignment = TextAlignment.MiddleRight },
+							new XRTableCell { Name = "xrTableCell18", ExpressionBindings = { new ExpressionBinding("BeforePrint", "Text", "sumSum([Weight])") }, TextFormatString = "{0:n2}", TextAlignment = TextAlignment.MiddleRight }
+						} } } },
+					new XRLabel { Name = "xrLabel9", LocationFloat = new PointFloat(0F, 27F), SizeF = new SizeF(80F, 22F), Text = "合计金额：" },
+					new XRLabel { Name = "xrLabel10", LocationFloat = new PointFloat(80F, 27F), SizeF = new SizeF(283.5F, 22F), ExpressionBindings = { new ExpressionBinding("BeforePrint", "Text", "[WorkEnteringOrder.SubTotal]") }, TextFormatString = "{0:n2}" },
+					new XRLabel { Name = "xrLabel11", LocationFloat = new PointFloat(363.5F, 27F), SizeF = new SizeF(80F, 22F), Text = "制单人：" },
+					new XRLabel { Name = "xrLabel12", LocationFloat = new PointFloat(443.5F, 27F), SizeF = new SizeF(283.5F, 22F), ExpressionBindings = { new ExpressionBinding("BeforePrint", "Text", "[WorkEnteringOrder.CreatedUserName]") } },
+					new XRLabel { Name = "xrLabel13", LocationFloat = new PointFloat(0F, 49F), SizeF = new SizeF(80F, 22F), Text = "备注：" },
+					new XRLabel { Name = "xrLabel14", LocationFloat = new PointFloat(80F, 49F), SizeF = new SizeF(283.5F, 22F), ExpressionBindings = { new ExpressionBinding("BeforePrint", "Text", "[WorkEnteringOrder.Remark]") } }
+				}
+			};
+			PageFooter = new PageFooterBand { Name = "PageFooter", HeightF = 32F, Controls =
+				{
+					new XRPageInfo { Name = "xrPageInfo1", LocationFloat = new PointFloat(0F, 5F), SizeF = new SizeF(200F, 22F), TextFormatString = "第{0}页 共{1}页" },
+					new XRLabel { Name = "xrLabel15", LocationFloat = new PointFloat(467F, 5F), SizeF = new SizeF(80F, 22F), Text = "打印时间：" },
+					_PrintDateXrLabel
+				}
+			};
+			bottomMarginBand1 = new BottomMarginBand { Name = "bottomMarginBand1", HeightF = 50F };
+			Bands.AddRange(new Band[] { topMarginBand1, PageHeader, Detail, ReportFooter, PageFooter, bottomMarginBand1 });
+			DataMember = "WorkEnteringOrderDetail";
+			Font = new Font("宋体", 9F);
+			Margins = new System.Drawing.Printing.Margins(50, 50, 50, 50);
+			PaperKind = System.Drawing.Printing.PaperKind.A4;
+			Version = "17.2";
+			((ISupportInitialize)(this)).EndInit();
+		}
+	}
+}
