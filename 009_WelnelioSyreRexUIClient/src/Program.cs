@@ -13,6 +13,9 @@ namespace Welnelio.SyreRex.UI.Client
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+            // Under Mono a WCF call made on the UI thread waits forever for a continuation that
+            // its HttpWebRequest posts to the WinForms synchronization context: install none.
+            WindowsFormsSynchronizationContext.AutoInstall = false;
 
             DialogResult result;
             using (XERP.UI.Main.LoginForm loginForm = new XERP.UI.Main.LoginForm())

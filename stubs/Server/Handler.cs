@@ -9,27 +9,20 @@ namespace Welnelio.Server
 {
     public class Handler
     {
-        static readonly List<Tuple<Handler, Type, MethodInfo>> Methods = new List<Tuple<Handler, Type, MethodInfo>>();
         readonly Store store;
 
         public Handler(Store store) { this.store = store; }
 
-        public int Register(Type contract, MethodInfo m)
+        // One call: the answer, and defaults for out parameters the rules left unset ("" for out string message).
+        public object Call(Type contract, MethodInfo m, object[] args)
         {
-            lock (Methods) { Methods.Add(Tuple.Create(this, contract, m)); return Methods.Count - 1; }
-        }
-
-        public static object Dispatch(int id, object[] args)
-        {
-            Tuple<Handler, Type, MethodInfo> call;
-            lock (Methods) call = Methods[id];
-            var ps = call.Item3.GetParameters();
-            lock (call.Item1.store)
+            var ps = m.GetParameters();
+            lock (store)
             {
-                var result = call.Item1.Handle(call.Item2, call.Item3, ps, args);
+                var result = Handle(contract, m, ps, args);
                 for (int i = 0; i < ps.Length; i++)
                     if (ps[i].ParameterType.IsByRef && args[i] == null) args[i] = Default(ps[i].ParameterType.GetElementType());
-                return Fit(result, call.Item3.ReturnType);
+                return Fit(result, m.ReturnType);
             }
         }
 
@@ -123,7 +116,7 @@ namespace Welnelio.Server
             if (ps.Length == 0 && n.StartsWith("Get") && !n.StartsWith("GetNext") && !n.EndsWith("Count") && DataSetOf(rt) == null && rt != typeof(DataTable))
                 return store.GetSetting(product, n.Substring(3));
             if (data >= 0)
-                return Update(args[data], rt);
+                return DataSetOf(args[data].GetType()) == null ? null : Update(args[data], rt);
             if ((n.StartsWith("Delete") || n.StartsWith("Remove")) && mainTable != null)
             {
                 if (Filters(mainTable, ps, args, n, null).Count > 0)
@@ -149,6 +142,7 @@ namespace Welnelio.Server
                 var plain = new DataTable(table.TableName);
                 foreach (DataColumn c in table.Columns) plain.Columns.Add(c.ColumnName, c.DataType);
                 foreach (var r in Find(table, ps, args, n, criteria)) plain.ImportRow(r);
+                Join(plain, table.DataSet.GetType().Assembly);
                 return plain;
             }
             if (n.StartsWith("GetNext") && rt == typeof(string))
@@ -215,6 +209,25 @@ namespace Welnelio.Server
             return Equals(stored, arg) || Convert.ToString(stored) == Convert.ToString(arg);
         }
 
+        // Report/search grids show the names behind the ids: for each <X>ID column add or fill the <X>… columns of the stored X table.
+        void Join(DataTable plain, Assembly entities)
+        {
+            foreach (var id in plain.Columns.Cast<DataColumn>().Where(c => c.ColumnName.EndsWith("ID")).ToList())
+            {
+                string x = id.ColumnName.Substring(0, id.ColumnName.Length - 2);
+                var type = entities.GetType(entities.GetName().Name + "." + x + "DataSet");
+                var source = type == null ? null : store.Get(type).Tables[x];
+                if (source == null || source.Columns.Count == 0 || Key(source).ColumnName != id.ColumnName) continue;
+                var extra = source.Columns.Cast<DataColumn>().Where(c => c.ColumnName.StartsWith(x) && c.ColumnName != id.ColumnName).ToList();
+                foreach (var c in extra.Where(c => !plain.Columns.Contains(c.ColumnName))) plain.Columns.Add(c.ColumnName, c.DataType);
+                foreach (DataRow r in plain.Rows)
+                {
+                    var match = source.Rows.Cast<DataRow>().FirstOrDefault(s => Same(s[Key(source)], r[id]));
+                    if (match != null) foreach (var c in extra.Where(c => r[c.ColumnName] is DBNull)) r[c.ColumnName] = match[c];
+                }
+            }
+        }
+
         static DataTable NamedTable(DataSet ds, string op)
         {
             return ds?.Tables.Cast<DataTable>().Where(t => op.Contains(t.TableName)).OrderByDescending(t => t.TableName.Length).FirstOrDefault();
@@ -238,7 +251,8 @@ namespace Welnelio.Server
                 if (ids != null && Key(t) != null) { var k = Key(t); filters.Add(r => ids.Contains(r[k] is Guid ? (Guid)r[k] : Guid.Empty)); continue; }
                 var c = t.Columns[ps[i].Name];
                 if (c == null && by >= 0) c = t.Columns[op.Substring(by + 2)];
-                if (c == null && ps.Length == 1 && IsKeyType(ps[i].ParameterType)) c = Key(t);
+                if (ps.Length == 1 && IsKeyType(ps[i].ParameterType) && (c == null && (by < 0 || op.EndsWith("ByID")) || op == "Get" + t.TableName + "DataSet")) c = Key(t);
+                if (c == null && by >= 0) filters.Add(r => false);
                 if (c == null) continue;
                 object v = args[i];
                 filters.Add(r => Same(r[c], v));

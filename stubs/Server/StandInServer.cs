@@ -31,10 +31,10 @@ namespace Welnelio.Server
             {
                 string product = contract.Namespace.Contains(".Torrarix.") ? "Torrarix" : "SyreRex";
                 Router router;
-                if (!routers.TryGetValue(product, out router)) routers[product] = router = new Router();
+                if (!routers.TryGetValue(product, out router)) routers[product] = router = new Router(handler);
                 foreach (var op in ContractDescription.GetContract(contract).Operations)
                     if (!router.Operations.ContainsKey(op.Messages[0].Action))
-                        router.Operations[op.Messages[0].Action] = Tuple.Create(handler.Register(contract, op.SyncMethod), op);
+                        router.Operations[op.Messages[0].Action] = Tuple.Create(contract, op);
             }
             var hosts = new Hosts();
             foreach (var r in routers)
@@ -42,6 +42,8 @@ namespace Welnelio.Server
                 var host = new ServiceHost(r.Value);
                 host.AddServiceEndpoint(typeof(IRouter), CreateBinding(), "http://127.0.0.1:" + port + "/" + r.Key + "/");
                 host.Open();
+                foreach (System.ServiceModel.Dispatcher.ChannelDispatcher cd in host.ChannelDispatchers)
+                    foreach (var ed in cd.Endpoints) ed.AddressFilter = new System.ServiceModel.Dispatcher.MatchAllMessageFilter();
                 hosts.Add(host);
             }
             return hosts;
@@ -63,6 +65,12 @@ namespace Welnelio.Server
             catch (ReflectionTypeLoadException e) { return e.Types.Where(t => t != null); }
         }
 
+        // The TX contracts declare no known types for their object[][] criteria; the server adds them for all.
+        static DataContractSerializer Serializer(MessagePartDescription part)
+        {
+            return new DataContractSerializer(part.Type, part.Name, part.Namespace, new[] { typeof(object[]), typeof(object[][]), typeof(Guid[]) });
+        }
+
         [ServiceContract]
         public interface IRouter
         {
@@ -70,21 +78,18 @@ namespace Welnelio.Server
             Message Process(Message request);
         }
 
-        [ServiceBehavior(AddressFilterMode = AddressFilterMode.Any, InstanceContextMode = InstanceContextMode.Single, ConcurrencyMode = ConcurrencyMode.Multiple, IncludeExceptionDetailInFaults = true)]
+        [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, ConcurrencyMode = ConcurrencyMode.Multiple, IncludeExceptionDetailInFaults = true)]
         class Router : IRouter
         {
-            static readonly Type[] Known = { typeof(object[]), typeof(object[][]), typeof(Guid[]) };
-            public readonly Dictionary<string, Tuple<int, OperationDescription>> Operations = new Dictionary<string, Tuple<int, OperationDescription>>();
+            public readonly Dictionary<string, Tuple<Type, OperationDescription>> Operations = new Dictionary<string, Tuple<Type, OperationDescription>>();
+            readonly Handler handler;
 
-            static DataContractSerializer Serializer(MessagePartDescription part)
-            {
-                return new DataContractSerializer(part.Type, part.Name, part.Namespace, Known);
-            }
+            public Router(Handler handler) { this.handler = handler; }
 
             // Reads the wrapped parameters as WCF's DataContractSerializer formatter writes them, calls the handler, writes the reply.
             public Message Process(Message request)
             {
-                Tuple<int, OperationDescription> op;
+                Tuple<Type, OperationDescription> op;
                 if (!Operations.TryGetValue(request.Headers.Action, out op)) throw new ActionNotSupportedException(request.Headers.Action);
                 var ps = op.Item2.SyncMethod.GetParameters();
                 var args = new object[ps.Length];
@@ -99,7 +104,7 @@ namespace Welnelio.Server
                         args[Array.FindIndex(ps, p => p.Name == part.Name)] = Serializer(part).ReadObject(r);
                     }
                 }
-                object result = Handler.Dispatch(op.Item1, args);
+                object result = handler.Call(op.Item1, op.Item2.SyncMethod, args);
                 var output = op.Item2.Messages[1];
                 return Message.CreateMessage(request.Version, output.Action, new Reply(output.Body, result, ps, args));
             }
@@ -121,15 +126,10 @@ namespace Welnelio.Server
             {
                 w.WriteStartElement(body.WrapperName, body.WrapperNamespace);
                 if (body.ReturnValue != null && body.ReturnValue.Type != typeof(void))
-                    Router_Serializer(body.ReturnValue).WriteObject(w, result);
+                    Serializer(body.ReturnValue).WriteObject(w, result);
                 foreach (var part in body.Parts)
-                    Router_Serializer(part).WriteObject(w, args[Array.FindIndex(ps, p => p.Name == part.Name)]);
+                    Serializer(part).WriteObject(w, args[Array.FindIndex(ps, p => p.Name == part.Name)]);
                 w.WriteEndElement();
-            }
-
-            static DataContractSerializer Router_Serializer(MessagePartDescription part)
-            {
-                return new DataContractSerializer(part.Type, part.Name, part.Namespace, new[] { typeof(object[]), typeof(object[][]), typeof(Guid[]) });
             }
         }
 

@@ -14,11 +14,12 @@ namespace DevExpress.XtraEditors
     // What an editor's StyleController may be (the layout control implements it).
     public interface IStyleController { }
 
-    public partial class BaseControl : Control
+    public partial class BaseControl : Control, ISupportInitialize
     {
         private static ToolTip toolTips;
         private string toolTip = "";
         private readonly UserLookAndFeel lookAndFeel = new UserLookAndFeel();
+        public BaseControl() { SetStyle(ControlStyles.SupportsTransparentBackColor, true); }
         [DefaultValue("")]
         public virtual string ToolTip
         {
@@ -28,6 +29,8 @@ namespace DevExpress.XtraEditors
         public IStyleController StyleController { get; set; }
         public IDXMenuManager MenuManager { get; set; }
         public UserLookAndFeel LookAndFeel { get { return lookAndFeel; } }
+        public virtual void BeginInit() { }
+        public virtual void EndInit() { }
         protected static void SetChildToolTip(Control c, string text) { if (toolTips == null) toolTips = new ToolTip(); toolTips.SetToolTip(c, text); }
     }
 

@@ -12,7 +12,7 @@ namespace DevExpress.XtraEditors.Repository
     // Settings of one kind of editor. A grid column or a bar item keeps one and asks it for an editor (CreateEditor)
     // and for the text of a value (GetDisplayText); an editor created so shares the item.
     [DesignerCategory("Component")]
-    public partial class RepositoryItem : Component
+    public partial class RepositoryItem : Component, ISupportInitialize
     {
         private AppearanceObject appearance = new AppearanceObject();
         private FormatInfo displayFormat = new FormatInfo(), editFormat = new FormatInfo();
@@ -165,6 +165,14 @@ namespace DevExpress.XtraEditors.Registrator
         public Type ViewInfoType { get; private set; }
         public object Painter { get; private set; }
         public bool DesignTimeVisible { get; private set; }
+    }
+
+    // Names the static method that registers a custom editor (its static constructor calls it).
+    [AttributeUsage(AttributeTargets.Class)]
+    public partial class UserRepositoryItemAttribute : Attribute
+    {
+        public UserRepositoryItemAttribute(string registerMethodName) { RegisterMethodName = registerMethodName; }
+        public string RegisterMethodName { get; private set; }
     }
 
     public partial class EditorClassInfoCollection : CollectionBase

@@ -105,6 +105,8 @@ namespace DevExpress.XtraEditors.Controls
         public LookUpColumnInfo(string fieldName, int width, string caption) : this(fieldName, caption, width) { }
         public LookUpColumnInfo(string fieldName, string caption, int width)
             : this(fieldName, caption, width, FormatType.None, "", true, HorzAlignment.Default, ColumnSortOrder.None) { }
+        public LookUpColumnInfo(string fieldName, string caption, int width, FormatType formatType)
+            : this(fieldName, caption, width, formatType, "", true, HorzAlignment.Default, ColumnSortOrder.None) { }
         public LookUpColumnInfo(string fieldName, string caption, int width, FormatType formatType, string formatString, bool visible, HorzAlignment alignment, ColumnSortOrder sortOrder)
         {
             FieldName = fieldName; Caption = caption; Width = width; Visible = visible; Alignment = alignment; SortOrder = sortOrder;

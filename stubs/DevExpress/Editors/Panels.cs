@@ -88,7 +88,7 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    public partial class PanelControl : Panel
+    public partial class PanelControl : Panel, ISupportInitialize
     {
         private readonly AppearanceObject appearance = new AppearanceObject();
         private readonly UserLookAndFeel lookAndFeel = new UserLookAndFeel();
@@ -179,8 +179,6 @@ namespace DevExpress.XtraEditors
             set { panel1.Visible = value != SplitPanelVisibility.Panel2; panel2.Visible = value != SplitPanelVisibility.Panel1; splitter.Visible = value == SplitPanelVisibility.Both; if (value == SplitPanelVisibility.Panel1) panel1.Dock = DockStyle.Fill; else ApplyOrientation(); }
         }
         private void ApplyOrientation() { panel1.Dock = horizontal ? DockStyle.Left : DockStyle.Top; splitter.Dock = panel1.Dock; }
-        public void BeginInit() { }
-        public void EndInit() { }
     }
     public enum SplitFixedPanel { None, Panel1, Panel2 }
     public enum SplitPanelVisibility { Both, Panel1, Panel2 }

@@ -73,7 +73,6 @@ namespace DevExpress.XtraEditors.Repository
         public CharacterCasing CharacterCasing { get; set; }
         public HorzAlignment HorzAlignment { get; set; }
         public DevExpress.Utils.DefaultBoolean AllowNullInput { get; set; } = DevExpress.Utils.DefaultBoolean.Default;
-        public new RepositoryItemTextEdit Properties { get { return this; } }
 
         // The mask's format when the display format is empty and UseMaskAsDisplayFormat is on.
         protected override string FormatValue(FormatInfo format, object editValue)
@@ -156,7 +155,6 @@ namespace DevExpress.XtraEditors.Repository
         public TextEditStyles TextEditStyle { get { return textEditStyle; } set { textEditStyle = value; OnPropertiesChanged(); } }
         public BorderStyles BorderStyle { get; set; }
         public BorderStyles ButtonsStyle { get; set; }
-        public new RepositoryItemButtonEdit Properties { get { return this; } }
         public event ButtonPressedEventHandler ButtonClick, ButtonPressed;
         public void RaiseButtonClick(object sender, ButtonPressedEventArgs e) { if (ButtonPressed != null) ButtonPressed(sender, e); if (ButtonClick != null) ButtonClick(sender, e); }
         protected override void CloneParts(RepositoryItem source)
@@ -263,6 +261,8 @@ namespace DevExpress.XtraEditors.Repository
         public int DropDownRows { get; set; } = 7;
         public bool Sorted { get; set; }
         public new RepositoryItemComboBox Properties { get { return this; } }
+        // A combo's value follows its text: an empty text is "", not null.
+        public override object ParseEditText(string text, object oldValue) { return text == "" ? text : base.ParseEditText(text, oldValue); }
         public event EventHandler SelectedIndexChanged, SelectedValueChanged;
         public void RaiseSelectedIndexChanged(object sender) { if (SelectedIndexChanged != null) SelectedIndexChanged(sender, EventArgs.Empty); if (SelectedValueChanged != null) SelectedValueChanged(sender, EventArgs.Empty); }
         protected override void CloneParts(RepositoryItem source)

@@ -67,7 +67,7 @@ namespace DevExpress.XtraEditors
                 box.UseSystemPasswordChar = p.UseSystemPasswordChar;
                 box.CharacterCasing = p.CharacterCasing;
                 box.Visible = !IsTextHidden;
-                if (p.Appearance.Options.UseBackColor) box.BackColor = p.Appearance.BackColor;
+                if (p.Appearance.Options.UseBackColor && p.Appearance.BackColor.A == 255) box.BackColor = p.Appearance.BackColor;
                 if (p.Appearance.Options.UseForeColor) box.ForeColor = p.Appearance.ForeColor;
                 if (p.Appearance.Options.UseFont) box.Font = p.Appearance.Font;
                 if (p.Appearance.Options.UseTextOptions) box.TextAlign = p.Appearance.TextOptions.HAlignment == Utils.HorzAlignment.Far ? HorizontalAlignment.Right : p.Appearance.TextOptions.HAlignment == Utils.HorzAlignment.Center ? HorizontalAlignment.Center : HorizontalAlignment.Left;

@@ -42,10 +42,25 @@ namespace DevExpress.Utils
         public ToolTipController(IContainer container) { container.Add(this); }
     }
 
+    // In a .resx: type "DevExpress.Utils.ImageCollectionStreamer, DevExpress", mimetype bytearray.base64, value = an image
+    // file (a strip of ImageSize tiles) or nothing for no images.
+    [TypeConverter(typeof(ImageCollectionStreamerConverter))]
     public partial class ImageCollectionStreamer
     {
         private readonly List<Image> images = new List<Image>();
         public List<Image> Images { get { return images; } }
+    }
+    public class ImageCollectionStreamerConverter : TypeConverter
+    {
+        public override bool CanConvertFrom(ITypeDescriptorContext context, Type sourceType) { return sourceType == typeof(byte[]) || base.CanConvertFrom(context, sourceType); }
+        public override object ConvertFrom(ITypeDescriptorContext context, System.Globalization.CultureInfo culture, object value)
+        {
+            byte[] b = value as byte[];
+            if (b == null) return base.ConvertFrom(context, culture, value);
+            ImageCollectionStreamer s = new ImageCollectionStreamer();
+            if (b.Length > 0) s.Images.Add(Image.FromStream(new System.IO.MemoryStream(b)));
+            return s;
+        }
     }
 
     // The images of an ImageCollection; key names may be set before the images arrive.
@@ -64,17 +79,26 @@ namespace DevExpress.Utils
         public IEnumerator GetEnumerator() { return list.GetEnumerator(); }
     }
 
-    public partial class ImageCollection : Component
+    public partial class ImageCollection : Component, ISupportInitialize
     {
         private readonly Images images = new Images();
         public ImageCollection() { }
         public ImageCollection(IContainer container) { container.Add(this); }
+        void ISupportInitialize.BeginInit() { }
+        void ISupportInitialize.EndInit() { }
         public Images Images { get { return images; } }
         public Size ImageSize { get; set; } = new Size(16, 16);
         public ImageCollectionStreamer ImageStream
         {
             get { ImageCollectionStreamer s = new ImageCollectionStreamer(); foreach (Image i in images) s.Images.Add(i); return s; }
-            set { images.Clear(); if (value != null) images.AddRange(value.Images.ToArray()); }
+            set { images.Clear(); if (value != null) foreach (Image i in value.Images) AddTiles(i); }
+        }
+        // A strip wider than ImageSize is cut into ImageSize tiles.
+        private void AddTiles(Image strip)
+        {
+            int w = ImageSize.Width, n = w > 0 && strip.Width > w && strip.Width % w == 0 ? strip.Width / w : 1;
+            if (n == 1) { images.Add(strip); return; }
+            for (int k = 0; k < n; k++) images.Add(((Bitmap)strip).Clone(new Rectangle(k * w, 0, w, strip.Height), strip.PixelFormat));
         }
     }
 }

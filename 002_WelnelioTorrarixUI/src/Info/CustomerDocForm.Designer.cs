@@ -1,0 +1,105 @@
+namespace Welnelio.Torrarix.UI.Info
+{
+    partial class CustomerDocForm
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this._CustomerBindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this._NumberLabel = new DevExpress.XtraEditors.LabelControl();
+            this._NumberTextEdit = new DevExpress.XtraEditors.TextEdit();
+            this._NameLabel = new DevExpress.XtraEditors.LabelControl();
+            this._NameTextEdit = new DevExpress.XtraEditors.TextEdit();
+            this._AddressLabel = new DevExpress.XtraEditors.LabelControl();
+            this._AddressTextEdit = new DevExpress.XtraEditors.TextEdit();
+            this._IsActiveCheckEdit = new DevExpress.XtraEditors.CheckEdit();
+            ((System.ComponentModel.ISupportInitialize)(this._CustomerBindingSource)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // _CustomerBindingSource
+            // 
+            this._CustomerBindingSource.DataMember = "Customer";
+            this._CustomerBindingSource.DataSource = typeof(Welnelio.Torrarix.DataEntity.CustomerDataSet);
+            // 
+            // _NumberTextEdit
+            // 
+            this._NumberLabel.Location = new System.Drawing.Point(20, 19);
+            this._NumberLabel.Name = "_NumberLabel";
+            this._NumberLabel.Text = "客户编号";
+            this._NumberTextEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this._CustomerBindingSource, "CustomerNumber", true));
+            this._NumberTextEdit.Location = new System.Drawing.Point(90, 16);
+            this._NumberTextEdit.Name = "_NumberTextEdit";
+            this._NumberTextEdit.Properties.MaxLength = 50;
+            this._NumberTextEdit.Size = new System.Drawing.Size(280, 21);
+            this._MainPanel.Controls.Add(this._NumberLabel);
+            this._MainPanel.Controls.Add(this._NumberTextEdit);
+            // 
+            // _NameTextEdit
+            // 
+            this._NameLabel.Location = new System.Drawing.Point(20, 51);
+            this._NameLabel.Name = "_NameLabel";
+            this._NameLabel.Text = "客户名称";
+            this._NameTextEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this._CustomerBindingSource, "CustomerName", true));
+            this._NameTextEdit.Location = new System.Drawing.Point(90, 48);
+            this._NameTextEdit.Name = "_NameTextEdit";
+            this._NameTextEdit.Properties.MaxLength = 50;
+            this._NameTextEdit.Size = new System.Drawing.Size(280, 21);
+            this._MainPanel.Controls.Add(this._NameLabel);
+            this._MainPanel.Controls.Add(this._NameTextEdit);
+            // 
+            // _AddressTextEdit
+            // 
+            this._AddressLabel.Location = new System.Drawing.Point(20, 83);
+            this._AddressLabel.Name = "_AddressLabel";
+            this._AddressLabel.Text = "地址";
+            this._AddressTextEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this._CustomerBindingSource, "Address", true));
+            this._AddressTextEdit.Location = new System.Drawing.Point(90, 80);
+            this._AddressTextEdit.Name = "_AddressTextEdit";
+            this._AddressTextEdit.Properties.MaxLength = 50;
+            this._AddressTextEdit.Size = new System.Drawing.Size(280, 21);
+            this._MainPanel.Controls.Add(this._AddressLabel);
+            this._MainPanel.Controls.Add(this._AddressTextEdit);
+            // 
+            // _IsActiveCheckEdit
+            // 
+            this._IsActiveCheckEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this._CustomerBindingSource, "IsActive", true));
+            this._IsActiveCheckEdit.Location = new System.Drawing.Point(90, 112);
+            this._IsActiveCheckEdit.Name = "_IsActiveCheckEdit";
+            this._IsActiveCheckEdit.Properties.Caption = "激活";
+            this._IsActiveCheckEdit.Size = new System.Drawing.Size(100, 19);
+            this._MainPanel.Controls.Add(this._IsActiveCheckEdit);
+            this._MainPanel.Dock = System.Windows.Forms.DockStyle.Fill;
+            this._DetailXtraTabControl.Visible = false;
+            // 
+            // CustomerDocForm
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 14F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(420, 192);
+            this.Name = "CustomerDocForm";
+            this.Text = "客户资料";
+            ((System.ComponentModel.ISupportInitialize)(this._CustomerBindingSource)).EndInit();
+            this.ResumeLayout(false);
+        }
+
+        private System.Windows.Forms.BindingSource _CustomerBindingSource;
+        private DevExpress.XtraEditors.LabelControl _NumberLabel;
+        private DevExpress.XtraEditors.TextEdit _NumberTextEdit;
+        private DevExpress.XtraEditors.LabelControl _NameLabel;
+        private DevExpress.XtraEditors.TextEdit _NameTextEdit;
+        private DevExpress.XtraEditors.LabelControl _AddressLabel;
+        private DevExpress.XtraEditors.TextEdit _AddressTextEdit;
+        private DevExpress.XtraEditors.CheckEdit _IsActiveCheckEdit;
+    }
+}

@@ -1,0 +1,116 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using Welnelio.Torrarix.DataEntity;
+using Welnelio.Torrarix.UI.Info.SupplierWS;
+using Welnelio.Torrarix.UI.Main;
+
+namespace Welnelio.Torrarix.UI.Info
+{
+    public partial class SupplierDocForm : DocForm
+    {
+        private SupplierDataSet _SupplierDS;
+
+        public SupplierDocForm()
+            : base("Supplier")
+        {
+            InitializeComponent();
+        }
+
+        public SupplierDocForm(int supplierID, DocEditMode docEditMode)
+            : this()
+        {
+            _DocEditMode = docEditMode;
+            using (SupplierServiceClient ws = new SupplierServiceClient())
+            {
+                if (docEditMode == DocEditMode.New)
+                {
+                    _SupplierDS = new SupplierDataSet();
+                    SupplierDataSet.SupplierRow row = _SupplierDS.Supplier.NewSupplierRow();
+                    row["SupplierNumber"] = ws.GetNextNumber();
+                    row["IsActive"] = true;
+                    _SupplierDS.Supplier.AddSupplierRow(row);
+                }
+                else
+                {
+                    _SupplierDS = ws.GetSupplierDataSet(supplierID);
+                }
+            }
+            _SupplierBindingSource.DataSource = _SupplierDS.Supplier;
+        }
+
+        private SupplierDataSet.SupplierRow HeaderRow
+        {
+            get { return _SupplierDS.Supplier[0]; }
+        }
+
+        protected override string GetOrderNumber()
+        {
+            return Convert.ToString(HeaderRow["SupplierNumber"]);
+        }
+
+        protected override bool ValidateData()
+        {
+            _SupplierBindingSource.EndEdit();
+            string number = Convert.ToString(HeaderRow["SupplierNumber"]).Trim();
+            if (number == "")
+            {
+                XtraMessageBox.Show("验证不能通过：要求输入编号。", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return false;
+            }
+            if (Convert.ToString(HeaderRow["SupplierName"]).Trim() == "")
+            {
+                XtraMessageBox.Show("验证不能通过：要求输入名称。", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return false;
+            }
+            DataTable found;
+            using (SupplierServiceClient ws = new SupplierServiceClient())
+            {
+                found = ws.Search(new object[][] { new object[] { "SupplierNumber", number } });
+            }
+            foreach (DataRow row in found.Rows)
+            {
+                if (Convert.ToString(row["SupplierNumber"]) == number && !Equals(row["SupplierID"], HeaderRow["SupplierID"]))
+                {
+                    XtraMessageBox.Show("验证不能通过：编号必须是唯一的。", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return false;
+                }
+            }
+            return true;
+        }
+
+        protected override bool IsDataChanged()
+        {
+            _SupplierBindingSource.EndEdit();
+            return _SupplierDS.HasChangesReally(new string[0]);
+        }
+
+        protected override bool Save()
+        {
+            HeaderRow["ModifiedDate"] = DateTime.Now;
+            HeaderRow["ModifiedUserName"] = Context.UserName;
+            string message;
+            SupplierDataSet result;
+            using (SupplierServiceClient ws = new SupplierServiceClient())
+            {
+                result = ws.Update(out message, _SupplierDS);
+            }
+            if (message != "")
+            {
+                XtraMessageBox.Show(message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return false;
+            }
+            _SupplierDS.Clear();
+            _SupplierDS.Merge(result);
+            _SupplierDS.AcceptChanges();
+            _DocEditMode = DocEditMode.Edit;
+            return true;
+        }
+
+        protected override void New()
+        {
+            new SupplierDocForm(0, DocEditMode.New) { MdiParent = this.MdiParent }.Show();
+        }
+    }
+}
