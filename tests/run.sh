@@ -1,21 +1,28 @@
 #!/usr/bin/env bash
-# Runs the xunit tests under Mono with a private Xvfb display; prints "N passed, N failed".
+# Runs the xunit tests under Mono on a private Xvfb display, once per product: each run gets that product's client
+# endpoints (from its App.config) on a free port as the test assembly's config, where StandIn starts the server.
+# Prints "N passed, N failed".
 cd "$(dirname "$0")/.."
 packages=$(dotnet nuget locals global-packages -l | sed 's/^global-packages: //')
 runner="$packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
+bin=tests/bin/Debug/net48
 display=:$((90 + RANDOM % 100))
 Xvfb $display -screen 0 1280x1024x24 >/dev/null 2>&1 &
 xvfb=$!
 trap 'kill $xvfb 2>/dev/null' EXIT
 sleep 1
-DISPLAY=$display MONO_IOMAP=all mono "$runner" tests/bin/Debug/net48/Welnelio.Tests.dll -noshadow -xml tests/bin/results.xml "$@" | tee tests/bin/output.txt
-code=${PIPESTATUS[0]}
+code=0
+for product in Torrarix SyreRex; do
+  port=$(python3 -c 'import socket; s=socket.socket(); s.bind(("127.0.0.1", 0)); print(s.getsockname()[1])')
+  sed "s/127\.0\.0\.1:8730/127.0.0.1:$port/g" $bin/$product.config > $bin/Welnelio.Tests.dll.config
+  DISPLAY=$display MONO_IOMAP=all mono "$runner" $bin/Welnelio.Tests.dll -noshadow -trait "Product=$product" -xml tests/bin/results-$product.xml "$@" || code=1
+done
 python3 - <<'PY'
-import xml.etree.ElementTree as ET
-r = ET.parse('tests/bin/results.xml').getroot()
-t = sum(int(a.get('total', 0)) for a in r.iter('assembly'))
-f = sum(int(a.get('failed', 0)) + int(a.get('errors', 0)) for a in r.iter('assembly'))
-s = sum(int(a.get('skipped', 0)) for a in r.iter('assembly'))
+import glob, xml.etree.ElementTree as ET
+t = f = s = 0
+for path in glob.glob('tests/bin/results-*.xml'):
+    for a in ET.parse(path).getroot().iter('assembly'):
+        t += int(a.get('total', 0)); f += int(a.get('failed', 0)) + int(a.get('errors', 0)); s += int(a.get('skipped', 0))
 print(f"{t - f - s} passed, {f} failed, {s} skipped")
 PY
 exit $code

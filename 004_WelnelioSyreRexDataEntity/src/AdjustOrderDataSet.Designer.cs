@@ -57,6 +57,11 @@ namespace Welnelio.SyreRex.DataEntity {
             private global::System.Data.DataColumn columnSubTotal;
             private global::System.Data.DataColumn columnReimburseType;
             private global::System.Data.DataColumn columnReimburseAmount;
+            private global::System.Data.DataColumn columnAdjustOrderNumber;
+            private global::System.Data.DataColumn columnCustomerName;
+            private global::System.Data.DataColumn columnCardNumber;
+            private global::System.Data.DataColumn columnCreatedUserName;
+            private global::System.Data.DataColumn columnCreatedDate;
             public AdjustOrderDataTable() {
                 this.TableName = "AdjustOrder";
                 this.BeginInit();
@@ -69,6 +74,11 @@ namespace Welnelio.SyreRex.DataEntity {
             public global::System.Data.DataColumn SubTotalColumn { get { return this.columnSubTotal; } }
             public global::System.Data.DataColumn ReimburseTypeColumn { get { return this.columnReimburseType; } }
             public global::System.Data.DataColumn ReimburseAmountColumn { get { return this.columnReimburseAmount; } }
+            public global::System.Data.DataColumn AdjustOrderNumberColumn { get { return this.columnAdjustOrderNumber; } }
+            public global::System.Data.DataColumn CustomerNameColumn { get { return this.columnCustomerName; } }
+            public global::System.Data.DataColumn CardNumberColumn { get { return this.columnCardNumber; } }
+            public global::System.Data.DataColumn CreatedUserNameColumn { get { return this.columnCreatedUserName; } }
+            public global::System.Data.DataColumn CreatedDateColumn { get { return this.columnCreatedDate; } }
             [global::System.ComponentModel.Browsable(false)]
             public int Count { get { return this.Rows.Count; } }
             public AdjustOrderRow this[int index] { get { return ((AdjustOrderRow)(this.Rows[index])); } }
@@ -85,6 +95,11 @@ namespace Welnelio.SyreRex.DataEntity {
                 this.columnSubTotal = base.Columns["SubTotal"];
                 this.columnReimburseType = base.Columns["ReimburseType"];
                 this.columnReimburseAmount = base.Columns["ReimburseAmount"];
+                this.columnAdjustOrderNumber = base.Columns["AdjustOrderNumber"];
+                this.columnCustomerName = base.Columns["CustomerName"];
+                this.columnCardNumber = base.Columns["CardNumber"];
+                this.columnCreatedUserName = base.Columns["CreatedUserName"];
+                this.columnCreatedDate = base.Columns["CreatedDate"];
             }
             private void InitClass() {
                 this.columnSubTotal = new global::System.Data.DataColumn("SubTotal", typeof(decimal), null, global::System.Data.MappingType.Element);
@@ -93,6 +108,16 @@ namespace Welnelio.SyreRex.DataEntity {
                 base.Columns.Add(this.columnReimburseType);
                 this.columnReimburseAmount = new global::System.Data.DataColumn("ReimburseAmount", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnReimburseAmount);
+                this.columnAdjustOrderNumber = new global::System.Data.DataColumn("AdjustOrderNumber", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAdjustOrderNumber);
+                this.columnCustomerName = new global::System.Data.DataColumn("CustomerName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCustomerName);
+                this.columnCardNumber = new global::System.Data.DataColumn("CardNumber", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCardNumber);
+                this.columnCreatedUserName = new global::System.Data.DataColumn("CreatedUserName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCreatedUserName);
+                this.columnCreatedDate = new global::System.Data.DataColumn("CreatedDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCreatedDate);
             }
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new AdjustOrderRow(builder); }
             protected override global::System.Type GetRowType() { return typeof(AdjustOrderRow); }

@@ -76,6 +76,16 @@ namespace Welnelio.SyreRex.DataEntity {
             private global::System.Data.DataColumn columnDispatchDate;
             private global::System.Data.DataColumn columnDispatchUserName;
             private global::System.Data.DataColumn columnRemark;
+            private global::System.Data.DataColumn columnAppointmentID;
+            private global::System.Data.DataColumn columnAppointmentState;
+            private global::System.Data.DataColumn columnIsChecked;
+            private global::System.Data.DataColumn columnBranchName;
+            private global::System.Data.DataColumn columnCustomerNumber;
+            private global::System.Data.DataColumn columnAddress;
+            private global::System.Data.DataColumn columnConfirmedUserID;
+            private global::System.Data.DataColumn columnDispatchUserID;
+            private global::System.Data.DataColumn columnCompleteUserID;
+            private global::System.Data.DataColumn columnCancelUserID;
             public AppointmentDataTable() {
                 this.TableName = "Appointment";
                 this.BeginInit();
@@ -107,6 +117,16 @@ namespace Welnelio.SyreRex.DataEntity {
             public global::System.Data.DataColumn DispatchDateColumn { get { return this.columnDispatchDate; } }
             public global::System.Data.DataColumn DispatchUserNameColumn { get { return this.columnDispatchUserName; } }
             public global::System.Data.DataColumn RemarkColumn { get { return this.columnRemark; } }
+            public global::System.Data.DataColumn AppointmentIDColumn { get { return this.columnAppointmentID; } }
+            public global::System.Data.DataColumn AppointmentStateColumn { get { return this.columnAppointmentState; } }
+            public global::System.Data.DataColumn IsCheckedColumn { get { return this.columnIsChecked; } }
+            public global::System.Data.DataColumn BranchNameColumn { get { return this.columnBranchName; } }
+            public global::System.Data.DataColumn CustomerNumberColumn { get { return this.columnCustomerNumber; } }
+            public global::System.Data.DataColumn AddressColumn { get { return this.columnAddress; } }
+            public global::System.Data.DataColumn ConfirmedUserIDColumn { get { return this.columnConfirmedUserID; } }
+            public global::System.Data.DataColumn DispatchUserIDColumn { get { return this.columnDispatchUserID; } }
+            public global::System.Data.DataColumn CompleteUserIDColumn { get { return this.columnCompleteUserID; } }
+            public global::System.Data.DataColumn CancelUserIDColumn { get { return this.columnCancelUserID; } }
             [global::System.ComponentModel.Browsable(false)]
             public int Count { get { return this.Rows.Count; } }
             public AppointmentRow this[int index] { get { return ((AppointmentRow)(this.Rows[index])); } }
@@ -142,6 +162,16 @@ namespace Welnelio.SyreRex.DataEntity {
                 this.columnDispatchDate = base.Columns["DispatchDate"];
                 this.columnDispatchUserName = base.Columns["DispatchUserName"];
                 this.columnRemark = base.Columns["Remark"];
+                this.columnAppointmentID = base.Columns["AppointmentID"];
+                this.columnAppointmentState = base.Columns["AppointmentState"];
+                this.columnIsChecked = base.Columns["IsChecked"];
+                this.columnBranchName = base.Columns["BranchName"];
+                this.columnCustomerNumber = base.Columns["CustomerNumber"];
+                this.columnAddress = base.Columns["Address"];
+                this.columnConfirmedUserID = base.Columns["ConfirmedUserID"];
+                this.columnDispatchUserID = base.Columns["DispatchUserID"];
+                this.columnCompleteUserID = base.Columns["CompleteUserID"];
+                this.columnCancelUserID = base.Columns["CancelUserID"];
             }
             private void InitClass() {
                 this.columnCustomerID = new global::System.Data.DataColumn("CustomerID", typeof(global::System.Guid), null, global::System.Data.MappingType.Element);
@@ -152,7 +182,7 @@ namespace Welnelio.SyreRex.DataEntity {
                 base.Columns.Add(this.columnAppointmentType);
                 this.columnAppointmentDate = new global::System.Data.DataColumn("AppointmentDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnAppointmentDate);
-                this.columnAppointmentTime = new global::System.Data.DataColumn("AppointmentTime", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                this.columnAppointmentTime = new global::System.Data.DataColumn("AppointmentTime", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnAppointmentTime);
                 this.columnAddressID = new global::System.Data.DataColumn("AddressID", typeof(global::System.Guid), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnAddressID);
@@ -188,6 +218,26 @@ namespace Welnelio.SyreRex.DataEntity {
                 base.Columns.Add(this.columnDispatchUserName);
                 this.columnRemark = new global::System.Data.DataColumn("Remark", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnRemark);
+                this.columnAppointmentID = new global::System.Data.DataColumn("AppointmentID", typeof(global::System.Guid), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAppointmentID);
+                this.columnAppointmentState = new global::System.Data.DataColumn("AppointmentState", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAppointmentState);
+                this.columnIsChecked = new global::System.Data.DataColumn("IsChecked", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIsChecked);
+                this.columnBranchName = new global::System.Data.DataColumn("BranchName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBranchName);
+                this.columnCustomerNumber = new global::System.Data.DataColumn("CustomerNumber", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCustomerNumber);
+                this.columnAddress = new global::System.Data.DataColumn("Address", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAddress);
+                this.columnConfirmedUserID = new global::System.Data.DataColumn("ConfirmedUserID", typeof(global::System.Guid), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnConfirmedUserID);
+                this.columnDispatchUserID = new global::System.Data.DataColumn("DispatchUserID", typeof(global::System.Guid), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDispatchUserID);
+                this.columnCompleteUserID = new global::System.Data.DataColumn("CompleteUserID", typeof(global::System.Guid), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCompleteUserID);
+                this.columnCancelUserID = new global::System.Data.DataColumn("CancelUserID", typeof(global::System.Guid), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCancelUserID);
             }
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new AppointmentRow(builder); }
             protected override global::System.Type GetRowType() { return typeof(AppointmentRow); }
@@ -225,12 +275,152 @@ namespace Welnelio.SyreRex.DataEntity {
                 }
                 set { this[this.tableAppointment.AppointmentDateColumn] = value; }
             }
-            public global::System.DateTime AppointmentTime {
+            public string AppointmentTime {
                 get {
-                    try { return ((global::System.DateTime)(this[this.tableAppointment.AppointmentTimeColumn])); }
+                    try { return ((string)(this[this.tableAppointment.AppointmentTimeColumn])); }
                     catch (global::System.InvalidCastException e) { throw new global::System.Data.StrongTypingException("The value for column \'AppointmentTime\' in table \'Appointment\' is DBNull.", e); }
                 }
                 set { this[this.tableAppointment.AppointmentTimeColumn] = value; }
+            }
+            public global::System.Guid AddressID {
+                get {
+                    try { return ((global::System.Guid)(this[this.tableAppointment.AddressIDColumn])); }
+                    catch (global::System.InvalidCastException e) { throw new global::System.Data.StrongTypingException("The value for column \'AddressID\' in table \'Appointment\' is DBNull.", e); }
+                }
+                set { this[this.tableAppointment.AddressIDColumn] = value; }
+            }
+            public string AppointmentStateText {
+                get {
+                    try { return ((string)(this[this.tableAppointment.AppointmentStateTextColumn])); }
+                    catch (global::System.InvalidCastException e) { throw new global::System.Data.StrongTypingException("The value for column \'AppointmentStateText\' in table \'Appointment\' is DBNull.", e); }
+                }
+                set { this[this.tableAppointment.AppointmentStateTextColumn] = value; }
+            }
+            public global::System.Guid BranchID {
+                get {
+                    try { return ((global::System.Guid)(this[this.tableAppointment.BranchIDColumn])); }
+                    catch (global::System.InvalidCastException e) { throw new global::System.Data.StrongTypingException("The value for column \'BranchID\' in table \'Appointment\' is DBNull.", e); }
+                }
+                set { this[this.tableAppointment.BranchIDColumn] = value; }
+            }
+            public global::System.DateTime CancelDate {
+                get {
+                    try { return ((global::System.DateTime)(this[this.tableAppointment.CancelDateColumn])); }
+                    catch (global::System.InvalidCastException e) { throw new global::System.Data.StrongTypingException("The value for column \'CancelDate\' in table \'Appointment\' is DBNull.", e); }
+                }
+                set { this[this.tableAppointment.CancelDateColumn] = value; }
+            }
+            public global::System.DateTime CompleteDate {
+                get {
+                    try { return ((global::System.DateTime)(this[this.tableAppointment.CompleteDateColumn])); }
+                    catch (global::System.InvalidCastException e) { throw new global::System.Data.StrongTypingException("The value for column \'CompleteDate\' in table \'Appointment\' is DBNull.", e); }
+                }
+                set { this[this.tableAppointment.CompleteDateColumn] = value; }
+            }
+            public global::System.DateTime ConfirmedDate {
+                get {
+                    try { return ((global::System.DateTime)(this[this.tableAppointment.ConfirmedDateColumn])); }
+                    catch (global::System.InvalidCastException e) { throw new global::System.Data.StrongTypingException("The value for column \'ConfirmedDate\' in table \'Appointment\' is DBNull.", e); }
+                }
+                set { this[this.tableAppointment.ConfirmedDateColumn] = value; }
+            }
+            public global::System.DateTime CreatedDate {
+                get {
+                    try { return ((global::System.DateTime)(this[this.tableAppointment.CreatedDateColumn])); }
+                    catch (global::System.InvalidCastException e) { throw new global::System.Data.StrongTypingException("The value for column \'CreatedDate\' in table \'Appointment\' is DBNull.", e); }
+                }
+                set { this[this.tableAppointment.CreatedDateColumn] = value; }
+            }
+            public string CustomerMobile {
+                get {
+                    try { return ((string)(this[this.tableAppointment.CustomerMobileColumn])); }
+                    catch (global::System.InvalidCastException e) { throw new global::System.Data.StrongTypingException("The value for column \'CustomerMobile\' in table \'Appointment\' is DBNull.", e); }
+                }
+                set { this[this.tableAppointment.CustomerMobileColumn] = value; }
+            }
+            public string CustomerName {
+                get {
+                    try { return ((string)(this[this.tableAppointment.CustomerNameColumn])); }
+                    catch (global::System.InvalidCastException e) { throw new global::System.Data.StrongTypingException("The value for column \'CustomerName\' in table \'Appointment\' is DBNull.", e); }
+                }
+                set { this[this.tableAppointment.CustomerNameColumn] = value; }
+            }
+            public global::System.DateTime DispatchDate {
+                get {
+                    try { return ((global::System.DateTime)(this[this.tableAppointment.DispatchDateColumn])); }
+                    catch (global::System.InvalidCastException e) { throw new global::System.Data.StrongTypingException("The value for column \'DispatchDate\' in table \'Appointment\' is DBNull.", e); }
+                }
+                set { this[this.tableAppointment.DispatchDateColumn] = value; }
+            }
+            public global::System.Guid AppointmentID {
+                get {
+                    try { return ((global::System.Guid)(this[this.tableAppointment.AppointmentIDColumn])); }
+                    catch (global::System.InvalidCastException e) { throw new global::System.Data.StrongTypingException("The value for column \'AppointmentID\' in table \'Appointment\' is DBNull.", e); }
+                }
+                set { this[this.tableAppointment.AppointmentIDColumn] = value; }
+            }
+            public string AppointmentState {
+                get {
+                    try { return ((string)(this[this.tableAppointment.AppointmentStateColumn])); }
+                    catch (global::System.InvalidCastException e) { throw new global::System.Data.StrongTypingException("The value for column \'AppointmentState\' in table \'Appointment\' is DBNull.", e); }
+                }
+                set { this[this.tableAppointment.AppointmentStateColumn] = value; }
+            }
+            public bool IsChecked {
+                get {
+                    try { return ((bool)(this[this.tableAppointment.IsCheckedColumn])); }
+                    catch (global::System.InvalidCastException e) { throw new global::System.Data.StrongTypingException("The value for column \'IsChecked\' in table \'Appointment\' is DBNull.", e); }
+                }
+                set { this[this.tableAppointment.IsCheckedColumn] = value; }
+            }
+            public string BranchName {
+                get {
+                    try { return ((string)(this[this.tableAppointment.BranchNameColumn])); }
+                    catch (global::System.InvalidCastException e) { throw new global::System.Data.StrongTypingException("The value for column \'BranchName\' in table \'Appointment\' is DBNull.", e); }
+                }
+                set { this[this.tableAppointment.BranchNameColumn] = value; }
+            }
+            public string CustomerNumber {
+                get {
+                    try { return ((string)(this[this.tableAppointment.CustomerNumberColumn])); }
+                    catch (global::System.InvalidCastException e) { throw new global::System.Data.StrongTypingException("The value for column \'CustomerNumber\' in table \'Appointment\' is DBNull.", e); }
+                }
+                set { this[this.tableAppointment.CustomerNumberColumn] = value; }
+            }
+            public string Address {
+                get {
+                    try { return ((string)(this[this.tableAppointment.AddressColumn])); }
+                    catch (global::System.InvalidCastException e) { throw new global::System.Data.StrongTypingException("The value for column \'Address\' in table \'Appointment\' is DBNull.", e); }
+                }
+                set { this[this.tableAppointment.AddressColumn] = value; }
+            }
+            public global::System.Guid ConfirmedUserID {
+                get {
+                    try { return ((global::System.Guid)(this[this.tableAppointment.ConfirmedUserIDColumn])); }
+                    catch (global::System.InvalidCastException e) { throw new global::System.Data.StrongTypingException("The value for column \'ConfirmedUserID\' in table \'Appointment\' is DBNull.", e); }
+                }
+                set { this[this.tableAppointment.ConfirmedUserIDColumn] = value; }
+            }
+            public global::System.Guid DispatchUserID {
+                get {
+                    try { return ((global::System.Guid)(this[this.tableAppointment.DispatchUserIDColumn])); }
+                    catch (global::System.InvalidCastException e) { throw new global::System.Data.StrongTypingException("The value for column \'DispatchUserID\' in table \'Appointment\' is DBNull.", e); }
+                }
+                set { this[this.tableAppointment.DispatchUserIDColumn] = value; }
+            }
+            public global::System.Guid CompleteUserID {
+                get {
+                    try { return ((global::System.Guid)(this[this.tableAppointment.CompleteUserIDColumn])); }
+                    catch (global::System.InvalidCastException e) { throw new global::System.Data.StrongTypingException("The value for column \'CompleteUserID\' in table \'Appointment\' is DBNull.", e); }
+                }
+                set { this[this.tableAppointment.CompleteUserIDColumn] = value; }
+            }
+            public global::System.Guid CancelUserID {
+                get {
+                    try { return ((global::System.Guid)(this[this.tableAppointment.CancelUserIDColumn])); }
+                    catch (global::System.InvalidCastException e) { throw new global::System.Data.StrongTypingException("The value for column \'CancelUserID\' in table \'Appointment\' is DBNull.", e); }
+                }
+                set { this[this.tableAppointment.CancelUserIDColumn] = value; }
             }
             public bool IsCustomerIDNull() { return this.IsNull(this.tableAppointment.CustomerIDColumn); }
             public void SetCustomerIDNull() { this[this.tableAppointment.CustomerIDColumn] = global::System.Convert.DBNull; }
@@ -242,6 +432,46 @@ namespace Welnelio.SyreRex.DataEntity {
             public void SetAppointmentDateNull() { this[this.tableAppointment.AppointmentDateColumn] = global::System.Convert.DBNull; }
             public bool IsAppointmentTimeNull() { return this.IsNull(this.tableAppointment.AppointmentTimeColumn); }
             public void SetAppointmentTimeNull() { this[this.tableAppointment.AppointmentTimeColumn] = global::System.Convert.DBNull; }
+            public bool IsAddressIDNull() { return this.IsNull(this.tableAppointment.AddressIDColumn); }
+            public void SetAddressIDNull() { this[this.tableAppointment.AddressIDColumn] = global::System.Convert.DBNull; }
+            public bool IsAppointmentStateTextNull() { return this.IsNull(this.tableAppointment.AppointmentStateTextColumn); }
+            public void SetAppointmentStateTextNull() { this[this.tableAppointment.AppointmentStateTextColumn] = global::System.Convert.DBNull; }
+            public bool IsBranchIDNull() { return this.IsNull(this.tableAppointment.BranchIDColumn); }
+            public void SetBranchIDNull() { this[this.tableAppointment.BranchIDColumn] = global::System.Convert.DBNull; }
+            public bool IsCancelDateNull() { return this.IsNull(this.tableAppointment.CancelDateColumn); }
+            public void SetCancelDateNull() { this[this.tableAppointment.CancelDateColumn] = global::System.Convert.DBNull; }
+            public bool IsCompleteDateNull() { return this.IsNull(this.tableAppointment.CompleteDateColumn); }
+            public void SetCompleteDateNull() { this[this.tableAppointment.CompleteDateColumn] = global::System.Convert.DBNull; }
+            public bool IsConfirmedDateNull() { return this.IsNull(this.tableAppointment.ConfirmedDateColumn); }
+            public void SetConfirmedDateNull() { this[this.tableAppointment.ConfirmedDateColumn] = global::System.Convert.DBNull; }
+            public bool IsCreatedDateNull() { return this.IsNull(this.tableAppointment.CreatedDateColumn); }
+            public void SetCreatedDateNull() { this[this.tableAppointment.CreatedDateColumn] = global::System.Convert.DBNull; }
+            public bool IsCustomerMobileNull() { return this.IsNull(this.tableAppointment.CustomerMobileColumn); }
+            public void SetCustomerMobileNull() { this[this.tableAppointment.CustomerMobileColumn] = global::System.Convert.DBNull; }
+            public bool IsCustomerNameNull() { return this.IsNull(this.tableAppointment.CustomerNameColumn); }
+            public void SetCustomerNameNull() { this[this.tableAppointment.CustomerNameColumn] = global::System.Convert.DBNull; }
+            public bool IsDispatchDateNull() { return this.IsNull(this.tableAppointment.DispatchDateColumn); }
+            public void SetDispatchDateNull() { this[this.tableAppointment.DispatchDateColumn] = global::System.Convert.DBNull; }
+            public bool IsAppointmentIDNull() { return this.IsNull(this.tableAppointment.AppointmentIDColumn); }
+            public void SetAppointmentIDNull() { this[this.tableAppointment.AppointmentIDColumn] = global::System.Convert.DBNull; }
+            public bool IsAppointmentStateNull() { return this.IsNull(this.tableAppointment.AppointmentStateColumn); }
+            public void SetAppointmentStateNull() { this[this.tableAppointment.AppointmentStateColumn] = global::System.Convert.DBNull; }
+            public bool IsIsCheckedNull() { return this.IsNull(this.tableAppointment.IsCheckedColumn); }
+            public void SetIsCheckedNull() { this[this.tableAppointment.IsCheckedColumn] = global::System.Convert.DBNull; }
+            public bool IsBranchNameNull() { return this.IsNull(this.tableAppointment.BranchNameColumn); }
+            public void SetBranchNameNull() { this[this.tableAppointment.BranchNameColumn] = global::System.Convert.DBNull; }
+            public bool IsCustomerNumberNull() { return this.IsNull(this.tableAppointment.CustomerNumberColumn); }
+            public void SetCustomerNumberNull() { this[this.tableAppointment.CustomerNumberColumn] = global::System.Convert.DBNull; }
+            public bool IsAddressNull() { return this.IsNull(this.tableAppointment.AddressColumn); }
+            public void SetAddressNull() { this[this.tableAppointment.AddressColumn] = global::System.Convert.DBNull; }
+            public bool IsConfirmedUserIDNull() { return this.IsNull(this.tableAppointment.ConfirmedUserIDColumn); }
+            public void SetConfirmedUserIDNull() { this[this.tableAppointment.ConfirmedUserIDColumn] = global::System.Convert.DBNull; }
+            public bool IsDispatchUserIDNull() { return this.IsNull(this.tableAppointment.DispatchUserIDColumn); }
+            public void SetDispatchUserIDNull() { this[this.tableAppointment.DispatchUserIDColumn] = global::System.Convert.DBNull; }
+            public bool IsCompleteUserIDNull() { return this.IsNull(this.tableAppointment.CompleteUserIDColumn); }
+            public void SetCompleteUserIDNull() { this[this.tableAppointment.CompleteUserIDColumn] = global::System.Convert.DBNull; }
+            public bool IsCancelUserIDNull() { return this.IsNull(this.tableAppointment.CancelUserIDColumn); }
+            public void SetCancelUserIDNull() { this[this.tableAppointment.CancelUserIDColumn] = global::System.Convert.DBNull; }
         }
     }
 }

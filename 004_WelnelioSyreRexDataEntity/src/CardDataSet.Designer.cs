@@ -54,6 +54,7 @@ namespace Welnelio.SyreRex.DataEntity {
         [global::System.Serializable()]
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class CardDataTable : global::System.Data.TypedTableBase<CardRow> {
+            private global::System.Data.DataColumn columnActivationDate;
             public CardDataTable() {
                 this.TableName = "Card";
                 this.BeginInit();
@@ -63,6 +64,7 @@ namespace Welnelio.SyreRex.DataEntity {
             protected CardDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : base(info, context) {
                 this.InitVars();
             }
+            public global::System.Data.DataColumn ActivationDateColumn { get { return this.columnActivationDate; } }
             [global::System.ComponentModel.Browsable(false)]
             public int Count { get { return this.Rows.Count; } }
             public CardRow this[int index] { get { return ((CardRow)(this.Rows[index])); } }
@@ -76,8 +78,11 @@ namespace Welnelio.SyreRex.DataEntity {
             }
             protected override global::System.Data.DataTable CreateInstance() { return new CardDataTable(); }
             internal void InitVars() {
+                this.columnActivationDate = base.Columns["ActivationDate"];
             }
             private void InitClass() {
+                this.columnActivationDate = new global::System.Data.DataColumn("ActivationDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnActivationDate);
             }
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new CardRow(builder); }
             protected override global::System.Type GetRowType() { return typeof(CardRow); }

@@ -56,6 +56,7 @@ namespace Welnelio.SyreRex.DataEntity {
         public partial class CustomerLevelDataTable : global::System.Data.TypedTableBase<CustomerLevelRow> {
             private global::System.Data.DataColumn columnCustomerLevelID;
             private global::System.Data.DataColumn columnCustomerLevelName;
+            private global::System.Data.DataColumn columnDiscount;
             public CustomerLevelDataTable() {
                 this.TableName = "CustomerLevel";
                 this.BeginInit();
@@ -67,6 +68,7 @@ namespace Welnelio.SyreRex.DataEntity {
             }
             public global::System.Data.DataColumn CustomerLevelIDColumn { get { return this.columnCustomerLevelID; } }
             public global::System.Data.DataColumn CustomerLevelNameColumn { get { return this.columnCustomerLevelName; } }
+            public global::System.Data.DataColumn DiscountColumn { get { return this.columnDiscount; } }
             [global::System.ComponentModel.Browsable(false)]
             public int Count { get { return this.Rows.Count; } }
             public CustomerLevelRow this[int index] { get { return ((CustomerLevelRow)(this.Rows[index])); } }
@@ -82,12 +84,15 @@ namespace Welnelio.SyreRex.DataEntity {
             internal void InitVars() {
                 this.columnCustomerLevelID = base.Columns["CustomerLevelID"];
                 this.columnCustomerLevelName = base.Columns["CustomerLevelName"];
+                this.columnDiscount = base.Columns["Discount"];
             }
             private void InitClass() {
                 this.columnCustomerLevelID = new global::System.Data.DataColumn("CustomerLevelID", typeof(global::System.Guid), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCustomerLevelID);
                 this.columnCustomerLevelName = new global::System.Data.DataColumn("CustomerLevelName", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCustomerLevelName);
+                this.columnDiscount = new global::System.Data.DataColumn("Discount", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDiscount);
             }
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new CustomerLevelRow(builder); }
             protected override global::System.Type GetRowType() { return typeof(CustomerLevelRow); }

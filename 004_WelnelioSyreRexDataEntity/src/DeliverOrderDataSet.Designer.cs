@@ -9,6 +9,7 @@ namespace Welnelio.SyreRex.DataEntity {
     [global::System.Xml.Serialization.XmlRootAttribute("DeliverOrderDataSet")]
     public partial class DeliverOrderDataSet : global::System.Data.DataSet {
         private DeliverOrderDataTable tableDeliverOrder;
+        private DeliverItemDataTable tableDeliverItem;
         public DeliverOrderDataSet() {
             this.BeginInit();
             this.InitClass();
@@ -25,6 +26,9 @@ namespace Welnelio.SyreRex.DataEntity {
         [global::System.ComponentModel.Browsable(false)]
         [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public DeliverOrderDataTable DeliverOrder { get { return this.tableDeliverOrder; } }
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public DeliverItemDataTable DeliverItem { get { return this.tableDeliverItem; } }
         public override global::System.Data.DataSet Clone() {
             DeliverOrderDataSet cln = ((DeliverOrderDataSet)(base.Clone()));
             cln.InitVars();
@@ -39,6 +43,8 @@ namespace Welnelio.SyreRex.DataEntity {
         internal void InitVars(bool initTable) {
             this.tableDeliverOrder = ((DeliverOrderDataTable)(base.Tables["DeliverOrder"]));
             if ((initTable == true) && (this.tableDeliverOrder != null)) { this.tableDeliverOrder.InitVars(); }
+            this.tableDeliverItem = ((DeliverItemDataTable)(base.Tables["DeliverItem"]));
+            if ((initTable == true) && (this.tableDeliverItem != null)) { this.tableDeliverItem.InitVars(); }
         }
         private void InitClass() {
             this.DataSetName = "DeliverOrderDataSet";
@@ -48,12 +54,21 @@ namespace Welnelio.SyreRex.DataEntity {
             this.SchemaSerializationMode = global::System.Data.SchemaSerializationMode.IncludeSchema;
             this.tableDeliverOrder = new DeliverOrderDataTable();
             base.Tables.Add(this.tableDeliverOrder);
+            this.tableDeliverItem = new DeliverItemDataTable();
+            base.Tables.Add(this.tableDeliverItem);
         }
         public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedDataSetSchema(global::System.Xml.Schema.XmlSchemaSet xs) { return TypedSchema.GetDataSet(new DeliverOrderDataSet(), xs); }
 
         [global::System.Serializable()]
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class DeliverOrderDataTable : global::System.Data.TypedTableBase<DeliverOrderRow> {
+            private global::System.Data.DataColumn columnMobile;
+            private global::System.Data.DataColumn columnMobileHide;
+            private global::System.Data.DataColumn columnDeliverOrderNumber;
+            private global::System.Data.DataColumn columnDeliverDate;
+            private global::System.Data.DataColumn columnCustomerName;
+            private global::System.Data.DataColumn columnCardNumber;
+            private global::System.Data.DataColumn columnCreatedUserName;
             public DeliverOrderDataTable() {
                 this.TableName = "DeliverOrder";
                 this.BeginInit();
@@ -63,6 +78,13 @@ namespace Welnelio.SyreRex.DataEntity {
             protected DeliverOrderDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : base(info, context) {
                 this.InitVars();
             }
+            public global::System.Data.DataColumn MobileColumn { get { return this.columnMobile; } }
+            public global::System.Data.DataColumn MobileHideColumn { get { return this.columnMobileHide; } }
+            public global::System.Data.DataColumn DeliverOrderNumberColumn { get { return this.columnDeliverOrderNumber; } }
+            public global::System.Data.DataColumn DeliverDateColumn { get { return this.columnDeliverDate; } }
+            public global::System.Data.DataColumn CustomerNameColumn { get { return this.columnCustomerName; } }
+            public global::System.Data.DataColumn CardNumberColumn { get { return this.columnCardNumber; } }
+            public global::System.Data.DataColumn CreatedUserNameColumn { get { return this.columnCreatedUserName; } }
             [global::System.ComponentModel.Browsable(false)]
             public int Count { get { return this.Rows.Count; } }
             public DeliverOrderRow this[int index] { get { return ((DeliverOrderRow)(this.Rows[index])); } }
@@ -76,17 +98,116 @@ namespace Welnelio.SyreRex.DataEntity {
             }
             protected override global::System.Data.DataTable CreateInstance() { return new DeliverOrderDataTable(); }
             internal void InitVars() {
+                this.columnMobile = base.Columns["Mobile"];
+                this.columnMobileHide = base.Columns["MobileHide"];
+                this.columnDeliverOrderNumber = base.Columns["DeliverOrderNumber"];
+                this.columnDeliverDate = base.Columns["DeliverDate"];
+                this.columnCustomerName = base.Columns["CustomerName"];
+                this.columnCardNumber = base.Columns["CardNumber"];
+                this.columnCreatedUserName = base.Columns["CreatedUserName"];
             }
             private void InitClass() {
+                this.columnMobile = new global::System.Data.DataColumn("Mobile", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMobile);
+                this.columnMobileHide = new global::System.Data.DataColumn("MobileHide", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMobileHide);
+                this.columnDeliverOrderNumber = new global::System.Data.DataColumn("DeliverOrderNumber", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDeliverOrderNumber);
+                this.columnDeliverDate = new global::System.Data.DataColumn("DeliverDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDeliverDate);
+                this.columnCustomerName = new global::System.Data.DataColumn("CustomerName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCustomerName);
+                this.columnCardNumber = new global::System.Data.DataColumn("CardNumber", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCardNumber);
+                this.columnCreatedUserName = new global::System.Data.DataColumn("CreatedUserName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCreatedUserName);
             }
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new DeliverOrderRow(builder); }
             protected override global::System.Type GetRowType() { return typeof(DeliverOrderRow); }
             public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) { return TypedSchema.GetTable(new DeliverOrderDataSet(), "DeliverOrderDataTable", xs); }
         }
 
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        public partial class DeliverItemDataTable : global::System.Data.TypedTableBase<DeliverItemRow> {
+            private global::System.Data.DataColumn columnNumber;
+            private global::System.Data.DataColumn columnReceivingOrderNumber;
+            private global::System.Data.DataColumn columnBarCode;
+            private global::System.Data.DataColumn columnGoodsName;
+            private global::System.Data.DataColumn columnGoodsColorName;
+            private global::System.Data.DataColumn columnServiceTypeChildName;
+            private global::System.Data.DataColumn columnLocationName;
+            private global::System.Data.DataColumn columnQty;
+            public DeliverItemDataTable() {
+                this.TableName = "DeliverItem";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            protected DeliverItemDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : base(info, context) {
+                this.InitVars();
+            }
+            public global::System.Data.DataColumn NumberColumn { get { return this.columnNumber; } }
+            public global::System.Data.DataColumn ReceivingOrderNumberColumn { get { return this.columnReceivingOrderNumber; } }
+            public global::System.Data.DataColumn BarCodeColumn { get { return this.columnBarCode; } }
+            public global::System.Data.DataColumn GoodsNameColumn { get { return this.columnGoodsName; } }
+            public global::System.Data.DataColumn GoodsColorNameColumn { get { return this.columnGoodsColorName; } }
+            public global::System.Data.DataColumn ServiceTypeChildNameColumn { get { return this.columnServiceTypeChildName; } }
+            public global::System.Data.DataColumn LocationNameColumn { get { return this.columnLocationName; } }
+            public global::System.Data.DataColumn QtyColumn { get { return this.columnQty; } }
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count { get { return this.Rows.Count; } }
+            public DeliverItemRow this[int index] { get { return ((DeliverItemRow)(this.Rows[index])); } }
+            public void AddDeliverItemRow(DeliverItemRow row) { this.Rows.Add(row); }
+            public DeliverItemRow NewDeliverItemRow() { return ((DeliverItemRow)(this.NewRow())); }
+            public void RemoveDeliverItemRow(DeliverItemRow row) { this.Rows.Remove(row); }
+            public override global::System.Data.DataTable Clone() {
+                DeliverItemDataTable cln = ((DeliverItemDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            protected override global::System.Data.DataTable CreateInstance() { return new DeliverItemDataTable(); }
+            internal void InitVars() {
+                this.columnNumber = base.Columns["Number"];
+                this.columnReceivingOrderNumber = base.Columns["ReceivingOrderNumber"];
+                this.columnBarCode = base.Columns["BarCode"];
+                this.columnGoodsName = base.Columns["GoodsName"];
+                this.columnGoodsColorName = base.Columns["GoodsColorName"];
+                this.columnServiceTypeChildName = base.Columns["ServiceTypeChildName"];
+                this.columnLocationName = base.Columns["LocationName"];
+                this.columnQty = base.Columns["Qty"];
+            }
+            private void InitClass() {
+                this.columnNumber = new global::System.Data.DataColumn("Number", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnNumber);
+                this.columnReceivingOrderNumber = new global::System.Data.DataColumn("ReceivingOrderNumber", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnReceivingOrderNumber);
+                this.columnBarCode = new global::System.Data.DataColumn("BarCode", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBarCode);
+                this.columnGoodsName = new global::System.Data.DataColumn("GoodsName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnGoodsName);
+                this.columnGoodsColorName = new global::System.Data.DataColumn("GoodsColorName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnGoodsColorName);
+                this.columnServiceTypeChildName = new global::System.Data.DataColumn("ServiceTypeChildName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnServiceTypeChildName);
+                this.columnLocationName = new global::System.Data.DataColumn("LocationName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLocationName);
+                this.columnQty = new global::System.Data.DataColumn("Qty", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnQty);
+            }
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new DeliverItemRow(builder); }
+            protected override global::System.Type GetRowType() { return typeof(DeliverItemRow); }
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) { return TypedSchema.GetTable(new DeliverOrderDataSet(), "DeliverItemDataTable", xs); }
+        }
+
         public partial class DeliverOrderRow : global::System.Data.DataRow {
             private DeliverOrderDataTable tableDeliverOrder;
             internal DeliverOrderRow(global::System.Data.DataRowBuilder rb) : base(rb) { this.tableDeliverOrder = ((DeliverOrderDataTable)(this.Table)); }
+        }
+
+        public partial class DeliverItemRow : global::System.Data.DataRow {
+            private DeliverItemDataTable tableDeliverItem;
+            internal DeliverItemRow(global::System.Data.DataRowBuilder rb) : base(rb) { this.tableDeliverItem = ((DeliverItemDataTable)(this.Table)); }
         }
     }
 }

@@ -62,6 +62,12 @@ namespace Welnelio.SyreRex.DataEntity {
         [global::System.Serializable()]
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class GoodsExchangeOrderDataTable : global::System.Data.TypedTableBase<GoodsExchangeOrderRow> {
+            private global::System.Data.DataColumn columnGoodsExchangeOrderNumber;
+            private global::System.Data.DataColumn columnCustomerName;
+            private global::System.Data.DataColumn columnCardNumber;
+            private global::System.Data.DataColumn columnCreatedDate;
+            private global::System.Data.DataColumn columnCreatedUserName;
+            private global::System.Data.DataColumn columnPoints;
             public GoodsExchangeOrderDataTable() {
                 this.TableName = "GoodsExchangeOrder";
                 this.BeginInit();
@@ -71,6 +77,12 @@ namespace Welnelio.SyreRex.DataEntity {
             protected GoodsExchangeOrderDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : base(info, context) {
                 this.InitVars();
             }
+            public global::System.Data.DataColumn GoodsExchangeOrderNumberColumn { get { return this.columnGoodsExchangeOrderNumber; } }
+            public global::System.Data.DataColumn CustomerNameColumn { get { return this.columnCustomerName; } }
+            public global::System.Data.DataColumn CardNumberColumn { get { return this.columnCardNumber; } }
+            public global::System.Data.DataColumn CreatedDateColumn { get { return this.columnCreatedDate; } }
+            public global::System.Data.DataColumn CreatedUserNameColumn { get { return this.columnCreatedUserName; } }
+            public global::System.Data.DataColumn PointsColumn { get { return this.columnPoints; } }
             [global::System.ComponentModel.Browsable(false)]
             public int Count { get { return this.Rows.Count; } }
             public GoodsExchangeOrderRow this[int index] { get { return ((GoodsExchangeOrderRow)(this.Rows[index])); } }
@@ -84,8 +96,26 @@ namespace Welnelio.SyreRex.DataEntity {
             }
             protected override global::System.Data.DataTable CreateInstance() { return new GoodsExchangeOrderDataTable(); }
             internal void InitVars() {
+                this.columnGoodsExchangeOrderNumber = base.Columns["GoodsExchangeOrderNumber"];
+                this.columnCustomerName = base.Columns["CustomerName"];
+                this.columnCardNumber = base.Columns["CardNumber"];
+                this.columnCreatedDate = base.Columns["CreatedDate"];
+                this.columnCreatedUserName = base.Columns["CreatedUserName"];
+                this.columnPoints = base.Columns["Points"];
             }
             private void InitClass() {
+                this.columnGoodsExchangeOrderNumber = new global::System.Data.DataColumn("GoodsExchangeOrderNumber", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnGoodsExchangeOrderNumber);
+                this.columnCustomerName = new global::System.Data.DataColumn("CustomerName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCustomerName);
+                this.columnCardNumber = new global::System.Data.DataColumn("CardNumber", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCardNumber);
+                this.columnCreatedDate = new global::System.Data.DataColumn("CreatedDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCreatedDate);
+                this.columnCreatedUserName = new global::System.Data.DataColumn("CreatedUserName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCreatedUserName);
+                this.columnPoints = new global::System.Data.DataColumn("Points", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPoints);
             }
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new GoodsExchangeOrderRow(builder); }
             protected override global::System.Type GetRowType() { return typeof(GoodsExchangeOrderRow); }
@@ -96,6 +126,9 @@ namespace Welnelio.SyreRex.DataEntity {
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class GoodsExchangeOrderDetailDataTable : global::System.Data.TypedTableBase<GoodsExchangeOrderDetailRow> {
             private global::System.Data.DataColumn columnNumber;
+            private global::System.Data.DataColumn columnGoodsName;
+            private global::System.Data.DataColumn columnQty;
+            private global::System.Data.DataColumn columnPoints;
             public GoodsExchangeOrderDetailDataTable() {
                 this.TableName = "GoodsExchangeOrderDetail";
                 this.BeginInit();
@@ -106,6 +139,9 @@ namespace Welnelio.SyreRex.DataEntity {
                 this.InitVars();
             }
             public global::System.Data.DataColumn NumberColumn { get { return this.columnNumber; } }
+            public global::System.Data.DataColumn GoodsNameColumn { get { return this.columnGoodsName; } }
+            public global::System.Data.DataColumn QtyColumn { get { return this.columnQty; } }
+            public global::System.Data.DataColumn PointsColumn { get { return this.columnPoints; } }
             [global::System.ComponentModel.Browsable(false)]
             public int Count { get { return this.Rows.Count; } }
             public GoodsExchangeOrderDetailRow this[int index] { get { return ((GoodsExchangeOrderDetailRow)(this.Rows[index])); } }
@@ -120,10 +156,19 @@ namespace Welnelio.SyreRex.DataEntity {
             protected override global::System.Data.DataTable CreateInstance() { return new GoodsExchangeOrderDetailDataTable(); }
             internal void InitVars() {
                 this.columnNumber = base.Columns["Number"];
+                this.columnGoodsName = base.Columns["GoodsName"];
+                this.columnQty = base.Columns["Qty"];
+                this.columnPoints = base.Columns["Points"];
             }
             private void InitClass() {
                 this.columnNumber = new global::System.Data.DataColumn("Number", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnNumber);
+                this.columnGoodsName = new global::System.Data.DataColumn("GoodsName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnGoodsName);
+                this.columnQty = new global::System.Data.DataColumn("Qty", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnQty);
+                this.columnPoints = new global::System.Data.DataColumn("Points", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPoints);
             }
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new GoodsExchangeOrderDetailRow(builder); }
             protected override global::System.Type GetRowType() { return typeof(GoodsExchangeOrderDetailRow); }

@@ -87,6 +87,10 @@ namespace Welnelio.SyreRex.DataEntity {
             private global::System.Data.DataColumn columnAmount_ZhiFuBao;
             private global::System.Data.DataColumn columnCustomerName;
             private global::System.Data.DataColumn columnReceivingOrderNumber;
+            private global::System.Data.DataColumn columnAmount_PresentedAmount;
+            private global::System.Data.DataColumn columnAmount_CustomerGroup;
+            private global::System.Data.DataColumn columnBranchName;
+            private global::System.Data.DataColumn columnPaymentDate;
             public PaymentDataTable() {
                 this.TableName = "Payment";
                 this.BeginInit();
@@ -121,6 +125,10 @@ namespace Welnelio.SyreRex.DataEntity {
             public global::System.Data.DataColumn Amount_ZhiFuBaoColumn { get { return this.columnAmount_ZhiFuBao; } }
             public global::System.Data.DataColumn CustomerNameColumn { get { return this.columnCustomerName; } }
             public global::System.Data.DataColumn ReceivingOrderNumberColumn { get { return this.columnReceivingOrderNumber; } }
+            public global::System.Data.DataColumn Amount_PresentedAmountColumn { get { return this.columnAmount_PresentedAmount; } }
+            public global::System.Data.DataColumn Amount_CustomerGroupColumn { get { return this.columnAmount_CustomerGroup; } }
+            public global::System.Data.DataColumn BranchNameColumn { get { return this.columnBranchName; } }
+            public global::System.Data.DataColumn PaymentDateColumn { get { return this.columnPaymentDate; } }
             [global::System.ComponentModel.Browsable(false)]
             public int Count { get { return this.Rows.Count; } }
             public PaymentRow this[int index] { get { return ((PaymentRow)(this.Rows[index])); } }
@@ -159,6 +167,10 @@ namespace Welnelio.SyreRex.DataEntity {
                 this.columnAmount_ZhiFuBao = base.Columns["Amount_ZhiFuBao"];
                 this.columnCustomerName = base.Columns["CustomerName"];
                 this.columnReceivingOrderNumber = base.Columns["ReceivingOrderNumber"];
+                this.columnAmount_PresentedAmount = base.Columns["Amount_PresentedAmount"];
+                this.columnAmount_CustomerGroup = base.Columns["Amount_CustomerGroup"];
+                this.columnBranchName = base.Columns["BranchName"];
+                this.columnPaymentDate = base.Columns["PaymentDate"];
             }
             private void InitClass() {
                 this.columnPayType = new global::System.Data.DataColumn("PayType", typeof(string), null, global::System.Data.MappingType.Element);
@@ -211,6 +223,14 @@ namespace Welnelio.SyreRex.DataEntity {
                 base.Columns.Add(this.columnCustomerName);
                 this.columnReceivingOrderNumber = new global::System.Data.DataColumn("ReceivingOrderNumber", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnReceivingOrderNumber);
+                this.columnAmount_PresentedAmount = new global::System.Data.DataColumn("Amount_PresentedAmount", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAmount_PresentedAmount);
+                this.columnAmount_CustomerGroup = new global::System.Data.DataColumn("Amount_CustomerGroup", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAmount_CustomerGroup);
+                this.columnBranchName = new global::System.Data.DataColumn("BranchName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBranchName);
+                this.columnPaymentDate = new global::System.Data.DataColumn("PaymentDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPaymentDate);
             }
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new PaymentRow(builder); }
             protected override global::System.Type GetRowType() { return typeof(PaymentRow); }
@@ -450,6 +470,34 @@ namespace Welnelio.SyreRex.DataEntity {
                 }
                 set { this[this.tablePayment.Amount_PointColumn] = value; }
             }
+            public decimal Amount_WeiXin {
+                get {
+                    try { return ((decimal)(this[this.tablePayment.Amount_WeiXinColumn])); }
+                    catch (global::System.InvalidCastException e) { throw new global::System.Data.StrongTypingException("The value for column \'Amount_WeiXin\' in table \'Payment\' is DBNull.", e); }
+                }
+                set { this[this.tablePayment.Amount_WeiXinColumn] = value; }
+            }
+            public decimal Amount_ZhiFuBao {
+                get {
+                    try { return ((decimal)(this[this.tablePayment.Amount_ZhiFuBaoColumn])); }
+                    catch (global::System.InvalidCastException e) { throw new global::System.Data.StrongTypingException("The value for column \'Amount_ZhiFuBao\' in table \'Payment\' is DBNull.", e); }
+                }
+                set { this[this.tablePayment.Amount_ZhiFuBaoColumn] = value; }
+            }
+            public string BranchName {
+                get {
+                    try { return ((string)(this[this.tablePayment.BranchNameColumn])); }
+                    catch (global::System.InvalidCastException e) { throw new global::System.Data.StrongTypingException("The value for column \'BranchName\' in table \'Payment\' is DBNull.", e); }
+                }
+                set { this[this.tablePayment.BranchNameColumn] = value; }
+            }
+            public global::System.DateTime PaymentDate {
+                get {
+                    try { return ((global::System.DateTime)(this[this.tablePayment.PaymentDateColumn])); }
+                    catch (global::System.InvalidCastException e) { throw new global::System.Data.StrongTypingException("The value for column \'PaymentDate\' in table \'Payment\' is DBNull.", e); }
+                }
+                set { this[this.tablePayment.PaymentDateColumn] = value; }
+            }
             public bool IsPayTypeNull() { return this.IsNull(this.tablePayment.PayTypeColumn); }
             public void SetPayTypeNull() { this[this.tablePayment.PayTypeColumn] = global::System.Convert.DBNull; }
             public bool IsAmountNull() { return this.IsNull(this.tablePayment.AmountColumn); }
@@ -492,6 +540,14 @@ namespace Welnelio.SyreRex.DataEntity {
             public void SetAmount_MolingNull() { this[this.tablePayment.Amount_MolingColumn] = global::System.Convert.DBNull; }
             public bool IsAmount_PointNull() { return this.IsNull(this.tablePayment.Amount_PointColumn); }
             public void SetAmount_PointNull() { this[this.tablePayment.Amount_PointColumn] = global::System.Convert.DBNull; }
+            public bool IsAmount_WeiXinNull() { return this.IsNull(this.tablePayment.Amount_WeiXinColumn); }
+            public void SetAmount_WeiXinNull() { this[this.tablePayment.Amount_WeiXinColumn] = global::System.Convert.DBNull; }
+            public bool IsAmount_ZhiFuBaoNull() { return this.IsNull(this.tablePayment.Amount_ZhiFuBaoColumn); }
+            public void SetAmount_ZhiFuBaoNull() { this[this.tablePayment.Amount_ZhiFuBaoColumn] = global::System.Convert.DBNull; }
+            public bool IsBranchNameNull() { return this.IsNull(this.tablePayment.BranchNameColumn); }
+            public void SetBranchNameNull() { this[this.tablePayment.BranchNameColumn] = global::System.Convert.DBNull; }
+            public bool IsPaymentDateNull() { return this.IsNull(this.tablePayment.PaymentDateColumn); }
+            public void SetPaymentDateNull() { this[this.tablePayment.PaymentDateColumn] = global::System.Convert.DBNull; }
         }
 
         public partial class SalesSummaryRow : global::System.Data.DataRow {

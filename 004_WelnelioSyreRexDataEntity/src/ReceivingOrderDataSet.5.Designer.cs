@@ -99,6 +99,11 @@ namespace Welnelio.SyreRex.DataEntity {
             base.Tables.Add(this.tableReceivingService);
             this.tableSalesRecordDetail = new SalesRecordDetailDataTable();
             base.Tables.Add(this.tableSalesRecordDetail);
+            this.tableReceivingOrder.Columns.Add(new global::System.Data.DataColumn("MobileHide", typeof(string), null, global::System.Data.MappingType.Element));
+            this.tableReceivingOrder.Columns.Add(new global::System.Data.DataColumn("DeliverAddress", typeof(string), null, global::System.Data.MappingType.Element));
+            this.tableReceivingItem.Columns.Add(new global::System.Data.DataColumn("PackageBalanceQty", typeof(decimal), null, global::System.Data.MappingType.Element));
+            this.tableReceivingItem.Columns.Add(new global::System.Data.DataColumn("SalesPackageBillID", typeof(global::System.Guid), null, global::System.Data.MappingType.Element));
+            this.tableReceivingItem.Columns.Add(new global::System.Data.DataColumn("WorkProcessName", typeof(string), null, global::System.Data.MappingType.Element));
             this.relationFK_ReceivingItem_ReceivingOrder = new global::System.Data.DataRelation("FK_ReceivingItem_ReceivingOrder", new global::System.Data.DataColumn[] {this.tableReceivingOrder.ReceivingOrderIDColumn}, new global::System.Data.DataColumn[] {this.tableReceivingItem.ReceivingOrderIDColumn}, false);
             this.Relations.Add(this.relationFK_ReceivingItem_ReceivingOrder);
             this.relationFK_ReceivingItem_ReceivingService = new global::System.Data.DataRelation("FK_ReceivingItem_ReceivingService", new global::System.Data.DataColumn[] {this.tableReceivingItem.ReceivingItemIDColumn}, new global::System.Data.DataColumn[] {this.tableReceivingService.ReceivingItemIDColumn}, false);

@@ -98,6 +98,7 @@ namespace Welnelio.SyreRex.DataEntity {
             private global::System.Data.DataColumn columnOriginalAmount;
             private global::System.Data.DataColumn columnPayAmount;
             private global::System.Data.DataColumn columnUnPayAmount;
+            private global::System.Data.DataColumn columnMobileHide;
             public SalesOrderDataTable() {
                 this.TableName = "SalesOrder";
                 this.BeginInit();
@@ -135,6 +136,7 @@ namespace Welnelio.SyreRex.DataEntity {
             public global::System.Data.DataColumn OriginalAmountColumn { get { return this.columnOriginalAmount; } }
             public global::System.Data.DataColumn PayAmountColumn { get { return this.columnPayAmount; } }
             public global::System.Data.DataColumn UnPayAmountColumn { get { return this.columnUnPayAmount; } }
+            public global::System.Data.DataColumn MobileHideColumn { get { return this.columnMobileHide; } }
             [global::System.ComponentModel.Browsable(false)]
             public int Count { get { return this.Rows.Count; } }
             public SalesOrderRow this[int index] { get { return ((SalesOrderRow)(this.Rows[index])); } }
@@ -176,6 +178,7 @@ namespace Welnelio.SyreRex.DataEntity {
                 this.columnOriginalAmount = base.Columns["OriginalAmount"];
                 this.columnPayAmount = base.Columns["PayAmount"];
                 this.columnUnPayAmount = base.Columns["UnPayAmount"];
+                this.columnMobileHide = base.Columns["MobileHide"];
             }
             private void InitClass() {
                 this.columnSalesOrderID = new global::System.Data.DataColumn("SalesOrderID", typeof(global::System.Guid), null, global::System.Data.MappingType.Element);
@@ -234,6 +237,8 @@ namespace Welnelio.SyreRex.DataEntity {
                 base.Columns.Add(this.columnPayAmount);
                 this.columnUnPayAmount = new global::System.Data.DataColumn("UnPayAmount", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnUnPayAmount);
+                this.columnMobileHide = new global::System.Data.DataColumn("MobileHide", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMobileHide);
             }
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new SalesOrderRow(builder); }
             protected override global::System.Type GetRowType() { return typeof(SalesOrderRow); }
@@ -320,6 +325,7 @@ namespace Welnelio.SyreRex.DataEntity {
             private global::System.Data.DataColumn columnSalesItemID;
             private global::System.Data.DataColumn columnUnitPrice;
             private global::System.Data.DataColumn columnLineTotal;
+            private global::System.Data.DataColumn columnSerialNumber;
             public SalesItemDataTable() {
                 this.TableName = "SalesItem";
                 this.BeginInit();
@@ -343,6 +349,7 @@ namespace Welnelio.SyreRex.DataEntity {
             public global::System.Data.DataColumn SalesItemIDColumn { get { return this.columnSalesItemID; } }
             public global::System.Data.DataColumn UnitPriceColumn { get { return this.columnUnitPrice; } }
             public global::System.Data.DataColumn LineTotalColumn { get { return this.columnLineTotal; } }
+            public global::System.Data.DataColumn SerialNumberColumn { get { return this.columnSerialNumber; } }
             [global::System.ComponentModel.Browsable(false)]
             public int Count { get { return this.Rows.Count; } }
             public SalesItemRow this[int index] { get { return ((SalesItemRow)(this.Rows[index])); } }
@@ -370,6 +377,7 @@ namespace Welnelio.SyreRex.DataEntity {
                 this.columnSalesItemID = base.Columns["SalesItemID"];
                 this.columnUnitPrice = base.Columns["UnitPrice"];
                 this.columnLineTotal = base.Columns["LineTotal"];
+                this.columnSerialNumber = base.Columns["SerialNumber"];
             }
             private void InitClass() {
                 this.columnDiscount = new global::System.Data.DataColumn("Discount", typeof(decimal), null, global::System.Data.MappingType.Element);
@@ -400,6 +408,8 @@ namespace Welnelio.SyreRex.DataEntity {
                 base.Columns.Add(this.columnUnitPrice);
                 this.columnLineTotal = new global::System.Data.DataColumn("LineTotal", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLineTotal);
+                this.columnSerialNumber = new global::System.Data.DataColumn("SerialNumber", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSerialNumber);
             }
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new SalesItemRow(builder); }
             protected override global::System.Type GetRowType() { return typeof(SalesItemRow); }

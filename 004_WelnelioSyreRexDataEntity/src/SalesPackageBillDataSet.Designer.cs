@@ -86,6 +86,7 @@ namespace Welnelio.SyreRex.DataEntity {
             private global::System.Data.DataColumn columnPresentedAmount;
             private global::System.Data.DataColumn columnCreatedUserName;
             private global::System.Data.DataColumn columnCreatedDate;
+            private global::System.Data.DataColumn columnMobile;
             public SalesPackageBillDataTable() {
                 this.TableName = "SalesPackageBill";
                 this.BeginInit();
@@ -111,6 +112,7 @@ namespace Welnelio.SyreRex.DataEntity {
             public global::System.Data.DataColumn PresentedAmountColumn { get { return this.columnPresentedAmount; } }
             public global::System.Data.DataColumn CreatedUserNameColumn { get { return this.columnCreatedUserName; } }
             public global::System.Data.DataColumn CreatedDateColumn { get { return this.columnCreatedDate; } }
+            public global::System.Data.DataColumn MobileColumn { get { return this.columnMobile; } }
             [global::System.ComponentModel.Browsable(false)]
             public int Count { get { return this.Rows.Count; } }
             public SalesPackageBillRow this[int index] { get { return ((SalesPackageBillRow)(this.Rows[index])); } }
@@ -140,6 +142,7 @@ namespace Welnelio.SyreRex.DataEntity {
                 this.columnPresentedAmount = base.Columns["PresentedAmount"];
                 this.columnCreatedUserName = base.Columns["CreatedUserName"];
                 this.columnCreatedDate = base.Columns["CreatedDate"];
+                this.columnMobile = base.Columns["Mobile"];
             }
             private void InitClass() {
                 this.columnIsFlag = new global::System.Data.DataColumn("IsFlag", typeof(int), null, global::System.Data.MappingType.Element);
@@ -174,6 +177,8 @@ namespace Welnelio.SyreRex.DataEntity {
                 base.Columns.Add(this.columnCreatedUserName);
                 this.columnCreatedDate = new global::System.Data.DataColumn("CreatedDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCreatedDate);
+                this.columnMobile = new global::System.Data.DataColumn("Mobile", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMobile);
             }
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new SalesPackageBillRow(builder); }
             protected override global::System.Type GetRowType() { return typeof(SalesPackageBillRow); }

@@ -71,6 +71,13 @@ namespace Welnelio.SyreRex.DataEntity {
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class StatusOrderDetailDataTable : global::System.Data.TypedTableBase<StatusOrderDetailRow> {
             private global::System.Data.DataColumn columnNumber;
+            private global::System.Data.DataColumn columnBranchName;
+            private global::System.Data.DataColumn columnReceivingOrderNumber;
+            private global::System.Data.DataColumn columnBarCode;
+            private global::System.Data.DataColumn columnGoodsName;
+            private global::System.Data.DataColumn columnServiceTypeChildName;
+            private global::System.Data.DataColumn columnCustomerName;
+            private global::System.Data.DataColumn columnQty;
             public StatusOrderDetailDataTable() {
                 this.TableName = "StatusOrderDetail";
                 this.BeginInit();
@@ -81,6 +88,13 @@ namespace Welnelio.SyreRex.DataEntity {
                 this.InitVars();
             }
             public global::System.Data.DataColumn NumberColumn { get { return this.columnNumber; } }
+            public global::System.Data.DataColumn BranchNameColumn { get { return this.columnBranchName; } }
+            public global::System.Data.DataColumn ReceivingOrderNumberColumn { get { return this.columnReceivingOrderNumber; } }
+            public global::System.Data.DataColumn BarCodeColumn { get { return this.columnBarCode; } }
+            public global::System.Data.DataColumn GoodsNameColumn { get { return this.columnGoodsName; } }
+            public global::System.Data.DataColumn ServiceTypeChildNameColumn { get { return this.columnServiceTypeChildName; } }
+            public global::System.Data.DataColumn CustomerNameColumn { get { return this.columnCustomerName; } }
+            public global::System.Data.DataColumn QtyColumn { get { return this.columnQty; } }
             [global::System.ComponentModel.Browsable(false)]
             public int Count { get { return this.Rows.Count; } }
             public StatusOrderDetailRow this[int index] { get { return ((StatusOrderDetailRow)(this.Rows[index])); } }
@@ -95,10 +109,31 @@ namespace Welnelio.SyreRex.DataEntity {
             protected override global::System.Data.DataTable CreateInstance() { return new StatusOrderDetailDataTable(); }
             internal void InitVars() {
                 this.columnNumber = base.Columns["Number"];
+                this.columnBranchName = base.Columns["BranchName"];
+                this.columnReceivingOrderNumber = base.Columns["ReceivingOrderNumber"];
+                this.columnBarCode = base.Columns["BarCode"];
+                this.columnGoodsName = base.Columns["GoodsName"];
+                this.columnServiceTypeChildName = base.Columns["ServiceTypeChildName"];
+                this.columnCustomerName = base.Columns["CustomerName"];
+                this.columnQty = base.Columns["Qty"];
             }
             private void InitClass() {
                 this.columnNumber = new global::System.Data.DataColumn("Number", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnNumber);
+                this.columnBranchName = new global::System.Data.DataColumn("BranchName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBranchName);
+                this.columnReceivingOrderNumber = new global::System.Data.DataColumn("ReceivingOrderNumber", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnReceivingOrderNumber);
+                this.columnBarCode = new global::System.Data.DataColumn("BarCode", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBarCode);
+                this.columnGoodsName = new global::System.Data.DataColumn("GoodsName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnGoodsName);
+                this.columnServiceTypeChildName = new global::System.Data.DataColumn("ServiceTypeChildName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnServiceTypeChildName);
+                this.columnCustomerName = new global::System.Data.DataColumn("CustomerName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCustomerName);
+                this.columnQty = new global::System.Data.DataColumn("Qty", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnQty);
             }
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new StatusOrderDetailRow(builder); }
             protected override global::System.Type GetRowType() { return typeof(StatusOrderDetailRow); }
@@ -108,6 +143,10 @@ namespace Welnelio.SyreRex.DataEntity {
         [global::System.Serializable()]
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class StatusOrderDataTable : global::System.Data.TypedTableBase<StatusOrderRow> {
+            private global::System.Data.DataColumn columnStatusOrderNumber;
+            private global::System.Data.DataColumn columnStatusTypeText;
+            private global::System.Data.DataColumn columnCreatedDate;
+            private global::System.Data.DataColumn columnCreatedUserName;
             public StatusOrderDataTable() {
                 this.TableName = "StatusOrder";
                 this.BeginInit();
@@ -117,6 +156,10 @@ namespace Welnelio.SyreRex.DataEntity {
             protected StatusOrderDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : base(info, context) {
                 this.InitVars();
             }
+            public global::System.Data.DataColumn StatusOrderNumberColumn { get { return this.columnStatusOrderNumber; } }
+            public global::System.Data.DataColumn StatusTypeTextColumn { get { return this.columnStatusTypeText; } }
+            public global::System.Data.DataColumn CreatedDateColumn { get { return this.columnCreatedDate; } }
+            public global::System.Data.DataColumn CreatedUserNameColumn { get { return this.columnCreatedUserName; } }
             [global::System.ComponentModel.Browsable(false)]
             public int Count { get { return this.Rows.Count; } }
             public StatusOrderRow this[int index] { get { return ((StatusOrderRow)(this.Rows[index])); } }
@@ -130,8 +173,20 @@ namespace Welnelio.SyreRex.DataEntity {
             }
             protected override global::System.Data.DataTable CreateInstance() { return new StatusOrderDataTable(); }
             internal void InitVars() {
+                this.columnStatusOrderNumber = base.Columns["StatusOrderNumber"];
+                this.columnStatusTypeText = base.Columns["StatusTypeText"];
+                this.columnCreatedDate = base.Columns["CreatedDate"];
+                this.columnCreatedUserName = base.Columns["CreatedUserName"];
             }
             private void InitClass() {
+                this.columnStatusOrderNumber = new global::System.Data.DataColumn("StatusOrderNumber", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStatusOrderNumber);
+                this.columnStatusTypeText = new global::System.Data.DataColumn("StatusTypeText", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStatusTypeText);
+                this.columnCreatedDate = new global::System.Data.DataColumn("CreatedDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCreatedDate);
+                this.columnCreatedUserName = new global::System.Data.DataColumn("CreatedUserName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCreatedUserName);
             }
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new StatusOrderRow(builder); }
             protected override global::System.Type GetRowType() { return typeof(StatusOrderRow); }

@@ -334,6 +334,7 @@ namespace Welnelio.Torrarix.DataEntity {
                 this.columnAmount = new DataColumn("Amount", typeof(decimal), null, MappingType.Element);
                 base.Columns.Add(this.columnAmount);
                 base.Columns.Add(new DataColumn("ExtraChargeCategoryID", typeof(int), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("ExtraChargeCategoryName", typeof(string), null, MappingType.Element));
                 this.columnIncomeOrderDetailID = new DataColumn("IncomeOrderDetailID", typeof(int), null, MappingType.Element);
                 base.Columns.Add(this.columnIncomeOrderDetailID);
                 this.columnIncomeOrderID = new DataColumn("IncomeOrderID", typeof(int), null, MappingType.Element);

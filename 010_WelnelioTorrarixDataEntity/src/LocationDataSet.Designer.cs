@@ -72,6 +72,7 @@ namespace Welnelio.Torrarix.DataEntity {
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class LocationDataTable : TypedTableBase<LocationRow> {
             private DataColumn columnLocationID;
+            private DataColumn columnLocationName;
             private DataColumn columnParentID;
             public LocationDataTable() {
                 this.TableName = "Location";
@@ -83,6 +84,7 @@ namespace Welnelio.Torrarix.DataEntity {
                 this.InitVars();
             }
             public DataColumn LocationIDColumn { get { return this.columnLocationID; } }
+            public DataColumn LocationNameColumn { get { return this.columnLocationName; } }
             public DataColumn ParentIDColumn { get { return this.columnParentID; } }
             [global::System.ComponentModel.Browsable(false)]
             public int Count { get { return this.Rows.Count; } }
@@ -97,12 +99,14 @@ namespace Welnelio.Torrarix.DataEntity {
             protected override DataTable CreateInstance() { return new LocationDataTable(); }
             internal void InitVars() {
                 this.columnLocationID = base.Columns["LocationID"];
+                this.columnLocationName = base.Columns["LocationName"];
                 this.columnParentID = base.Columns["ParentID"];
             }
             private void InitClass() {
                 this.columnLocationID = new DataColumn("LocationID", typeof(int), null, MappingType.Element);
                 base.Columns.Add(this.columnLocationID);
-                base.Columns.Add(new DataColumn("LocationName", typeof(string), null, MappingType.Element));
+                this.columnLocationName = new DataColumn("LocationName", typeof(string), null, MappingType.Element);
+                base.Columns.Add(this.columnLocationName);
                 this.columnParentID = new DataColumn("ParentID", typeof(int), null, MappingType.Element);
                 base.Columns.Add(this.columnParentID);
                 this.Constraints.Add(new UniqueConstraint("Constraint1", new DataColumn[] {this.columnLocationID}, true));
@@ -124,6 +128,14 @@ namespace Welnelio.Torrarix.DataEntity {
         public partial class LocationRow : DataRow {
             private LocationDataTable tableLocation;
             internal LocationRow(DataRowBuilder rb) : base(rb) { this.tableLocation = ((LocationDataTable)(this.Table)); }
+            public int LocationID {
+                get { return ((int)(this[this.tableLocation.LocationIDColumn])); }
+                set { this[this.tableLocation.LocationIDColumn] = value; }
+            }
+            public string LocationName {
+                get { try { return ((string)(this[this.tableLocation.LocationNameColumn])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'LocationName\' in table \'Location\' is DBNull.", e); } }
+                set { this[this.tableLocation.LocationNameColumn] = value; }
+            }
             public int ParentID {
                 get { try { return ((int)(this[this.tableLocation.ParentIDColumn])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'ParentID\' in table \'Location\' is DBNull.", e); } }
                 set { this[this.tableLocation.ParentIDColumn] = value; }

@@ -219,6 +219,7 @@ namespace Welnelio.Torrarix.DataEntity {
                 base.Columns.Add(this.columnPurchaseOrderNumber);
                 this.columnSupplierContactName = new DataColumn("SupplierContactName", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnSupplierContactName);
+                base.Columns.Add(new DataColumn("SupplierName", typeof(string), null, MappingType.Element));
                 this.Constraints.Add(new UniqueConstraint("Constraint1", new DataColumn[] {this.columnPurchaseDepositID}, true));
                 this.columnPurchaseDepositID.AllowDBNull = false;
                 this.columnPurchaseDepositID.Unique = true;

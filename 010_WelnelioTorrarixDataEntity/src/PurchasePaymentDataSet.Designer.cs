@@ -207,6 +207,7 @@ namespace Welnelio.Torrarix.DataEntity {
                 base.Columns.Add(this.columnSubTotal);
                 this.columnSupplierID = new DataColumn("SupplierID", typeof(int), null, MappingType.Element);
                 base.Columns.Add(this.columnSupplierID);
+                base.Columns.Add(new DataColumn("SupplierName", typeof(string), null, MappingType.Element));
                 this.Constraints.Add(new UniqueConstraint("Constraint1", new DataColumn[] {this.columnPurchasePaymentID}, true));
                 this.columnPurchasePaymentID.AllowDBNull = false;
                 this.columnPurchasePaymentID.Unique = true;

@@ -204,6 +204,7 @@ namespace Welnelio.Torrarix.DataEntity {
                 base.Columns.Add(this.columnCustomerContactID);
                 this.columnCustomerID = new DataColumn("CustomerID", typeof(int), null, MappingType.Element);
                 base.Columns.Add(this.columnCustomerID);
+                base.Columns.Add(new DataColumn("CustomerName", typeof(string), null, MappingType.Element));
                 this.columnDeposit = new DataColumn("Deposit", typeof(decimal), null, MappingType.Element);
                 base.Columns.Add(this.columnDeposit);
                 this.columnDepositRate = new DataColumn("DepositRate", typeof(decimal), null, MappingType.Element);

@@ -73,6 +73,7 @@ namespace Welnelio.Torrarix.DataEntity {
         public partial class RegionDataTable : TypedTableBase<RegionRow> {
             private DataColumn columnParentID;
             private DataColumn columnRegionID;
+            private DataColumn columnRegionName;
             public RegionDataTable() {
                 this.TableName = "Region";
                 this.BeginInit();
@@ -84,6 +85,7 @@ namespace Welnelio.Torrarix.DataEntity {
             }
             public DataColumn ParentIDColumn { get { return this.columnParentID; } }
             public DataColumn RegionIDColumn { get { return this.columnRegionID; } }
+            public DataColumn RegionNameColumn { get { return this.columnRegionName; } }
             [global::System.ComponentModel.Browsable(false)]
             public int Count { get { return this.Rows.Count; } }
             public RegionRow this[int index] { get { return ((RegionRow)(this.Rows[index])); } }
@@ -98,13 +100,15 @@ namespace Welnelio.Torrarix.DataEntity {
             internal void InitVars() {
                 this.columnParentID = base.Columns["ParentID"];
                 this.columnRegionID = base.Columns["RegionID"];
+                this.columnRegionName = base.Columns["RegionName"];
             }
             private void InitClass() {
                 this.columnParentID = new DataColumn("ParentID", typeof(int), null, MappingType.Element);
                 base.Columns.Add(this.columnParentID);
                 this.columnRegionID = new DataColumn("RegionID", typeof(int), null, MappingType.Element);
                 base.Columns.Add(this.columnRegionID);
-                base.Columns.Add(new DataColumn("RegionName", typeof(string), null, MappingType.Element));
+                this.columnRegionName = new DataColumn("RegionName", typeof(string), null, MappingType.Element);
+                base.Columns.Add(this.columnRegionName);
                 this.Constraints.Add(new UniqueConstraint("Constraint1", new DataColumn[] {this.columnRegionID}, true));
                 this.columnRegionID.AllowDBNull = false;
                 this.columnRegionID.Unique = true;
@@ -127,6 +131,14 @@ namespace Welnelio.Torrarix.DataEntity {
             public int ParentID {
                 get { try { return ((int)(this[this.tableRegion.ParentIDColumn])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'ParentID\' in table \'Region\' is DBNull.", e); } }
                 set { this[this.tableRegion.ParentIDColumn] = value; }
+            }
+            public int RegionID {
+                get { return ((int)(this[this.tableRegion.RegionIDColumn])); }
+                set { this[this.tableRegion.RegionIDColumn] = value; }
+            }
+            public string RegionName {
+                get { try { return ((string)(this[this.tableRegion.RegionNameColumn])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'RegionName\' in table \'Region\' is DBNull.", e); } }
+                set { this[this.tableRegion.RegionNameColumn] = value; }
             }
         }
 

@@ -97,9 +97,21 @@ namespace Welnelio.Torrarix.DataEntity {
                 this.columnSalesDeliveryDetailID = base.Columns["SalesDeliveryDetailID"];
             }
             private void InitClass() {
+                base.Columns.Add(new DataColumn("ColorName", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("CustomerName", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("DyeLotNo", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("GoodsName", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("GoodsNumber", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("LineTotal", typeof(decimal), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("OrderDate", typeof(DateTime), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("OrderTypeName", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("Qty", typeof(decimal), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("RollQty", typeof(decimal), null, MappingType.Element));
                 this.columnSalesDeliveryDetailID = new DataColumn("SalesDeliveryDetailID", typeof(int), null, MappingType.Element);
                 base.Columns.Add(this.columnSalesDeliveryDetailID);
+                base.Columns.Add(new DataColumn("SalesDeliveryNumber", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("UnitName", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("UnitPrice", typeof(decimal), null, MappingType.Element));
                 this.Constraints.Add(new UniqueConstraint("Constraint1", new DataColumn[] {this.columnSalesDeliveryDetailID}, true));
                 this.columnSalesDeliveryDetailID.AllowDBNull = false;
                 this.columnSalesDeliveryDetailID.Unique = true;

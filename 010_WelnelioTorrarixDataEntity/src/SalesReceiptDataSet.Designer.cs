@@ -183,6 +183,7 @@ namespace Welnelio.Torrarix.DataEntity {
                 base.Columns.Add(this.columnCreatedUserName);
                 this.columnCustomerID = new DataColumn("CustomerID", typeof(int), null, MappingType.Element);
                 base.Columns.Add(this.columnCustomerID);
+                base.Columns.Add(new DataColumn("CustomerName", typeof(string), null, MappingType.Element));
                 this.columnDeductDeposit = new DataColumn("DeductDeposit", typeof(decimal), null, MappingType.Element);
                 base.Columns.Add(this.columnDeductDeposit);
                 this.columnIsApproved = new DataColumn("IsApproved", typeof(bool), null, MappingType.Element);

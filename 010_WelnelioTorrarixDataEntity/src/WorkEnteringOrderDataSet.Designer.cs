@@ -124,8 +124,11 @@ namespace Welnelio.Torrarix.DataEntity {
                 this.columnWorkEnteringOrderID = base.Columns["WorkEnteringOrderID"];
             }
             private void InitClass() {
+                base.Columns.Add(new DataColumn("ExtraChargeCategoryID", typeof(int), null, MappingType.Element));
                 this.columnExtraChargeID = new DataColumn("ExtraChargeID", typeof(int), null, MappingType.Element);
                 base.Columns.Add(this.columnExtraChargeID);
+                base.Columns.Add(new DataColumn("Remark", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("Value", typeof(decimal), null, MappingType.Element));
                 this.columnWorkEnteringOrderID = new DataColumn("WorkEnteringOrderID", typeof(int), null, MappingType.Element);
                 base.Columns.Add(this.columnWorkEnteringOrderID);
                 this.Constraints.Add(new UniqueConstraint("Constraint1", new DataColumn[] {this.columnExtraChargeID}, true));
@@ -156,6 +159,7 @@ namespace Welnelio.Torrarix.DataEntity {
             private DataColumn columnIsApproved;
             private DataColumn columnManufacturerID;
             private DataColumn columnWorkEnteringOrderID;
+            private DataColumn columnWorkEnteringOrderNumber;
             public WorkEnteringOrderDataTable() {
                 this.TableName = "WorkEnteringOrder";
                 this.BeginInit();
@@ -168,6 +172,7 @@ namespace Welnelio.Torrarix.DataEntity {
             public DataColumn IsApprovedColumn { get { return this.columnIsApproved; } }
             public DataColumn ManufacturerIDColumn { get { return this.columnManufacturerID; } }
             public DataColumn WorkEnteringOrderIDColumn { get { return this.columnWorkEnteringOrderID; } }
+            public DataColumn WorkEnteringOrderNumberColumn { get { return this.columnWorkEnteringOrderNumber; } }
             [global::System.ComponentModel.Browsable(false)]
             public int Count { get { return this.Rows.Count; } }
             public WorkEnteringOrderRow this[int index] { get { return ((WorkEnteringOrderRow)(this.Rows[index])); } }
@@ -183,24 +188,33 @@ namespace Welnelio.Torrarix.DataEntity {
                 this.columnIsApproved = base.Columns["IsApproved"];
                 this.columnManufacturerID = base.Columns["ManufacturerID"];
                 this.columnWorkEnteringOrderID = base.Columns["WorkEnteringOrderID"];
+                this.columnWorkEnteringOrderNumber = base.Columns["WorkEnteringOrderNumber"];
             }
             private void InitClass() {
                 base.Columns.Add(new DataColumn("ApprovedDate", typeof(DateTime), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("ApprovedUserID", typeof(int), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("ApprovedUserName", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("BranchID", typeof(int), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("CreatedDate", typeof(DateTime), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("CreatedUserID", typeof(int), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("CreatedUserName", typeof(string), null, MappingType.Element));
                 this.columnIsApproved = new DataColumn("IsApproved", typeof(bool), null, MappingType.Element);
                 base.Columns.Add(this.columnIsApproved);
                 this.columnManufacturerID = new DataColumn("ManufacturerID", typeof(int), null, MappingType.Element);
                 base.Columns.Add(this.columnManufacturerID);
+                base.Columns.Add(new DataColumn("ManufacturerName", typeof(string), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("ModifiedDate", typeof(DateTime), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("ModifiedUserID", typeof(int), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("ModifiedUserName", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("OperatorUserID", typeof(int), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("OrderDate", typeof(DateTime), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("OrderType", typeof(string), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("Remark", typeof(string), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("SubTotal", typeof(decimal), null, MappingType.Element));
                 this.columnWorkEnteringOrderID = new DataColumn("WorkEnteringOrderID", typeof(int), null, MappingType.Element);
                 base.Columns.Add(this.columnWorkEnteringOrderID);
-                base.Columns.Add(new DataColumn("WorkEnteringOrderNumber", typeof(string), null, MappingType.Element));
+                this.columnWorkEnteringOrderNumber = new DataColumn("WorkEnteringOrderNumber", typeof(string), null, MappingType.Element);
+                base.Columns.Add(this.columnWorkEnteringOrderNumber);
                 base.Columns.Add(new DataColumn("WorkOrderNumber", typeof(string), null, MappingType.Element));
                 this.Constraints.Add(new UniqueConstraint("Constraint1", new DataColumn[] {this.columnWorkEnteringOrderID}, true));
                 this.columnWorkEnteringOrderID.AllowDBNull = false;
@@ -227,6 +241,14 @@ namespace Welnelio.Torrarix.DataEntity {
             }
             public bool IsManufacturerIDNull() { return this.IsNull(this.tableWorkEnteringOrder.ManufacturerIDColumn); }
             public void SetManufacturerIDNull() { this[this.tableWorkEnteringOrder.ManufacturerIDColumn] = Convert.DBNull; }
+            public int WorkEnteringOrderID {
+                get { return ((int)(this[this.tableWorkEnteringOrder.WorkEnteringOrderIDColumn])); }
+                set { this[this.tableWorkEnteringOrder.WorkEnteringOrderIDColumn] = value; }
+            }
+            public string WorkEnteringOrderNumber {
+                get { try { return ((string)(this[this.tableWorkEnteringOrder.WorkEnteringOrderNumberColumn])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'WorkEnteringOrderNumber\' in table \'WorkEnteringOrder\' is DBNull.", e); } }
+                set { this[this.tableWorkEnteringOrder.WorkEnteringOrderNumberColumn] = value; }
+            }
         }
 
         [global::System.Serializable()]
@@ -297,26 +319,33 @@ namespace Welnelio.Torrarix.DataEntity {
             private void InitClass() {
                 this.columnColorID = new DataColumn("ColorID", typeof(int), null, MappingType.Element);
                 base.Columns.Add(this.columnColorID);
+                base.Columns.Add(new DataColumn("DyeLotNO", typeof(string), null, MappingType.Element));
                 this.columnGoodsID = new DataColumn("GoodsID", typeof(int), null, MappingType.Element);
                 base.Columns.Add(this.columnGoodsID);
                 this.columnGoodsName = new DataColumn("GoodsName", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnGoodsName);
+                base.Columns.Add(new DataColumn("GoodsSpec", typeof(string), null, MappingType.Element));
                 this.columnIsByLength = new DataColumn("IsByLength", typeof(bool), null, MappingType.Element);
                 base.Columns.Add(this.columnIsByLength);
                 this.columnIsByWeight = new DataColumn("IsByWeight", typeof(bool), null, MappingType.Element);
                 base.Columns.Add(this.columnIsByWeight);
                 this.columnLength = new DataColumn("Length", typeof(decimal), null, MappingType.Element);
                 base.Columns.Add(this.columnLength);
+                base.Columns.Add(new DataColumn("LengthUnitName", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("LocalLength", typeof(decimal), null, MappingType.Element));
                 this.columnLocationID = new DataColumn("LocationID", typeof(int), null, MappingType.Element);
                 base.Columns.Add(this.columnLocationID);
                 this.columnLocationName = new DataColumn("LocationName", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnLocationName);
                 this.columnQty = new DataColumn("Qty", typeof(decimal), null, MappingType.Element);
                 base.Columns.Add(this.columnQty);
+                base.Columns.Add(new DataColumn("Requirement", typeof(string), null, MappingType.Element));
                 this.columnRollQty = new DataColumn("RollQty", typeof(decimal), null, MappingType.Element);
                 base.Columns.Add(this.columnRollQty);
+                base.Columns.Add(new DataColumn("RollUnitName", typeof(string), null, MappingType.Element));
                 this.columnWeight = new DataColumn("Weight", typeof(decimal), null, MappingType.Element);
                 base.Columns.Add(this.columnWeight);
+                base.Columns.Add(new DataColumn("WeightUnitName", typeof(string), null, MappingType.Element));
                 this.columnWorkEnteringOrderDetailID = new DataColumn("WorkEnteringOrderDetailID", typeof(int), null, MappingType.Element);
                 base.Columns.Add(this.columnWorkEnteringOrderDetailID);
                 this.columnWorkEnteringOrderID = new DataColumn("WorkEnteringOrderID", typeof(int), null, MappingType.Element);

@@ -184,6 +184,7 @@ namespace Welnelio.Torrarix.DataEntity {
                 base.Columns.Add(this.columnIsApproved);
                 this.columnManufacturerID = new DataColumn("ManufacturerID", typeof(int), null, MappingType.Element);
                 base.Columns.Add(this.columnManufacturerID);
+                base.Columns.Add(new DataColumn("ManufacturerName", typeof(string), null, MappingType.Element));
                 this.columnModifiedDate = new DataColumn("ModifiedDate", typeof(DateTime), null, MappingType.Element);
                 base.Columns.Add(this.columnModifiedDate);
                 this.columnModifiedUserID = new DataColumn("ModifiedUserID", typeof(int), null, MappingType.Element);

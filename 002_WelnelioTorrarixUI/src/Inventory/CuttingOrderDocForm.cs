@@ -151,7 +151,7 @@ namespace Welnelio.Torrarix.UI.Inventory
         {
             _DocEditMode = docEditMode;
 
-            if (_DocEditMode == DocEditMode.New)
+            if (_DocEditMode == DocEditMode.New || _DocEditMode == DocEditMode.Create)
             {
                 _CuttingOrderMode.NewCuttingOrderDataSet();
             }

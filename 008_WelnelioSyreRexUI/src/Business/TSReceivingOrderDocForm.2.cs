@@ -447,7 +447,6 @@ namespace Welnelio.SyreRex.UI.Business
             {
                 business = svc.GetBranchByBranchID( Context.BranchID );
             }
-            // With no label printer configured for the branch, an empty printer name is passed on.
             string branchPrinter = business.Branch[ 0 ].IsLabelPrinterNameNull() ? "" : business.Branch[ 0 ].LabelPrinterName;
             var bizRpt = new BusinessReportPrint();
             foreach ( ReceivingOrderDataSet.ReceivingItemRow Item in this._ReceivingOrderMode.ReceivingOrderDS.ReceivingItem )
@@ -475,11 +474,11 @@ namespace Welnelio.SyreRex.UI.Business
                     //打印票签
                     if ( Properties.Settings.Default.Barcode2 )
                     {
-                        bizRpt.PrintBarCode2( dataSource, newitem, true, branchPrinter );
+                        bizRpt.PrintBarCode2( dataSource, newitem, true );
                     }
                     else
                     {
-                        bizRpt.PrintBarCode( dataSource, newitem, true, branchPrinter );
+                        bizRpt.PrintBarCode( dataSource, newitem, true );
                     }
                 }
             }
@@ -705,7 +704,6 @@ namespace Welnelio.SyreRex.UI.Business
             {
                 branch = svc.GetBranchByBranchID( Context.BranchID );
             }
-            // With no ticket printer configured, an empty printer name is passed on.
             string branchPrinter = branch.Branch[ 0 ].IsTicketPrinterNameNull() ? "" : branch.Branch[ 0 ].TicketPrinterName;
             var ds = this._ReceivingOrderMode.ReceivingOrderDS;
 
@@ -727,7 +725,7 @@ namespace Welnelio.SyreRex.UI.Business
             // points from this order.
             decimal point = _ReceivingOrderMode.GetSumPoints( _ReceivingOrderMode.HeaderRow.CustomerID );
             var bizRpt = new BusinessReportPrint();
-            bizRpt.PrintRecevingItemReciectReport( ds, dt, true, point, "", branchPrinter,
+            bizRpt.PrintRecevingItemReciectReport( ds, dt, true, point, "",
                ds.ReceivingOrder[0].ReceivedDate,
                phone );
         }
@@ -764,8 +762,6 @@ namespace Welnelio.SyreRex.UI.Business
             {
                 business = svc.GetBranchByBranchID( Context.BranchID );
             }
-            // The service card prints on the branch's service printer, or an empty name when none
-            // is configured.
             string branchPrinter = business.Branch[ 0 ].IsServicePrinterNameNull() ? "" : business.Branch[ 0 ].ServicePrinterName;
 
             #region 提取未付款金额
@@ -818,7 +814,7 @@ namespace Welnelio.SyreRex.UI.Business
 
             var bizRpt = new BusinessReportPrint();
             // The payment rows read here are passed to the report together with the amounts.
-            bizRpt.PrintReceivingServiceOrderReport( _ReceivingOrderMode.ReceivingOrderDS, pt, true, branchPrinter, paidAmont, unPaidAmont, BalanceAmont, SubTotal );
+            bizRpt.PrintReceivingServiceOrderReport( _ReceivingOrderMode.ReceivingOrderDS, pt, true, paidAmont, unPaidAmont, BalanceAmont, 0m, SubTotal );
 
             Cursor.Current = Cursors.Default;
         }

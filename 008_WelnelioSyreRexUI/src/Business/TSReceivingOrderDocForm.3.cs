@@ -94,15 +94,14 @@ namespace Welnelio.SyreRex.UI.Business
                 {
                     branchDs = branchWS.GetBranchByBranchID(Context.BranchID);
                 }
-                // Branch[0] requires the branch lookup to return a row. If the branch has no
-                // service printer set, an empty name is passed on.
+                // Branch[0] requires the branch lookup to return a row.
                 string servicePrinterName = "";
                 if (!branchDs.Branch[0].IsServicePrinterNameNull())
                 {
                     servicePrinterName = branchDs.Branch[0].ServicePrinterName;
                 }
                 BusinessReportPrint businessReportPrint = new BusinessReportPrint();
-                businessReportPrint.PrintReceivingProcedureOrderXtraReport(_ReceivingOrderMode.ReceivingOrderDS, receivingItemRow, picData, picData2, picData3, true, servicePrinterName);
+                businessReportPrint.PrintReceivingProcedureOrderXtraReport(_ReceivingOrderMode.ReceivingOrderDS, receivingItemRow, picData, picData2, picData3);
             }
 
             Cursor.Current = Cursors.Default;
@@ -144,7 +143,7 @@ namespace Welnelio.SyreRex.UI.Business
                 //退款方式
                 string type = _ReceivingOrderMode.HeaderRow.IsReimburseTypeNull() ? "Cash" : _ReceivingOrderMode.HeaderRow.ReimburseType;
 
-                businessReportPrint.PrintReimburseRecieptReport(cardNumber, recevingOrderNum, customerName, amount, reason, type, servicePrinterName);
+                businessReportPrint.PrintReimburseRecieptReport(cardNumber, recevingOrderNum, customerName, amount, reason, type);
             }
             else
             {

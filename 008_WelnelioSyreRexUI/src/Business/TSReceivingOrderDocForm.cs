@@ -609,7 +609,7 @@ namespace Welnelio.SyreRex.UI.Business
                     branchSet = proxy.GetBranchByBranchID(Context.BranchID);
                 }
 
-                // A missing ticket printer name or phone is passed on as an empty string.
+                // A missing phone is passed on as an empty string.
                 string ticketPrinterName = branchSet.Branch[0].IsTicketPrinterNameNull() ? "" : branchSet.Branch[0].TicketPrinterName;
                 string tel = branchSet.Branch[0].IsPhoneNull() ? "" : branchSet.Branch[0].Phone;
                 // Points and first receiving date are fetched for the order's customer so the
@@ -624,7 +624,7 @@ namespace Welnelio.SyreRex.UI.Business
                 }
                 BusinessReportPrint brp = new BusinessReportPrint();
                 // This copy is printed with the fixed label "会员联", the member's copy.
-                brp.PrintRecevingItemReciectReport(_ReceivingOrderMode.ReceivingOrderDS, table,true, totalPoints, "会员联", ticketPrinterName, firstReciveingDate,tel);
+                brp.PrintRecevingItemReciectReport(_ReceivingOrderMode.ReceivingOrderDS, table,true, totalPoints, "会员联", firstReciveingDate,tel);
 
 
             }

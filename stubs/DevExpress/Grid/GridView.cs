@@ -176,7 +176,16 @@ namespace DevExpress.XtraGrid.Views.Grid
         }
 
         public int RowCount { get { return list == null ? 0 : list.Count; } }
-        public int DataRowCount { get { return RowCount; } }
+        // Without the new-item row: a row that the list has begun for it and not yet taken in.
+        public int DataRowCount
+        {
+            get
+            {
+                int n = 0;
+                if (list != null) foreach (object r in list) if (!(r is DataRowView && ((DataRowView)r).IsNew)) n++;
+                return n;
+            }
+        }
         public bool IsValidRowHandle(int rowHandle) { return rowHandle >= 0 && rowHandle < RowCount; }
         public bool IsDataRow(int rowHandle) { return IsValidRowHandle(rowHandle); }
         public bool IsNewItemRow(int rowHandle) { return rowHandle == GridControl.NewItemRowHandle; }
@@ -304,6 +313,9 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             CloseEditor();
             CurrencyManager cm = Cm;
+            // Mono's DataGridView fails when the list adds a row while its own new-row line is shown.
+            bool userRows = grid.AllowUserToAddRows;
+            grid.AllowUserToAddRows = false;
             try
             {
                 if (cm != null) cm.AddNew();
@@ -311,6 +323,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 else return;
             }
             catch (Exception ex) when (ex is InvalidOperationException || ex is NotSupportedException || ex is DataException) { return; }
+            finally { grid.AllowUserToAddRows = userRows; }
             FocusedRowHandle = RowCount - 1;
             footer.Invalidate();
         }
