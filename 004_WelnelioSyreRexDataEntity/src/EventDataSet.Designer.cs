@@ -54,6 +54,11 @@ namespace Welnelio.SyreRex.DataEntity {
         [global::System.Serializable()]
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class EventDataTable : global::System.Data.TypedTableBase<EventRow> {
+            private global::System.Data.DataColumn columnEventID;
+            private global::System.Data.DataColumn columnEventName;
+            private global::System.Data.DataColumn columnStartDate;
+            private global::System.Data.DataColumn columnEndDate;
+            private global::System.Data.DataColumn columnDescription;
             public EventDataTable() {
                 this.TableName = "Event";
                 this.BeginInit();
@@ -63,6 +68,11 @@ namespace Welnelio.SyreRex.DataEntity {
             protected EventDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : base(info, context) {
                 this.InitVars();
             }
+            public global::System.Data.DataColumn EventIDColumn { get { return this.columnEventID; } }
+            public global::System.Data.DataColumn EventNameColumn { get { return this.columnEventName; } }
+            public global::System.Data.DataColumn StartDateColumn { get { return this.columnStartDate; } }
+            public global::System.Data.DataColumn EndDateColumn { get { return this.columnEndDate; } }
+            public global::System.Data.DataColumn DescriptionColumn { get { return this.columnDescription; } }
             [global::System.ComponentModel.Browsable(false)]
             public int Count { get { return this.Rows.Count; } }
             public EventRow this[int index] { get { return ((EventRow)(this.Rows[index])); } }
@@ -76,8 +86,23 @@ namespace Welnelio.SyreRex.DataEntity {
             }
             protected override global::System.Data.DataTable CreateInstance() { return new EventDataTable(); }
             internal void InitVars() {
+                this.columnEventID = base.Columns["EventID"];
+                this.columnEventName = base.Columns["EventName"];
+                this.columnStartDate = base.Columns["StartDate"];
+                this.columnEndDate = base.Columns["EndDate"];
+                this.columnDescription = base.Columns["Description"];
             }
             private void InitClass() {
+                this.columnEventID = new global::System.Data.DataColumn("EventID", typeof(global::System.Guid), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEventID);
+                this.columnEventName = new global::System.Data.DataColumn("EventName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEventName);
+                this.columnStartDate = new global::System.Data.DataColumn("StartDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStartDate);
+                this.columnEndDate = new global::System.Data.DataColumn("EndDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEndDate);
+                this.columnDescription = new global::System.Data.DataColumn("Description", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDescription);
             }
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new EventRow(builder); }
             protected override global::System.Type GetRowType() { return typeof(EventRow); }

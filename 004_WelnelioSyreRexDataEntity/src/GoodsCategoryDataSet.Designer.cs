@@ -54,6 +54,9 @@ namespace Welnelio.SyreRex.DataEntity {
         [global::System.Serializable()]
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class GoodsCategoryDataTable : global::System.Data.TypedTableBase<GoodsCategoryRow> {
+            private global::System.Data.DataColumn columnGoodsCategoryID;
+            private global::System.Data.DataColumn columnGoodsCategoryName;
+            private global::System.Data.DataColumn columnGoodsCategoryNumber;
             public GoodsCategoryDataTable() {
                 this.TableName = "GoodsCategory";
                 this.BeginInit();
@@ -63,6 +66,9 @@ namespace Welnelio.SyreRex.DataEntity {
             protected GoodsCategoryDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : base(info, context) {
                 this.InitVars();
             }
+            public global::System.Data.DataColumn GoodsCategoryIDColumn { get { return this.columnGoodsCategoryID; } }
+            public global::System.Data.DataColumn GoodsCategoryNameColumn { get { return this.columnGoodsCategoryName; } }
+            public global::System.Data.DataColumn GoodsCategoryNumberColumn { get { return this.columnGoodsCategoryNumber; } }
             [global::System.ComponentModel.Browsable(false)]
             public int Count { get { return this.Rows.Count; } }
             public GoodsCategoryRow this[int index] { get { return ((GoodsCategoryRow)(this.Rows[index])); } }
@@ -76,8 +82,17 @@ namespace Welnelio.SyreRex.DataEntity {
             }
             protected override global::System.Data.DataTable CreateInstance() { return new GoodsCategoryDataTable(); }
             internal void InitVars() {
+                this.columnGoodsCategoryID = base.Columns["GoodsCategoryID"];
+                this.columnGoodsCategoryName = base.Columns["GoodsCategoryName"];
+                this.columnGoodsCategoryNumber = base.Columns["GoodsCategoryNumber"];
             }
             private void InitClass() {
+                this.columnGoodsCategoryID = new global::System.Data.DataColumn("GoodsCategoryID", typeof(global::System.Guid), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnGoodsCategoryID);
+                this.columnGoodsCategoryName = new global::System.Data.DataColumn("GoodsCategoryName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnGoodsCategoryName);
+                this.columnGoodsCategoryNumber = new global::System.Data.DataColumn("GoodsCategoryNumber", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnGoodsCategoryNumber);
             }
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new GoodsCategoryRow(builder); }
             protected override global::System.Type GetRowType() { return typeof(GoodsCategoryRow); }

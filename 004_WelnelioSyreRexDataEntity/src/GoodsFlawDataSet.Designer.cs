@@ -54,6 +54,9 @@ namespace Welnelio.SyreRex.DataEntity {
         [global::System.Serializable()]
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class GoodsFlawDataTable : global::System.Data.TypedTableBase<GoodsFlawRow> {
+            private global::System.Data.DataColumn columnGoodsFlawID;
+            private global::System.Data.DataColumn columnGoodsFlawName;
+            private global::System.Data.DataColumn columnGoodsFlawNumber;
             public GoodsFlawDataTable() {
                 this.TableName = "GoodsFlaw";
                 this.BeginInit();
@@ -63,6 +66,9 @@ namespace Welnelio.SyreRex.DataEntity {
             protected GoodsFlawDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : base(info, context) {
                 this.InitVars();
             }
+            public global::System.Data.DataColumn GoodsFlawIDColumn { get { return this.columnGoodsFlawID; } }
+            public global::System.Data.DataColumn GoodsFlawNameColumn { get { return this.columnGoodsFlawName; } }
+            public global::System.Data.DataColumn GoodsFlawNumberColumn { get { return this.columnGoodsFlawNumber; } }
             [global::System.ComponentModel.Browsable(false)]
             public int Count { get { return this.Rows.Count; } }
             public GoodsFlawRow this[int index] { get { return ((GoodsFlawRow)(this.Rows[index])); } }
@@ -76,8 +82,17 @@ namespace Welnelio.SyreRex.DataEntity {
             }
             protected override global::System.Data.DataTable CreateInstance() { return new GoodsFlawDataTable(); }
             internal void InitVars() {
+                this.columnGoodsFlawID = base.Columns["GoodsFlawID"];
+                this.columnGoodsFlawName = base.Columns["GoodsFlawName"];
+                this.columnGoodsFlawNumber = base.Columns["GoodsFlawNumber"];
             }
             private void InitClass() {
+                this.columnGoodsFlawID = new global::System.Data.DataColumn("GoodsFlawID", typeof(global::System.Guid), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnGoodsFlawID);
+                this.columnGoodsFlawName = new global::System.Data.DataColumn("GoodsFlawName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnGoodsFlawName);
+                this.columnGoodsFlawNumber = new global::System.Data.DataColumn("GoodsFlawNumber", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnGoodsFlawNumber);
             }
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new GoodsFlawRow(builder); }
             protected override global::System.Type GetRowType() { return typeof(GoodsFlawRow); }

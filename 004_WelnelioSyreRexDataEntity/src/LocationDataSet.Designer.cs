@@ -57,6 +57,7 @@ namespace Welnelio.SyreRex.DataEntity {
             private global::System.Data.DataColumn columnIsUsed;
             private global::System.Data.DataColumn columnLocationID;
             private global::System.Data.DataColumn columnLocationName;
+            private global::System.Data.DataColumn columnBranchID;
             public LocationDataTable() {
                 this.TableName = "Location";
                 this.BeginInit();
@@ -69,6 +70,7 @@ namespace Welnelio.SyreRex.DataEntity {
             public global::System.Data.DataColumn IsUsedColumn { get { return this.columnIsUsed; } }
             public global::System.Data.DataColumn LocationIDColumn { get { return this.columnLocationID; } }
             public global::System.Data.DataColumn LocationNameColumn { get { return this.columnLocationName; } }
+            public global::System.Data.DataColumn BranchIDColumn { get { return this.columnBranchID; } }
             [global::System.ComponentModel.Browsable(false)]
             public int Count { get { return this.Rows.Count; } }
             public LocationRow this[int index] { get { return ((LocationRow)(this.Rows[index])); } }
@@ -85,6 +87,7 @@ namespace Welnelio.SyreRex.DataEntity {
                 this.columnIsUsed = base.Columns["IsUsed"];
                 this.columnLocationID = base.Columns["LocationID"];
                 this.columnLocationName = base.Columns["LocationName"];
+                this.columnBranchID = base.Columns["BranchID"];
             }
             private void InitClass() {
                 this.columnIsUsed = new global::System.Data.DataColumn("IsUsed", typeof(bool), null, global::System.Data.MappingType.Element);
@@ -93,6 +96,8 @@ namespace Welnelio.SyreRex.DataEntity {
                 base.Columns.Add(this.columnLocationID);
                 this.columnLocationName = new global::System.Data.DataColumn("LocationName", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLocationName);
+                this.columnBranchID = new global::System.Data.DataColumn("BranchID", typeof(global::System.Guid), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBranchID);
             }
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new LocationRow(builder); }
             protected override global::System.Type GetRowType() { return typeof(LocationRow); }

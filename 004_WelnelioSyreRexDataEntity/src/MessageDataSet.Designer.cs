@@ -64,6 +64,7 @@ namespace Welnelio.SyreRex.DataEntity {
             private global::System.Data.DataColumn columnCustomerNumber;
             private global::System.Data.DataColumn columnIsSent;
             private global::System.Data.DataColumn columnIsSubmit;
+            private global::System.Data.DataColumn columnSentDate;
             public MessageDataTable() {
                 this.TableName = "Message";
                 this.BeginInit();
@@ -83,6 +84,7 @@ namespace Welnelio.SyreRex.DataEntity {
             public global::System.Data.DataColumn CustomerNumberColumn { get { return this.columnCustomerNumber; } }
             public global::System.Data.DataColumn IsSentColumn { get { return this.columnIsSent; } }
             public global::System.Data.DataColumn IsSubmitColumn { get { return this.columnIsSubmit; } }
+            public global::System.Data.DataColumn SentDateColumn { get { return this.columnSentDate; } }
             [global::System.ComponentModel.Browsable(false)]
             public int Count { get { return this.Rows.Count; } }
             public MessageRow this[int index] { get { return ((MessageRow)(this.Rows[index])); } }
@@ -106,6 +108,7 @@ namespace Welnelio.SyreRex.DataEntity {
                 this.columnCustomerNumber = base.Columns["CustomerNumber"];
                 this.columnIsSent = base.Columns["IsSent"];
                 this.columnIsSubmit = base.Columns["IsSubmit"];
+                this.columnSentDate = base.Columns["SentDate"];
             }
             private void InitClass() {
                 this.columnMessageID = new global::System.Data.DataColumn("MessageID", typeof(global::System.Guid), null, global::System.Data.MappingType.Element);
@@ -128,6 +131,8 @@ namespace Welnelio.SyreRex.DataEntity {
                 base.Columns.Add(this.columnIsSent);
                 this.columnIsSubmit = new global::System.Data.DataColumn("IsSubmit", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnIsSubmit);
+                this.columnSentDate = new global::System.Data.DataColumn("SentDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSentDate);
             }
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new MessageRow(builder); }
             protected override global::System.Type GetRowType() { return typeof(MessageRow); }
@@ -179,6 +184,13 @@ namespace Welnelio.SyreRex.DataEntity {
                 }
                 set { this[this.tableMessage.SourceIDColumn] = value; }
             }
+            public bool IsSent {
+                get {
+                    try { return ((bool)(this[this.tableMessage.IsSentColumn])); }
+                    catch (global::System.InvalidCastException e) { throw new global::System.Data.StrongTypingException("The value for column \'IsSent\' in table \'Message\' is DBNull.", e); }
+                }
+                set { this[this.tableMessage.IsSentColumn] = value; }
+            }
             public bool IsMessageIDNull() { return this.IsNull(this.tableMessage.MessageIDColumn); }
             public void SetMessageIDNull() { this[this.tableMessage.MessageIDColumn] = global::System.Convert.DBNull; }
             public bool IsCustomerIDNull() { return this.IsNull(this.tableMessage.CustomerIDColumn); }
@@ -191,6 +203,8 @@ namespace Welnelio.SyreRex.DataEntity {
             public void SetSourceTypeNull() { this[this.tableMessage.SourceTypeColumn] = global::System.Convert.DBNull; }
             public bool IsSourceIDNull() { return this.IsNull(this.tableMessage.SourceIDColumn); }
             public void SetSourceIDNull() { this[this.tableMessage.SourceIDColumn] = global::System.Convert.DBNull; }
+            public bool IsIsSentNull() { return this.IsNull(this.tableMessage.IsSentColumn); }
+            public void SetIsSentNull() { this[this.tableMessage.IsSentColumn] = global::System.Convert.DBNull; }
         }
     }
 }

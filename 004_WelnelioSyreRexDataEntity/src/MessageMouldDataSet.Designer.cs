@@ -55,6 +55,9 @@ namespace Welnelio.SyreRex.DataEntity {
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class MessageMouldDataTable : global::System.Data.TypedTableBase<MessageMouldRow> {
             private global::System.Data.DataColumn columnMessageMouldContent;
+            private global::System.Data.DataColumn columnMessageMouldID;
+            private global::System.Data.DataColumn columnMessageMouldName;
+            private global::System.Data.DataColumn columnMessageMouldCode;
             public MessageMouldDataTable() {
                 this.TableName = "MessageMould";
                 this.BeginInit();
@@ -65,6 +68,9 @@ namespace Welnelio.SyreRex.DataEntity {
                 this.InitVars();
             }
             public global::System.Data.DataColumn MessageMouldContentColumn { get { return this.columnMessageMouldContent; } }
+            public global::System.Data.DataColumn MessageMouldIDColumn { get { return this.columnMessageMouldID; } }
+            public global::System.Data.DataColumn MessageMouldNameColumn { get { return this.columnMessageMouldName; } }
+            public global::System.Data.DataColumn MessageMouldCodeColumn { get { return this.columnMessageMouldCode; } }
             [global::System.ComponentModel.Browsable(false)]
             public int Count { get { return this.Rows.Count; } }
             public MessageMouldRow this[int index] { get { return ((MessageMouldRow)(this.Rows[index])); } }
@@ -79,10 +85,19 @@ namespace Welnelio.SyreRex.DataEntity {
             protected override global::System.Data.DataTable CreateInstance() { return new MessageMouldDataTable(); }
             internal void InitVars() {
                 this.columnMessageMouldContent = base.Columns["MessageMouldContent"];
+                this.columnMessageMouldID = base.Columns["MessageMouldID"];
+                this.columnMessageMouldName = base.Columns["MessageMouldName"];
+                this.columnMessageMouldCode = base.Columns["MessageMouldCode"];
             }
             private void InitClass() {
                 this.columnMessageMouldContent = new global::System.Data.DataColumn("MessageMouldContent", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnMessageMouldContent);
+                this.columnMessageMouldID = new global::System.Data.DataColumn("MessageMouldID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMessageMouldID);
+                this.columnMessageMouldName = new global::System.Data.DataColumn("MessageMouldName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMessageMouldName);
+                this.columnMessageMouldCode = new global::System.Data.DataColumn("MessageMouldCode", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMessageMouldCode);
             }
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new MessageMouldRow(builder); }
             protected override global::System.Type GetRowType() { return typeof(MessageMouldRow); }

@@ -54,6 +54,9 @@ namespace Welnelio.SyreRex.DataEntity {
         [global::System.Serializable()]
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class ReasonDataTable : global::System.Data.TypedTableBase<ReasonRow> {
+            private global::System.Data.DataColumn columnReasonID;
+            private global::System.Data.DataColumn columnReasonName;
+            private global::System.Data.DataColumn columnReasonNumber;
             public ReasonDataTable() {
                 this.TableName = "Reason";
                 this.BeginInit();
@@ -63,6 +66,9 @@ namespace Welnelio.SyreRex.DataEntity {
             protected ReasonDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : base(info, context) {
                 this.InitVars();
             }
+            public global::System.Data.DataColumn ReasonIDColumn { get { return this.columnReasonID; } }
+            public global::System.Data.DataColumn ReasonNameColumn { get { return this.columnReasonName; } }
+            public global::System.Data.DataColumn ReasonNumberColumn { get { return this.columnReasonNumber; } }
             [global::System.ComponentModel.Browsable(false)]
             public int Count { get { return this.Rows.Count; } }
             public ReasonRow this[int index] { get { return ((ReasonRow)(this.Rows[index])); } }
@@ -76,8 +82,17 @@ namespace Welnelio.SyreRex.DataEntity {
             }
             protected override global::System.Data.DataTable CreateInstance() { return new ReasonDataTable(); }
             internal void InitVars() {
+                this.columnReasonID = base.Columns["ReasonID"];
+                this.columnReasonName = base.Columns["ReasonName"];
+                this.columnReasonNumber = base.Columns["ReasonNumber"];
             }
             private void InitClass() {
+                this.columnReasonID = new global::System.Data.DataColumn("ReasonID", typeof(global::System.Guid), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnReasonID);
+                this.columnReasonName = new global::System.Data.DataColumn("ReasonName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnReasonName);
+                this.columnReasonNumber = new global::System.Data.DataColumn("ReasonNumber", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnReasonNumber);
             }
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new ReasonRow(builder); }
             protected override global::System.Type GetRowType() { return typeof(ReasonRow); }

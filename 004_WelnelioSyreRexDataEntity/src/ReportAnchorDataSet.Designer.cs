@@ -54,6 +54,11 @@ namespace Welnelio.SyreRex.DataEntity {
         [global::System.Serializable()]
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class ReportAnchorDataTable : global::System.Data.TypedTableBase<ReportAnchorRow> {
+            private global::System.Data.DataColumn columnReportAnchorID;
+            private global::System.Data.DataColumn columnReportName;
+            private global::System.Data.DataColumn columnAnchorName;
+            private global::System.Data.DataColumn columnX;
+            private global::System.Data.DataColumn columnY;
             public ReportAnchorDataTable() {
                 this.TableName = "ReportAnchor";
                 this.BeginInit();
@@ -63,6 +68,11 @@ namespace Welnelio.SyreRex.DataEntity {
             protected ReportAnchorDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : base(info, context) {
                 this.InitVars();
             }
+            public global::System.Data.DataColumn ReportAnchorIDColumn { get { return this.columnReportAnchorID; } }
+            public global::System.Data.DataColumn ReportNameColumn { get { return this.columnReportName; } }
+            public global::System.Data.DataColumn AnchorNameColumn { get { return this.columnAnchorName; } }
+            public global::System.Data.DataColumn XColumn { get { return this.columnX; } }
+            public global::System.Data.DataColumn YColumn { get { return this.columnY; } }
             [global::System.ComponentModel.Browsable(false)]
             public int Count { get { return this.Rows.Count; } }
             public ReportAnchorRow this[int index] { get { return ((ReportAnchorRow)(this.Rows[index])); } }
@@ -76,8 +86,23 @@ namespace Welnelio.SyreRex.DataEntity {
             }
             protected override global::System.Data.DataTable CreateInstance() { return new ReportAnchorDataTable(); }
             internal void InitVars() {
+                this.columnReportAnchorID = base.Columns["ReportAnchorID"];
+                this.columnReportName = base.Columns["ReportName"];
+                this.columnAnchorName = base.Columns["AnchorName"];
+                this.columnX = base.Columns["X"];
+                this.columnY = base.Columns["Y"];
             }
             private void InitClass() {
+                this.columnReportAnchorID = new global::System.Data.DataColumn("ReportAnchorID", typeof(global::System.Guid), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnReportAnchorID);
+                this.columnReportName = new global::System.Data.DataColumn("ReportName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnReportName);
+                this.columnAnchorName = new global::System.Data.DataColumn("AnchorName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAnchorName);
+                this.columnX = new global::System.Data.DataColumn("X", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnX);
+                this.columnY = new global::System.Data.DataColumn("Y", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnY);
             }
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new ReportAnchorRow(builder); }
             protected override global::System.Type GetRowType() { return typeof(ReportAnchorRow); }

@@ -62,6 +62,12 @@ namespace Welnelio.SyreRex.DataEntity {
         [global::System.Serializable()]
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class SMSPlatformDataTable : global::System.Data.TypedTableBase<SMSPlatformRow> {
+            private global::System.Data.DataColumn columnSMSPlatformID;
+            private global::System.Data.DataColumn columnSMSPlatformName;
+            private global::System.Data.DataColumn columnUnitID;
+            private global::System.Data.DataColumn columnUserName;
+            private global::System.Data.DataColumn columnPassWord;
+            private global::System.Data.DataColumn columnIsUsed;
             public SMSPlatformDataTable() {
                 this.TableName = "SMSPlatform";
                 this.BeginInit();
@@ -71,6 +77,12 @@ namespace Welnelio.SyreRex.DataEntity {
             protected SMSPlatformDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : base(info, context) {
                 this.InitVars();
             }
+            public global::System.Data.DataColumn SMSPlatformIDColumn { get { return this.columnSMSPlatformID; } }
+            public global::System.Data.DataColumn SMSPlatformNameColumn { get { return this.columnSMSPlatformName; } }
+            public global::System.Data.DataColumn UnitIDColumn { get { return this.columnUnitID; } }
+            public global::System.Data.DataColumn UserNameColumn { get { return this.columnUserName; } }
+            public global::System.Data.DataColumn PassWordColumn { get { return this.columnPassWord; } }
+            public global::System.Data.DataColumn IsUsedColumn { get { return this.columnIsUsed; } }
             [global::System.ComponentModel.Browsable(false)]
             public int Count { get { return this.Rows.Count; } }
             public SMSPlatformRow this[int index] { get { return ((SMSPlatformRow)(this.Rows[index])); } }
@@ -84,8 +96,26 @@ namespace Welnelio.SyreRex.DataEntity {
             }
             protected override global::System.Data.DataTable CreateInstance() { return new SMSPlatformDataTable(); }
             internal void InitVars() {
+                this.columnSMSPlatformID = base.Columns["SMSPlatformID"];
+                this.columnSMSPlatformName = base.Columns["SMSPlatformName"];
+                this.columnUnitID = base.Columns["UnitID"];
+                this.columnUserName = base.Columns["UserName"];
+                this.columnPassWord = base.Columns["PassWord"];
+                this.columnIsUsed = base.Columns["IsUsed"];
             }
             private void InitClass() {
+                this.columnSMSPlatformID = new global::System.Data.DataColumn("SMSPlatformID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSMSPlatformID);
+                this.columnSMSPlatformName = new global::System.Data.DataColumn("SMSPlatformName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSMSPlatformName);
+                this.columnUnitID = new global::System.Data.DataColumn("UnitID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnUnitID);
+                this.columnUserName = new global::System.Data.DataColumn("UserName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnUserName);
+                this.columnPassWord = new global::System.Data.DataColumn("PassWord", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPassWord);
+                this.columnIsUsed = new global::System.Data.DataColumn("IsUsed", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIsUsed);
             }
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new SMSPlatformRow(builder); }
             protected override global::System.Type GetRowType() { return typeof(SMSPlatformRow); }

@@ -65,6 +65,8 @@ namespace Welnelio.SyreRex.DataEntity {
             private global::System.Data.DataColumn columnGoodsName;
             private global::System.Data.DataColumn columnServiceTypeID;
             private global::System.Data.DataColumn columnPrice;
+            private global::System.Data.DataColumn columnServicePriceID;
+            private global::System.Data.DataColumn columnGoodsID;
             public ServicePriceDataTable() {
                 this.TableName = "ServicePrice";
                 this.BeginInit();
@@ -77,6 +79,8 @@ namespace Welnelio.SyreRex.DataEntity {
             public global::System.Data.DataColumn GoodsNameColumn { get { return this.columnGoodsName; } }
             public global::System.Data.DataColumn ServiceTypeIDColumn { get { return this.columnServiceTypeID; } }
             public global::System.Data.DataColumn PriceColumn { get { return this.columnPrice; } }
+            public global::System.Data.DataColumn ServicePriceIDColumn { get { return this.columnServicePriceID; } }
+            public global::System.Data.DataColumn GoodsIDColumn { get { return this.columnGoodsID; } }
             [global::System.ComponentModel.Browsable(false)]
             public int Count { get { return this.Rows.Count; } }
             public ServicePriceRow this[int index] { get { return ((ServicePriceRow)(this.Rows[index])); } }
@@ -93,6 +97,8 @@ namespace Welnelio.SyreRex.DataEntity {
                 this.columnGoodsName = base.Columns["GoodsName"];
                 this.columnServiceTypeID = base.Columns["ServiceTypeID"];
                 this.columnPrice = base.Columns["Price"];
+                this.columnServicePriceID = base.Columns["ServicePriceID"];
+                this.columnGoodsID = base.Columns["GoodsID"];
             }
             private void InitClass() {
                 this.columnGoodsName = new global::System.Data.DataColumn("GoodsName", typeof(string), null, global::System.Data.MappingType.Element);
@@ -101,6 +107,10 @@ namespace Welnelio.SyreRex.DataEntity {
                 base.Columns.Add(this.columnServiceTypeID);
                 this.columnPrice = new global::System.Data.DataColumn("Price", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnPrice);
+                this.columnServicePriceID = new global::System.Data.DataColumn("ServicePriceID", typeof(global::System.Guid), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnServicePriceID);
+                this.columnGoodsID = new global::System.Data.DataColumn("GoodsID", typeof(global::System.Guid), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnGoodsID);
             }
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new ServicePriceRow(builder); }
             protected override global::System.Type GetRowType() { return typeof(ServicePriceRow); }

@@ -54,6 +54,9 @@ namespace Welnelio.SyreRex.DataEntity {
         [global::System.Serializable()]
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class UnitDataTable : global::System.Data.TypedTableBase<UnitRow> {
+            private global::System.Data.DataColumn columnUnitID;
+            private global::System.Data.DataColumn columnUnitName;
+            private global::System.Data.DataColumn columnUnitNumber;
             public UnitDataTable() {
                 this.TableName = "Unit";
                 this.BeginInit();
@@ -63,6 +66,9 @@ namespace Welnelio.SyreRex.DataEntity {
             protected UnitDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : base(info, context) {
                 this.InitVars();
             }
+            public global::System.Data.DataColumn UnitIDColumn { get { return this.columnUnitID; } }
+            public global::System.Data.DataColumn UnitNameColumn { get { return this.columnUnitName; } }
+            public global::System.Data.DataColumn UnitNumberColumn { get { return this.columnUnitNumber; } }
             [global::System.ComponentModel.Browsable(false)]
             public int Count { get { return this.Rows.Count; } }
             public UnitRow this[int index] { get { return ((UnitRow)(this.Rows[index])); } }
@@ -76,8 +82,17 @@ namespace Welnelio.SyreRex.DataEntity {
             }
             protected override global::System.Data.DataTable CreateInstance() { return new UnitDataTable(); }
             internal void InitVars() {
+                this.columnUnitID = base.Columns["UnitID"];
+                this.columnUnitName = base.Columns["UnitName"];
+                this.columnUnitNumber = base.Columns["UnitNumber"];
             }
             private void InitClass() {
+                this.columnUnitID = new global::System.Data.DataColumn("UnitID", typeof(global::System.Guid), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnUnitID);
+                this.columnUnitName = new global::System.Data.DataColumn("UnitName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnUnitName);
+                this.columnUnitNumber = new global::System.Data.DataColumn("UnitNumber", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnUnitNumber);
             }
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new UnitRow(builder); }
             protected override global::System.Type GetRowType() { return typeof(UnitRow); }

@@ -106,6 +106,7 @@ namespace Welnelio.Torrarix.DataEntity {
                 this.columnBranchID = new DataColumn("BranchID", typeof(int), null, MappingType.Element);
                 base.Columns.Add(this.columnBranchID);
                 base.Columns.Add(new DataColumn("BranchName", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("BranchNumber", typeof(string), null, MappingType.Element));
                 this.columnIsHQ = new DataColumn("IsHQ", typeof(bool), null, MappingType.Element);
                 base.Columns.Add(this.columnIsHQ);
                 this.columnIsStop = new DataColumn("IsStop", typeof(bool), null, MappingType.Element);

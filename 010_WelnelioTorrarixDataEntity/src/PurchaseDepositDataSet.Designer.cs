@@ -93,7 +93,6 @@ namespace Welnelio.Torrarix.DataEntity {
             private DataColumn columnOrderID;
             private DataColumn columnOrderType;
             private DataColumn columnPayMethodID;
-            private DataColumn columnPurchaseDepositID;
             private DataColumn columnPurchaseOrderNumber;
             private DataColumn columnSupplierContactName;
             public PurchaseDepositDataTable() {
@@ -127,7 +126,6 @@ namespace Welnelio.Torrarix.DataEntity {
             public DataColumn OrderIDColumn { get { return this.columnOrderID; } }
             public DataColumn OrderTypeColumn { get { return this.columnOrderType; } }
             public DataColumn PayMethodIDColumn { get { return this.columnPayMethodID; } }
-            public DataColumn PurchaseDepositIDColumn { get { return this.columnPurchaseDepositID; } }
             public DataColumn PurchaseOrderNumberColumn { get { return this.columnPurchaseOrderNumber; } }
             public DataColumn SupplierContactNameColumn { get { return this.columnSupplierContactName; } }
             [global::System.ComponentModel.Browsable(false)]
@@ -164,7 +162,6 @@ namespace Welnelio.Torrarix.DataEntity {
                 this.columnOrderID = base.Columns["OrderID"];
                 this.columnOrderType = base.Columns["OrderType"];
                 this.columnPayMethodID = base.Columns["PayMethodID"];
-                this.columnPurchaseDepositID = base.Columns["PurchaseDepositID"];
                 this.columnPurchaseOrderNumber = base.Columns["PurchaseOrderNumber"];
                 this.columnSupplierContactName = base.Columns["SupplierContactName"];
             }
@@ -213,19 +210,17 @@ namespace Welnelio.Torrarix.DataEntity {
                 base.Columns.Add(this.columnOrderType);
                 this.columnPayMethodID = new DataColumn("PayMethodID", typeof(int), null, MappingType.Element);
                 base.Columns.Add(this.columnPayMethodID);
-                this.columnPurchaseDepositID = new DataColumn("PurchaseDepositID", typeof(int), null, MappingType.Element);
-                base.Columns.Add(this.columnPurchaseDepositID);
                 this.columnPurchaseOrderNumber = new DataColumn("PurchaseOrderNumber", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnPurchaseOrderNumber);
                 this.columnSupplierContactName = new DataColumn("SupplierContactName", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnSupplierContactName);
                 base.Columns.Add(new DataColumn("SupplierName", typeof(string), null, MappingType.Element));
-                this.Constraints.Add(new UniqueConstraint("Constraint1", new DataColumn[] {this.columnPurchaseDepositID}, true));
-                this.columnPurchaseDepositID.AllowDBNull = false;
-                this.columnPurchaseDepositID.Unique = true;
-                this.columnPurchaseDepositID.AutoIncrement = true;
-                this.columnPurchaseDepositID.AutoIncrementSeed = -1;
-                this.columnPurchaseDepositID.AutoIncrementStep = -1;
+                this.Constraints.Add(new UniqueConstraint("Constraint1", new DataColumn[] {this.columnDepositID}, true));
+                this.columnDepositID.AllowDBNull = false;
+                this.columnDepositID.Unique = true;
+                this.columnDepositID.AutoIncrement = true;
+                this.columnDepositID.AutoIncrementSeed = -1;
+                this.columnDepositID.AutoIncrementStep = -1;
             }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new PurchaseDepositRow(builder); }
             protected override Type GetRowType() { return typeof(PurchaseDepositRow); }
@@ -288,7 +283,7 @@ namespace Welnelio.Torrarix.DataEntity {
             public bool IsCustomerIDNull() { return this.IsNull(this.tablePurchaseDeposit.CustomerIDColumn); }
             public void SetCustomerIDNull() { this[this.tablePurchaseDeposit.CustomerIDColumn] = Convert.DBNull; }
             public int DepositID {
-                get { try { return ((int)(this[this.tablePurchaseDeposit.DepositIDColumn])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'DepositID\' in table \'PurchaseDeposit\' is DBNull.", e); } }
+                get { return ((int)(this[this.tablePurchaseDeposit.DepositIDColumn])); }
                 set { this[this.tablePurchaseDeposit.DepositIDColumn] = value; }
             }
             public decimal DepositMoney {

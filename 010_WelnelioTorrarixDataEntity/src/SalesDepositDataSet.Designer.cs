@@ -94,7 +94,6 @@ namespace Welnelio.Torrarix.DataEntity {
             private DataColumn columnOrderID;
             private DataColumn columnOrderType;
             private DataColumn columnPayMethodID;
-            private DataColumn columnSalesDepositID;
             private DataColumn columnSalesOrderNumber;
             public SalesDepositDataTable() {
                 this.TableName = "SalesDeposit";
@@ -128,7 +127,6 @@ namespace Welnelio.Torrarix.DataEntity {
             public DataColumn OrderIDColumn { get { return this.columnOrderID; } }
             public DataColumn OrderTypeColumn { get { return this.columnOrderType; } }
             public DataColumn PayMethodIDColumn { get { return this.columnPayMethodID; } }
-            public DataColumn SalesDepositIDColumn { get { return this.columnSalesDepositID; } }
             public DataColumn SalesOrderNumberColumn { get { return this.columnSalesOrderNumber; } }
             [global::System.ComponentModel.Browsable(false)]
             public int Count { get { return this.Rows.Count; } }
@@ -165,7 +163,6 @@ namespace Welnelio.Torrarix.DataEntity {
                 this.columnOrderID = base.Columns["OrderID"];
                 this.columnOrderType = base.Columns["OrderType"];
                 this.columnPayMethodID = base.Columns["PayMethodID"];
-                this.columnSalesDepositID = base.Columns["SalesDepositID"];
                 this.columnSalesOrderNumber = base.Columns["SalesOrderNumber"];
             }
             private void InitClass() {
@@ -215,16 +212,14 @@ namespace Welnelio.Torrarix.DataEntity {
                 base.Columns.Add(this.columnOrderType);
                 this.columnPayMethodID = new DataColumn("PayMethodID", typeof(int), null, MappingType.Element);
                 base.Columns.Add(this.columnPayMethodID);
-                this.columnSalesDepositID = new DataColumn("SalesDepositID", typeof(int), null, MappingType.Element);
-                base.Columns.Add(this.columnSalesDepositID);
                 this.columnSalesOrderNumber = new DataColumn("SalesOrderNumber", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnSalesOrderNumber);
-                this.Constraints.Add(new UniqueConstraint("Constraint1", new DataColumn[] {this.columnSalesDepositID}, true));
-                this.columnSalesDepositID.AllowDBNull = false;
-                this.columnSalesDepositID.Unique = true;
-                this.columnSalesDepositID.AutoIncrement = true;
-                this.columnSalesDepositID.AutoIncrementSeed = -1;
-                this.columnSalesDepositID.AutoIncrementStep = -1;
+                this.Constraints.Add(new UniqueConstraint("Constraint1", new DataColumn[] {this.columnDepositID}, true));
+                this.columnDepositID.AllowDBNull = false;
+                this.columnDepositID.Unique = true;
+                this.columnDepositID.AutoIncrement = true;
+                this.columnDepositID.AutoIncrementSeed = -1;
+                this.columnDepositID.AutoIncrementStep = -1;
             }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new SalesDepositRow(builder); }
             protected override Type GetRowType() { return typeof(SalesDepositRow); }
@@ -295,7 +290,7 @@ namespace Welnelio.Torrarix.DataEntity {
             public bool IsCustomerNameNull() { return this.IsNull(this.tableSalesDeposit.CustomerNameColumn); }
             public void SetCustomerNameNull() { this[this.tableSalesDeposit.CustomerNameColumn] = Convert.DBNull; }
             public int DepositID {
-                get { try { return ((int)(this[this.tableSalesDeposit.DepositIDColumn])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'DepositID\' in table \'SalesDeposit\' is DBNull.", e); } }
+                get { return ((int)(this[this.tableSalesDeposit.DepositIDColumn])); }
                 set { this[this.tableSalesDeposit.DepositIDColumn] = value; }
             }
             public decimal DepositMoney {

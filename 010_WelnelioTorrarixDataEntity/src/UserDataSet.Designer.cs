@@ -97,6 +97,7 @@ namespace Welnelio.Torrarix.DataEntity {
                 this.columnUserID = base.Columns["UserID"];
             }
             private void InitClass() {
+                base.Columns.Add(new DataColumn("BranchID", typeof(int), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("BranchNameAndNumber", typeof(string), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("IsActive", typeof(bool), null, MappingType.Element));
                 this.columnUserID = new DataColumn("UserID", typeof(int), null, MappingType.Element);

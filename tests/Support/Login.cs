@@ -21,5 +21,17 @@ namespace Welnelio.Tests.Support
                 return Dialogs.Answer(DialogResult.OK, () => FormDriver.Field<SimpleButton>(form, "_OKSimpleButton").PerformClick());
             }
         }
+
+        // Torrarix: Welnelio.Torrarix.UI.Main.LoginForm. Returns the messages it showed.
+        public static List<string> Torrarix(string userNumber = "admin", string password = "admin", bool fresh = true)
+        {
+            if (fresh) StandIn.Start();
+            using (var form = FormDriver.Open(new Welnelio.Torrarix.UI.Main.LoginForm()))
+            {
+                FormDriver.Field<TextEdit>(form, "_UserNumberTextEdit").Text = userNumber;
+                FormDriver.Field<TextEdit>(form, "_PasswordTextEdit").Text = password;
+                return Dialogs.Answer(DialogResult.OK, () => FormDriver.Field<SimpleButton>(form, "_OKSimpleButton").PerformClick());
+            }
+        }
     }
 }

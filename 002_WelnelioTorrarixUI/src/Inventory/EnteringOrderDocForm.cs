@@ -130,7 +130,18 @@ namespace Welnelio.Torrarix.UI.Inventory
         protected override bool IsDataChanged()
         {
             _BindingSource.EndEdit();
+            // 表格底部的空白新行不算作明细
+            DataRowView view = _DetailBindingSource.Current as DataRowView;
+            if (view != null && view.IsNew && view.Row.IsNull("GoodsID"))
+            {
+                _DetailBindingSource.CancelEdit();
+            }
             _DetailBindingSource.EndEdit();
+            view = _QtyBindingSource.Current as DataRowView;
+            if (view != null && view.IsNew && view.Row.IsNull("RollValue"))
+            {
+                _QtyBindingSource.CancelEdit();
+            }
             _QtyBindingSource.EndEdit();
             return Common.HasChangesReally(_EnteringOrderMode.EnteringOrderDS);
         }
@@ -138,13 +149,6 @@ namespace Welnelio.Torrarix.UI.Inventory
         protected override bool ValidateData()
         {
             IsDataChanged();
-            foreach (DataRow row in _EnteringOrderMode.EnteringOrderDS.EnteringOrderDetail.Select("GoodsID IS NULL"))
-            {
-                if (row.GetChildRows("FK_EnteringOrderDetail_EnteringOrderQty").Length == 0)
-                {
-                    row.Delete();
-                }
-            }
             string error = "";
             if (_EnteringOrderMode.HeaderRow.IsNull("OrderDate"))
             {

@@ -119,7 +119,18 @@ namespace Welnelio.Torrarix.UI.Inventory
         protected override bool IsDataChanged()
         {
             _BindingSource.EndEdit();
+            // 表格底部的空白新行不算作明细
+            DataRowView view = _DetailBindingSource.Current as DataRowView;
+            if (view != null && view.IsNew && view.Row.IsNull("GoodsID"))
+            {
+                _DetailBindingSource.CancelEdit();
+            }
             _DetailBindingSource.EndEdit();
+            view = _QtyBindingSource.Current as DataRowView;
+            if (view != null && view.IsNew && view.Row.IsNull("RollValue"))
+            {
+                _QtyBindingSource.CancelEdit();
+            }
             _QtyBindingSource.EndEdit();
             return Common.HasChangesReally(_StocktakingMode.StocktakingDS);
         }
@@ -127,13 +138,6 @@ namespace Welnelio.Torrarix.UI.Inventory
         protected override bool ValidateData()
         {
             IsDataChanged();
-            foreach (DataRow row in _StocktakingMode.StocktakingDS.StocktakingDetail.Select("GoodsID IS NULL"))
-            {
-                if (row.GetChildRows("FK_StocktakingDetail_StocktakingQty").Length == 0)
-                {
-                    row.Delete();
-                }
-            }
             string error = "";
             if (_StocktakingMode.HeaderRow.IsNull("OrderDate"))
             {

@@ -20,7 +20,10 @@ namespace Welnelio.SyreRex.UI.Main{
 		/// 改单状态(只用于独立的改单窗口)
 		/// </summary>
 		Change,
-		AddNew,
-		Add
+		/// <summary>
+		/// 新单模式（主窗体打开新单时用的名称）
+		/// </summary>
+		AddNew = New,
+		Add = New
 	}
 }

@@ -1,0 +1,64 @@
+using System;
+using System.Collections;
+using System.Data;
+using DevExpress.XtraBars;
+using Welnelio.SyreRex.DataEntity;
+using Welnelio.SyreRex.UI.Main;
+using Welnelio.SyreRex.UI.Permission;
+using Welnelio.SyreRex.UI.GoodsMaterial.EnteringOrderWS;
+
+namespace Welnelio.SyreRex.UI.Report
+{
+    /// <summary>
+    /// 物料出入库明细
+    /// </summary>
+    public partial class MaterialLocationDetailForm : ListForm
+    {
+        private DataTable table1 = new DataTable();
+
+        public MaterialLocationDetailForm(ListEditMode listEditMode)
+        {
+            InitializeComponent();
+            _ListEditMode = listEditMode;
+            _ListBindingSource = _BindingSource;
+            _ListGridControlEx = _GridControl;
+            new PrincipalPermissionEx("ReportCenter", "MaterialLocationDetailForm").Demand();
+        }
+
+        private void MaterialLocationDetailForm_Load(object sender, EventArgs e)
+        {
+            _New_BarButtonItem.Visibility = BarItemVisibility.Never;
+            _Edit_BarButtonItem.Visibility = BarItemVisibility.Never;
+            _Delete_BarButtonItem.Visibility = BarItemVisibility.Never;
+            _DateFrom_DateEdit.EditValue = DateTime.Today.AddDays(1 - DateTime.Today.Day);
+            _DateTo_DateEdit.EditValue = DateTime.Now;
+            _BranchLookUpEdit.DataBind();
+            if (Context.BranchNumber != BranchDataSet.BRANCH_NUMBER_HEADOFFICE
+                && Context.BranchNumber != BranchDataSet.BRANCH_NUMBER_FACTORY)
+            {
+                _BranchLookUpEdit.EditValue = Context.BranchID;
+                _BranchLookUpEdit.Properties.ReadOnly = true;
+            }
+            Search();
+        }
+
+        protected override void Search()
+        {
+            ArrayList arrayList = new ArrayList();
+            arrayList.Add(new object[] { "CreatedDateFrom", _DateFrom_DateEdit.EditValue });
+            arrayList.Add(new object[] { "CreatedDateTo", _DateTo_DateEdit.EditValue });
+            arrayList.Add(new object[] { "BranchID", _BranchLookUpEdit.EditValue });
+            using (EnteringOrderServiceClient client = new EnteringOrderServiceClient())
+            {
+                table1 = client.EnteringOrderDetail((object[][])arrayList.ToArray(typeof(object[])));
+            }
+            _BindingSource.DataSource = table1;
+            gridView1.BestFitColumns();
+        }
+
+        protected override void Print()
+        {
+            _GridControl.ShowPrintPreview();
+        }
+    }
+}

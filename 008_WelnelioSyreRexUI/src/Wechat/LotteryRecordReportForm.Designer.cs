@@ -1,0 +1,173 @@
+namespace Welnelio.SyreRex.UI.Wechat
+{
+    partial class LotteryRecordReportForm
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows 窗体设计器生成的代码
+
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this._BindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this._GridControl = new Welnelio.SyreRex.UI.ControlEx.GridControlEx();
+            this.gridView1 = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.colCreatedDate = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colCardNumber = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colCustomerName = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colLotteryName = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colLotteryItemName = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colUsedPoint = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colBranchName = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.labelControl1 = new DevExpress.XtraEditors.LabelControl();
+            this._DateFrom_DateEdit = new DevExpress.XtraEditors.DateEdit();
+            this.labelControl2 = new DevExpress.XtraEditors.LabelControl();
+            this._DateTo_DateEdit = new DevExpress.XtraEditors.DateEdit();
+            this.labelControl3 = new DevExpress.XtraEditors.LabelControl();
+            this._BranchLookUpEdit = new Welnelio.SyreRex.UI.ControlEx.BranchLookUpEdit();
+            this._MainPanel.SuspendLayout();
+            this._RightGroupPanel.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this._BindingSource)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this._GridControl)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridView1)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // _MainPanel
+            // 
+            this._MainPanel.Controls.Add(this._GridControl);
+            // 
+            // _GridControl
+            // 
+            this._GridControl.DataSource = this._BindingSource;
+            this._GridControl.Dock = System.Windows.Forms.DockStyle.Fill;
+            this._GridControl.MainView = this.gridView1;
+            this._GridControl.Name = "_GridControl";
+            this._GridControl.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            this.gridView1});
+            // 
+            // gridView1
+            // 
+            this.gridView1.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            this.colCreatedDate,
+            this.colCardNumber,
+            this.colCustomerName,
+            this.colLotteryName,
+            this.colLotteryItemName,
+            this.colUsedPoint,
+            this.colBranchName});
+            this.gridView1.GridControl = this._GridControl;
+            this.gridView1.Name = "gridView1";
+            this.gridView1.OptionsBehavior.Editable = false;
+            this.gridView1.OptionsView.ShowGroupPanel = false;
+            // 
+            // columns
+            // 
+            this.colCreatedDate.Caption = "抽奖时间";
+            this.colCreatedDate.FieldName = "CreatedDate";
+            this.colCreatedDate.Name = "colCreatedDate";
+            this.colCreatedDate.Visible = true;
+            this.colCreatedDate.VisibleIndex = 0;
+            this.colCardNumber.Caption = "卡号";
+            this.colCardNumber.FieldName = "CardNumber";
+            this.colCardNumber.Name = "colCardNumber";
+            this.colCardNumber.Visible = true;
+            this.colCardNumber.VisibleIndex = 1;
+            this.colCustomerName.Caption = "顾客";
+            this.colCustomerName.FieldName = "CustomerName";
+            this.colCustomerName.Name = "colCustomerName";
+            this.colCustomerName.Visible = true;
+            this.colCustomerName.VisibleIndex = 2;
+            this.colLotteryName.Caption = "活动";
+            this.colLotteryName.FieldName = "LotteryName";
+            this.colLotteryName.Name = "colLotteryName";
+            this.colLotteryName.Visible = true;
+            this.colLotteryName.VisibleIndex = 3;
+            this.colLotteryItemName.Caption = "奖项";
+            this.colLotteryItemName.FieldName = "LotteryItemName";
+            this.colLotteryItemName.Name = "colLotteryItemName";
+            this.colLotteryItemName.Visible = true;
+            this.colLotteryItemName.VisibleIndex = 4;
+            this.colUsedPoint.Caption = "消耗积分";
+            this.colUsedPoint.FieldName = "UsedPoint";
+            this.colUsedPoint.Name = "colUsedPoint";
+            this.colUsedPoint.Visible = true;
+            this.colUsedPoint.VisibleIndex = 5;
+            this.colBranchName.Caption = "门店";
+            this.colBranchName.FieldName = "BranchName";
+            this.colBranchName.Name = "colBranchName";
+            this.colBranchName.Visible = true;
+            this.colBranchName.VisibleIndex = 6;
+            // 
+            // criteria
+            // 
+            this.labelControl1.Location = new System.Drawing.Point(10, 35);
+            this.labelControl1.Name = "labelControl1";
+            this.labelControl1.Text = "开始日期";
+            this._DateFrom_DateEdit.Location = new System.Drawing.Point(70, 32);
+            this._DateFrom_DateEdit.Name = "_DateFrom_DateEdit";
+            this._DateFrom_DateEdit.Size = new System.Drawing.Size(140, 21);
+            this._RightGroupPanel.Controls.Add(this.labelControl1);
+            this._RightGroupPanel.Controls.Add(this._DateFrom_DateEdit);
+            this.labelControl2.Location = new System.Drawing.Point(10, 65);
+            this.labelControl2.Name = "labelControl2";
+            this.labelControl2.Text = "结束日期";
+            this._DateTo_DateEdit.Location = new System.Drawing.Point(70, 62);
+            this._DateTo_DateEdit.Name = "_DateTo_DateEdit";
+            this._DateTo_DateEdit.Size = new System.Drawing.Size(140, 21);
+            this._RightGroupPanel.Controls.Add(this.labelControl2);
+            this._RightGroupPanel.Controls.Add(this._DateTo_DateEdit);
+            this.labelControl3.Location = new System.Drawing.Point(10, 95);
+            this.labelControl3.Name = "labelControl3";
+            this.labelControl3.Text = "门店";
+            this._BranchLookUpEdit.Location = new System.Drawing.Point(70, 92);
+            this._BranchLookUpEdit.Name = "_BranchLookUpEdit";
+            this._BranchLookUpEdit.Size = new System.Drawing.Size(140, 21);
+            this._RightGroupPanel.Controls.Add(this.labelControl3);
+            this._RightGroupPanel.Controls.Add(this._BranchLookUpEdit);
+            // 
+            // LotteryRecordReportForm
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 14F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(755, 572);
+            this.Name = "LotteryRecordReportForm";
+            this.Text = "抽奖记录";
+            this.Load += new System.EventHandler(this.LotteryRecordReportForm_Load);
+            this._MainPanel.ResumeLayout(false);
+            this._RightGroupPanel.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this._BindingSource)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this._GridControl)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridView1)).EndInit();
+            this.ResumeLayout(false);
+
+        }
+
+        #endregion
+
+        private System.Windows.Forms.BindingSource _BindingSource;
+        private Welnelio.SyreRex.UI.ControlEx.GridControlEx _GridControl;
+        private DevExpress.XtraGrid.Views.Grid.GridView gridView1;
+        private DevExpress.XtraGrid.Columns.GridColumn colCreatedDate;
+        private DevExpress.XtraGrid.Columns.GridColumn colCardNumber;
+        private DevExpress.XtraGrid.Columns.GridColumn colCustomerName;
+        private DevExpress.XtraGrid.Columns.GridColumn colLotteryName;
+        private DevExpress.XtraGrid.Columns.GridColumn colLotteryItemName;
+        private DevExpress.XtraGrid.Columns.GridColumn colUsedPoint;
+        private DevExpress.XtraGrid.Columns.GridColumn colBranchName;
+        private DevExpress.XtraEditors.LabelControl labelControl1;
+        private DevExpress.XtraEditors.DateEdit _DateFrom_DateEdit;
+        private DevExpress.XtraEditors.LabelControl labelControl2;
+        private DevExpress.XtraEditors.DateEdit _DateTo_DateEdit;
+        private DevExpress.XtraEditors.LabelControl labelControl3;
+        private Welnelio.SyreRex.UI.ControlEx.BranchLookUpEdit _BranchLookUpEdit;
+    }
+}
