@@ -426,7 +426,7 @@ namespace Welnelio.Torrarix.UI.Client
         {
             if (!IsShown("GoodsInventorySummaryReportForm"))
             {
-                Welnelio.Torrarix.UI.Report.GoodsInventorySummaryReportForm child = new Welnelio.Torrarix.UI.Report.GoodsInventorySummaryReportForm(ListEditMode.Query);
+                Welnelio.Torrarix.UI.Report.GoodsInventorySummaryReportForm child = new Welnelio.Torrarix.UI.Report.GoodsInventorySummaryReportForm(ListEditMode.Report);
                 this.ShowChildForm(child);
             }
         }
@@ -511,7 +511,7 @@ namespace Welnelio.Torrarix.UI.Client
         {
             if (!IsShown("IncomeAndExpensesOrderReportForm"))
             {
-                Welnelio.Torrarix.UI.Report.IncomeAndExpensesOrderReportForm child = new Welnelio.Torrarix.UI.Report.IncomeAndExpensesOrderReportForm(ListEditMode.Query);
+                Welnelio.Torrarix.UI.Report.IncomeAndExpensesOrderReportForm child = new Welnelio.Torrarix.UI.Report.IncomeAndExpensesOrderReportForm(ListEditMode.Report);
                 this.ShowChildForm(child);
             }
         }
@@ -539,7 +539,7 @@ namespace Welnelio.Torrarix.UI.Client
         {
             if (!IsShown("CustomerChargeFlowReportForm"))
             {
-                Welnelio.Torrarix.UI.Report.CustomerChargeFlowReportForm child = new Welnelio.Torrarix.UI.Report.CustomerChargeFlowReportForm(ListEditMode.Query);
+                Welnelio.Torrarix.UI.Report.CustomerChargeFlowReportForm child = new Welnelio.Torrarix.UI.Report.CustomerChargeFlowReportForm(ListEditMode.Report);
                 this.ShowChildForm(child);
             }
         }
@@ -602,7 +602,7 @@ namespace Welnelio.Torrarix.UI.Client
         {
             if (!IsShown("SupplierChargeFlowForm"))
             {
-                Welnelio.Torrarix.UI.Report.SupplierChargeFlowForm child = new Welnelio.Torrarix.UI.Report.SupplierChargeFlowForm(ListEditMode.Query);
+                Welnelio.Torrarix.UI.Report.SupplierChargeFlowForm child = new Welnelio.Torrarix.UI.Report.SupplierChargeFlowForm(ListEditMode.Report);
                 this.ShowChildForm(child);
             }
         }

@@ -69,6 +69,10 @@ namespace Welnelio.SyreRex.DataEntity {
             private global::System.Data.DataColumn columnCustomerName;
             private global::System.Data.DataColumn columnCardNumber;
             private global::System.Data.DataColumn columnCreatedUserName;
+            private global::System.Data.DataColumn columnDeliverOrderID;
+            private global::System.Data.DataColumn columnCustomerID;
+            private global::System.Data.DataColumn columnBranchID;
+            private global::System.Data.DataColumn columnCreatedUserID;
             public DeliverOrderDataTable() {
                 this.TableName = "DeliverOrder";
                 this.BeginInit();
@@ -85,6 +89,10 @@ namespace Welnelio.SyreRex.DataEntity {
             public global::System.Data.DataColumn CustomerNameColumn { get { return this.columnCustomerName; } }
             public global::System.Data.DataColumn CardNumberColumn { get { return this.columnCardNumber; } }
             public global::System.Data.DataColumn CreatedUserNameColumn { get { return this.columnCreatedUserName; } }
+            public global::System.Data.DataColumn DeliverOrderIDColumn { get { return this.columnDeliverOrderID; } }
+            public global::System.Data.DataColumn CustomerIDColumn { get { return this.columnCustomerID; } }
+            public global::System.Data.DataColumn BranchIDColumn { get { return this.columnBranchID; } }
+            public global::System.Data.DataColumn CreatedUserIDColumn { get { return this.columnCreatedUserID; } }
             [global::System.ComponentModel.Browsable(false)]
             public int Count { get { return this.Rows.Count; } }
             public DeliverOrderRow this[int index] { get { return ((DeliverOrderRow)(this.Rows[index])); } }
@@ -105,6 +113,10 @@ namespace Welnelio.SyreRex.DataEntity {
                 this.columnCustomerName = base.Columns["CustomerName"];
                 this.columnCardNumber = base.Columns["CardNumber"];
                 this.columnCreatedUserName = base.Columns["CreatedUserName"];
+                this.columnDeliverOrderID = base.Columns["DeliverOrderID"];
+                this.columnCustomerID = base.Columns["CustomerID"];
+                this.columnBranchID = base.Columns["BranchID"];
+                this.columnCreatedUserID = base.Columns["CreatedUserID"];
             }
             private void InitClass() {
                 this.columnMobile = new global::System.Data.DataColumn("Mobile", typeof(string), null, global::System.Data.MappingType.Element);
@@ -121,6 +133,14 @@ namespace Welnelio.SyreRex.DataEntity {
                 base.Columns.Add(this.columnCardNumber);
                 this.columnCreatedUserName = new global::System.Data.DataColumn("CreatedUserName", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCreatedUserName);
+                this.columnDeliverOrderID = new global::System.Data.DataColumn("DeliverOrderID", typeof(global::System.Guid), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDeliverOrderID);
+                this.columnCustomerID = new global::System.Data.DataColumn("CustomerID", typeof(global::System.Guid), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCustomerID);
+                this.columnBranchID = new global::System.Data.DataColumn("BranchID", typeof(global::System.Guid), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBranchID);
+                this.columnCreatedUserID = new global::System.Data.DataColumn("CreatedUserID", typeof(global::System.Guid), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCreatedUserID);
             }
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new DeliverOrderRow(builder); }
             protected override global::System.Type GetRowType() { return typeof(DeliverOrderRow); }
@@ -138,6 +158,9 @@ namespace Welnelio.SyreRex.DataEntity {
             private global::System.Data.DataColumn columnServiceTypeChildName;
             private global::System.Data.DataColumn columnLocationName;
             private global::System.Data.DataColumn columnQty;
+            private global::System.Data.DataColumn columnDeliverItemID;
+            private global::System.Data.DataColumn columnDeliverOrderID;
+            private global::System.Data.DataColumn columnReceivingItemID;
             public DeliverItemDataTable() {
                 this.TableName = "DeliverItem";
                 this.BeginInit();
@@ -155,6 +178,9 @@ namespace Welnelio.SyreRex.DataEntity {
             public global::System.Data.DataColumn ServiceTypeChildNameColumn { get { return this.columnServiceTypeChildName; } }
             public global::System.Data.DataColumn LocationNameColumn { get { return this.columnLocationName; } }
             public global::System.Data.DataColumn QtyColumn { get { return this.columnQty; } }
+            public global::System.Data.DataColumn DeliverItemIDColumn { get { return this.columnDeliverItemID; } }
+            public global::System.Data.DataColumn DeliverOrderIDColumn { get { return this.columnDeliverOrderID; } }
+            public global::System.Data.DataColumn ReceivingItemIDColumn { get { return this.columnReceivingItemID; } }
             [global::System.ComponentModel.Browsable(false)]
             public int Count { get { return this.Rows.Count; } }
             public DeliverItemRow this[int index] { get { return ((DeliverItemRow)(this.Rows[index])); } }
@@ -176,6 +202,9 @@ namespace Welnelio.SyreRex.DataEntity {
                 this.columnServiceTypeChildName = base.Columns["ServiceTypeChildName"];
                 this.columnLocationName = base.Columns["LocationName"];
                 this.columnQty = base.Columns["Qty"];
+                this.columnDeliverItemID = base.Columns["DeliverItemID"];
+                this.columnDeliverOrderID = base.Columns["DeliverOrderID"];
+                this.columnReceivingItemID = base.Columns["ReceivingItemID"];
             }
             private void InitClass() {
                 this.columnNumber = new global::System.Data.DataColumn("Number", typeof(int), null, global::System.Data.MappingType.Element);
@@ -194,6 +223,12 @@ namespace Welnelio.SyreRex.DataEntity {
                 base.Columns.Add(this.columnLocationName);
                 this.columnQty = new global::System.Data.DataColumn("Qty", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnQty);
+                this.columnDeliverItemID = new global::System.Data.DataColumn("DeliverItemID", typeof(global::System.Guid), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDeliverItemID);
+                this.columnDeliverOrderID = new global::System.Data.DataColumn("DeliverOrderID", typeof(global::System.Guid), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDeliverOrderID);
+                this.columnReceivingItemID = new global::System.Data.DataColumn("ReceivingItemID", typeof(global::System.Guid), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnReceivingItemID);
             }
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new DeliverItemRow(builder); }
             protected override global::System.Type GetRowType() { return typeof(DeliverItemRow); }

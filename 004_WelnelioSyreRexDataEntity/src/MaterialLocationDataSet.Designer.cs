@@ -121,10 +121,19 @@ namespace Welnelio.SyreRex.DataEntity {
                 }
                 set { this[this.tableMaterialLocation.MaterialLocationIDColumn] = value; }
             }
+            public string MaterialLocationName {
+                get {
+                    try { return ((string)(this[this.tableMaterialLocation.MaterialLocationNameColumn])); }
+                    catch (global::System.InvalidCastException e) { throw new global::System.Data.StrongTypingException("The value for column \'MaterialLocationName\' in table \'MaterialLocation\' is DBNull.", e); }
+                }
+                set { this[this.tableMaterialLocation.MaterialLocationNameColumn] = value; }
+            }
             public bool IsParentIDNull() { return this.IsNull(this.tableMaterialLocation.ParentIDColumn); }
             public void SetParentIDNull() { this[this.tableMaterialLocation.ParentIDColumn] = global::System.Convert.DBNull; }
             public bool IsMaterialLocationIDNull() { return this.IsNull(this.tableMaterialLocation.MaterialLocationIDColumn); }
             public void SetMaterialLocationIDNull() { this[this.tableMaterialLocation.MaterialLocationIDColumn] = global::System.Convert.DBNull; }
+            public bool IsMaterialLocationNameNull() { return this.IsNull(this.tableMaterialLocation.MaterialLocationNameColumn); }
+            public void SetMaterialLocationNameNull() { this[this.tableMaterialLocation.MaterialLocationNameColumn] = global::System.Convert.DBNull; }
         }
     }
 }

@@ -69,6 +69,7 @@ namespace Welnelio.SyreRex.DataEntity {
             private global::System.Data.DataColumn columnStorePoints;
             private global::System.Data.DataColumn columnMobile;
             private global::System.Data.DataColumn columnCardNumber;
+            private global::System.Data.DataColumn columnPoints;
             public PointUsingDataTable() {
                 this.TableName = "PointUsing";
                 this.BeginInit();
@@ -93,6 +94,7 @@ namespace Welnelio.SyreRex.DataEntity {
             public global::System.Data.DataColumn StorePointsColumn { get { return this.columnStorePoints; } }
             public global::System.Data.DataColumn MobileColumn { get { return this.columnMobile; } }
             public global::System.Data.DataColumn CardNumberColumn { get { return this.columnCardNumber; } }
+            public global::System.Data.DataColumn PointsColumn { get { return this.columnPoints; } }
             [global::System.ComponentModel.Browsable(false)]
             public int Count { get { return this.Rows.Count; } }
             public PointUsingRow this[int index] { get { return ((PointUsingRow)(this.Rows[index])); } }
@@ -121,6 +123,7 @@ namespace Welnelio.SyreRex.DataEntity {
                 this.columnStorePoints = base.Columns["StorePoints"];
                 this.columnMobile = base.Columns["Mobile"];
                 this.columnCardNumber = base.Columns["CardNumber"];
+                this.columnPoints = base.Columns["Points"];
             }
             private void InitClass() {
                 this.columnPointUsingID = new global::System.Data.DataColumn("PointUsingID", typeof(global::System.Guid), null, global::System.Data.MappingType.Element);
@@ -153,6 +156,8 @@ namespace Welnelio.SyreRex.DataEntity {
                 base.Columns.Add(this.columnMobile);
                 this.columnCardNumber = new global::System.Data.DataColumn("CardNumber", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCardNumber);
+                this.columnPoints = new global::System.Data.DataColumn("Points", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPoints);
             }
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new PointUsingRow(builder); }
             protected override global::System.Type GetRowType() { return typeof(PointUsingRow); }

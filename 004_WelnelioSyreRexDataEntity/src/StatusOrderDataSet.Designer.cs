@@ -78,6 +78,9 @@ namespace Welnelio.SyreRex.DataEntity {
             private global::System.Data.DataColumn columnServiceTypeChildName;
             private global::System.Data.DataColumn columnCustomerName;
             private global::System.Data.DataColumn columnQty;
+            private global::System.Data.DataColumn columnStatusOrderDetailID;
+            private global::System.Data.DataColumn columnStatusOrderID;
+            private global::System.Data.DataColumn columnReceivingItemID;
             public StatusOrderDetailDataTable() {
                 this.TableName = "StatusOrderDetail";
                 this.BeginInit();
@@ -95,6 +98,9 @@ namespace Welnelio.SyreRex.DataEntity {
             public global::System.Data.DataColumn ServiceTypeChildNameColumn { get { return this.columnServiceTypeChildName; } }
             public global::System.Data.DataColumn CustomerNameColumn { get { return this.columnCustomerName; } }
             public global::System.Data.DataColumn QtyColumn { get { return this.columnQty; } }
+            public global::System.Data.DataColumn StatusOrderDetailIDColumn { get { return this.columnStatusOrderDetailID; } }
+            public global::System.Data.DataColumn StatusOrderIDColumn { get { return this.columnStatusOrderID; } }
+            public global::System.Data.DataColumn ReceivingItemIDColumn { get { return this.columnReceivingItemID; } }
             [global::System.ComponentModel.Browsable(false)]
             public int Count { get { return this.Rows.Count; } }
             public StatusOrderDetailRow this[int index] { get { return ((StatusOrderDetailRow)(this.Rows[index])); } }
@@ -116,6 +122,9 @@ namespace Welnelio.SyreRex.DataEntity {
                 this.columnServiceTypeChildName = base.Columns["ServiceTypeChildName"];
                 this.columnCustomerName = base.Columns["CustomerName"];
                 this.columnQty = base.Columns["Qty"];
+                this.columnStatusOrderDetailID = base.Columns["StatusOrderDetailID"];
+                this.columnStatusOrderID = base.Columns["StatusOrderID"];
+                this.columnReceivingItemID = base.Columns["ReceivingItemID"];
             }
             private void InitClass() {
                 this.columnNumber = new global::System.Data.DataColumn("Number", typeof(int), null, global::System.Data.MappingType.Element);
@@ -134,6 +143,12 @@ namespace Welnelio.SyreRex.DataEntity {
                 base.Columns.Add(this.columnCustomerName);
                 this.columnQty = new global::System.Data.DataColumn("Qty", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnQty);
+                this.columnStatusOrderDetailID = new global::System.Data.DataColumn("StatusOrderDetailID", typeof(global::System.Guid), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStatusOrderDetailID);
+                this.columnStatusOrderID = new global::System.Data.DataColumn("StatusOrderID", typeof(global::System.Guid), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStatusOrderID);
+                this.columnReceivingItemID = new global::System.Data.DataColumn("ReceivingItemID", typeof(global::System.Guid), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnReceivingItemID);
             }
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new StatusOrderDetailRow(builder); }
             protected override global::System.Type GetRowType() { return typeof(StatusOrderDetailRow); }
@@ -147,6 +162,10 @@ namespace Welnelio.SyreRex.DataEntity {
             private global::System.Data.DataColumn columnStatusTypeText;
             private global::System.Data.DataColumn columnCreatedDate;
             private global::System.Data.DataColumn columnCreatedUserName;
+            private global::System.Data.DataColumn columnStatusOrderID;
+            private global::System.Data.DataColumn columnStatusType;
+            private global::System.Data.DataColumn columnBranchID;
+            private global::System.Data.DataColumn columnCreatedUserID;
             public StatusOrderDataTable() {
                 this.TableName = "StatusOrder";
                 this.BeginInit();
@@ -160,6 +179,10 @@ namespace Welnelio.SyreRex.DataEntity {
             public global::System.Data.DataColumn StatusTypeTextColumn { get { return this.columnStatusTypeText; } }
             public global::System.Data.DataColumn CreatedDateColumn { get { return this.columnCreatedDate; } }
             public global::System.Data.DataColumn CreatedUserNameColumn { get { return this.columnCreatedUserName; } }
+            public global::System.Data.DataColumn StatusOrderIDColumn { get { return this.columnStatusOrderID; } }
+            public global::System.Data.DataColumn StatusTypeColumn { get { return this.columnStatusType; } }
+            public global::System.Data.DataColumn BranchIDColumn { get { return this.columnBranchID; } }
+            public global::System.Data.DataColumn CreatedUserIDColumn { get { return this.columnCreatedUserID; } }
             [global::System.ComponentModel.Browsable(false)]
             public int Count { get { return this.Rows.Count; } }
             public StatusOrderRow this[int index] { get { return ((StatusOrderRow)(this.Rows[index])); } }
@@ -177,6 +200,10 @@ namespace Welnelio.SyreRex.DataEntity {
                 this.columnStatusTypeText = base.Columns["StatusTypeText"];
                 this.columnCreatedDate = base.Columns["CreatedDate"];
                 this.columnCreatedUserName = base.Columns["CreatedUserName"];
+                this.columnStatusOrderID = base.Columns["StatusOrderID"];
+                this.columnStatusType = base.Columns["StatusType"];
+                this.columnBranchID = base.Columns["BranchID"];
+                this.columnCreatedUserID = base.Columns["CreatedUserID"];
             }
             private void InitClass() {
                 this.columnStatusOrderNumber = new global::System.Data.DataColumn("StatusOrderNumber", typeof(string), null, global::System.Data.MappingType.Element);
@@ -187,6 +214,14 @@ namespace Welnelio.SyreRex.DataEntity {
                 base.Columns.Add(this.columnCreatedDate);
                 this.columnCreatedUserName = new global::System.Data.DataColumn("CreatedUserName", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCreatedUserName);
+                this.columnStatusOrderID = new global::System.Data.DataColumn("StatusOrderID", typeof(global::System.Guid), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStatusOrderID);
+                this.columnStatusType = new global::System.Data.DataColumn("StatusType", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStatusType);
+                this.columnBranchID = new global::System.Data.DataColumn("BranchID", typeof(global::System.Guid), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBranchID);
+                this.columnCreatedUserID = new global::System.Data.DataColumn("CreatedUserID", typeof(global::System.Guid), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCreatedUserID);
             }
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new StatusOrderRow(builder); }
             protected override global::System.Type GetRowType() { return typeof(StatusOrderRow); }

@@ -103,6 +103,7 @@ namespace Welnelio.Torrarix.DataEntity {
                 this.columnIsStop = base.Columns["IsStop"];
             }
             private void InitClass() {
+                base.Columns.Add(new DataColumn("Address", typeof(string), null, MappingType.Element));
                 this.columnBranchID = new DataColumn("BranchID", typeof(int), null, MappingType.Element);
                 base.Columns.Add(this.columnBranchID);
                 base.Columns.Add(new DataColumn("BranchName", typeof(string), null, MappingType.Element));
@@ -111,6 +112,8 @@ namespace Welnelio.Torrarix.DataEntity {
                 base.Columns.Add(this.columnIsHQ);
                 this.columnIsStop = new DataColumn("IsStop", typeof(bool), null, MappingType.Element);
                 base.Columns.Add(this.columnIsStop);
+                base.Columns.Add(new DataColumn("Mobile", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("Phone", typeof(string), null, MappingType.Element));
                 this.Constraints.Add(new UniqueConstraint("Constraint1", new DataColumn[] {this.columnBranchID}, true));
                 this.columnBranchID.AllowDBNull = false;
                 this.columnBranchID.Unique = true;

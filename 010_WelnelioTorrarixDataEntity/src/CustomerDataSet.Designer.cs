@@ -135,6 +135,7 @@ namespace Welnelio.Torrarix.DataEntity {
                 base.Columns.Add(this.columnCreatedUserID);
                 this.columnCreatedUserName = new DataColumn("CreatedUserName", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnCreatedUserName);
+                base.Columns.Add(new DataColumn("CustomerContactName", typeof(string), null, MappingType.Element));
                 this.columnCustomerID = new DataColumn("CustomerID", typeof(int), null, MappingType.Element);
                 base.Columns.Add(this.columnCustomerID);
                 base.Columns.Add(new DataColumn("CustomerName", typeof(string), null, MappingType.Element));
@@ -148,6 +149,8 @@ namespace Welnelio.Torrarix.DataEntity {
                 base.Columns.Add(this.columnModifiedUserID);
                 this.columnModifiedUserName = new DataColumn("ModifiedUserName", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnModifiedUserName);
+                base.Columns.Add(new DataColumn("PayMethodID", typeof(int), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("Phone", typeof(string), null, MappingType.Element));
                 this.Constraints.Add(new UniqueConstraint("Constraint1", new DataColumn[] {this.columnCustomerID}, true));
                 this.columnCustomerID.AllowDBNull = false;
                 this.columnCustomerID.Unique = true;

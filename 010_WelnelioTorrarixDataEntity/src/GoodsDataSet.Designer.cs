@@ -177,6 +177,7 @@ namespace Welnelio.Torrarix.DataEntity {
                 base.Columns.Add(this.columnDefaultSalesPrice);
                 base.Columns.Add(new DataColumn("DefaultSupplierName", typeof(string), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("FullUnitName", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("GoodsCategoryID", typeof(int), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("GoodsCategoryName", typeof(string), null, MappingType.Element));
                 this.columnGoodsID = new DataColumn("GoodsID", typeof(int), null, MappingType.Element);
                 base.Columns.Add(this.columnGoodsID);
@@ -196,6 +197,7 @@ namespace Welnelio.Torrarix.DataEntity {
                 this.columnLengthUnitName = new DataColumn("LengthUnitName", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnLengthUnitName);
                 base.Columns.Add(new DataColumn("ModifiedDate", typeof(DateTime), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("ModifiedUserID", typeof(int), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("ModifiedUserName", typeof(string), null, MappingType.Element));
                 this.columnPurchaseUnitID = new DataColumn("PurchaseUnitID", typeof(int), null, MappingType.Element);
                 base.Columns.Add(this.columnPurchaseUnitID);

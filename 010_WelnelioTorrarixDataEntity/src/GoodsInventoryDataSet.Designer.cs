@@ -153,7 +153,6 @@ namespace Welnelio.Torrarix.DataEntity {
                 base.Columns.Add(new DataColumn("StoreLength", typeof(decimal), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("StoreRollQty", typeof(decimal), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("StoreWeight", typeof(decimal), null, MappingType.Element));
-                base.Columns.Add(new DataColumn("SubRoll", typeof(decimal), null, MappingType.Element));
                 this.Constraints.Add(new UniqueConstraint("Constraint1", new DataColumn[] {this.columnGoodsInventoryID}, true));
                 this.columnGoodsInventoryID.AllowDBNull = false;
                 this.columnGoodsInventoryID.Unique = true;

@@ -107,13 +107,17 @@ namespace Welnelio.Torrarix.DataEntity {
                 base.Columns.Add(new DataColumn("CreditRatingName", typeof(string), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("CreditedUserName", typeof(string), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("IsActive", typeof(bool), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("ManufacturerCategoryID", typeof(int), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("ManufacturerCategoryName", typeof(string), null, MappingType.Element));
                 this.columnManufacturerID = new DataColumn("ManufacturerID", typeof(int), null, MappingType.Element);
                 base.Columns.Add(this.columnManufacturerID);
                 base.Columns.Add(new DataColumn("ManufacturerName", typeof(string), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("ManufacturerNumber", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("ModifiedDate", typeof(DateTime), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("ModifiedUserID", typeof(int), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("ModifiedUserName", typeof(string), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("PayMethodName", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("RegionID", typeof(int), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("Remark", typeof(string), null, MappingType.Element));
                 this.Constraints.Add(new UniqueConstraint("Constraint1", new DataColumn[] {this.columnManufacturerID}, true));
                 this.columnManufacturerID.AllowDBNull = false;

@@ -104,12 +104,17 @@ namespace Welnelio.Torrarix.DataEntity {
                 this.columnSupplierID = base.Columns["SupplierID"];
             }
             private void InitClass() {
+                base.Columns.Add(new DataColumn("Address", typeof(string), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("CreditRatingName", typeof(string), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("IsActive", typeof(bool), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("ModifiedDate", typeof(DateTime), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("ModifiedUserID", typeof(int), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("ModifiedUserName", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("PayMethodID", typeof(int), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("Phone", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("RegionID", typeof(int), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("RegionName", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("SupplierCategoryID", typeof(int), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("SupplierCategoryName", typeof(string), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("SupplierContactName", typeof(string), null, MappingType.Element));
                 this.columnSupplierID = new DataColumn("SupplierID", typeof(int), null, MappingType.Element);

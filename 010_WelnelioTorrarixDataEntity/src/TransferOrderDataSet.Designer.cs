@@ -443,6 +443,7 @@ namespace Welnelio.Torrarix.DataEntity {
                 base.Columns.Add(this.columnRollUnitID);
                 this.columnRollUnitName = new DataColumn("RollUnitName", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnRollUnitName);
+                base.Columns.Add(new DataColumn("ToLocationID", typeof(int), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("ToLocationName", typeof(string), null, MappingType.Element));
                 this.columnTransferOrderDetailID = new DataColumn("TransferOrderDetailID", typeof(int), null, MappingType.Element);
                 base.Columns.Add(this.columnTransferOrderDetailID);

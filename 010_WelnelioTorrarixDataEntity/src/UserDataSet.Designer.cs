@@ -98,7 +98,8 @@ namespace Welnelio.Torrarix.DataEntity {
             }
             private void InitClass() {
                 base.Columns.Add(new DataColumn("BranchID", typeof(int), null, MappingType.Element));
-                base.Columns.Add(new DataColumn("BranchNameAndNumber", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("BranchName", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("BranchNumber", typeof(string), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("IsActive", typeof(bool), null, MappingType.Element));
                 this.columnUserID = new DataColumn("UserID", typeof(int), null, MappingType.Element);
                 base.Columns.Add(this.columnUserID);

@@ -128,8 +128,13 @@ namespace Welnelio.Torrarix.DataEntity {
                 base.Columns.Add(this.columnAmount);
                 this.columnHavePayAmount = new DataColumn("HavePayAmount", typeof(decimal), null, MappingType.Element);
                 base.Columns.Add(this.columnHavePayAmount);
+                base.Columns.Add(new DataColumn("IsApproved", typeof(bool), null, MappingType.Element));
                 this.columnManufacturerID = new DataColumn("ManufacturerID", typeof(int), null, MappingType.Element);
                 base.Columns.Add(this.columnManufacturerID);
+                base.Columns.Add(new DataColumn("ManufacturerName", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("ModifiedDate", typeof(DateTime), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("ModifiedUserID", typeof(int), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("ModifiedUserName", typeof(string), null, MappingType.Element));
                 this.columnNeedPayAmount = new DataColumn("NeedPayAmount", typeof(decimal), null, MappingType.Element);
                 base.Columns.Add(this.columnNeedPayAmount);
                 this.columnOrderDate = new DataColumn("OrderDate", typeof(DateTime), null, MappingType.Element);

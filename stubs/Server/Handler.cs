@@ -112,6 +112,118 @@ namespace Welnelio.Server
                 case "UpdateConfigValue":
                     store.SetSetting(product, (string)args[0], args[1]);
                     return "";
+                case "SaveFile":
+                    System.IO.File.WriteAllBytes(store.FilePath(product, (string)args[1]), (byte[])args[0]);
+                    return null;
+                case "GetBackgroundPicData":
+                case "GetPictureData":
+                case "GetThumbnailData":
+                    {
+                        string file = store.FilePath(product, ps.Length == 0 ? "BgImage.png" : (string)args[0]);
+                        return System.IO.File.Exists(file) ? System.IO.File.ReadAllBytes(file) : null;
+                    }
+                case "BackupDatabase":
+                    store.Backup(System.IO.Path.GetFullPath((string)args[0]));
+                    return null;
+                case "RestoreDatabase":
+                    return store.Restore(System.IO.Path.GetFullPath((string)args[0]));
+                case "GetRolePermissionDataSetByUserID":
+                    {
+                        // The user's UserInRole rows and the Role/RolePermission rows of those roles.
+                        var all = store.Get(rt);
+                        var result = (DataSet)Activator.CreateInstance(rt);
+                        result.EnforceConstraints = false;
+                        var mine = all.Tables["UserInRole"].Rows.Cast<DataRow>().Where(r => Same(r["UserID"], args[0])).ToList();
+                        foreach (DataTable t in all.Tables)
+                            foreach (DataRow r in t.Rows)
+                                if (t.TableName == "UserInRole" ? mine.Contains(r) : t.Columns.Contains("RoleID") && mine.Any(u => Same(r["RoleID"], u["RoleID"])))
+                                    result.Tables[t.TableName].ImportRow(r);
+                        return result;
+                    }
+                case "GetPermissionDataTableIsActive":
+                    {
+                        var t = store.Get(DataSetOf(rt)).Tables["Permission"];
+                        return Copy(t, t.Rows.Cast<DataRow>().Where(r => !t.Columns.Contains("IsActive") || !false.Equals(r["IsActive"])));
+                    }
+                case "GetReceivingItemByReceivingItemID":
+                    {
+                        // The item's status row is read from the stored ReceivingItem itself.
+                        var ds = store.Get(DataSetOf(rt));
+                        var status = ds.Tables["ReceivingItemStatus"].Clone();
+                        foreach (var item in ds.Tables["ReceivingItem"].Rows.Cast<DataRow>().Where(r => Same(r["ReceivingItemID"], args[0])))
+                        {
+                            var row = status.NewRow();
+                            foreach (DataColumn c in status.Columns) if (item.Table.Columns.Contains(c.ColumnName)) row[c] = item[c.ColumnName];
+                            status.Rows.Add(row);
+                        }
+                        return status;
+                    }
+                case "GetPreviousMaxVisibleStatusType":
+                case "GetNextMinVisibleStatusType":
+                    {
+                        // Stages in StatusTypeID (else stored) order; the nearest visible one before or after the code.
+                        var rows = mainTable.Rows.Cast<DataRow>().OrderBy(r => mainTable.Columns.Contains("StatusTypeID") && r["StatusTypeID"] is int ? (int)r["StatusTypeID"] : 0).ToList();
+                        int i = rows.FindIndex(r => Same(r["StatusTypeCode"], args[0]));
+                        var side = i < 0 ? rows.Take(0) : n.Contains("Previous") ? rows.Take(i).Reverse() : rows.Skip(i + 1);
+                        return side.Where(r => true.Equals(r["Visible"])).Select(r => r["StatusTypeCode"]).FirstOrDefault() ?? "";
+                    }
+                case "GetDailySettlementInfo":
+                case "GetBranchInCome":
+                    {
+                        // Income since the branch's last settlement (or in the given range): its users' payments summed per Amount_ column.
+                        var last = LastSettlement(main, args[0]);
+                        DateTime from = ps.Length > 1 ? (DateTime)args[1] : last == null ? DateTime.MinValue : (DateTime)last["ToDate"];
+                        DateTime to = ps.Length > 1 ? (DateTime)args[2] : DateTime.Now;
+                        var users = Table(rt, "User");
+                        var pay = Table(rt, "Payment");
+                        var paid = pay.Rows.Cast<DataRow>().Where(p =>
+                        {
+                            var d = p["CreatedDate"] is DateTime ? p["CreatedDate"] : p["PaymentDate"];
+                            return d is DateTime && (DateTime)d >= from && (DateTime)d <= to
+                                && users.Rows.Cast<DataRow>().Any(u => Same(u["UserID"], p["CreatedUserID"]) && Same(u["BranchID"], args[0]));
+                        }).ToList();
+                        var income = (DataTable)Activator.CreateInstance(rt);
+                        var row = income.NewRow();
+                        row["FromDate"] = from;
+                        row["ToDate"] = to;
+                        foreach (DataColumn c in income.Columns)
+                            if (c.ColumnName.StartsWith("Amount_")) row[c] = paid.Sum(p => pay.Columns.Contains(c.ColumnName) ? Dec(p[c.ColumnName]) : 0);
+                        income.Rows.Add(row);
+                        return income;
+                    }
+                case "GetBeforeCassMoney":
+                    {
+                        var last = LastSettlement(main, args[0]);
+                        return last == null ? 0m : Dec(last["DownMoney"]);
+                    }
+                case "IsFirstDailySettlement":
+                    return LastSettlement(main, args[0]) == null;
+                case "GetPurchasePayment":
+                case "GetSalesPayment":
+                    {
+                        var t = new DataTable(n);
+                        foreach (var c in new[] { "Amount", "PaidAmount", "HavePayAmount", "NeedPayAmount" }) t.Columns.Add(c, typeof(decimal));
+                        Bills(contract, setType, t, d => Same(d["OrderType"], args[0]) && Same(d[Key(d.Table)], args[1]));
+                        if (t.Rows.Count == 0) t.Rows.Add(0m, 0m, 0m, 0m);
+                        return t;
+                    }
+                case "SearchPayableBill":
+                    if (!contract.Name.Contains("Work"))
+                    {
+                        var t = (DataTable)Activator.CreateInstance(rt);
+                        Bills(contract, setType, t, d => true.Equals(d["IsApproved"]));
+                        return Copy(t, Find(t, ps, args, n, criteria).Where(r => Dec(r["NeedPayAmount"]) != 0));
+                    }
+                    break;
+            }
+            if (n == "UpdateStatus" && args[0] is DataTable && ((DataTable)args[0]).TableName == "ReceivingItemStatus")
+            {
+                // Besides storing the status rows, their Status and Status_<stage>_* values go onto the item.
+                var items = store.Get(DataSetOf(args[0].GetType())).Tables["ReceivingItem"];
+                foreach (var s in ((DataTable)args[0]).Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted))
+                    foreach (var item in items.Rows.Cast<DataRow>().Where(r => Same(r["ReceivingItemID"], s["ReceivingItemID"])))
+                        foreach (DataColumn c in s.Table.Columns)
+                            if (c.ColumnName.StartsWith("Status") && items.Columns.Contains(c.ColumnName) && !(s[c] is DBNull)) item[c.ColumnName] = s[c];
             }
             if (ps.Length == 0 && n.StartsWith("Get") && !n.StartsWith("GetNext") && !n.EndsWith("Count") && DataSetOf(rt) == null && rt != typeof(DataTable))
                 return store.GetSetting(product, n.Substring(3));
@@ -166,6 +278,17 @@ namespace Welnelio.Server
                     return cols.Where(c => c.DataType == typeof(bool)).Select(c => row[c]).FirstOrDefault(v => v is bool) ?? false;
                 foreach (var c in cols)
                     row[c] = c.DataType == typeof(bool) ? (object)approve : unApprove ? DBNull.Value : c.DataType == typeof(DateTime) ? DateTime.Now : user >= 0 && c.DataType == args[user].GetType() ? args[user] : row[c];
+                // An approved deposit writes its number and money onto its order (PurchaseDeposit -> PurchaseOrder); unapproving clears them.
+                var order = mainTable.Columns.Contains("DepositNumber") && mainTable.Columns.Contains("OrderID") ? Table(setType, mainTable.TableName.Replace("Deposit", "Order")) : null;
+                if (order != null)
+                {
+                    foreach (var o in order.Rows.Cast<DataRow>().Where(o => Same(o[Key(order)], row["OrderID"])))
+                    {
+                        o["DepositNumber"] = approve ? row["DepositNumber"] : DBNull.Value;
+                        o["DepositMoney"] = approve ? row["DepositMoney"] : 0m;
+                    }
+                    store.Save(order.DataSet);
+                }
                 store.Save(main);
                 return "";
             }
@@ -200,6 +323,47 @@ namespace Welnelio.Server
                 if (Nullable.GetUnderlyingType(rt) != null || rt == typeof(Guid)) return found[0][Key(hit)];
             }
             return null;
+        }
+
+        static decimal Dec(object v) { return v == null || v is DBNull ? 0m : Convert.ToDecimal(v); }
+
+        // The stored table <name> of <name>DataSet in the entity assembly of a given type.
+        DataTable Table(Type near, string name)
+        {
+            while (near.DeclaringType != null) near = near.DeclaringType;
+            var type = near.Assembly.GetType(near.Namespace + "." + name + "DataSet");
+            return type == null ? null : store.Get(type).Tables[name];
+        }
+
+        static DataRow LastSettlement(DataSet settlements, object branch)
+        {
+            return settlements.Tables["DailySettlement"].Rows.Cast<DataRow>().Where(r => Same(r["BranchID"], branch) && r["ToDate"] is DateTime).OrderBy(r => (DateTime)r["ToDate"]).LastOrDefault();
+        }
+
+        // Payable/receivable bills: the receiving (purchase) or delivery (sales) documents picked, each with its total (RealityTotal),
+        // what the stored payment details settle (pay + discount + deposit) and what is still due.
+        void Bills(Type contract, Type near, DataTable into, Func<DataRow, bool> pick)
+        {
+            bool sales = contract.Name.StartsWith("ISales");
+            var docs = Table(near, sales ? "SalesDelivery" : "PurchaseReceiving");
+            var pays = Table(near, sales ? "SalesReceipt" : "PurchasePayment").DataSet.Tables[sales ? "SalesReceiptDetail" : "PurchasePaymentDetail"];
+            foreach (var d in docs.Rows.Cast<DataRow>().Where(pick))
+            {
+                var id = d[Key(docs)];
+                decimal amount = Dec(d["RealityTotal"]);
+                decimal paid = pays.Rows.Cast<DataRow>().Where(p => Same(p["OrderID"], id) && Same(p["OrderType"], d["OrderType"]))
+                    .Sum(p => Dec(p["PayAmount"]) + Dec(p["DiscountAmount"]) + Dec(p["Deposit"]));
+                var r = into.NewRow();
+                foreach (DataColumn c in into.Columns)
+                {
+                    string name = c.ColumnName;
+                    object v = name == "OrderID" ? id : name == "OrderNumber" ? d[docs.TableName + "Number"] : name == "Amount" ? amount
+                        : name == "PaidAmount" || name == "HavePayAmount" ? paid : name == "NeedPayAmount" ? amount - paid
+                        : name == Key(into).ColumnName && c.DataType == typeof(int) ? into.Rows.Count + 1 : docs.Columns.Contains(name) ? d[name] : DBNull.Value;
+                    r[c] = v;
+                }
+                into.Rows.Add(r);
+            }
         }
 
         static bool Same(object stored, object arg)
@@ -367,6 +531,9 @@ namespace Welnelio.Server
                     var target = st.Rows.Cast<DataRow>().FirstOrDefault(x => x.RowState != DataRowState.Deleted && Equals(x[key], k));
                     if (deleted) { if (target != null) target.Delete(); continue; }
                     if (target == null) target = st.NewRow();
+                    // A newly taken-in item gets the first stage of the stored StatusType rows.
+                    if (target.RowState == DataRowState.Detached && st.TableName == "ReceivingItem" && t.Columns.Contains("Status") && r["Status"] is DBNull)
+                        r["Status"] = Table(stored.GetType(), "StatusType").Rows.Cast<DataRow>().Select(x => x["StatusTypeCode"]).FirstOrDefault() ?? DBNull.Value;
                     foreach (DataColumn c in t.Columns)
                         if (st.Columns.Contains(c.ColumnName) && string.IsNullOrEmpty(st.Columns[c.ColumnName].Expression)) target[c.ColumnName] = r[c];
                     if (target.RowState == DataRowState.Detached) st.Rows.Add(target);

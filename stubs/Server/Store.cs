@@ -3,6 +3,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.IO;
+using System.IO.Compression;
 using System.Linq;
 using System.Xml;
 using System.Xml.Linq;
@@ -30,6 +31,32 @@ namespace Welnelio.Server
             settings.Columns.Add("Value");
             settings.Columns.Add("Type");
             if (File.Exists(SettingsFile)) settings.ReadXml(SettingsFile);
+        }
+
+        // Files the clients upload (SaveFile) live under files/<product>/ in the data folder.
+        public string FilePath(string product, string name)
+        {
+            string dir = Path.Combine(folder, "files", product);
+            Directory.CreateDirectory(dir);
+            return Path.Combine(dir, Path.GetFileName(name));
+        }
+
+        // BackupDatabase/RestoreDatabase: the whole data folder as one zip file at the given server path.
+        public void Backup(string path)
+        {
+            if (File.Exists(path)) File.Delete(path);
+            ZipFile.CreateFromDirectory(folder, path);
+        }
+
+        public string Restore(string path)
+        {
+            if (!File.Exists(path)) return "找不到备份文件：" + path;
+            foreach (var f in Directory.GetFiles(folder, "*", SearchOption.AllDirectories)) File.Delete(f);
+            ZipFile.ExtractToDirectory(path, folder);
+            sets.Clear();
+            settings.Clear();
+            if (File.Exists(SettingsFile)) settings.ReadXml(SettingsFile);
+            return "";
         }
 
         string SettingsFile { get { return Path.Combine(folder, "Settings.xml"); } }

@@ -35,9 +35,9 @@ namespace Welnelio.SyreRex.UI.Info
                 goods = client.GetGoods();
             using (ServiceTypeServiceClient client = new ServiceTypeServiceClient())
                 serviceTypes = client.GetServiceType();
-            AddLookUpColumn("GoodsID", "衣物名称", goods, "GoodsName", "GoodsID");
+            AddLookUpColumn("GoodsName", "衣物名称", goods, "GoodsName", "GoodsName");
             AddLookUpColumn("ServiceTypeID", "服务类型", serviceTypes, "ServiceTypeName", "ServiceTypeID");
-            AddColumn("UnitPrice", "价格");
+            AddColumn("Price", "价格");
             this.Name = "GoodsServicePriceForm";
             this.Text = "衣物价格";
         }
