@@ -357,10 +357,9 @@ namespace Welnelio.Server
                 foreach (DataColumn c in into.Columns)
                 {
                     string name = c.ColumnName;
-                    object v = name == "OrderID" ? id : name == "OrderNumber" ? d[docs.TableName + "Number"] : name == "Amount" ? amount
+                    r[c] = name == "OrderID" ? id : name == "OrderNumber" ? d[docs.TableName + "Number"] : name == "Amount" ? amount
                         : name == "PaidAmount" || name == "HavePayAmount" ? paid : name == "NeedPayAmount" ? amount - paid
                         : name == Key(into).ColumnName && c.DataType == typeof(int) ? into.Rows.Count + 1 : docs.Columns.Contains(name) ? d[name] : DBNull.Value;
-                    r[c] = v;
                 }
                 into.Rows.Add(r);
             }

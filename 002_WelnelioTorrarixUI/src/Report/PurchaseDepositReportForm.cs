@@ -51,7 +51,7 @@ namespace Welnelio.Torrarix.UI.Report
             }
             if (_SupplierLookUpEdit.EditValue + "" != "")
             {
-                list.Add(new object[] { "SupplierID", Convert.ToInt32(_SupplierLookUpEdit.EditValue) });
+                list.Add(new object[] { "CustomerID", Convert.ToInt32(_SupplierLookUpEdit.EditValue) });
             }
             if (_DepositNumberTextEdit.Text.Trim() != "")
             {
