@@ -7,7 +7,7 @@ using System.Reflection;
 
 namespace Welnelio.Server
 {
-    public class Handler
+    public partial class Handler
     {
         readonly Store store;
 
@@ -83,8 +83,35 @@ namespace Welnelio.Server
             if (mainTable != null && mainTable.Columns.Count == 0) mainTable = null;
             int data = Array.FindIndex(args, a => a is DataSet || a is DataTable);
             var criteria = args.OfType<object[][]>().FirstOrDefault();
+            if (contract.Name == "IGoodsInventoryService")
+            {
+                // Stock is read from the approved stock documents; only rows with stock are kept, so the "has stock" criterion is met.
+                main = Stock(setType);
+                mainTable = main.Tables[n.Contains("RollValue") || n.Contains("QtyStore") ? "GoodsQtyInventory" : "GoodsInventory"];
+                if (criteria != null) criteria = criteria.Where(p => p == null || !"StoreRollQty".Equals(p[0])).ToArray();
+            }
             switch (n)
             {
+                case "CheckPassWord":
+                    return mainTable.Rows.Cast<DataRow>().Any(r => Same(r["EmployeeNumber"], args[0]) && Equals(r["PassWord"], args[1]));
+                case "CheckTime":
+                    return ClockIn(main, mainTable, args);
+                case "GetOperationConditionsTable":
+                    return Operation(setType, (DateTime)args[0], (DateTime)args[1]);
+                case "GetSupplierNeedPaymentFlow":
+                    return Debts(setType, false, args[0], (DateTime)args[1], (DateTime)args[2]);
+                case "GetCustomerDebtAmount":
+                    return Debts(setType, true, args[0], DateTime.MinValue, (DateTime)args[1]);
+                case "GetOperatorSalesReportTable":
+                    return OperatorSales(setType, ps, args, criteria);
+                case "GetGoodsInAndOutSummaryByDate":
+                    return InAndOutByDate(setType, (DateTime)args[0], (DateTime)args[1]);
+                case "GetGoodsQtyInAndOutDetailTable":
+                    {
+                        var moves = Moves(setType);
+                        Join(moves, setType.Assembly);
+                        return Copy(moves, Find(moves, ps, args, n, criteria));
+                    }
                 case "Login":
                     {
                         // Passwords are kept in the settings under "Password:<UserID>", not in the clients' User table.
@@ -239,7 +266,7 @@ namespace Welnelio.Server
             var resultSet = DataSetOf(rt);
             if (resultSet != null)
             {
-                var ds = store.Get(resultSet);
+                var ds = resultSet == setType ? main : store.Get(resultSet);
                 if (typeof(DataTable).IsAssignableFrom(rt))
                 {
                     var table = ds.Tables.Cast<DataTable>().First(t => t.GetType() == rt);
@@ -253,9 +280,17 @@ namespace Welnelio.Server
                 if (table == null) return new DataTable(n);
                 var plain = new DataTable(table.TableName);
                 foreach (DataColumn c in table.Columns) plain.Columns.Add(c.ColumnName, c.DataType);
-                foreach (var r in Find(table, ps, args, n, criteria)) plain.ImportRow(r);
+                // A detail row carries its header's columns (number, date, type, party), so criteria and grids can use them.
+                var header = n.EndsWith("Detail") ? table.ParentRelations.Cast<DataRelation>().FirstOrDefault() : null;
+                if (header != null)
+                    foreach (DataColumn c in header.ParentTable.Columns) if (!plain.Columns.Contains(c.ColumnName)) plain.Columns.Add(c.ColumnName, c.DataType);
+                foreach (var r in header == null ? Find(table, ps, args, n, criteria) : table.Rows.Cast<DataRow>())
+                {
+                    plain.ImportRow(r);
+                    Fill(plain.Rows[plain.Rows.Count - 1], plain.Rows[plain.Rows.Count - 1], header == null ? null : r.GetParentRow(header));
+                }
                 Join(plain, table.DataSet.GetType().Assembly);
-                return plain;
+                return header == null ? plain : Copy(plain, Find(plain, ps, args, n, criteria));
             }
             if (n.StartsWith("GetNext") && rt == typeof(string))
             {

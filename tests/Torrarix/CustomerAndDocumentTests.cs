@@ -42,7 +42,53 @@ namespace Welnelio.Tests.Torrarix
             return Dialogs.Answer(DialogResult.OK, () => FormDriver.Click(doc, "_SaveBarButtonItem"));
         }
 
-        static void Close(Form doc)
+        // Setup: a record saved through its document form; returns its id as the service lists it.
+        internal static int Create(Form doc, string name, Func<string, System.Data.DataTable> search, string idField)
+        {
+            using (FormDriver.Open(doc))
+            {
+                Type(doc, "_NameTextEdit", name);
+                Save(doc);
+                return (int)search(FormDriver.Field<TextEdit>(doc, "_NumberTextEdit").Text).Rows[0][idField];
+            }
+        }
+
+        internal static int Customer(string name)
+        {
+            return Create(new CustomerDocForm(0, DocEditMode.New), name, n =>
+            {
+                using (var ws = new Welnelio.Torrarix.UI.Info.CustomerWS.CustomerServiceClient())
+                    return ws.Search(new[] { new object[] { "CustomerNumber", n } });
+            }, "CustomerID");
+        }
+
+        internal static int Supplier(string name)
+        {
+            return Create(new SupplierDocForm(0, DocEditMode.New), name, n =>
+            {
+                using (var ws = new Welnelio.Torrarix.UI.Info.SupplierWS.SupplierServiceClient())
+                    return ws.Search(new[] { new object[] { "SupplierNumber", n } });
+            }, "SupplierID");
+        }
+
+        internal static int Goods(string name)
+        {
+            return Create(new GoodsDocForm(0, DocEditMode.New), name, n =>
+            {
+                using (var ws = new Welnelio.Torrarix.UI.Info.GoodsWS.GoodsServiceClient())
+                    return ws.Search(new[] { new object[] { "GoodsNumber", n } });
+            }, "GoodsID");
+        }
+
+        internal static void AddRow(GridView view, params object[] fieldsAndValues)
+        {
+            view.AddNewRow();
+            for (int i = 0; i < fieldsAndValues.Length; i += 2)
+                view.SetRowCellValue(view.FocusedRowHandle, (string)fieldsAndValues[i], fieldsAndValues[i + 1]);
+            view.UpdateCurrentRow();
+        }
+
+        internal static void Close(Form doc)
         {
             Dialogs.Answer(DialogResult.OK, doc.Close);
         }
@@ -153,10 +199,7 @@ namespace Welnelio.Tests.Torrarix
             Login.Torrarix();
             using (var form = FormDriver.Open(new ColorForm()))
             {
-                var view = FormDriver.Field<GridView>(form, "gridView1");
-                view.AddNewRow();
-                view.SetRowCellValue(view.FocusedRowHandle, "ColorName", "Indigo");
-                view.UpdateCurrentRow();
+                AddRow(FormDriver.Field<GridView>(form, "gridView1"), "ColorName", "Indigo");
                 Assert.Equal(new[] { "成功保存！" }, Dialogs.Answer(DialogResult.OK, () => FormDriver.Click(form, "_SaveBarButtonItem")));
             }
             using (var form = FormDriver.Open(new ColorForm()))

@@ -87,6 +87,7 @@ namespace Welnelio.Torrarix.UI.Accounting
 
             //绑定初始数据
             _IncomeOrderBindingSource.DataSource = _incomeOrderMode.IncomeOrderDS.IncomeOrder;
+            _IncomeOrderIncomeOrderDetailBindingSource.DataMember = "FK_IncomeOrder_IncomeOrderDetail"; // Mono drops the designer's relation member
 
             //明细表 金额（保留两位小数）
             RepositoryItemTextEdit amountTextEdit =

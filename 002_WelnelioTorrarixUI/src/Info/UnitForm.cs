@@ -44,6 +44,7 @@ namespace Welnelio.Torrarix.UI.Info
             // The designer binds these sources to the dataset type only. Here they are pointed at
             // the loaded tables so the grids show the fetched rows.
             _GroupUnitBindingSource.DataSource = _UnitDS.GroupUnit;
+            _GroupItemBindingSource.DataMember = "FK_GroupUnit_GroupItemUnit"; // Mono drops the designer's relation member
             _LengthBindingSource.DataSource = _LengthUnitDS.Unit;
             _WeightBindingSource.DataSource = _WeightUnitDS.Unit;
             _RollBindingSource.DataSource = _RollUnitDS.Unit;

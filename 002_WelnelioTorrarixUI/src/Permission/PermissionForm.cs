@@ -41,6 +41,8 @@ namespace Welnelio.Torrarix.UI.Permission
             // role through the FK_UserInRole_Role and FK_RolePermission_Role relations set in the
             // designer.
             _RoleBindingSource.DataSource = _PermissionDS.Role;
+            _UserBindingSource.DataMember = "FK_UserInRole_Role"; // Mono drops the designer's relation member
+            _RolePermissionBindingSource.DataMember = "FK_RolePermission_Role"; // Mono drops the designer's relation member
 
             //註冊事件處理
             RegisterEventHandler();

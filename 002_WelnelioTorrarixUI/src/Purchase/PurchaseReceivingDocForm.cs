@@ -113,6 +113,7 @@ namespace Welnelio.Torrarix.UI.Purchase
             this.colGoodsID.ColumnEdit = _GoodsIDRepositoryItemGridLookUpEdit;
             //绑定数据
             _PurchaseReceivingBindingSource.DataSource = _PurchaseReceivingMode.PurchaseReceivingDS.PurchaseReceiving;
+            _PurchaseReceivingDetailBindingSource.DataMember = "FK_PurchaseReceiving_PurchaseReceivingDetail"; // Mono drops the designer's relation member
 
             _SubTotalTextEditEx.FormatBind(UtilityMode.C2FomatString);
             _TaxRateTextEditEx.FormatBind(UtilityMode.P2ForamtString);

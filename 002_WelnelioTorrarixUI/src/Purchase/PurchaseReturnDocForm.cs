@@ -121,6 +121,7 @@ namespace Welnelio.Torrarix.UI.Purchase
             // Replaces the design-time type source with the live header table owned by the mode
             // object. The detail source follows it through the relation.
             this._PurchaseReceivingBindingSource.DataSource = _PurchaseReceivingMode.PurchaseReceivingDS.PurchaseReceiving;
+            this._PurchaseReceivingDetailBindingSource.DataMember = "FK_PurchaseReceiving_PurchaseReceivingDetail"; // Mono drops the designer's relation member
 
             this._SubTotalTextEditEx.FormatBind(UtilityMode.C2FomatString);
             this._TaxRateTextEditEx.FormatBind(UtilityMode.P2ForamtString);

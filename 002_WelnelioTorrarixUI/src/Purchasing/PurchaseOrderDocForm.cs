@@ -124,6 +124,8 @@ namespace Welnelio.Torrarix.UI.Purchasing
 
             // 单据数据;
             _PurchaseOrderBindingSource.DataSource = _PurchaseOrderMode.PurchaseOrderDS.PurchaseOrder;
+            _PurchaseOrderDetailBindingSource.DataMember = "FK_PurchaseOrder_PurchaseOrderDetail"; // Mono drops the designer's relation member
+            _ExtraChargeBindingSource.DataMember = "FK_PurchaseOrder_ExtraCharge"; // Mono drops the designer's relation member
 
             // 格式化
             _SubTotaltextEditEx.FormatBind(UtilityMode.C2FomatString);

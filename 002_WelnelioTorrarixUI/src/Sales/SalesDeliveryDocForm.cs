@@ -104,6 +104,7 @@ namespace Welnelio.Torrarix.UI.Sales
             _OperatorUserLookUpEdit.DataBind();
             _BranchLookUpEdit.DataBind();
             _SalesDeliveryBindingSource.DataSource = _SalesDeliveryMode.SalesDeliveryDS.SalesDelivery;
+            _SalesDeliveryDetailBindingSource.DataMember = "FK_SalesDelivery_SalesDeliveryDetail"; // Mono drops the designer's relation member
             //根据引入的订单号，创建销售发货单
             if (SalesOrderID != null)
             {

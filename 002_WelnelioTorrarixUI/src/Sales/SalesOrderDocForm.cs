@@ -178,6 +178,8 @@ namespace Welnelio.Torrarix.UI.Sales
             // The detail and extra-charge binding sources are chained to this source through the
             // FK relations. Pointing it at the header table is enough for all three grids.
             this._SalesOrderBindingSource.DataSource = this._SalesOrderMode.SalesOrderDS.SalesOrder;
+            this._SalesOrderDetailBindingSource.DataMember = "FK_SalesOrder_SalesOrderDetail"; // Mono drops the designer's relation member
+            this._ExtraChargeBindingSource.DataMember = "FK_SalesOrder_ExtraCharge"; // Mono drops the designer's relation member
 
             // The quotation is turned into the order only after the header table is bound, so the
             // copied values show through the bindings.

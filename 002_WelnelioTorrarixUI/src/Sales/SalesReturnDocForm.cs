@@ -91,6 +91,7 @@ namespace Welnelio.Torrarix.UI.Sales
             // The header binding is set here, after the constructor has filled the dataset. The
             // detail binding follows it through the FK_SalesDelivery_SalesDeliveryDetail relation.
             _SalesDeliveryBindingSource.DataSource = _SalesDeliveryMode.SalesDeliveryDS.SalesDelivery;
+            _SalesDeliveryDetailBindingSource.DataMember = "FK_SalesDelivery_SalesDeliveryDetail"; // Mono drops the designer's relation member
 
             // 格式
             _RealityTotalTextEditEx.FormatBind(UtilityMode.C2FomatString);

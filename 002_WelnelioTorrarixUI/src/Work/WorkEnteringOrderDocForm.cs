@@ -100,6 +100,8 @@ namespace Welnelio.Torrarix.UI.Work
             // Rebinds from the design-time DataSet type to the live header table; the detail and
             // extra-charge sources follow through their relation DataMembers.
             _WorkEnteringOrderBindingSource.DataSource = _WorkEnteringOrderMode.WorkEnteringOrderDS.WorkEnteringOrder;
+            _WorkEnteringOrderDetailBindingSource.DataMember = "FK_WorkEnteringOrder_WorkEnteringOrderDetail"; // Mono drops the designer's relation member
+            _ExtraChargeBindingSource.DataMember = "FK_WorkEnteringOrder_ExtraCharge"; // Mono drops the designer's relation member
 
            
             _SubTotalTextEditEx.FormatBind(UtilityMode.C2FomatString);
