@@ -12,10 +12,12 @@ xvfb=$!
 trap 'kill $xvfb 2>/dev/null' EXIT
 sleep 1
 code=0
+rm -f tests/bin/results-*.xml
 for product in Torrarix SyreRex; do
   port=$(python3 -c 'import socket; s=socket.socket(); s.bind(("127.0.0.1", 0)); print(s.getsockname()[1])')
   sed "s/127\.0\.0\.1:8730/127.0.0.1:$port/g" $bin/$product.config > $bin/Welnelio.Tests.dll.config
-  DISPLAY=$display MONO_IOMAP=all mono "$runner" $bin/Welnelio.Tests.dll -noshadow -trait "Product=$product" -xml tests/bin/results-$product.xml "$@" || code=1
+  # a run that hangs (a window waiting for an answer) ends and counts as failed
+  DISPLAY=$display MONO_IOMAP=all timeout 1200 mono "$runner" $bin/Welnelio.Tests.dll -noshadow -trait "Product=$product" -xml tests/bin/results-$product.xml "$@" || code=1
 done
 python3 - <<'PY'
 import glob, xml.etree.ElementTree as ET

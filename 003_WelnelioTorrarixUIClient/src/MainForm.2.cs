@@ -20,7 +20,6 @@ using Welnelio.Torrarix.UI.Permission;
 using Welnelio.Torrarix.UI.Purchase;
 using Welnelio.Torrarix.UI.Sales;
 using Welnelio.Torrarix.UI.Inventory;
-using Welnelio.Torrarix.UI.Finance;
 using Welnelio.Torrarix.UI.Accounting;
 using Welnelio.Torrarix.UI.Report;
 

@@ -725,7 +725,7 @@ namespace Welnelio.Torrarix.UI.Client
         {
             if (!IsShown("WorkPaymentListForm"))
             {
-                Welnelio.Torrarix.UI.Finance.WorkPaymentListForm child = new Welnelio.Torrarix.UI.Finance.WorkPaymentListForm(ListEditMode.Edit);
+                Welnelio.Torrarix.UI.Accounting.WorkPaymentListForm child = new Welnelio.Torrarix.UI.Accounting.WorkPaymentListForm(ListEditMode.Edit);
                 ShowChildForm(child);
             }
         }

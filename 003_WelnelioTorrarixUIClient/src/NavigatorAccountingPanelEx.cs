@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using Welnelio.Torrarix.UI.Accounting;
-using Welnelio.Torrarix.UI.Finance;
 using Welnelio.Torrarix.UI.Main;
 using Welnelio.Torrarix.UI.Purchase;
 using Welnelio.Torrarix.UI.Sales;
@@ -128,7 +127,7 @@ namespace Welnelio.Torrarix.UI.Client {
             form.Show();
         }
         private void _NewPurchasePaymentLinkLabel_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) {
-            var form = new Welnelio.Torrarix.UI.Finance.PurchasePaymentDocForm(0, DocEditMode.New) { MdiParent = this.ParentForm.MdiParent };
+            var form = new Welnelio.Torrarix.UI.Accounting.PurchasePaymentDocForm(0, DocEditMode.New) { MdiParent = this.ParentForm.MdiParent };
             form.Show();
         }
 

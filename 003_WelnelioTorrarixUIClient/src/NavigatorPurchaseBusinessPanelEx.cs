@@ -1,5 +1,5 @@
 using System;
-using Welnelio.Torrarix.UI.Finance;
+using Welnelio.Torrarix.UI.Accounting;
 using Welnelio.Torrarix.UI.Main;
 using Welnelio.Torrarix.UI.Purchase;
 using Welnelio.Torrarix.UI.Purchasing;

@@ -69,6 +69,15 @@ namespace Welnelio.SyreRex.DataEntity {
             private global::System.Data.DataColumn columnEarlyTime;
             private global::System.Data.DataColumn columnLateTime;
             private global::System.Data.DataColumn columnModifiedUserID;
+            private global::System.Data.DataColumn columnEmployeeID;
+            private global::System.Data.DataColumn columnOnDutyTime;
+            private global::System.Data.DataColumn columnOffDutyTime;
+            private global::System.Data.DataColumn columnType;
+            private global::System.Data.DataColumn columnCreatedUserID;
+            private global::System.Data.DataColumn columnCreatedDate;
+            private global::System.Data.DataColumn columnEmployeeName;
+            private global::System.Data.DataColumn columnClassName;
+            private global::System.Data.DataColumn columnBranchName;
             public AttendanceDataTable() {
                 this.TableName = "Attendance";
                 this.BeginInit();
@@ -85,6 +94,15 @@ namespace Welnelio.SyreRex.DataEntity {
             public global::System.Data.DataColumn EarlyTimeColumn { get { return this.columnEarlyTime; } }
             public global::System.Data.DataColumn LateTimeColumn { get { return this.columnLateTime; } }
             public global::System.Data.DataColumn ModifiedUserIDColumn { get { return this.columnModifiedUserID; } }
+            public global::System.Data.DataColumn EmployeeIDColumn { get { return this.columnEmployeeID; } }
+            public global::System.Data.DataColumn OnDutyTimeColumn { get { return this.columnOnDutyTime; } }
+            public global::System.Data.DataColumn OffDutyTimeColumn { get { return this.columnOffDutyTime; } }
+            public global::System.Data.DataColumn TypeColumn { get { return this.columnType; } }
+            public global::System.Data.DataColumn CreatedUserIDColumn { get { return this.columnCreatedUserID; } }
+            public global::System.Data.DataColumn CreatedDateColumn { get { return this.columnCreatedDate; } }
+            public global::System.Data.DataColumn EmployeeNameColumn { get { return this.columnEmployeeName; } }
+            public global::System.Data.DataColumn ClassNameColumn { get { return this.columnClassName; } }
+            public global::System.Data.DataColumn BranchNameColumn { get { return this.columnBranchName; } }
             [global::System.ComponentModel.Browsable(false)]
             public int Count { get { return this.Rows.Count; } }
             public AttendanceRow this[int index] { get { return ((AttendanceRow)(this.Rows[index])); } }
@@ -105,6 +123,15 @@ namespace Welnelio.SyreRex.DataEntity {
                 this.columnEarlyTime = base.Columns["EarlyTime"];
                 this.columnLateTime = base.Columns["LateTime"];
                 this.columnModifiedUserID = base.Columns["ModifiedUserID"];
+                this.columnEmployeeID = base.Columns["EmployeeID"];
+                this.columnOnDutyTime = base.Columns["OnDutyTime"];
+                this.columnOffDutyTime = base.Columns["OffDutyTime"];
+                this.columnType = base.Columns["Type"];
+                this.columnCreatedUserID = base.Columns["CreatedUserID"];
+                this.columnCreatedDate = base.Columns["CreatedDate"];
+                this.columnEmployeeName = base.Columns["EmployeeName"];
+                this.columnClassName = base.Columns["ClassName"];
+                this.columnBranchName = base.Columns["BranchName"];
             }
             private void InitClass() {
                 this.columnAttendanceID = new global::System.Data.DataColumn("AttendanceID", typeof(global::System.Guid), null, global::System.Data.MappingType.Element);
@@ -121,6 +148,24 @@ namespace Welnelio.SyreRex.DataEntity {
                 base.Columns.Add(this.columnLateTime);
                 this.columnModifiedUserID = new global::System.Data.DataColumn("ModifiedUserID", typeof(global::System.Guid), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnModifiedUserID);
+                this.columnEmployeeID = new global::System.Data.DataColumn("EmployeeID", typeof(global::System.Guid), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEmployeeID);
+                this.columnOnDutyTime = new global::System.Data.DataColumn("OnDutyTime", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOnDutyTime);
+                this.columnOffDutyTime = new global::System.Data.DataColumn("OffDutyTime", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOffDutyTime);
+                this.columnType = new global::System.Data.DataColumn("Type", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnType);
+                this.columnCreatedUserID = new global::System.Data.DataColumn("CreatedUserID", typeof(global::System.Guid), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCreatedUserID);
+                this.columnCreatedDate = new global::System.Data.DataColumn("CreatedDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCreatedDate);
+                this.columnEmployeeName = new global::System.Data.DataColumn("EmployeeName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEmployeeName);
+                this.columnClassName = new global::System.Data.DataColumn("ClassName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnClassName);
+                this.columnBranchName = new global::System.Data.DataColumn("BranchName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBranchName);
             }
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new AttendanceRow(builder); }
             protected override global::System.Type GetRowType() { return typeof(AttendanceRow); }

@@ -55,6 +55,9 @@ namespace Welnelio.SyreRex.DataEntity {
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class CardDataTable : global::System.Data.TypedTableBase<CardRow> {
             private global::System.Data.DataColumn columnActivationDate;
+            private global::System.Data.DataColumn columnCardNumber;
+            private global::System.Data.DataColumn columnCardType;
+            private global::System.Data.DataColumn columnStatus;
             public CardDataTable() {
                 this.TableName = "Card";
                 this.BeginInit();
@@ -65,6 +68,9 @@ namespace Welnelio.SyreRex.DataEntity {
                 this.InitVars();
             }
             public global::System.Data.DataColumn ActivationDateColumn { get { return this.columnActivationDate; } }
+            public global::System.Data.DataColumn CardNumberColumn { get { return this.columnCardNumber; } }
+            public global::System.Data.DataColumn CardTypeColumn { get { return this.columnCardType; } }
+            public global::System.Data.DataColumn StatusColumn { get { return this.columnStatus; } }
             [global::System.ComponentModel.Browsable(false)]
             public int Count { get { return this.Rows.Count; } }
             public CardRow this[int index] { get { return ((CardRow)(this.Rows[index])); } }
@@ -79,10 +85,19 @@ namespace Welnelio.SyreRex.DataEntity {
             protected override global::System.Data.DataTable CreateInstance() { return new CardDataTable(); }
             internal void InitVars() {
                 this.columnActivationDate = base.Columns["ActivationDate"];
+                this.columnCardNumber = base.Columns["CardNumber"];
+                this.columnCardType = base.Columns["CardType"];
+                this.columnStatus = base.Columns["Status"];
             }
             private void InitClass() {
                 this.columnActivationDate = new global::System.Data.DataColumn("ActivationDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnActivationDate);
+                this.columnCardNumber = new global::System.Data.DataColumn("CardNumber", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCardNumber);
+                this.columnCardType = new global::System.Data.DataColumn("CardType", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCardType);
+                this.columnStatus = new global::System.Data.DataColumn("Status", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStatus);
             }
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new CardRow(builder); }
             protected override global::System.Type GetRowType() { return typeof(CardRow); }

@@ -54,6 +54,12 @@ namespace Welnelio.SyreRex.DataEntity {
         [global::System.Serializable()]
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class ClassNumberDataTable : global::System.Data.TypedTableBase<ClassNumberRow> {
+            private global::System.Data.DataColumn columnClassNumberID;
+            private global::System.Data.DataColumn columnClassName;
+            private global::System.Data.DataColumn columnOnDutyTime;
+            private global::System.Data.DataColumn columnOffDutyTime;
+            private global::System.Data.DataColumn columnRemark;
+            private global::System.Data.DataColumn columnBranchID;
             public ClassNumberDataTable() {
                 this.TableName = "ClassNumber";
                 this.BeginInit();
@@ -63,6 +69,12 @@ namespace Welnelio.SyreRex.DataEntity {
             protected ClassNumberDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : base(info, context) {
                 this.InitVars();
             }
+            public global::System.Data.DataColumn ClassNumberIDColumn { get { return this.columnClassNumberID; } }
+            public global::System.Data.DataColumn ClassNameColumn { get { return this.columnClassName; } }
+            public global::System.Data.DataColumn OnDutyTimeColumn { get { return this.columnOnDutyTime; } }
+            public global::System.Data.DataColumn OffDutyTimeColumn { get { return this.columnOffDutyTime; } }
+            public global::System.Data.DataColumn RemarkColumn { get { return this.columnRemark; } }
+            public global::System.Data.DataColumn BranchIDColumn { get { return this.columnBranchID; } }
             [global::System.ComponentModel.Browsable(false)]
             public int Count { get { return this.Rows.Count; } }
             public ClassNumberRow this[int index] { get { return ((ClassNumberRow)(this.Rows[index])); } }
@@ -76,8 +88,26 @@ namespace Welnelio.SyreRex.DataEntity {
             }
             protected override global::System.Data.DataTable CreateInstance() { return new ClassNumberDataTable(); }
             internal void InitVars() {
+                this.columnClassNumberID = base.Columns["ClassNumberID"];
+                this.columnClassName = base.Columns["ClassName"];
+                this.columnOnDutyTime = base.Columns["OnDutyTime"];
+                this.columnOffDutyTime = base.Columns["OffDutyTime"];
+                this.columnRemark = base.Columns["Remark"];
+                this.columnBranchID = base.Columns["BranchID"];
             }
             private void InitClass() {
+                this.columnClassNumberID = new global::System.Data.DataColumn("ClassNumberID", typeof(global::System.Guid), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnClassNumberID);
+                this.columnClassName = new global::System.Data.DataColumn("ClassName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnClassName);
+                this.columnOnDutyTime = new global::System.Data.DataColumn("OnDutyTime", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOnDutyTime);
+                this.columnOffDutyTime = new global::System.Data.DataColumn("OffDutyTime", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOffDutyTime);
+                this.columnRemark = new global::System.Data.DataColumn("Remark", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRemark);
+                this.columnBranchID = new global::System.Data.DataColumn("BranchID", typeof(global::System.Guid), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBranchID);
             }
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new ClassNumberRow(builder); }
             protected override global::System.Type GetRowType() { return typeof(ClassNumberRow); }

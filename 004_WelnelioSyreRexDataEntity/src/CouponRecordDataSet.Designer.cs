@@ -58,6 +58,10 @@ namespace Welnelio.SyreRex.DataEntity {
             private global::System.Data.DataColumn columnAmount;
             private global::System.Data.DataColumn columnCouponNumber;
             private global::System.Data.DataColumn columnTookDate;
+            private global::System.Data.DataColumn columnCouponRecordID;
+            private global::System.Data.DataColumn columnCouponID;
+            private global::System.Data.DataColumn columnCustomerName;
+            private global::System.Data.DataColumn columnUsedDate;
             public CouponRecordDataTable() {
                 this.TableName = "CouponRecord";
                 this.BeginInit();
@@ -71,6 +75,10 @@ namespace Welnelio.SyreRex.DataEntity {
             public global::System.Data.DataColumn AmountColumn { get { return this.columnAmount; } }
             public global::System.Data.DataColumn CouponNumberColumn { get { return this.columnCouponNumber; } }
             public global::System.Data.DataColumn TookDateColumn { get { return this.columnTookDate; } }
+            public global::System.Data.DataColumn CouponRecordIDColumn { get { return this.columnCouponRecordID; } }
+            public global::System.Data.DataColumn CouponIDColumn { get { return this.columnCouponID; } }
+            public global::System.Data.DataColumn CustomerNameColumn { get { return this.columnCustomerName; } }
+            public global::System.Data.DataColumn UsedDateColumn { get { return this.columnUsedDate; } }
             [global::System.ComponentModel.Browsable(false)]
             public int Count { get { return this.Rows.Count; } }
             public CouponRecordRow this[int index] { get { return ((CouponRecordRow)(this.Rows[index])); } }
@@ -88,6 +96,10 @@ namespace Welnelio.SyreRex.DataEntity {
                 this.columnAmount = base.Columns["Amount"];
                 this.columnCouponNumber = base.Columns["CouponNumber"];
                 this.columnTookDate = base.Columns["TookDate"];
+                this.columnCouponRecordID = base.Columns["CouponRecordID"];
+                this.columnCouponID = base.Columns["CouponID"];
+                this.columnCustomerName = base.Columns["CustomerName"];
+                this.columnUsedDate = base.Columns["UsedDate"];
             }
             private void InitClass() {
                 this.columnStatus = new global::System.Data.DataColumn("Status", typeof(string), null, global::System.Data.MappingType.Element);
@@ -98,6 +110,14 @@ namespace Welnelio.SyreRex.DataEntity {
                 base.Columns.Add(this.columnCouponNumber);
                 this.columnTookDate = new global::System.Data.DataColumn("TookDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnTookDate);
+                this.columnCouponRecordID = new global::System.Data.DataColumn("CouponRecordID", typeof(global::System.Guid), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCouponRecordID);
+                this.columnCouponID = new global::System.Data.DataColumn("CouponID", typeof(global::System.Guid), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCouponID);
+                this.columnCustomerName = new global::System.Data.DataColumn("CustomerName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCustomerName);
+                this.columnUsedDate = new global::System.Data.DataColumn("UsedDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnUsedDate);
             }
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new CouponRecordRow(builder); }
             protected override global::System.Type GetRowType() { return typeof(CouponRecordRow); }

@@ -10,6 +10,7 @@ namespace Welnelio.SyreRex.DataEntity {
     public partial class DeliverOrderDataSet : global::System.Data.DataSet {
         private DeliverOrderDataTable tableDeliverOrder;
         private DeliverItemDataTable tableDeliverItem;
+        private global::System.Data.DataRelation relationFK_DeliverOrder_DeliverItem;
         public DeliverOrderDataSet() {
             this.BeginInit();
             this.InitClass();
@@ -45,6 +46,7 @@ namespace Welnelio.SyreRex.DataEntity {
             if ((initTable == true) && (this.tableDeliverOrder != null)) { this.tableDeliverOrder.InitVars(); }
             this.tableDeliverItem = ((DeliverItemDataTable)(base.Tables["DeliverItem"]));
             if ((initTable == true) && (this.tableDeliverItem != null)) { this.tableDeliverItem.InitVars(); }
+            this.relationFK_DeliverOrder_DeliverItem = this.Relations["FK_DeliverOrder_DeliverItem"];
         }
         private void InitClass() {
             this.DataSetName = "DeliverOrderDataSet";
@@ -56,6 +58,8 @@ namespace Welnelio.SyreRex.DataEntity {
             base.Tables.Add(this.tableDeliverOrder);
             this.tableDeliverItem = new DeliverItemDataTable();
             base.Tables.Add(this.tableDeliverItem);
+            this.relationFK_DeliverOrder_DeliverItem = new global::System.Data.DataRelation("FK_DeliverOrder_DeliverItem", new global::System.Data.DataColumn[] {this.tableDeliverOrder.DeliverOrderIDColumn}, new global::System.Data.DataColumn[] {this.tableDeliverItem.DeliverOrderIDColumn}, false);
+            this.Relations.Add(this.relationFK_DeliverOrder_DeliverItem);
         }
         public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedDataSetSchema(global::System.Xml.Schema.XmlSchemaSet xs) { return TypedSchema.GetDataSet(new DeliverOrderDataSet(), xs); }
 
@@ -141,6 +145,8 @@ namespace Welnelio.SyreRex.DataEntity {
                 base.Columns.Add(this.columnBranchID);
                 this.columnCreatedUserID = new global::System.Data.DataColumn("CreatedUserID", typeof(global::System.Guid), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCreatedUserID);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {this.columnDeliverOrderID}, true));
+                this.columnDeliverOrderID.AllowDBNull = false;
             }
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new DeliverOrderRow(builder); }
             protected override global::System.Type GetRowType() { return typeof(DeliverOrderRow); }
@@ -229,6 +235,8 @@ namespace Welnelio.SyreRex.DataEntity {
                 base.Columns.Add(this.columnDeliverOrderID);
                 this.columnReceivingItemID = new global::System.Data.DataColumn("ReceivingItemID", typeof(global::System.Guid), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnReceivingItemID);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {this.columnDeliverItemID}, true));
+                this.columnDeliverItemID.AllowDBNull = false;
             }
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new DeliverItemRow(builder); }
             protected override global::System.Type GetRowType() { return typeof(DeliverItemRow); }
@@ -238,11 +246,31 @@ namespace Welnelio.SyreRex.DataEntity {
         public partial class DeliverOrderRow : global::System.Data.DataRow {
             private DeliverOrderDataTable tableDeliverOrder;
             internal DeliverOrderRow(global::System.Data.DataRowBuilder rb) : base(rb) { this.tableDeliverOrder = ((DeliverOrderDataTable)(this.Table)); }
+            public global::System.Guid DeliverOrderID {
+                get {
+                    return ((global::System.Guid)(this[this.tableDeliverOrder.DeliverOrderIDColumn]));
+                }
+                set { this[this.tableDeliverOrder.DeliverOrderIDColumn] = value; }
+            }
+            public DeliverItemRow[] GetDeliverItemRows() {
+                if ((this.Table.ChildRelations["FK_DeliverOrder_DeliverItem"] == null)) { return new DeliverItemRow[0]; }
+                return ((DeliverItemRow[])(base.GetChildRows(this.Table.ChildRelations["FK_DeliverOrder_DeliverItem"])));
+            }
         }
 
         public partial class DeliverItemRow : global::System.Data.DataRow {
             private DeliverItemDataTable tableDeliverItem;
             internal DeliverItemRow(global::System.Data.DataRowBuilder rb) : base(rb) { this.tableDeliverItem = ((DeliverItemDataTable)(this.Table)); }
+            public global::System.Guid DeliverItemID {
+                get {
+                    return ((global::System.Guid)(this[this.tableDeliverItem.DeliverItemIDColumn]));
+                }
+                set { this[this.tableDeliverItem.DeliverItemIDColumn] = value; }
+            }
+            public DeliverOrderRow DeliverOrderRow {
+                get { return ((DeliverOrderRow)(this.GetParentRow(this.Table.ParentRelations["FK_DeliverOrder_DeliverItem"]))); }
+                set { this.SetParentRow(value, this.Table.ParentRelations["FK_DeliverOrder_DeliverItem"]); }
+            }
         }
     }
 }

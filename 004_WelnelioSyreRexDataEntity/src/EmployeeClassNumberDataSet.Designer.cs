@@ -54,6 +54,14 @@ namespace Welnelio.SyreRex.DataEntity {
         [global::System.Serializable()]
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class EmployeeClassNumberDataTable : global::System.Data.TypedTableBase<EmployeeClassNumberRow> {
+            private global::System.Data.DataColumn columnEmployeeClassNumberID;
+            private global::System.Data.DataColumn columnEmployeeID;
+            private global::System.Data.DataColumn columnClassNumberID;
+            private global::System.Data.DataColumn columnClassDate;
+            private global::System.Data.DataColumn columnEmployeeName;
+            private global::System.Data.DataColumn columnClassName;
+            private global::System.Data.DataColumn columnOnDutyTime;
+            private global::System.Data.DataColumn columnOffDutyTime;
             public EmployeeClassNumberDataTable() {
                 this.TableName = "EmployeeClassNumber";
                 this.BeginInit();
@@ -63,6 +71,14 @@ namespace Welnelio.SyreRex.DataEntity {
             protected EmployeeClassNumberDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : base(info, context) {
                 this.InitVars();
             }
+            public global::System.Data.DataColumn EmployeeClassNumberIDColumn { get { return this.columnEmployeeClassNumberID; } }
+            public global::System.Data.DataColumn EmployeeIDColumn { get { return this.columnEmployeeID; } }
+            public global::System.Data.DataColumn ClassNumberIDColumn { get { return this.columnClassNumberID; } }
+            public global::System.Data.DataColumn ClassDateColumn { get { return this.columnClassDate; } }
+            public global::System.Data.DataColumn EmployeeNameColumn { get { return this.columnEmployeeName; } }
+            public global::System.Data.DataColumn ClassNameColumn { get { return this.columnClassName; } }
+            public global::System.Data.DataColumn OnDutyTimeColumn { get { return this.columnOnDutyTime; } }
+            public global::System.Data.DataColumn OffDutyTimeColumn { get { return this.columnOffDutyTime; } }
             [global::System.ComponentModel.Browsable(false)]
             public int Count { get { return this.Rows.Count; } }
             public EmployeeClassNumberRow this[int index] { get { return ((EmployeeClassNumberRow)(this.Rows[index])); } }
@@ -76,8 +92,32 @@ namespace Welnelio.SyreRex.DataEntity {
             }
             protected override global::System.Data.DataTable CreateInstance() { return new EmployeeClassNumberDataTable(); }
             internal void InitVars() {
+                this.columnEmployeeClassNumberID = base.Columns["EmployeeClassNumberID"];
+                this.columnEmployeeID = base.Columns["EmployeeID"];
+                this.columnClassNumberID = base.Columns["ClassNumberID"];
+                this.columnClassDate = base.Columns["ClassDate"];
+                this.columnEmployeeName = base.Columns["EmployeeName"];
+                this.columnClassName = base.Columns["ClassName"];
+                this.columnOnDutyTime = base.Columns["OnDutyTime"];
+                this.columnOffDutyTime = base.Columns["OffDutyTime"];
             }
             private void InitClass() {
+                this.columnEmployeeClassNumberID = new global::System.Data.DataColumn("EmployeeClassNumberID", typeof(global::System.Guid), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEmployeeClassNumberID);
+                this.columnEmployeeID = new global::System.Data.DataColumn("EmployeeID", typeof(global::System.Guid), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEmployeeID);
+                this.columnClassNumberID = new global::System.Data.DataColumn("ClassNumberID", typeof(global::System.Guid), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnClassNumberID);
+                this.columnClassDate = new global::System.Data.DataColumn("ClassDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnClassDate);
+                this.columnEmployeeName = new global::System.Data.DataColumn("EmployeeName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEmployeeName);
+                this.columnClassName = new global::System.Data.DataColumn("ClassName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnClassName);
+                this.columnOnDutyTime = new global::System.Data.DataColumn("OnDutyTime", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOnDutyTime);
+                this.columnOffDutyTime = new global::System.Data.DataColumn("OffDutyTime", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOffDutyTime);
             }
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new EmployeeClassNumberRow(builder); }
             protected override global::System.Type GetRowType() { return typeof(EmployeeClassNumberRow); }

@@ -152,6 +152,10 @@ namespace Welnelio.SyreRex.DataEntity {
             private global::System.Data.DataColumn columnGoodsMaterialSpec;
             private global::System.Data.DataColumn columnQty;
             private global::System.Data.DataColumn columnUnitName;
+            private global::System.Data.DataColumn columnCreatedDate;
+            private global::System.Data.DataColumn columnBranchID;
+            private global::System.Data.DataColumn columnMaterialLocationName;
+            private global::System.Data.DataColumn columnOrderType;
             public EnteringOrderDetailDataTable() {
                 this.TableName = "EnteringOrderDetail";
                 this.BeginInit();
@@ -168,6 +172,10 @@ namespace Welnelio.SyreRex.DataEntity {
             public global::System.Data.DataColumn GoodsMaterialSpecColumn { get { return this.columnGoodsMaterialSpec; } }
             public global::System.Data.DataColumn QtyColumn { get { return this.columnQty; } }
             public global::System.Data.DataColumn UnitNameColumn { get { return this.columnUnitName; } }
+            public global::System.Data.DataColumn CreatedDateColumn { get { return this.columnCreatedDate; } }
+            public global::System.Data.DataColumn BranchIDColumn { get { return this.columnBranchID; } }
+            public global::System.Data.DataColumn MaterialLocationNameColumn { get { return this.columnMaterialLocationName; } }
+            public global::System.Data.DataColumn OrderTypeColumn { get { return this.columnOrderType; } }
             [global::System.ComponentModel.Browsable(false)]
             public int Count { get { return this.Rows.Count; } }
             public EnteringOrderDetailRow this[int index] { get { return ((EnteringOrderDetailRow)(this.Rows[index])); } }
@@ -188,6 +196,10 @@ namespace Welnelio.SyreRex.DataEntity {
                 this.columnGoodsMaterialSpec = base.Columns["GoodsMaterialSpec"];
                 this.columnQty = base.Columns["Qty"];
                 this.columnUnitName = base.Columns["UnitName"];
+                this.columnCreatedDate = base.Columns["CreatedDate"];
+                this.columnBranchID = base.Columns["BranchID"];
+                this.columnMaterialLocationName = base.Columns["MaterialLocationName"];
+                this.columnOrderType = base.Columns["OrderType"];
             }
             private void InitClass() {
                 this.columnGoodsMaterialID = new global::System.Data.DataColumn("GoodsMaterialID", typeof(int), null, global::System.Data.MappingType.Element);
@@ -204,6 +216,14 @@ namespace Welnelio.SyreRex.DataEntity {
                 base.Columns.Add(this.columnQty);
                 this.columnUnitName = new global::System.Data.DataColumn("UnitName", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnUnitName);
+                this.columnCreatedDate = new global::System.Data.DataColumn("CreatedDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCreatedDate);
+                this.columnBranchID = new global::System.Data.DataColumn("BranchID", typeof(global::System.Guid), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBranchID);
+                this.columnMaterialLocationName = new global::System.Data.DataColumn("MaterialLocationName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMaterialLocationName);
+                this.columnOrderType = new global::System.Data.DataColumn("OrderType", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOrderType);
             }
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new EnteringOrderDetailRow(builder); }
             protected override global::System.Type GetRowType() { return typeof(EnteringOrderDetailRow); }

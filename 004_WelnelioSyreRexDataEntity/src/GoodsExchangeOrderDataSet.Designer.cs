@@ -68,6 +68,8 @@ namespace Welnelio.SyreRex.DataEntity {
             private global::System.Data.DataColumn columnCreatedDate;
             private global::System.Data.DataColumn columnCreatedUserName;
             private global::System.Data.DataColumn columnPoints;
+            private global::System.Data.DataColumn columnGoodsExchangeOrderID;
+            private global::System.Data.DataColumn columnCustomerID;
             public GoodsExchangeOrderDataTable() {
                 this.TableName = "GoodsExchangeOrder";
                 this.BeginInit();
@@ -83,6 +85,8 @@ namespace Welnelio.SyreRex.DataEntity {
             public global::System.Data.DataColumn CreatedDateColumn { get { return this.columnCreatedDate; } }
             public global::System.Data.DataColumn CreatedUserNameColumn { get { return this.columnCreatedUserName; } }
             public global::System.Data.DataColumn PointsColumn { get { return this.columnPoints; } }
+            public global::System.Data.DataColumn GoodsExchangeOrderIDColumn { get { return this.columnGoodsExchangeOrderID; } }
+            public global::System.Data.DataColumn CustomerIDColumn { get { return this.columnCustomerID; } }
             [global::System.ComponentModel.Browsable(false)]
             public int Count { get { return this.Rows.Count; } }
             public GoodsExchangeOrderRow this[int index] { get { return ((GoodsExchangeOrderRow)(this.Rows[index])); } }
@@ -102,6 +106,8 @@ namespace Welnelio.SyreRex.DataEntity {
                 this.columnCreatedDate = base.Columns["CreatedDate"];
                 this.columnCreatedUserName = base.Columns["CreatedUserName"];
                 this.columnPoints = base.Columns["Points"];
+                this.columnGoodsExchangeOrderID = base.Columns["GoodsExchangeOrderID"];
+                this.columnCustomerID = base.Columns["CustomerID"];
             }
             private void InitClass() {
                 this.columnGoodsExchangeOrderNumber = new global::System.Data.DataColumn("GoodsExchangeOrderNumber", typeof(string), null, global::System.Data.MappingType.Element);
@@ -116,6 +122,10 @@ namespace Welnelio.SyreRex.DataEntity {
                 base.Columns.Add(this.columnCreatedUserName);
                 this.columnPoints = new global::System.Data.DataColumn("Points", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnPoints);
+                this.columnGoodsExchangeOrderID = new global::System.Data.DataColumn("GoodsExchangeOrderID", typeof(global::System.Guid), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnGoodsExchangeOrderID);
+                this.columnCustomerID = new global::System.Data.DataColumn("CustomerID", typeof(global::System.Guid), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCustomerID);
             }
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new GoodsExchangeOrderRow(builder); }
             protected override global::System.Type GetRowType() { return typeof(GoodsExchangeOrderRow); }
@@ -129,6 +139,8 @@ namespace Welnelio.SyreRex.DataEntity {
             private global::System.Data.DataColumn columnGoodsName;
             private global::System.Data.DataColumn columnQty;
             private global::System.Data.DataColumn columnPoints;
+            private global::System.Data.DataColumn columnGoodsExchangeOrderDetailID;
+            private global::System.Data.DataColumn columnGoodsExchangeOrderID;
             public GoodsExchangeOrderDetailDataTable() {
                 this.TableName = "GoodsExchangeOrderDetail";
                 this.BeginInit();
@@ -142,6 +154,8 @@ namespace Welnelio.SyreRex.DataEntity {
             public global::System.Data.DataColumn GoodsNameColumn { get { return this.columnGoodsName; } }
             public global::System.Data.DataColumn QtyColumn { get { return this.columnQty; } }
             public global::System.Data.DataColumn PointsColumn { get { return this.columnPoints; } }
+            public global::System.Data.DataColumn GoodsExchangeOrderDetailIDColumn { get { return this.columnGoodsExchangeOrderDetailID; } }
+            public global::System.Data.DataColumn GoodsExchangeOrderIDColumn { get { return this.columnGoodsExchangeOrderID; } }
             [global::System.ComponentModel.Browsable(false)]
             public int Count { get { return this.Rows.Count; } }
             public GoodsExchangeOrderDetailRow this[int index] { get { return ((GoodsExchangeOrderDetailRow)(this.Rows[index])); } }
@@ -159,6 +173,8 @@ namespace Welnelio.SyreRex.DataEntity {
                 this.columnGoodsName = base.Columns["GoodsName"];
                 this.columnQty = base.Columns["Qty"];
                 this.columnPoints = base.Columns["Points"];
+                this.columnGoodsExchangeOrderDetailID = base.Columns["GoodsExchangeOrderDetailID"];
+                this.columnGoodsExchangeOrderID = base.Columns["GoodsExchangeOrderID"];
             }
             private void InitClass() {
                 this.columnNumber = new global::System.Data.DataColumn("Number", typeof(int), null, global::System.Data.MappingType.Element);
@@ -169,6 +185,10 @@ namespace Welnelio.SyreRex.DataEntity {
                 base.Columns.Add(this.columnQty);
                 this.columnPoints = new global::System.Data.DataColumn("Points", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnPoints);
+                this.columnGoodsExchangeOrderDetailID = new global::System.Data.DataColumn("GoodsExchangeOrderDetailID", typeof(global::System.Guid), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnGoodsExchangeOrderDetailID);
+                this.columnGoodsExchangeOrderID = new global::System.Data.DataColumn("GoodsExchangeOrderID", typeof(global::System.Guid), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnGoodsExchangeOrderID);
             }
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new GoodsExchangeOrderDetailRow(builder); }
             protected override global::System.Type GetRowType() { return typeof(GoodsExchangeOrderDetailRow); }

@@ -135,6 +135,11 @@ namespace Welnelio.SyreRex.DataEntity {
         [global::System.Serializable()]
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class LotteryItemDataTable : global::System.Data.TypedTableBase<LotteryItemRow> {
+            private global::System.Data.DataColumn columnLotteryItemID;
+            private global::System.Data.DataColumn columnLotteryID;
+            private global::System.Data.DataColumn columnLotteryItemName;
+            private global::System.Data.DataColumn columnProbability;
+            private global::System.Data.DataColumn columnQty;
             public LotteryItemDataTable() {
                 this.TableName = "LotteryItem";
                 this.BeginInit();
@@ -144,6 +149,11 @@ namespace Welnelio.SyreRex.DataEntity {
             protected LotteryItemDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : base(info, context) {
                 this.InitVars();
             }
+            public global::System.Data.DataColumn LotteryItemIDColumn { get { return this.columnLotteryItemID; } }
+            public global::System.Data.DataColumn LotteryIDColumn { get { return this.columnLotteryID; } }
+            public global::System.Data.DataColumn LotteryItemNameColumn { get { return this.columnLotteryItemName; } }
+            public global::System.Data.DataColumn ProbabilityColumn { get { return this.columnProbability; } }
+            public global::System.Data.DataColumn QtyColumn { get { return this.columnQty; } }
             [global::System.ComponentModel.Browsable(false)]
             public int Count { get { return this.Rows.Count; } }
             public LotteryItemRow this[int index] { get { return ((LotteryItemRow)(this.Rows[index])); } }
@@ -157,8 +167,23 @@ namespace Welnelio.SyreRex.DataEntity {
             }
             protected override global::System.Data.DataTable CreateInstance() { return new LotteryItemDataTable(); }
             internal void InitVars() {
+                this.columnLotteryItemID = base.Columns["LotteryItemID"];
+                this.columnLotteryID = base.Columns["LotteryID"];
+                this.columnLotteryItemName = base.Columns["LotteryItemName"];
+                this.columnProbability = base.Columns["Probability"];
+                this.columnQty = base.Columns["Qty"];
             }
             private void InitClass() {
+                this.columnLotteryItemID = new global::System.Data.DataColumn("LotteryItemID", typeof(global::System.Guid), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLotteryItemID);
+                this.columnLotteryID = new global::System.Data.DataColumn("LotteryID", typeof(global::System.Guid), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLotteryID);
+                this.columnLotteryItemName = new global::System.Data.DataColumn("LotteryItemName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLotteryItemName);
+                this.columnProbability = new global::System.Data.DataColumn("Probability", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnProbability);
+                this.columnQty = new global::System.Data.DataColumn("Qty", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnQty);
             }
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new LotteryItemRow(builder); }
             protected override global::System.Type GetRowType() { return typeof(LotteryItemRow); }

@@ -54,6 +54,10 @@ namespace Welnelio.SyreRex.DataEntity {
         [global::System.Serializable()]
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class PayTypeDataTable : global::System.Data.TypedTableBase<PayTypeRow> {
+            private global::System.Data.DataColumn columnPayTypeID;
+            private global::System.Data.DataColumn columnPayTypeName;
+            private global::System.Data.DataColumn columnIsStop;
+            private global::System.Data.DataColumn columnRemark;
             public PayTypeDataTable() {
                 this.TableName = "PayType";
                 this.BeginInit();
@@ -63,6 +67,10 @@ namespace Welnelio.SyreRex.DataEntity {
             protected PayTypeDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : base(info, context) {
                 this.InitVars();
             }
+            public global::System.Data.DataColumn PayTypeIDColumn { get { return this.columnPayTypeID; } }
+            public global::System.Data.DataColumn PayTypeNameColumn { get { return this.columnPayTypeName; } }
+            public global::System.Data.DataColumn IsStopColumn { get { return this.columnIsStop; } }
+            public global::System.Data.DataColumn RemarkColumn { get { return this.columnRemark; } }
             [global::System.ComponentModel.Browsable(false)]
             public int Count { get { return this.Rows.Count; } }
             public PayTypeRow this[int index] { get { return ((PayTypeRow)(this.Rows[index])); } }
@@ -76,8 +84,20 @@ namespace Welnelio.SyreRex.DataEntity {
             }
             protected override global::System.Data.DataTable CreateInstance() { return new PayTypeDataTable(); }
             internal void InitVars() {
+                this.columnPayTypeID = base.Columns["PayTypeID"];
+                this.columnPayTypeName = base.Columns["PayTypeName"];
+                this.columnIsStop = base.Columns["IsStop"];
+                this.columnRemark = base.Columns["Remark"];
             }
             private void InitClass() {
+                this.columnPayTypeID = new global::System.Data.DataColumn("PayTypeID", typeof(global::System.Guid), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPayTypeID);
+                this.columnPayTypeName = new global::System.Data.DataColumn("PayTypeName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPayTypeName);
+                this.columnIsStop = new global::System.Data.DataColumn("IsStop", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIsStop);
+                this.columnRemark = new global::System.Data.DataColumn("Remark", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRemark);
             }
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new PayTypeRow(builder); }
             protected override global::System.Type GetRowType() { return typeof(PayTypeRow); }

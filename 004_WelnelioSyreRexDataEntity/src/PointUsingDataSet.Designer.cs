@@ -70,6 +70,7 @@ namespace Welnelio.SyreRex.DataEntity {
             private global::System.Data.DataColumn columnMobile;
             private global::System.Data.DataColumn columnCardNumber;
             private global::System.Data.DataColumn columnPoints;
+            private global::System.Data.DataColumn columnRemark;
             public PointUsingDataTable() {
                 this.TableName = "PointUsing";
                 this.BeginInit();
@@ -95,6 +96,7 @@ namespace Welnelio.SyreRex.DataEntity {
             public global::System.Data.DataColumn MobileColumn { get { return this.columnMobile; } }
             public global::System.Data.DataColumn CardNumberColumn { get { return this.columnCardNumber; } }
             public global::System.Data.DataColumn PointsColumn { get { return this.columnPoints; } }
+            public global::System.Data.DataColumn RemarkColumn { get { return this.columnRemark; } }
             [global::System.ComponentModel.Browsable(false)]
             public int Count { get { return this.Rows.Count; } }
             public PointUsingRow this[int index] { get { return ((PointUsingRow)(this.Rows[index])); } }
@@ -124,6 +126,7 @@ namespace Welnelio.SyreRex.DataEntity {
                 this.columnMobile = base.Columns["Mobile"];
                 this.columnCardNumber = base.Columns["CardNumber"];
                 this.columnPoints = base.Columns["Points"];
+                this.columnRemark = base.Columns["Remark"];
             }
             private void InitClass() {
                 this.columnPointUsingID = new global::System.Data.DataColumn("PointUsingID", typeof(global::System.Guid), null, global::System.Data.MappingType.Element);
@@ -158,6 +161,8 @@ namespace Welnelio.SyreRex.DataEntity {
                 base.Columns.Add(this.columnCardNumber);
                 this.columnPoints = new global::System.Data.DataColumn("Points", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnPoints);
+                this.columnRemark = new global::System.Data.DataColumn("Remark", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRemark);
             }
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new PointUsingRow(builder); }
             protected override global::System.Type GetRowType() { return typeof(PointUsingRow); }

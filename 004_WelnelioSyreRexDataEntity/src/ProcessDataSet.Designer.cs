@@ -54,6 +54,7 @@ namespace Welnelio.SyreRex.DataEntity {
         [global::System.Serializable()]
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class ProcessDataTable : global::System.Data.TypedTableBase<ProcessRow> {
+            private global::System.Data.DataColumn columnProcessName;
             public ProcessDataTable() {
                 this.TableName = "Process";
                 this.BeginInit();
@@ -63,6 +64,7 @@ namespace Welnelio.SyreRex.DataEntity {
             protected ProcessDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : base(info, context) {
                 this.InitVars();
             }
+            public global::System.Data.DataColumn ProcessNameColumn { get { return this.columnProcessName; } }
             [global::System.ComponentModel.Browsable(false)]
             public int Count { get { return this.Rows.Count; } }
             public ProcessRow this[int index] { get { return ((ProcessRow)(this.Rows[index])); } }
@@ -76,8 +78,11 @@ namespace Welnelio.SyreRex.DataEntity {
             }
             protected override global::System.Data.DataTable CreateInstance() { return new ProcessDataTable(); }
             internal void InitVars() {
+                this.columnProcessName = base.Columns["ProcessName"];
             }
             private void InitClass() {
+                this.columnProcessName = new global::System.Data.DataColumn("ProcessName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnProcessName);
             }
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new ProcessRow(builder); }
             protected override global::System.Type GetRowType() { return typeof(ProcessRow); }

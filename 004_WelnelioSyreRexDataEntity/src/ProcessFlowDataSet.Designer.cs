@@ -95,6 +95,9 @@ namespace Welnelio.SyreRex.DataEntity {
         [global::System.Serializable()]
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class ProcessFlowDetailDataTable : global::System.Data.TypedTableBase<ProcessFlowDetailRow> {
+            private global::System.Data.DataColumn columnProcessFlowID;
+            private global::System.Data.DataColumn columnProcessID;
+            private global::System.Data.DataColumn columnProcessName;
             public ProcessFlowDetailDataTable() {
                 this.TableName = "ProcessFlowDetail";
                 this.BeginInit();
@@ -104,6 +107,9 @@ namespace Welnelio.SyreRex.DataEntity {
             protected ProcessFlowDetailDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : base(info, context) {
                 this.InitVars();
             }
+            public global::System.Data.DataColumn ProcessFlowIDColumn { get { return this.columnProcessFlowID; } }
+            public global::System.Data.DataColumn ProcessIDColumn { get { return this.columnProcessID; } }
+            public global::System.Data.DataColumn ProcessNameColumn { get { return this.columnProcessName; } }
             [global::System.ComponentModel.Browsable(false)]
             public int Count { get { return this.Rows.Count; } }
             public ProcessFlowDetailRow this[int index] { get { return ((ProcessFlowDetailRow)(this.Rows[index])); } }
@@ -117,8 +123,17 @@ namespace Welnelio.SyreRex.DataEntity {
             }
             protected override global::System.Data.DataTable CreateInstance() { return new ProcessFlowDetailDataTable(); }
             internal void InitVars() {
+                this.columnProcessFlowID = base.Columns["ProcessFlowID"];
+                this.columnProcessID = base.Columns["ProcessID"];
+                this.columnProcessName = base.Columns["ProcessName"];
             }
             private void InitClass() {
+                this.columnProcessFlowID = new global::System.Data.DataColumn("ProcessFlowID", typeof(global::System.Guid), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnProcessFlowID);
+                this.columnProcessID = new global::System.Data.DataColumn("ProcessID", typeof(global::System.Guid), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnProcessID);
+                this.columnProcessName = new global::System.Data.DataColumn("ProcessName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnProcessName);
             }
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new ProcessFlowDetailRow(builder); }
             protected override global::System.Type GetRowType() { return typeof(ProcessFlowDetailRow); }

@@ -54,6 +54,14 @@ namespace Welnelio.SyreRex.DataEntity {
         [global::System.Serializable()]
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class RechargeableCardDataTable : global::System.Data.TypedTableBase<RechargeableCardRow> {
+            private global::System.Data.DataColumn columnRechargeableCardID;
+            private global::System.Data.DataColumn columnRechargeableCardNumber;
+            private global::System.Data.DataColumn columnPassword;
+            private global::System.Data.DataColumn columnAmount;
+            private global::System.Data.DataColumn columnState;
+            private global::System.Data.DataColumn columnIssuingRechargeableCardOrderID;
+            private global::System.Data.DataColumn columnIssuingRechargeableCardOrderNumber;
+            private global::System.Data.DataColumn columnUsedDate;
             public RechargeableCardDataTable() {
                 this.TableName = "RechargeableCard";
                 this.BeginInit();
@@ -63,6 +71,14 @@ namespace Welnelio.SyreRex.DataEntity {
             protected RechargeableCardDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : base(info, context) {
                 this.InitVars();
             }
+            public global::System.Data.DataColumn RechargeableCardIDColumn { get { return this.columnRechargeableCardID; } }
+            public global::System.Data.DataColumn RechargeableCardNumberColumn { get { return this.columnRechargeableCardNumber; } }
+            public global::System.Data.DataColumn PasswordColumn { get { return this.columnPassword; } }
+            public global::System.Data.DataColumn AmountColumn { get { return this.columnAmount; } }
+            public global::System.Data.DataColumn StateColumn { get { return this.columnState; } }
+            public global::System.Data.DataColumn IssuingRechargeableCardOrderIDColumn { get { return this.columnIssuingRechargeableCardOrderID; } }
+            public global::System.Data.DataColumn IssuingRechargeableCardOrderNumberColumn { get { return this.columnIssuingRechargeableCardOrderNumber; } }
+            public global::System.Data.DataColumn UsedDateColumn { get { return this.columnUsedDate; } }
             [global::System.ComponentModel.Browsable(false)]
             public int Count { get { return this.Rows.Count; } }
             public RechargeableCardRow this[int index] { get { return ((RechargeableCardRow)(this.Rows[index])); } }
@@ -76,8 +92,32 @@ namespace Welnelio.SyreRex.DataEntity {
             }
             protected override global::System.Data.DataTable CreateInstance() { return new RechargeableCardDataTable(); }
             internal void InitVars() {
+                this.columnRechargeableCardID = base.Columns["RechargeableCardID"];
+                this.columnRechargeableCardNumber = base.Columns["RechargeableCardNumber"];
+                this.columnPassword = base.Columns["Password"];
+                this.columnAmount = base.Columns["Amount"];
+                this.columnState = base.Columns["State"];
+                this.columnIssuingRechargeableCardOrderID = base.Columns["IssuingRechargeableCardOrderID"];
+                this.columnIssuingRechargeableCardOrderNumber = base.Columns["IssuingRechargeableCardOrderNumber"];
+                this.columnUsedDate = base.Columns["UsedDate"];
             }
             private void InitClass() {
+                this.columnRechargeableCardID = new global::System.Data.DataColumn("RechargeableCardID", typeof(global::System.Guid), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRechargeableCardID);
+                this.columnRechargeableCardNumber = new global::System.Data.DataColumn("RechargeableCardNumber", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRechargeableCardNumber);
+                this.columnPassword = new global::System.Data.DataColumn("Password", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPassword);
+                this.columnAmount = new global::System.Data.DataColumn("Amount", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAmount);
+                this.columnState = new global::System.Data.DataColumn("State", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnState);
+                this.columnIssuingRechargeableCardOrderID = new global::System.Data.DataColumn("IssuingRechargeableCardOrderID", typeof(global::System.Guid), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIssuingRechargeableCardOrderID);
+                this.columnIssuingRechargeableCardOrderNumber = new global::System.Data.DataColumn("IssuingRechargeableCardOrderNumber", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIssuingRechargeableCardOrderNumber);
+                this.columnUsedDate = new global::System.Data.DataColumn("UsedDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnUsedDate);
             }
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new RechargeableCardRow(builder); }
             protected override global::System.Type GetRowType() { return typeof(RechargeableCardRow); }

@@ -125,6 +125,7 @@ namespace Welnelio.SyreRex.DataEntity {
             private global::System.Data.DataColumn columnServiceTypeName;
             private global::System.Data.DataColumn columnServiceTypeNumber;
             private global::System.Data.DataColumn columnOriginalPrice;
+            private global::System.Data.DataColumn columnIsAdditional;
             public ServiceTypeDataTable() {
                 this.TableName = "ServiceType";
                 this.BeginInit();
@@ -139,6 +140,7 @@ namespace Welnelio.SyreRex.DataEntity {
             public global::System.Data.DataColumn ServiceTypeNameColumn { get { return this.columnServiceTypeName; } }
             public global::System.Data.DataColumn ServiceTypeNumberColumn { get { return this.columnServiceTypeNumber; } }
             public global::System.Data.DataColumn OriginalPriceColumn { get { return this.columnOriginalPrice; } }
+            public global::System.Data.DataColumn IsAdditionalColumn { get { return this.columnIsAdditional; } }
             [global::System.ComponentModel.Browsable(false)]
             public int Count { get { return this.Rows.Count; } }
             public ServiceTypeRow this[int index] { get { return ((ServiceTypeRow)(this.Rows[index])); } }
@@ -157,6 +159,7 @@ namespace Welnelio.SyreRex.DataEntity {
                 this.columnServiceTypeName = base.Columns["ServiceTypeName"];
                 this.columnServiceTypeNumber = base.Columns["ServiceTypeNumber"];
                 this.columnOriginalPrice = base.Columns["OriginalPrice"];
+                this.columnIsAdditional = base.Columns["IsAdditional"];
             }
             private void InitClass() {
                 this.columnServiceTypeID = new global::System.Data.DataColumn("ServiceTypeID", typeof(global::System.Guid), null, global::System.Data.MappingType.Element);
@@ -169,6 +172,8 @@ namespace Welnelio.SyreRex.DataEntity {
                 base.Columns.Add(this.columnServiceTypeNumber);
                 this.columnOriginalPrice = new global::System.Data.DataColumn("OriginalPrice", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnOriginalPrice);
+                this.columnIsAdditional = new global::System.Data.DataColumn("IsAdditional", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIsAdditional);
             }
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new ServiceTypeRow(builder); }
             protected override global::System.Type GetRowType() { return typeof(ServiceTypeRow); }

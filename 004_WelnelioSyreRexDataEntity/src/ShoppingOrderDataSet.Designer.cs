@@ -62,6 +62,14 @@ namespace Welnelio.SyreRex.DataEntity {
         [global::System.Serializable()]
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class ShoppingOrderDataTable : global::System.Data.TypedTableBase<ShoppingOrderRow> {
+            private global::System.Data.DataColumn columnShoppingOrderID;
+            private global::System.Data.DataColumn columnShoppingOrderNumber;
+            private global::System.Data.DataColumn columnOrderDate;
+            private global::System.Data.DataColumn columnCustomerName;
+            private global::System.Data.DataColumn columnMobile;
+            private global::System.Data.DataColumn columnAddress;
+            private global::System.Data.DataColumn columnTotal;
+            private global::System.Data.DataColumn columnStatus;
             public ShoppingOrderDataTable() {
                 this.TableName = "ShoppingOrder";
                 this.BeginInit();
@@ -71,6 +79,14 @@ namespace Welnelio.SyreRex.DataEntity {
             protected ShoppingOrderDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : base(info, context) {
                 this.InitVars();
             }
+            public global::System.Data.DataColumn ShoppingOrderIDColumn { get { return this.columnShoppingOrderID; } }
+            public global::System.Data.DataColumn ShoppingOrderNumberColumn { get { return this.columnShoppingOrderNumber; } }
+            public global::System.Data.DataColumn OrderDateColumn { get { return this.columnOrderDate; } }
+            public global::System.Data.DataColumn CustomerNameColumn { get { return this.columnCustomerName; } }
+            public global::System.Data.DataColumn MobileColumn { get { return this.columnMobile; } }
+            public global::System.Data.DataColumn AddressColumn { get { return this.columnAddress; } }
+            public global::System.Data.DataColumn TotalColumn { get { return this.columnTotal; } }
+            public global::System.Data.DataColumn StatusColumn { get { return this.columnStatus; } }
             [global::System.ComponentModel.Browsable(false)]
             public int Count { get { return this.Rows.Count; } }
             public ShoppingOrderRow this[int index] { get { return ((ShoppingOrderRow)(this.Rows[index])); } }
@@ -84,8 +100,32 @@ namespace Welnelio.SyreRex.DataEntity {
             }
             protected override global::System.Data.DataTable CreateInstance() { return new ShoppingOrderDataTable(); }
             internal void InitVars() {
+                this.columnShoppingOrderID = base.Columns["ShoppingOrderID"];
+                this.columnShoppingOrderNumber = base.Columns["ShoppingOrderNumber"];
+                this.columnOrderDate = base.Columns["OrderDate"];
+                this.columnCustomerName = base.Columns["CustomerName"];
+                this.columnMobile = base.Columns["Mobile"];
+                this.columnAddress = base.Columns["Address"];
+                this.columnTotal = base.Columns["Total"];
+                this.columnStatus = base.Columns["Status"];
             }
             private void InitClass() {
+                this.columnShoppingOrderID = new global::System.Data.DataColumn("ShoppingOrderID", typeof(global::System.Guid), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnShoppingOrderID);
+                this.columnShoppingOrderNumber = new global::System.Data.DataColumn("ShoppingOrderNumber", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnShoppingOrderNumber);
+                this.columnOrderDate = new global::System.Data.DataColumn("OrderDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOrderDate);
+                this.columnCustomerName = new global::System.Data.DataColumn("CustomerName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCustomerName);
+                this.columnMobile = new global::System.Data.DataColumn("Mobile", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMobile);
+                this.columnAddress = new global::System.Data.DataColumn("Address", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAddress);
+                this.columnTotal = new global::System.Data.DataColumn("Total", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTotal);
+                this.columnStatus = new global::System.Data.DataColumn("Status", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStatus);
             }
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new ShoppingOrderRow(builder); }
             protected override global::System.Type GetRowType() { return typeof(ShoppingOrderRow); }

@@ -11,6 +11,7 @@ namespace Welnelio.SyreRex.DataEntity {
         private StatusOrderDetailDataTable tableStatusOrderDetail;
         private StatusOrderDataTable tableStatusOrder;
         private StatusOrderServiceDataTable tableStatusOrderService;
+        private global::System.Data.DataRelation relationFK_StatusOrder_StatusOrderDetail;
         public StatusOrderDataSet() {
             this.BeginInit();
             this.InitClass();
@@ -51,6 +52,7 @@ namespace Welnelio.SyreRex.DataEntity {
             if ((initTable == true) && (this.tableStatusOrder != null)) { this.tableStatusOrder.InitVars(); }
             this.tableStatusOrderService = ((StatusOrderServiceDataTable)(base.Tables["StatusOrderService"]));
             if ((initTable == true) && (this.tableStatusOrderService != null)) { this.tableStatusOrderService.InitVars(); }
+            this.relationFK_StatusOrder_StatusOrderDetail = this.Relations["FK_StatusOrder_StatusOrderDetail"];
         }
         private void InitClass() {
             this.DataSetName = "StatusOrderDataSet";
@@ -64,6 +66,8 @@ namespace Welnelio.SyreRex.DataEntity {
             base.Tables.Add(this.tableStatusOrder);
             this.tableStatusOrderService = new StatusOrderServiceDataTable();
             base.Tables.Add(this.tableStatusOrderService);
+            this.relationFK_StatusOrder_StatusOrderDetail = new global::System.Data.DataRelation("FK_StatusOrder_StatusOrderDetail", new global::System.Data.DataColumn[] {this.tableStatusOrder.StatusOrderIDColumn}, new global::System.Data.DataColumn[] {this.tableStatusOrderDetail.StatusOrderIDColumn}, false);
+            this.Relations.Add(this.relationFK_StatusOrder_StatusOrderDetail);
         }
         public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedDataSetSchema(global::System.Xml.Schema.XmlSchemaSet xs) { return TypedSchema.GetDataSet(new StatusOrderDataSet(), xs); }
 
@@ -149,6 +153,8 @@ namespace Welnelio.SyreRex.DataEntity {
                 base.Columns.Add(this.columnStatusOrderID);
                 this.columnReceivingItemID = new global::System.Data.DataColumn("ReceivingItemID", typeof(global::System.Guid), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnReceivingItemID);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {this.columnStatusOrderDetailID}, true));
+                this.columnStatusOrderDetailID.AllowDBNull = false;
             }
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new StatusOrderDetailRow(builder); }
             protected override global::System.Type GetRowType() { return typeof(StatusOrderDetailRow); }
@@ -222,6 +228,8 @@ namespace Welnelio.SyreRex.DataEntity {
                 base.Columns.Add(this.columnBranchID);
                 this.columnCreatedUserID = new global::System.Data.DataColumn("CreatedUserID", typeof(global::System.Guid), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCreatedUserID);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {this.columnStatusOrderID}, true));
+                this.columnStatusOrderID.AllowDBNull = false;
             }
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new StatusOrderRow(builder); }
             protected override global::System.Type GetRowType() { return typeof(StatusOrderRow); }
@@ -271,13 +279,33 @@ namespace Welnelio.SyreRex.DataEntity {
                 }
                 set { this[this.tableStatusOrderDetail.NumberColumn] = value; }
             }
+            public global::System.Guid StatusOrderDetailID {
+                get {
+                    return ((global::System.Guid)(this[this.tableStatusOrderDetail.StatusOrderDetailIDColumn]));
+                }
+                set { this[this.tableStatusOrderDetail.StatusOrderDetailIDColumn] = value; }
+            }
             public bool IsNumberNull() { return this.IsNull(this.tableStatusOrderDetail.NumberColumn); }
             public void SetNumberNull() { this[this.tableStatusOrderDetail.NumberColumn] = global::System.Convert.DBNull; }
+            public StatusOrderRow StatusOrderRow {
+                get { return ((StatusOrderRow)(this.GetParentRow(this.Table.ParentRelations["FK_StatusOrder_StatusOrderDetail"]))); }
+                set { this.SetParentRow(value, this.Table.ParentRelations["FK_StatusOrder_StatusOrderDetail"]); }
+            }
         }
 
         public partial class StatusOrderRow : global::System.Data.DataRow {
             private StatusOrderDataTable tableStatusOrder;
             internal StatusOrderRow(global::System.Data.DataRowBuilder rb) : base(rb) { this.tableStatusOrder = ((StatusOrderDataTable)(this.Table)); }
+            public global::System.Guid StatusOrderID {
+                get {
+                    return ((global::System.Guid)(this[this.tableStatusOrder.StatusOrderIDColumn]));
+                }
+                set { this[this.tableStatusOrder.StatusOrderIDColumn] = value; }
+            }
+            public StatusOrderDetailRow[] GetStatusOrderDetailRows() {
+                if ((this.Table.ChildRelations["FK_StatusOrder_StatusOrderDetail"] == null)) { return new StatusOrderDetailRow[0]; }
+                return ((StatusOrderDetailRow[])(base.GetChildRows(this.Table.ChildRelations["FK_StatusOrder_StatusOrderDetail"])));
+            }
         }
 
         public partial class StatusOrderServiceRow : global::System.Data.DataRow {

@@ -56,6 +56,8 @@ namespace Welnelio.SyreRex.DataEntity {
         public partial class StatusTypeDataTable : global::System.Data.TypedTableBase<StatusTypeRow> {
             private global::System.Data.DataColumn columnStatusTypeCode;
             private global::System.Data.DataColumn columnVisible;
+            private global::System.Data.DataColumn columnStatusTypeID;
+            private global::System.Data.DataColumn columnStatusTypeName;
             public StatusTypeDataTable() {
                 this.TableName = "StatusType";
                 this.BeginInit();
@@ -67,6 +69,8 @@ namespace Welnelio.SyreRex.DataEntity {
             }
             public global::System.Data.DataColumn StatusTypeCodeColumn { get { return this.columnStatusTypeCode; } }
             public global::System.Data.DataColumn VisibleColumn { get { return this.columnVisible; } }
+            public global::System.Data.DataColumn StatusTypeIDColumn { get { return this.columnStatusTypeID; } }
+            public global::System.Data.DataColumn StatusTypeNameColumn { get { return this.columnStatusTypeName; } }
             [global::System.ComponentModel.Browsable(false)]
             public int Count { get { return this.Rows.Count; } }
             public StatusTypeRow this[int index] { get { return ((StatusTypeRow)(this.Rows[index])); } }
@@ -82,12 +86,18 @@ namespace Welnelio.SyreRex.DataEntity {
             internal void InitVars() {
                 this.columnStatusTypeCode = base.Columns["StatusTypeCode"];
                 this.columnVisible = base.Columns["Visible"];
+                this.columnStatusTypeID = base.Columns["StatusTypeID"];
+                this.columnStatusTypeName = base.Columns["StatusTypeName"];
             }
             private void InitClass() {
                 this.columnStatusTypeCode = new global::System.Data.DataColumn("StatusTypeCode", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnStatusTypeCode);
                 this.columnVisible = new global::System.Data.DataColumn("Visible", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnVisible);
+                this.columnStatusTypeID = new global::System.Data.DataColumn("StatusTypeID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStatusTypeID);
+                this.columnStatusTypeName = new global::System.Data.DataColumn("StatusTypeName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStatusTypeName);
             }
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new StatusTypeRow(builder); }
             protected override global::System.Type GetRowType() { return typeof(StatusTypeRow); }

@@ -54,6 +54,13 @@ namespace Welnelio.SyreRex.DataEntity {
         [global::System.Serializable()]
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class UsingRechargeableCardDataTable : global::System.Data.TypedTableBase<UsingRechargeableCardRow> {
+            private global::System.Data.DataColumn columnUsingRechargeableCardID;
+            private global::System.Data.DataColumn columnRechargeableCardID;
+            private global::System.Data.DataColumn columnCustomerID;
+            private global::System.Data.DataColumn columnAmount;
+            private global::System.Data.DataColumn columnUsedDate;
+            private global::System.Data.DataColumn columnCreatedUserID;
+            private global::System.Data.DataColumn columnBranchID;
             public UsingRechargeableCardDataTable() {
                 this.TableName = "UsingRechargeableCard";
                 this.BeginInit();
@@ -63,6 +70,13 @@ namespace Welnelio.SyreRex.DataEntity {
             protected UsingRechargeableCardDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : base(info, context) {
                 this.InitVars();
             }
+            public global::System.Data.DataColumn UsingRechargeableCardIDColumn { get { return this.columnUsingRechargeableCardID; } }
+            public global::System.Data.DataColumn RechargeableCardIDColumn { get { return this.columnRechargeableCardID; } }
+            public global::System.Data.DataColumn CustomerIDColumn { get { return this.columnCustomerID; } }
+            public global::System.Data.DataColumn AmountColumn { get { return this.columnAmount; } }
+            public global::System.Data.DataColumn UsedDateColumn { get { return this.columnUsedDate; } }
+            public global::System.Data.DataColumn CreatedUserIDColumn { get { return this.columnCreatedUserID; } }
+            public global::System.Data.DataColumn BranchIDColumn { get { return this.columnBranchID; } }
             [global::System.ComponentModel.Browsable(false)]
             public int Count { get { return this.Rows.Count; } }
             public UsingRechargeableCardRow this[int index] { get { return ((UsingRechargeableCardRow)(this.Rows[index])); } }
@@ -76,8 +90,29 @@ namespace Welnelio.SyreRex.DataEntity {
             }
             protected override global::System.Data.DataTable CreateInstance() { return new UsingRechargeableCardDataTable(); }
             internal void InitVars() {
+                this.columnUsingRechargeableCardID = base.Columns["UsingRechargeableCardID"];
+                this.columnRechargeableCardID = base.Columns["RechargeableCardID"];
+                this.columnCustomerID = base.Columns["CustomerID"];
+                this.columnAmount = base.Columns["Amount"];
+                this.columnUsedDate = base.Columns["UsedDate"];
+                this.columnCreatedUserID = base.Columns["CreatedUserID"];
+                this.columnBranchID = base.Columns["BranchID"];
             }
             private void InitClass() {
+                this.columnUsingRechargeableCardID = new global::System.Data.DataColumn("UsingRechargeableCardID", typeof(global::System.Guid), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnUsingRechargeableCardID);
+                this.columnRechargeableCardID = new global::System.Data.DataColumn("RechargeableCardID", typeof(global::System.Guid), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRechargeableCardID);
+                this.columnCustomerID = new global::System.Data.DataColumn("CustomerID", typeof(global::System.Guid), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCustomerID);
+                this.columnAmount = new global::System.Data.DataColumn("Amount", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAmount);
+                this.columnUsedDate = new global::System.Data.DataColumn("UsedDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnUsedDate);
+                this.columnCreatedUserID = new global::System.Data.DataColumn("CreatedUserID", typeof(global::System.Guid), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCreatedUserID);
+                this.columnBranchID = new global::System.Data.DataColumn("BranchID", typeof(global::System.Guid), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBranchID);
             }
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new UsingRechargeableCardRow(builder); }
             protected override global::System.Type GetRowType() { return typeof(UsingRechargeableCardRow); }

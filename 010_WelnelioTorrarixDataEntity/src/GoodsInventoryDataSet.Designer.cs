@@ -140,6 +140,8 @@ namespace Welnelio.Torrarix.DataEntity {
                 base.Columns.Add(new DataColumn("GoodsName", typeof(string), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("GoodsNumber", typeof(string), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("GoodsSpec", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("IsByLength", typeof(bool), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("IsByWeight", typeof(bool), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("IsSelected", typeof(bool), null, MappingType.Element));
                 this.columnLocalLengthUnitID = new DataColumn("LocalLengthUnitID", typeof(int), null, MappingType.Element);
                 base.Columns.Add(this.columnLocalLengthUnitID);
@@ -303,6 +305,8 @@ namespace Welnelio.Torrarix.DataEntity {
                 base.Columns.Add(this.columnGoodsQtyInventoryID);
                 this.columnGoodsSpec = new DataColumn("GoodsSpec", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnGoodsSpec);
+                base.Columns.Add(new DataColumn("IsByLength", typeof(bool), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("IsByWeight", typeof(bool), null, MappingType.Element));
                 this.columnLocalLengthUnitID = new DataColumn("LocalLengthUnitID", typeof(int), null, MappingType.Element);
                 base.Columns.Add(this.columnLocalLengthUnitID);
                 this.columnLocalLengthUnitName = new DataColumn("LocalLengthUnitName", typeof(string), null, MappingType.Element);

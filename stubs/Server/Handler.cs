@@ -90,6 +90,8 @@ namespace Welnelio.Server
                 mainTable = main.Tables[n.Contains("RollValue") || n.Contains("QtyStore") ? "GoodsQtyInventory" : "GoodsInventory"];
                 if (criteria != null) criteria = criteria.Where(p => p == null || !"StoreRollQty".Equals(p[0])).ToArray();
             }
+            var report = product == "SyreRex" && setType != null && rt == typeof(DataTable) ? SyreRexReport(setType, n, args, criteria) : null;
+            if (report != null) return report;
             switch (n)
             {
                 case "CheckPassWord":

@@ -125,6 +125,10 @@ namespace Welnelio.Torrarix.UI.Main
             this._VersionLookUpEdit.Name = "_VersionLookUpEdit";
             this._VersionLookUpEdit.Size = new System.Drawing.Size(180, 20);
             this._VersionLookUpEdit.TabIndex = 3;
+            this._OKSimpleButton.Location = new System.Drawing.Point(110, 135);
+            this._OKSimpleButton.TabIndex = 4;
+            this._CancelSimpleButton.Location = new System.Drawing.Point(203, 135);
+            this._CancelSimpleButton.TabIndex = 5;
             this.AcceptButton = this._OKSimpleButton;
             this.ClientSize = new System.Drawing.Size(330, 175);
             this.Controls.Add(this.labelControl1);

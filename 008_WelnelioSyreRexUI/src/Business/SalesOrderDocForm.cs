@@ -59,6 +59,11 @@ namespace Welnelio.SyreRex.UI.Business
         {
             _HeadBindingSource.EndEdit();
             _ItemBindingSource.EndEdit();
+            if (_SalesOrderMode.HeaderRow.IsCustomerIDNull())
+            {
+                ShowWarning("验证不能通过：要求输入电话。");
+                return false;
+            }
             SalesOrderDataSet.SalesItemDataTable items = _SalesOrderMode.SalesOrderDs.SalesItem;
             if (items.Count == 0 || Common.IsEmpty(items, "SalesGoodsID"))
             {

@@ -27,7 +27,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         private readonly Label captionLabel = new Label { Dock = DockStyle.Top, Height = 20, TextAlign = ContentAlignment.MiddleCenter, Visible = false };
         protected readonly Panel bandHeader = new Panel { Dock = DockStyle.Top, Visible = false };
         private readonly Panel footer = new Panel { Dock = DockStyle.Bottom, Height = 22, Visible = false };
-        internal readonly DataGridView grid = new DataGridView();
+        internal readonly DataGridView grid = new BoundGrid();
         private object source;
         private string member = "";
         private IList list;
@@ -67,6 +67,24 @@ namespace DevExpress.XtraGrid.Views.Grid
             bandHeader.Paint += delegate(object s, PaintEventArgs e) { PaintBands(e.Graphics); };
             HookGrid();
             if (ownerGrid != null) GridControl = ownerGrid;
+        }
+
+        // Mono's DataGridView, on a list reset, moves to the binding's old position before the CurrencyManager
+        // has taken in the new list ("list position" from Current); that move is skipped.
+        private sealed class BoundGrid : DataGridView
+        {
+            protected override bool SetCurrentCellAddressCore(int columnIndex, int rowIndex, bool setAnchorCellAddress, bool validateCurrentCellAddress, bool throughMouseClick)
+            {
+                CurrencyManager cm = null;
+                if (DataSource != null && BindingContext != null) try { cm = BindingContext[DataSource, DataMember] as CurrencyManager; } catch (ArgumentException) { }
+                if (cm != null && cm.Position >= cm.Count && cm.Position >= 0) return false;
+                return base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCellAddress, throughMouseClick);
+            }
+            // ... and leaves a current cell whose row or column is already gone.
+            protected override void OnCellLeave(DataGridViewCellEventArgs e)
+            {
+                if (e.RowIndex >= 0 && e.RowIndex < Rows.Count && e.ColumnIndex >= 0 && e.ColumnIndex < Rows.SharedRow(e.RowIndex).Cells.Count) base.OnCellLeave(e);
+            }
         }
 
         internal override Control HostControl { get { return host; } }
