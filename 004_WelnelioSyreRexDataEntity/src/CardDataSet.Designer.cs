@@ -58,6 +58,7 @@ namespace Welnelio.SyreRex.DataEntity {
             private global::System.Data.DataColumn columnCardNumber;
             private global::System.Data.DataColumn columnCardType;
             private global::System.Data.DataColumn columnStatus;
+            private global::System.Data.DataColumn columnCardID;
             public CardDataTable() {
                 this.TableName = "Card";
                 this.BeginInit();
@@ -71,6 +72,7 @@ namespace Welnelio.SyreRex.DataEntity {
             public global::System.Data.DataColumn CardNumberColumn { get { return this.columnCardNumber; } }
             public global::System.Data.DataColumn CardTypeColumn { get { return this.columnCardType; } }
             public global::System.Data.DataColumn StatusColumn { get { return this.columnStatus; } }
+            public global::System.Data.DataColumn CardIDColumn { get { return this.columnCardID; } }
             [global::System.ComponentModel.Browsable(false)]
             public int Count { get { return this.Rows.Count; } }
             public CardRow this[int index] { get { return ((CardRow)(this.Rows[index])); } }
@@ -88,6 +90,7 @@ namespace Welnelio.SyreRex.DataEntity {
                 this.columnCardNumber = base.Columns["CardNumber"];
                 this.columnCardType = base.Columns["CardType"];
                 this.columnStatus = base.Columns["Status"];
+                this.columnCardID = base.Columns["CardID"];
             }
             private void InitClass() {
                 this.columnActivationDate = new global::System.Data.DataColumn("ActivationDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
@@ -98,6 +101,8 @@ namespace Welnelio.SyreRex.DataEntity {
                 base.Columns.Add(this.columnCardType);
                 this.columnStatus = new global::System.Data.DataColumn("Status", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnStatus);
+                this.columnCardID = new global::System.Data.DataColumn("CardID", typeof(global::System.Guid), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCardID);
             }
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new CardRow(builder); }
             protected override global::System.Type GetRowType() { return typeof(CardRow); }

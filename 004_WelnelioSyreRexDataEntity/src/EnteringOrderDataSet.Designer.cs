@@ -10,6 +10,7 @@ namespace Welnelio.SyreRex.DataEntity {
     public partial class EnteringOrderDataSet : global::System.Data.DataSet {
         private EnteringOrderDataTable tableEnteringOrder;
         private EnteringOrderDetailDataTable tableEnteringOrderDetail;
+        private global::System.Data.DataRelation relationFK_EnteringOrder_EnteringOrderDetail;
         public EnteringOrderDataSet() {
             this.BeginInit();
             this.InitClass();
@@ -45,6 +46,7 @@ namespace Welnelio.SyreRex.DataEntity {
             if ((initTable == true) && (this.tableEnteringOrder != null)) { this.tableEnteringOrder.InitVars(); }
             this.tableEnteringOrderDetail = ((EnteringOrderDetailDataTable)(base.Tables["EnteringOrderDetail"]));
             if ((initTable == true) && (this.tableEnteringOrderDetail != null)) { this.tableEnteringOrderDetail.InitVars(); }
+            this.relationFK_EnteringOrder_EnteringOrderDetail = this.Relations["FK_EnteringOrder_EnteringOrderDetail"];
         }
         private void InitClass() {
             this.DataSetName = "EnteringOrderDataSet";
@@ -56,6 +58,8 @@ namespace Welnelio.SyreRex.DataEntity {
             base.Tables.Add(this.tableEnteringOrder);
             this.tableEnteringOrderDetail = new EnteringOrderDetailDataTable();
             base.Tables.Add(this.tableEnteringOrderDetail);
+            this.relationFK_EnteringOrder_EnteringOrderDetail = new global::System.Data.DataRelation("FK_EnteringOrder_EnteringOrderDetail", new global::System.Data.DataColumn[] {this.tableEnteringOrder.EnteringOrderIDColumn}, new global::System.Data.DataColumn[] {this.tableEnteringOrderDetail.EnteringOrderIDColumn}, false);
+            this.Relations.Add(this.relationFK_EnteringOrder_EnteringOrderDetail);
         }
         public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedDataSetSchema(global::System.Xml.Schema.XmlSchemaSet xs) { return TypedSchema.GetDataSet(new EnteringOrderDataSet(), xs); }
 
@@ -134,8 +138,13 @@ namespace Welnelio.SyreRex.DataEntity {
                 base.Columns.Add(this.columnModifiedUserName);
                 this.columnBranchID = new global::System.Data.DataColumn("BranchID", typeof(global::System.Guid), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnBranchID);
-                this.columnEnteringOrderID = new global::System.Data.DataColumn("EnteringOrderID", typeof(global::System.Guid), null, global::System.Data.MappingType.Element);
+                this.columnEnteringOrderID = new global::System.Data.DataColumn("EnteringOrderID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnEnteringOrderID);
+                this.columnEnteringOrderID.AutoIncrement = true;
+                this.columnEnteringOrderID.AutoIncrementSeed = -1;
+                this.columnEnteringOrderID.AutoIncrementStep = -1;
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {this.columnEnteringOrderID}, true));
+                this.columnEnteringOrderID.AllowDBNull = false;
             }
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new EnteringOrderRow(builder); }
             protected override global::System.Type GetRowType() { return typeof(EnteringOrderRow); }
@@ -156,6 +165,8 @@ namespace Welnelio.SyreRex.DataEntity {
             private global::System.Data.DataColumn columnBranchID;
             private global::System.Data.DataColumn columnMaterialLocationName;
             private global::System.Data.DataColumn columnOrderType;
+            private global::System.Data.DataColumn columnEnteringOrderDetailID;
+            private global::System.Data.DataColumn columnMaterialLocationID;
             public EnteringOrderDetailDataTable() {
                 this.TableName = "EnteringOrderDetail";
                 this.BeginInit();
@@ -176,6 +187,8 @@ namespace Welnelio.SyreRex.DataEntity {
             public global::System.Data.DataColumn BranchIDColumn { get { return this.columnBranchID; } }
             public global::System.Data.DataColumn MaterialLocationNameColumn { get { return this.columnMaterialLocationName; } }
             public global::System.Data.DataColumn OrderTypeColumn { get { return this.columnOrderType; } }
+            public global::System.Data.DataColumn EnteringOrderDetailIDColumn { get { return this.columnEnteringOrderDetailID; } }
+            public global::System.Data.DataColumn MaterialLocationIDColumn { get { return this.columnMaterialLocationID; } }
             [global::System.ComponentModel.Browsable(false)]
             public int Count { get { return this.Rows.Count; } }
             public EnteringOrderDetailRow this[int index] { get { return ((EnteringOrderDetailRow)(this.Rows[index])); } }
@@ -200,11 +213,13 @@ namespace Welnelio.SyreRex.DataEntity {
                 this.columnBranchID = base.Columns["BranchID"];
                 this.columnMaterialLocationName = base.Columns["MaterialLocationName"];
                 this.columnOrderType = base.Columns["OrderType"];
+                this.columnEnteringOrderDetailID = base.Columns["EnteringOrderDetailID"];
+                this.columnMaterialLocationID = base.Columns["MaterialLocationID"];
             }
             private void InitClass() {
                 this.columnGoodsMaterialID = new global::System.Data.DataColumn("GoodsMaterialID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnGoodsMaterialID);
-                this.columnEnteringOrderID = new global::System.Data.DataColumn("EnteringOrderID", typeof(global::System.Guid), null, global::System.Data.MappingType.Element);
+                this.columnEnteringOrderID = new global::System.Data.DataColumn("EnteringOrderID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnEnteringOrderID);
                 this.columnGoodsMaterialName = new global::System.Data.DataColumn("GoodsMaterialName", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnGoodsMaterialName);
@@ -224,6 +239,15 @@ namespace Welnelio.SyreRex.DataEntity {
                 base.Columns.Add(this.columnMaterialLocationName);
                 this.columnOrderType = new global::System.Data.DataColumn("OrderType", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnOrderType);
+                this.columnEnteringOrderDetailID = new global::System.Data.DataColumn("EnteringOrderDetailID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEnteringOrderDetailID);
+                this.columnMaterialLocationID = new global::System.Data.DataColumn("MaterialLocationID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMaterialLocationID);
+                this.columnEnteringOrderDetailID.AutoIncrement = true;
+                this.columnEnteringOrderDetailID.AutoIncrementSeed = -1;
+                this.columnEnteringOrderDetailID.AutoIncrementStep = -1;
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {this.columnEnteringOrderDetailID}, true));
+                this.columnEnteringOrderDetailID.AllowDBNull = false;
             }
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new EnteringOrderDetailRow(builder); }
             protected override global::System.Type GetRowType() { return typeof(EnteringOrderDetailRow); }
@@ -296,10 +320,9 @@ namespace Welnelio.SyreRex.DataEntity {
                 }
                 set { this[this.tableEnteringOrder.BranchIDColumn] = value; }
             }
-            public global::System.Guid EnteringOrderID {
+            public int EnteringOrderID {
                 get {
-                    try { return ((global::System.Guid)(this[this.tableEnteringOrder.EnteringOrderIDColumn])); }
-                    catch (global::System.InvalidCastException e) { throw new global::System.Data.StrongTypingException("The value for column \'EnteringOrderID\' in table \'EnteringOrder\' is DBNull.", e); }
+                    return ((int)(this[this.tableEnteringOrder.EnteringOrderIDColumn]));
                 }
                 set { this[this.tableEnteringOrder.EnteringOrderIDColumn] = value; }
             }
@@ -321,8 +344,10 @@ namespace Welnelio.SyreRex.DataEntity {
             public void SetModifiedUserNameNull() { this[this.tableEnteringOrder.ModifiedUserNameColumn] = global::System.Convert.DBNull; }
             public bool IsBranchIDNull() { return this.IsNull(this.tableEnteringOrder.BranchIDColumn); }
             public void SetBranchIDNull() { this[this.tableEnteringOrder.BranchIDColumn] = global::System.Convert.DBNull; }
-            public bool IsEnteringOrderIDNull() { return this.IsNull(this.tableEnteringOrder.EnteringOrderIDColumn); }
-            public void SetEnteringOrderIDNull() { this[this.tableEnteringOrder.EnteringOrderIDColumn] = global::System.Convert.DBNull; }
+            public EnteringOrderDetailRow[] GetEnteringOrderDetailRows() {
+                if ((this.Table.ChildRelations["FK_EnteringOrder_EnteringOrderDetail"] == null)) { return new EnteringOrderDetailRow[0]; }
+                return ((EnteringOrderDetailRow[])(base.GetChildRows(this.Table.ChildRelations["FK_EnteringOrder_EnteringOrderDetail"])));
+            }
         }
 
         public partial class EnteringOrderDetailRow : global::System.Data.DataRow {
@@ -335,9 +360,9 @@ namespace Welnelio.SyreRex.DataEntity {
                 }
                 set { this[this.tableEnteringOrderDetail.GoodsMaterialIDColumn] = value; }
             }
-            public global::System.Guid EnteringOrderID {
+            public int EnteringOrderID {
                 get {
-                    try { return ((global::System.Guid)(this[this.tableEnteringOrderDetail.EnteringOrderIDColumn])); }
+                    try { return ((int)(this[this.tableEnteringOrderDetail.EnteringOrderIDColumn])); }
                     catch (global::System.InvalidCastException e) { throw new global::System.Data.StrongTypingException("The value for column \'EnteringOrderID\' in table \'EnteringOrderDetail\' is DBNull.", e); }
                 }
                 set { this[this.tableEnteringOrderDetail.EnteringOrderIDColumn] = value; }
@@ -377,6 +402,19 @@ namespace Welnelio.SyreRex.DataEntity {
                 }
                 set { this[this.tableEnteringOrderDetail.UnitNameColumn] = value; }
             }
+            public int EnteringOrderDetailID {
+                get {
+                    return ((int)(this[this.tableEnteringOrderDetail.EnteringOrderDetailIDColumn]));
+                }
+                set { this[this.tableEnteringOrderDetail.EnteringOrderDetailIDColumn] = value; }
+            }
+            public int MaterialLocationID {
+                get {
+                    try { return ((int)(this[this.tableEnteringOrderDetail.MaterialLocationIDColumn])); }
+                    catch (global::System.InvalidCastException e) { throw new global::System.Data.StrongTypingException("The value for column \'MaterialLocationID\' in table \'EnteringOrderDetail\' is DBNull.", e); }
+                }
+                set { this[this.tableEnteringOrderDetail.MaterialLocationIDColumn] = value; }
+            }
             public bool IsGoodsMaterialIDNull() { return this.IsNull(this.tableEnteringOrderDetail.GoodsMaterialIDColumn); }
             public void SetGoodsMaterialIDNull() { this[this.tableEnteringOrderDetail.GoodsMaterialIDColumn] = global::System.Convert.DBNull; }
             public bool IsEnteringOrderIDNull() { return this.IsNull(this.tableEnteringOrderDetail.EnteringOrderIDColumn); }
@@ -391,6 +429,12 @@ namespace Welnelio.SyreRex.DataEntity {
             public void SetQtyNull() { this[this.tableEnteringOrderDetail.QtyColumn] = global::System.Convert.DBNull; }
             public bool IsUnitNameNull() { return this.IsNull(this.tableEnteringOrderDetail.UnitNameColumn); }
             public void SetUnitNameNull() { this[this.tableEnteringOrderDetail.UnitNameColumn] = global::System.Convert.DBNull; }
+            public bool IsMaterialLocationIDNull() { return this.IsNull(this.tableEnteringOrderDetail.MaterialLocationIDColumn); }
+            public void SetMaterialLocationIDNull() { this[this.tableEnteringOrderDetail.MaterialLocationIDColumn] = global::System.Convert.DBNull; }
+            public EnteringOrderRow EnteringOrderRow {
+                get { return ((EnteringOrderRow)(this.GetParentRow(this.Table.ParentRelations["FK_EnteringOrder_EnteringOrderDetail"]))); }
+                set { this.SetParentRow(value, this.Table.ParentRelations["FK_EnteringOrder_EnteringOrderDetail"]); }
+            }
         }
     }
 }

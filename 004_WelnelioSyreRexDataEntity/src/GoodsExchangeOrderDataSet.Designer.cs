@@ -10,6 +10,7 @@ namespace Welnelio.SyreRex.DataEntity {
     public partial class GoodsExchangeOrderDataSet : global::System.Data.DataSet {
         private GoodsExchangeOrderDataTable tableGoodsExchangeOrder;
         private GoodsExchangeOrderDetailDataTable tableGoodsExchangeOrderDetail;
+        private global::System.Data.DataRelation relationFK_GoodsExchangeOrder_GoodsExchangeOrderDetail;
         public GoodsExchangeOrderDataSet() {
             this.BeginInit();
             this.InitClass();
@@ -45,6 +46,7 @@ namespace Welnelio.SyreRex.DataEntity {
             if ((initTable == true) && (this.tableGoodsExchangeOrder != null)) { this.tableGoodsExchangeOrder.InitVars(); }
             this.tableGoodsExchangeOrderDetail = ((GoodsExchangeOrderDetailDataTable)(base.Tables["GoodsExchangeOrderDetail"]));
             if ((initTable == true) && (this.tableGoodsExchangeOrderDetail != null)) { this.tableGoodsExchangeOrderDetail.InitVars(); }
+            this.relationFK_GoodsExchangeOrder_GoodsExchangeOrderDetail = this.Relations["FK_GoodsExchangeOrder_GoodsExchangeOrderDetail"];
         }
         private void InitClass() {
             this.DataSetName = "GoodsExchangeOrderDataSet";
@@ -56,6 +58,8 @@ namespace Welnelio.SyreRex.DataEntity {
             base.Tables.Add(this.tableGoodsExchangeOrder);
             this.tableGoodsExchangeOrderDetail = new GoodsExchangeOrderDetailDataTable();
             base.Tables.Add(this.tableGoodsExchangeOrderDetail);
+            this.relationFK_GoodsExchangeOrder_GoodsExchangeOrderDetail = new global::System.Data.DataRelation("FK_GoodsExchangeOrder_GoodsExchangeOrderDetail", new global::System.Data.DataColumn[] {this.tableGoodsExchangeOrder.GoodsExchangeOrderIDColumn}, new global::System.Data.DataColumn[] {this.tableGoodsExchangeOrderDetail.GoodsExchangeOrderIDColumn}, false);
+            this.Relations.Add(this.relationFK_GoodsExchangeOrder_GoodsExchangeOrderDetail);
         }
         public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedDataSetSchema(global::System.Xml.Schema.XmlSchemaSet xs) { return TypedSchema.GetDataSet(new GoodsExchangeOrderDataSet(), xs); }
 
@@ -198,6 +202,10 @@ namespace Welnelio.SyreRex.DataEntity {
         public partial class GoodsExchangeOrderRow : global::System.Data.DataRow {
             private GoodsExchangeOrderDataTable tableGoodsExchangeOrder;
             internal GoodsExchangeOrderRow(global::System.Data.DataRowBuilder rb) : base(rb) { this.tableGoodsExchangeOrder = ((GoodsExchangeOrderDataTable)(this.Table)); }
+            public GoodsExchangeOrderDetailRow[] GetGoodsExchangeOrderDetailRows() {
+                if ((this.Table.ChildRelations["FK_GoodsExchangeOrder_GoodsExchangeOrderDetail"] == null)) { return new GoodsExchangeOrderDetailRow[0]; }
+                return ((GoodsExchangeOrderDetailRow[])(base.GetChildRows(this.Table.ChildRelations["FK_GoodsExchangeOrder_GoodsExchangeOrderDetail"])));
+            }
         }
 
         public partial class GoodsExchangeOrderDetailRow : global::System.Data.DataRow {
@@ -212,6 +220,10 @@ namespace Welnelio.SyreRex.DataEntity {
             }
             public bool IsNumberNull() { return this.IsNull(this.tableGoodsExchangeOrderDetail.NumberColumn); }
             public void SetNumberNull() { this[this.tableGoodsExchangeOrderDetail.NumberColumn] = global::System.Convert.DBNull; }
+            public GoodsExchangeOrderRow GoodsExchangeOrderRow {
+                get { return ((GoodsExchangeOrderRow)(this.GetParentRow(this.Table.ParentRelations["FK_GoodsExchangeOrder_GoodsExchangeOrderDetail"]))); }
+                set { this.SetParentRow(value, this.Table.ParentRelations["FK_GoodsExchangeOrder_GoodsExchangeOrderDetail"]); }
+            }
         }
     }
 }

@@ -11,6 +11,7 @@ namespace Welnelio.SyreRex.DataEntity {
         private SalesGoodsEnteringOrderDataTable tableSalesGoodsEnteringOrder;
         private SalesGoodsEnteringOrderDetailDataTable tableSalesGoodsEnteringOrderDetail;
         private SalesGoodsStockFlowDataTable tableSalesGoodsStockFlow;
+        private global::System.Data.DataRelation relationFK_SalesGoodsEnteringOrder_SalesGoodsEnteringOrderDetail;
         public SalesGoodsEnteringOrderDataSet() {
             this.BeginInit();
             this.InitClass();
@@ -51,6 +52,7 @@ namespace Welnelio.SyreRex.DataEntity {
             if ((initTable == true) && (this.tableSalesGoodsEnteringOrderDetail != null)) { this.tableSalesGoodsEnteringOrderDetail.InitVars(); }
             this.tableSalesGoodsStockFlow = ((SalesGoodsStockFlowDataTable)(base.Tables["SalesGoodsStockFlow"]));
             if ((initTable == true) && (this.tableSalesGoodsStockFlow != null)) { this.tableSalesGoodsStockFlow.InitVars(); }
+            this.relationFK_SalesGoodsEnteringOrder_SalesGoodsEnteringOrderDetail = this.Relations["FK_SalesGoodsEnteringOrder_SalesGoodsEnteringOrderDetail"];
         }
         private void InitClass() {
             this.DataSetName = "SalesGoodsEnteringOrderDataSet";
@@ -64,6 +66,8 @@ namespace Welnelio.SyreRex.DataEntity {
             base.Tables.Add(this.tableSalesGoodsEnteringOrderDetail);
             this.tableSalesGoodsStockFlow = new SalesGoodsStockFlowDataTable();
             base.Tables.Add(this.tableSalesGoodsStockFlow);
+            this.relationFK_SalesGoodsEnteringOrder_SalesGoodsEnteringOrderDetail = new global::System.Data.DataRelation("FK_SalesGoodsEnteringOrder_SalesGoodsEnteringOrderDetail", new global::System.Data.DataColumn[] {this.tableSalesGoodsEnteringOrder.SalesGoodsEnteringOrderIDColumn}, new global::System.Data.DataColumn[] {this.tableSalesGoodsEnteringOrderDetail.SalesGoodsEnteringOrderIDColumn}, false);
+            this.Relations.Add(this.relationFK_SalesGoodsEnteringOrder_SalesGoodsEnteringOrderDetail);
         }
         public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedDataSetSchema(global::System.Xml.Schema.XmlSchemaSet xs) { return TypedSchema.GetDataSet(new SalesGoodsEnteringOrderDataSet(), xs); }
 
@@ -82,6 +86,7 @@ namespace Welnelio.SyreRex.DataEntity {
             private global::System.Data.DataColumn columnModifiedUserID;
             private global::System.Data.DataColumn columnModifiedUserName;
             private global::System.Data.DataColumn columnTotal;
+            private global::System.Data.DataColumn columnSalesGoodsEnteringOrderID;
             public SalesGoodsEnteringOrderDataTable() {
                 this.TableName = "SalesGoodsEnteringOrder";
                 this.BeginInit();
@@ -103,6 +108,7 @@ namespace Welnelio.SyreRex.DataEntity {
             public global::System.Data.DataColumn ModifiedUserIDColumn { get { return this.columnModifiedUserID; } }
             public global::System.Data.DataColumn ModifiedUserNameColumn { get { return this.columnModifiedUserName; } }
             public global::System.Data.DataColumn TotalColumn { get { return this.columnTotal; } }
+            public global::System.Data.DataColumn SalesGoodsEnteringOrderIDColumn { get { return this.columnSalesGoodsEnteringOrderID; } }
             [global::System.ComponentModel.Browsable(false)]
             public int Count { get { return this.Rows.Count; } }
             public SalesGoodsEnteringOrderRow this[int index] { get { return ((SalesGoodsEnteringOrderRow)(this.Rows[index])); } }
@@ -128,6 +134,7 @@ namespace Welnelio.SyreRex.DataEntity {
                 this.columnModifiedUserID = base.Columns["ModifiedUserID"];
                 this.columnModifiedUserName = base.Columns["ModifiedUserName"];
                 this.columnTotal = base.Columns["Total"];
+                this.columnSalesGoodsEnteringOrderID = base.Columns["SalesGoodsEnteringOrderID"];
             }
             private void InitClass() {
                 this.columnOrderType = new global::System.Data.DataColumn("OrderType", typeof(string), null, global::System.Data.MappingType.Element);
@@ -154,6 +161,13 @@ namespace Welnelio.SyreRex.DataEntity {
                 base.Columns.Add(this.columnModifiedUserName);
                 this.columnTotal = new global::System.Data.DataColumn("Total", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnTotal);
+                this.columnSalesGoodsEnteringOrderID = new global::System.Data.DataColumn("SalesGoodsEnteringOrderID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSalesGoodsEnteringOrderID);
+                this.columnSalesGoodsEnteringOrderID.AutoIncrement = true;
+                this.columnSalesGoodsEnteringOrderID.AutoIncrementSeed = -1;
+                this.columnSalesGoodsEnteringOrderID.AutoIncrementStep = -1;
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {this.columnSalesGoodsEnteringOrderID}, true));
+                this.columnSalesGoodsEnteringOrderID.AllowDBNull = false;
             }
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new SalesGoodsEnteringOrderRow(builder); }
             protected override global::System.Type GetRowType() { return typeof(SalesGoodsEnteringOrderRow); }
@@ -170,6 +184,8 @@ namespace Welnelio.SyreRex.DataEntity {
             private global::System.Data.DataColumn columnSalesGoodsName;
             private global::System.Data.DataColumn columnUnitName;
             private global::System.Data.DataColumn columnLineTotal;
+            private global::System.Data.DataColumn columnSalesGoodsEnteringOrderDetailID;
+            private global::System.Data.DataColumn columnSalesGoodsEnteringOrderID;
             public SalesGoodsEnteringOrderDetailDataTable() {
                 this.TableName = "SalesGoodsEnteringOrderDetail";
                 this.BeginInit();
@@ -186,6 +202,8 @@ namespace Welnelio.SyreRex.DataEntity {
             public global::System.Data.DataColumn SalesGoodsNameColumn { get { return this.columnSalesGoodsName; } }
             public global::System.Data.DataColumn UnitNameColumn { get { return this.columnUnitName; } }
             public global::System.Data.DataColumn LineTotalColumn { get { return this.columnLineTotal; } }
+            public global::System.Data.DataColumn SalesGoodsEnteringOrderDetailIDColumn { get { return this.columnSalesGoodsEnteringOrderDetailID; } }
+            public global::System.Data.DataColumn SalesGoodsEnteringOrderIDColumn { get { return this.columnSalesGoodsEnteringOrderID; } }
             [global::System.ComponentModel.Browsable(false)]
             public int Count { get { return this.Rows.Count; } }
             public SalesGoodsEnteringOrderDetailRow this[int index] { get { return ((SalesGoodsEnteringOrderDetailRow)(this.Rows[index])); } }
@@ -206,6 +224,8 @@ namespace Welnelio.SyreRex.DataEntity {
                 this.columnSalesGoodsName = base.Columns["SalesGoodsName"];
                 this.columnUnitName = base.Columns["UnitName"];
                 this.columnLineTotal = base.Columns["LineTotal"];
+                this.columnSalesGoodsEnteringOrderDetailID = base.Columns["SalesGoodsEnteringOrderDetailID"];
+                this.columnSalesGoodsEnteringOrderID = base.Columns["SalesGoodsEnteringOrderID"];
             }
             private void InitClass() {
                 this.columnSalesGoodsID = new global::System.Data.DataColumn("SalesGoodsID", typeof(global::System.Guid), null, global::System.Data.MappingType.Element);
@@ -222,6 +242,15 @@ namespace Welnelio.SyreRex.DataEntity {
                 base.Columns.Add(this.columnUnitName);
                 this.columnLineTotal = new global::System.Data.DataColumn("LineTotal", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLineTotal);
+                this.columnSalesGoodsEnteringOrderDetailID = new global::System.Data.DataColumn("SalesGoodsEnteringOrderDetailID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSalesGoodsEnteringOrderDetailID);
+                this.columnSalesGoodsEnteringOrderID = new global::System.Data.DataColumn("SalesGoodsEnteringOrderID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSalesGoodsEnteringOrderID);
+                this.columnSalesGoodsEnteringOrderDetailID.AutoIncrement = true;
+                this.columnSalesGoodsEnteringOrderDetailID.AutoIncrementSeed = -1;
+                this.columnSalesGoodsEnteringOrderDetailID.AutoIncrementStep = -1;
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {this.columnSalesGoodsEnteringOrderDetailID}, true));
+                this.columnSalesGoodsEnteringOrderDetailID.AllowDBNull = false;
             }
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new SalesGoodsEnteringOrderDetailRow(builder); }
             protected override global::System.Type GetRowType() { return typeof(SalesGoodsEnteringOrderDetailRow); }
@@ -403,6 +432,12 @@ namespace Welnelio.SyreRex.DataEntity {
                 }
                 set { this[this.tableSalesGoodsEnteringOrder.TotalColumn] = value; }
             }
+            public int SalesGoodsEnteringOrderID {
+                get {
+                    return ((int)(this[this.tableSalesGoodsEnteringOrder.SalesGoodsEnteringOrderIDColumn]));
+                }
+                set { this[this.tableSalesGoodsEnteringOrder.SalesGoodsEnteringOrderIDColumn] = value; }
+            }
             public bool IsOrderTypeNull() { return this.IsNull(this.tableSalesGoodsEnteringOrder.OrderTypeColumn); }
             public void SetOrderTypeNull() { this[this.tableSalesGoodsEnteringOrder.OrderTypeColumn] = global::System.Convert.DBNull; }
             public bool IsSalesGoodsEnteringOrderNumberNull() { return this.IsNull(this.tableSalesGoodsEnteringOrder.SalesGoodsEnteringOrderNumberColumn); }
@@ -427,6 +462,10 @@ namespace Welnelio.SyreRex.DataEntity {
             public void SetModifiedUserNameNull() { this[this.tableSalesGoodsEnteringOrder.ModifiedUserNameColumn] = global::System.Convert.DBNull; }
             public bool IsTotalNull() { return this.IsNull(this.tableSalesGoodsEnteringOrder.TotalColumn); }
             public void SetTotalNull() { this[this.tableSalesGoodsEnteringOrder.TotalColumn] = global::System.Convert.DBNull; }
+            public SalesGoodsEnteringOrderDetailRow[] GetSalesGoodsEnteringOrderDetailRows() {
+                if ((this.Table.ChildRelations["FK_SalesGoodsEnteringOrder_SalesGoodsEnteringOrderDetail"] == null)) { return new SalesGoodsEnteringOrderDetailRow[0]; }
+                return ((SalesGoodsEnteringOrderDetailRow[])(base.GetChildRows(this.Table.ChildRelations["FK_SalesGoodsEnteringOrder_SalesGoodsEnteringOrderDetail"])));
+            }
         }
 
         public partial class SalesGoodsEnteringOrderDetailRow : global::System.Data.DataRow {
@@ -481,6 +520,19 @@ namespace Welnelio.SyreRex.DataEntity {
                 }
                 set { this[this.tableSalesGoodsEnteringOrderDetail.LineTotalColumn] = value; }
             }
+            public int SalesGoodsEnteringOrderDetailID {
+                get {
+                    return ((int)(this[this.tableSalesGoodsEnteringOrderDetail.SalesGoodsEnteringOrderDetailIDColumn]));
+                }
+                set { this[this.tableSalesGoodsEnteringOrderDetail.SalesGoodsEnteringOrderDetailIDColumn] = value; }
+            }
+            public int SalesGoodsEnteringOrderID {
+                get {
+                    try { return ((int)(this[this.tableSalesGoodsEnteringOrderDetail.SalesGoodsEnteringOrderIDColumn])); }
+                    catch (global::System.InvalidCastException e) { throw new global::System.Data.StrongTypingException("The value for column \'SalesGoodsEnteringOrderID\' in table \'SalesGoodsEnteringOrderDetail\' is DBNull.", e); }
+                }
+                set { this[this.tableSalesGoodsEnteringOrderDetail.SalesGoodsEnteringOrderIDColumn] = value; }
+            }
             public bool IsSalesGoodsIDNull() { return this.IsNull(this.tableSalesGoodsEnteringOrderDetail.SalesGoodsIDColumn); }
             public void SetSalesGoodsIDNull() { this[this.tableSalesGoodsEnteringOrderDetail.SalesGoodsIDColumn] = global::System.Convert.DBNull; }
             public bool IsStockQtyNull() { return this.IsNull(this.tableSalesGoodsEnteringOrderDetail.StockQtyColumn); }
@@ -495,6 +547,12 @@ namespace Welnelio.SyreRex.DataEntity {
             public void SetUnitNameNull() { this[this.tableSalesGoodsEnteringOrderDetail.UnitNameColumn] = global::System.Convert.DBNull; }
             public bool IsLineTotalNull() { return this.IsNull(this.tableSalesGoodsEnteringOrderDetail.LineTotalColumn); }
             public void SetLineTotalNull() { this[this.tableSalesGoodsEnteringOrderDetail.LineTotalColumn] = global::System.Convert.DBNull; }
+            public bool IsSalesGoodsEnteringOrderIDNull() { return this.IsNull(this.tableSalesGoodsEnteringOrderDetail.SalesGoodsEnteringOrderIDColumn); }
+            public void SetSalesGoodsEnteringOrderIDNull() { this[this.tableSalesGoodsEnteringOrderDetail.SalesGoodsEnteringOrderIDColumn] = global::System.Convert.DBNull; }
+            public SalesGoodsEnteringOrderRow SalesGoodsEnteringOrderRow {
+                get { return ((SalesGoodsEnteringOrderRow)(this.GetParentRow(this.Table.ParentRelations["FK_SalesGoodsEnteringOrder_SalesGoodsEnteringOrderDetail"]))); }
+                set { this.SetParentRow(value, this.Table.ParentRelations["FK_SalesGoodsEnteringOrder_SalesGoodsEnteringOrderDetail"]); }
+            }
         }
 
         public partial class SalesGoodsStockFlowRow : global::System.Data.DataRow {

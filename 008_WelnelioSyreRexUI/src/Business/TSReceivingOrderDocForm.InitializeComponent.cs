@@ -157,7 +157,6 @@ namespace Welnelio.SyreRex.UI.Business
             // 
             this._ReceivingItemBindingSource.DataMember = "FK_ReceivingItem_ReceivingOrder";
             this._ReceivingItemBindingSource.DataSource = this._ReceivingOrderBindingSource;
-            this._ReceivingItemBindingSource.PositionChanged += new System.EventHandler(this._ReceivingItemBindingSource_PositionChanged);
             // 
             // dxErrorProvider1
             // 
@@ -400,6 +399,8 @@ namespace Welnelio.SyreRex.UI.Business
             ((System.ComponentModel.ISupportInitialize)(this.layoutControl4)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this._ReceivingItemGridControlEx)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this._ReceivingItem_GridView)).EndInit();
+            // Wired after EndInit: Mono's EndInit moves the position before Load has made the picture editors.
+            this._ReceivingItemBindingSource.PositionChanged += new System.EventHandler(this._ReceivingItemBindingSource_PositionChanged);
             this.layoutControl1.ResumeLayout(false);
             this.ResumeLayout(false);
 
