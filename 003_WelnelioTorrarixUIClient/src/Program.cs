@@ -15,6 +15,9 @@ namespace Welnelio.Torrarix.UI.Client
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+            // Under Mono a WCF call made on the UI thread waits forever for a continuation that
+            // its HttpWebRequest posts to the WinForms synchronization context: install none.
+            WindowsFormsSynchronizationContext.AutoInstall = false;
             Context.ApplicationTitle = UtilityMode.productName;
             using (LoginForm login = new LoginForm())
             {

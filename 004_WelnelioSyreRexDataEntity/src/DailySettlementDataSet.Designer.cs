@@ -206,6 +206,14 @@ namespace Welnelio.SyreRex.DataEntity {
                 base.Columns.Add(this.columnUpMoney);
                 this.columnDailySettlementAmount = new global::System.Data.DataColumn("DailySettlementAmount", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnDailySettlementAmount);
+                this.columnCash.DefaultValue = ((decimal)(0m));
+                this.columnCoupon.DefaultValue = ((decimal)(0m));
+                this.columnCredit.DefaultValue = ((decimal)(0m));
+                this.columnPoint.DefaultValue = ((decimal)(0m));
+                this.columnMemberCard.DefaultValue = ((decimal)(0m));
+                this.columnWeiXin.DefaultValue = ((decimal)(0m));
+                this.columnZhiFuBao.DefaultValue = ((decimal)(0m));
+                this.columnMoLing.DefaultValue = ((decimal)(0m));
             }
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new DailySettlementRow(builder); }
             protected override global::System.Type GetRowType() { return typeof(DailySettlementRow); }

@@ -92,6 +92,8 @@ namespace Welnelio.Server
             }
             var report = product == "SyreRex" && setType != null && rt == typeof(DataTable) ? SyreRexReport(setType, n, args, criteria) : null;
             if (report != null) return report;
+            object member;
+            if (product == "SyreRex" && setType != null && Member(contract, m, ps, args, criteria, setType, out member)) return member;
             switch (n)
             {
                 case "CheckPassWord":
@@ -119,7 +121,11 @@ namespace Welnelio.Server
                         // Passwords are kept in the settings under "Password:<UserID>", not in the clients' User table.
                         var users = store.Get(DataSetOf(rt)).Tables["User"];
                         var row = users.Rows.Cast<DataRow>().FirstOrDefault(r => Equals(r["UserNumber"], args[0]) && Equals(store.GetSetting(product, "Password:" + r["UserID"]), args[1]));
-                        return row == null ? null : Copy(users, new[] { row });
+                        if (row == null) return null;
+                        // The login reads the branch's number, name and flags from the user row: empty ones come from the user's Branch row.
+                        var user = Copy(users, new[] { row });
+                        Fill(user.Rows[0], Row(users.DataSet.GetType(), "Branch", row["BranchID"]));
+                        return user;
                     }
                 case "ChangePassword":
                     store.SetSetting(product, "Password:" + args[0], args[1]);
@@ -272,9 +278,14 @@ namespace Welnelio.Server
                 if (typeof(DataTable).IsAssignableFrom(rt))
                 {
                     var table = ds.Tables.Cast<DataTable>().First(t => t.GetType() == rt);
-                    return Copy(table, Find(table, ps, args, n, criteria));
+                    var rows = Copy(table, Find(table, ps, args, n, criteria));
+                    if (product == "Torrarix") Join(rows, resultSet.Assembly, false);
+                    return rows;
                 }
-                return Select(ds, ps, args, n, criteria);
+                var answer = Select(ds, ps, args, n, criteria);
+                // Torrarix documents and lists show the names behind their ids (SupplierName, GoodsName, …).
+                if (product == "Torrarix") foreach (DataTable t in answer.Tables) Join(t, resultSet.Assembly, false);
+                return answer;
             }
             if (rt == typeof(DataTable))
             {
@@ -292,6 +303,9 @@ namespace Welnelio.Server
                     Fill(plain.Rows[plain.Rows.Count - 1], plain.Rows[plain.Rows.Count - 1], header == null ? null : r.GetParentRow(header));
                 }
                 Join(plain, table.DataSet.GetType().Assembly);
+                // The list forms add the first contact's <X>ContactName and Phone themselves (CustomerMode.GetCustomerAndContactInfo).
+                if (table.DataSet.Tables.Contains(table.TableName + "Contact"))
+                    foreach (var c in new[] { table.TableName + "ContactName", "Phone" }) if (plain.Columns.Contains(c)) plain.Columns.Remove(c);
                 return header == null ? plain : Copy(plain, Find(plain, ps, args, n, criteria));
             }
             if (n.StartsWith("GetNext") && rt == typeof(string))
@@ -409,8 +423,8 @@ namespace Welnelio.Server
             return Equals(stored, arg) || Convert.ToString(stored) == Convert.ToString(arg);
         }
 
-        // Report/search grids show the names behind the ids: for each <X>ID column add or fill the <X>… columns of the stored X table.
-        void Join(DataTable plain, Assembly entities)
+        // Report/search grids show the names behind the ids: for each <X>ID column add (or, for typed tables, only fill) the <X>… columns of the stored X table.
+        void Join(DataTable plain, Assembly entities, bool add = true)
         {
             foreach (var id in plain.Columns.Cast<DataColumn>().Where(c => c.ColumnName.EndsWith("ID")).ToList())
             {
@@ -418,7 +432,8 @@ namespace Welnelio.Server
                 var type = entities.GetType(entities.GetName().Name + "." + x + "DataSet");
                 var source = type == null ? null : store.Get(type).Tables[x];
                 if (source == null || source.Columns.Count == 0 || Key(source).ColumnName != id.ColumnName) continue;
-                var extra = source.Columns.Cast<DataColumn>().Where(c => c.ColumnName.StartsWith(x) && c.ColumnName != id.ColumnName).ToList();
+                var extra = source.Columns.Cast<DataColumn>().Where(c => c.ColumnName.StartsWith(x) && c.ColumnName != id.ColumnName && (add || plain.Columns.Contains(c.ColumnName)
+                    && plain.Columns[c.ColumnName].DataType == c.DataType && !plain.Columns[c.ColumnName].ReadOnly && plain.Columns[c.ColumnName].Expression == "")).ToList();
                 foreach (var c in extra.Where(c => !plain.Columns.Contains(c.ColumnName))) plain.Columns.Add(c.ColumnName, c.DataType);
                 foreach (DataRow r in plain.Rows)
                 {
@@ -531,6 +546,18 @@ namespace Welnelio.Server
             var tables = set != null ? set.Tables.Cast<DataTable>().ToList() : new List<DataTable> { (DataTable)data };
             var stored = store.Get(DataSetOf(data.GetType()));
             tables = tables.OrderBy(t => Depth(t, 0)).ToList();
+            // Lines typed into a document's grid may lack the header key: with one header in the set they belong to it.
+            foreach (var t in tables)
+                foreach (DataRelation rel in t.ParentRelations)
+                {
+                    var heads = rel.ParentTable.Rows.Cast<DataRow>().Where(h => h.RowState != DataRowState.Deleted).ToList();
+                    if (rel.ChildColumns.Length != 1 || heads.Count != 1 || rel.ParentTable == t) continue;
+                    foreach (var r in t.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted && r[rel.ChildColumns[0]] is DBNull))
+                    {
+                        rel.ChildColumns[0].ReadOnly = false;
+                        r[rel.ChildColumns[0]] = heads[0][rel.ParentColumns[0]];
+                    }
+                }
             foreach (var t in tables)
             {
                 var st = stored.Tables[t.TableName];

@@ -243,7 +243,6 @@ namespace Welnelio.Torrarix.UI.Permission
             // 
             this._RolePermissionBindingSource.DataMember = "FK_RolePermission_Role";
             this._RolePermissionBindingSource.DataSource = this._RoleBindingSource;
-            this._RolePermissionBindingSource.Sort = "Y";
             // 
             // textEdit1
             // 

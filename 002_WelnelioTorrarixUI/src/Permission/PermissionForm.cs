@@ -43,6 +43,7 @@ namespace Welnelio.Torrarix.UI.Permission
             _RoleBindingSource.DataSource = _PermissionDS.Role;
             _UserBindingSource.DataMember = "FK_UserInRole_Role"; // Mono drops the designer's relation member
             _RolePermissionBindingSource.DataMember = "FK_RolePermission_Role"; // Mono drops the designer's relation member
+            this._RolePermissionBindingSource.Sort = "Y"; // moved from the designer: it needs the relation member
 
             //註冊事件處理
             RegisterEventHandler();

@@ -85,6 +85,14 @@ namespace DevExpress.XtraGrid.Views.Grid
             {
                 if (e.RowIndex >= 0 && e.RowIndex < Rows.Count && e.ColumnIndex >= 0 && e.ColumnIndex < Rows.SharedRow(e.RowIndex).Cells.Count) base.OnCellLeave(e);
             }
+            // Entering the new-item row, its AddNew moves to that row again, which would add a second row.
+            private bool addingRow;
+            protected override void OnUserAddedRow(DataGridViewRowEventArgs e)
+            {
+                if (addingRow) return;
+                addingRow = true;
+                try { base.OnUserAddedRow(e); } finally { addingRow = false; }
+            }
         }
 
         internal override Control HostControl { get { return host; } }

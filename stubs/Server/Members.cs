@@ -1,0 +1,167 @@
+// Stand-in for the application server's SyreRex member accounts: number search, balances and recharges, points, prepaid cards, pay and stock sums.
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+
+namespace Welnelio.Server
+{
+    public partial class Handler
+    {
+        static DataTable Plain(DataTable t, IEnumerable<DataRow> rows)
+        {
+            var plain = new DataTable(t.TableName);
+            foreach (DataColumn c in t.Columns) plain.Columns.Add(c.ColumnName, c.DataType);
+            foreach (var r in rows) plain.Rows.Add(r.ItemArray);
+            return plain;
+        }
+
+        static object Name(DataRow row, string column) { return row == null ? DBNull.Value : Get(row, column); }
+
+        // A recharge (or a used prepaid card) adds its amount to the member's balance.
+        void Credit(Type near, DataRow recharge)
+        {
+            var customer = Row(near, "Customer", recharge["CustomerID"]);
+            if (customer == null) return;
+            decimal amount = recharge["Amount"] is DBNull ? Dec(recharge["Value"]) + Dec(recharge["PresentedAmount"]) : Dec(recharge["Amount"]);
+            customer["BalanceAmount"] = Dec(customer["BalanceAmount"]) + amount;
+            store.Save(customer.Table.DataSet);
+        }
+
+        // Points earned on each order's Point row (the order's Point, else SubTotal / MoneyPer1Point), less points used, exchanged or paid with.
+        DataTable PointMoves(Type near)
+        {
+            var t = Sheet("PointsDetail", "CustomerNumber CustomerName CardNumber Mobile Points");
+            t.Columns.Add("OrderDate", typeof(DateTime));
+            t.Columns.Add("CustomerID", typeof(Guid));
+            Action<object, object, decimal> add = (customer, date, points) =>
+            {
+                var r = t.Rows.Add(null, null, null, null, points, date, customer);
+                Fill(r, Row(near, "Customer", customer));
+            };
+            DataTable received = Table(near, "ReceivingOrder"), sold = Table(near, "SalesOrder");
+            foreach (var p in received.DataSet.Tables["Point"].Rows.Cast<DataRow>().Concat(sold.DataSet.Tables["Point"].Rows.Cast<DataRow>()))
+            {
+                var order = received.Rows.Cast<DataRow>().FirstOrDefault(o => Same(o["ReceivingOrderID"], p["OrderID"]) || Same(o["PointID"], p["PointID"])) ?? Row(near, "SalesOrder", p["OrderID"]);
+                if (order == null) continue;
+                decimal per = Dec(p["MoneyPer1Point"]), points = Get(order, "Point") is decimal ? (decimal)order["Point"] : per > 0 ? Dec(order["SubTotal"]) / per : 0;
+                add(p["CustomerID"] is DBNull ? order["CustomerID"] : p["CustomerID"], Get(order, "ReceivedDate") is DBNull ? Get(order, "SalesDate") : order["ReceivedDate"], points);
+            }
+            foreach (DataRow u in Table(near, "PointUsing").Rows) add(u["CustomerID"], u["OrderDate"], -Dec(u["Points"]));
+            foreach (DataRow x in Table(near, "GoodsExchangeOrder").Rows) add(x["CustomerID"], x["CreatedDate"], -Dec(x["Points"]));
+            foreach (DataRow p in Payments(near).Rows) if (Dec(p["Amount_Point"]) != 0) add(p["CustomerID"], p["PaymentDate"], -Dec(p["Amount_Point"]));
+            return t;
+        }
+
+        bool Member(Type contract, MethodInfo m, ParameterInfo[] ps, object[] args, object[][] criteria, Type near, out object result)
+        {
+            var none = new ParameterInfo[0];
+            string n = m.Name;
+            result = null;
+            var customers = Table(near, "Customer");
+            switch (contract.Name + "." + n)
+            {
+                case "ICustomerService.Search":
+                    {
+                        // The status-bar box sends {"Number", x}: a member whose card number, mobile or member number is x.
+                        var number = criteria == null ? null : criteria.FirstOrDefault(p => p != null && "Number".Equals(p[0]));
+                        if (number == null) return false;
+                        var rest = (object[])args.Clone();
+                        rest[Array.IndexOf(args, criteria)] = criteria.Where(p => p != number).ToArray();
+                        var found = (DataTable)Handle(contract, m, ps, rest);
+                        foreach (var r in found.Rows.Cast<DataRow>().Where(r => !new[] { "CardNumber", "Mobile", "CustomerNumber" }.Any(c => Same(r[c], number[1]))).ToList())
+                            found.Rows.Remove(r);
+                        result = found;
+                        return true;
+                    }
+                case "ICustomerService.GetCustomerBalanceMoney":
+                    result = Dec(Name(Row(near, "Customer", args[0]), "BalanceAmount"));
+                    return true;
+                case "ICustomerService.UpdateRecharge":
+                case "IUsingRechargeableCardService.Update":
+                    {
+                        var rows = ((DataTable)args[0]).Rows.Cast<DataRow>().Where(r => r.RowState == DataRowState.Added).ToList();
+                        var recharges = customers.DataSet.Tables["Recharge"];
+                        foreach (var r in rows)
+                        {
+                            if (n == "Update")
+                            {
+                                var recharge = recharges.NewRow();
+                                Set(recharge, "RechargeID", Guid.NewGuid(), "CustomerID", r["CustomerID"], "Amount", r["Amount"], "Value", r["Amount"], "RechargedDate", r["UsedDate"],
+                                    "RechargedUserID", r["CreatedUserID"], "RechargeBranchID", r["BranchID"]);
+                                recharges.Rows.Add(recharge);
+                                Credit(near, recharge);
+                            }
+                            else Credit(near, r);
+                        }
+                        return false;
+                    }
+                case "ICustomerService.GetCustomerRechargeDetail":
+                    {
+                        var plain = Plain(customers.DataSet.Tables["Recharge"], Find(customers.DataSet.Tables["Recharge"], none, new object[0], n, criteria));
+                        foreach (DataRow r in plain.Rows)
+                        {
+                            Fill(r, Row(near, "Customer", r["CustomerID"]));
+                            if (r["RechargedUserName"] is DBNull) r["RechargedUserName"] = Name(Row(near, "User", r["RechargedUserID"]), "UserName");
+                            if (r["RechargeBranchName"] is DBNull) r["RechargeBranchName"] = Name(Row(near, "Branch", r["RechargeBranchID"]), "BranchName");
+                        }
+                        result = plain;
+                        return true;
+                    }
+                case "IReceivingOrderService.GetSumPoints":
+                case "IPointUsingService.GetSumPoints":
+                    result = PointMoves(near).Rows.Cast<DataRow>().Where(r => Same(r["CustomerID"], args[0])).Sum(r => (decimal)r["Points"]);
+                    return true;
+                case "IPointUsingService.GetPointsDetail":
+                case "IPointUsingService.GetPointsSummary":
+                    {
+                        var moves = PointMoves(near);
+                        var rows = Find(moves, none, new object[0], n, criteria);
+                        result = n.EndsWith("Detail") ? Copy(moves, rows) : Group("PointsSummary", "CustomerNumber CustomerName CardNumber Mobile", "StorePoints", rows, (r, c) => (decimal)r["Points"]);
+                        return true;
+                    }
+                case "IRechargeableCardService.CardIsUseful":
+                    result = Table(near, "RechargeableCard").Rows.Cast<DataRow>().Where(r => Same(r["RechargeableCardNumber"], args[0]) && Equals(r["Password"], args[1])
+                        && r["State"] + "" != "已使用" && r["State"] + "" != "作废").Select(r => r["RechargeableCardID"]).FirstOrDefault();
+                    return true;
+                case "IRechargeableCardService.UpdateState":
+                case "IRechargeableCardService.Invalid":
+                    {
+                        var card = Row(near, "RechargeableCard", args[1]);
+                        string state = n == "Invalid" ? "作废" : (string)args[0];
+                        if (card == null) return true;
+                        Set(card, "State", state, "UsedDate", state == "已使用" ? DateTime.Now : card["UsedDate"]);
+                        store.Save(card.Table.DataSet);
+                        return true;
+                    }
+                case "ISalesOrderService.GetSalePayDetail":
+                case "IReceivingOrderService.GetSalePayDetail":
+                    {
+                        // The order with what its payments settled (PaidAmount/PayAmount) and what is left (UnPaidAmount/UnPayAmount).
+                        var orders = Table(near, contract.Name.StartsWith("ISales") ? "SalesOrder" : "ReceivingOrder");
+                        var plain = Plain(orders, orders.Rows.Cast<DataRow>().Where(r => Same(r[Key(orders)], args[0])));
+                        foreach (var c in new[] { "PaidAmount", "PayAmount", "UnPaidAmount", "UnPayAmount" }) if (!plain.Columns.Contains(c)) plain.Columns.Add(c, typeof(decimal));
+                        foreach (DataRow r in plain.Rows)
+                        {
+                            decimal paid = Table(near, "Payment").Rows.Cast<DataRow>().Where(p => Same(p["OrderID"], args[0])).Sum(p => Dec(p["Amount"]));
+                            Set(r, "PaidAmount", paid, "PayAmount", paid, "UnPaidAmount", Dec(r["SubTotal"]) - paid, "UnPayAmount", Dec(r["SubTotal"]) - paid);
+                        }
+                        result = plain;
+                        return true;
+                    }
+            }
+            if (n != "GetSalesGoodsNumber") return false;
+            {
+                // Stock of a sales goods at a branch: entered less taken out (OrderType …Out…) less sold on sales orders.
+                var head = Table(near, "SalesGoodsEnteringOrder");
+                var sales = Table(near, "SalesOrder");
+                Func<DataRow, bool> mine = r => Same(r["SalesGoodsID"], args[0]) && Same(r["BranchID"], args[1]);
+                result = Lines(near, head.DataSet.Tables["SalesGoodsEnteringOrderDetail"], head).Rows.Cast<DataRow>().Where(mine)
+                        .Sum(r => (r["OrderType"] + "").Contains("Out") ? -Dec(r["Qty"]) : Dec(r["Qty"]))
+                    - Lines(near, sales.DataSet.Tables["SalesItem"], sales).Rows.Cast<DataRow>().Where(mine).Sum(r => Dec(r["Qty"]));
+                return true;
+            }
+        }
+    }
+}
