@@ -139,7 +139,7 @@ namespace Welnelio.SyreRex.UI.Client
         {
             if (IsShown("PaymentDetailForm") == false)
             {
-                Welnelio.SyreRex.UI.Report.PaymentDetailForm _PaymentDetailForm = new Report.PaymentDetailForm(ListEditMode.ReadOnly);
+                Welnelio.SyreRex.UI.Report.PaymentDetailForm _PaymentDetailForm = new Report.PaymentDetailForm(ListEditMode.Report);
                 ShowChildForm(_PaymentDetailForm);
             }
         }
@@ -383,7 +383,7 @@ namespace Welnelio.SyreRex.UI.Client
         {
             if (IsShown("SaleGoodsInOutDetailForm") == false)
             {
-                Welnelio.SyreRex.UI.Report.SaleGoodsInOutDetailForm _SaleGoodsInOutDetailForm = new Report.SaleGoodsInOutDetailForm(ListEditMode.ReadOnly);
+                Welnelio.SyreRex.UI.Report.SaleGoodsInOutDetailForm _SaleGoodsInOutDetailForm = new Report.SaleGoodsInOutDetailForm(ListEditMode.Report);
                 ShowChildForm(_SaleGoodsInOutDetailForm);
             }
         }

@@ -355,7 +355,7 @@ namespace Welnelio.SyreRex.UI.Client
         {
             if (!this.IsShown("CustomerSleepForm"))
             {
-                Report.CustomerSleepForm _form = new Report.CustomerSleepForm(ListEditMode.ViewReport);
+                Report.CustomerSleepForm _form = new Report.CustomerSleepForm(ListEditMode.Report);
                 ShowChildForm(_form);
             }
         }

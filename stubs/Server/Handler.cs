@@ -108,6 +108,8 @@ namespace Welnelio.Server
                     return Debts(setType, true, args[0], DateTime.MinValue, (DateTime)args[1]);
                 case "GetOperatorSalesReportTable":
                     return OperatorSales(setType, ps, args, criteria);
+                case "GetGoodsSalesRanking":
+                    return GoodsSalesRanking(setType, ps, args, criteria);
                 case "GetGoodsInAndOutSummaryByDate":
                     return InAndOutByDate(setType, (DateTime)args[0], (DateTime)args[1]);
                 case "GetGoodsQtyInAndOutDetailTable":

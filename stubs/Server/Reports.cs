@@ -116,6 +116,26 @@ namespace Welnelio.Server
             return t;
         }
 
+        // Sales per goods from the approved deliveries that the criteria select (returns count negative).
+        DataTable GoodsSalesRanking(Type near, ParameterInfo[] ps, object[] args, object[][] criteria)
+        {
+            var t = new DataTable("GoodsSalesRanking");
+            t.Columns.Add("GoodsID", typeof(int));
+            t.Columns.Add("GoodsNumber");
+            t.Columns.Add("GoodsName");
+            foreach (var c in new[] { "RollQty", "Length", "Weight" }) t.Columns.Add(c, typeof(decimal));
+            var approved = Docs(near, "SalesDelivery").ToList();
+            var lines = Find(Table(near, "SalesDelivery"), ps, args, "", criteria).Where(approved.Contains)
+                .SelectMany(h => Children(h, "SalesDeliveryDetail").Select(d => new { d, sign = Same(h["OrderType"], "SalesReturn") ? -1 : 1 }));
+            foreach (var g in lines.GroupBy(l => l.d["GoodsID"]))
+            {
+                var goods = Row(near, "Goods", g.Key);
+                t.Rows.Add(g.Key, goods != null ? goods["GoodsNumber"] : null, goods != null ? goods["GoodsName"] : null,
+                    g.Sum(l => l.sign * Dec(Get(l.d, "RollQty"))), g.Sum(l => l.sign * Dec(Get(l.d, "Length"))), g.Sum(l => l.sign * Dec(Get(l.d, "Weight"))));
+            }
+            return t;
+        }
+
         // Stock movements of the approved stock documents (cutting orders have no approval): in +, out -, stocktaking its differences,
         // a transfer out of FromLocationID into ToLocationID, a cut roll replaced by its two pieces.
         DataTable Moves(Type near)

@@ -9,8 +9,9 @@ namespace Welnelio.Tests.Support
 {
     public static class Dialogs
     {
-        // Runs the action; each message box that opens meanwhile is answered with the given result. Returns the texts shown.
-        public static List<string> Answer(DialogResult answer, Action action)
+        // Runs the action; each message box (and, if asked, each other modal window) that opens meanwhile is answered
+        // with the given result. Returns the texts shown.
+        public static List<string> Answer(DialogResult answer, Action action, bool closeDialogs = false)
         {
             var texts = new List<string>();
             var timer = new Timer { Interval = 50 };
@@ -18,7 +19,7 @@ namespace Welnelio.Tests.Support
             {
                 foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
                 {
-                    if (f.GetType().Name != "MessageBoxForm" || !f.Visible) continue;
+                    if (!f.Visible || (f.GetType().Name != "MessageBoxForm" && !(closeDialogs && f.Modal))) continue;
                     var field = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
                     texts.Add(field != null ? (string)field.GetValue(f) : f.Text);
                     f.DialogResult = answer;
