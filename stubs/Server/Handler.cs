@@ -20,6 +20,7 @@ namespace Welnelio.Server
             lock (store)
             {
                 var result = Handle(contract, m, ps, args);
+                if (Product(contract) == "Torrarix") Settle(result as DataSet);
                 for (int i = 0; i < ps.Length; i++)
                     if (ps[i].ParameterType.IsByRef && args[i] == null) args[i] = Default(ps[i].ParameterType.GetElementType());
                 return Fit(result, m.ReturnType);
@@ -240,7 +241,7 @@ namespace Welnelio.Server
                     {
                         var t = new DataTable(n);
                         foreach (var c in new[] { "Amount", "PaidAmount", "HavePayAmount", "NeedPayAmount" }) t.Columns.Add(c, typeof(decimal));
-                        Bills(contract, setType, t, d => Same(d["OrderType"], args[0]) && Same(d[Key(d.Table)], args[1]));
+                        Bills(contract.Name.StartsWith("ISales"), setType, t, d => Same(d["OrderType"], args[0]) && Same(d[Key(d.Table)], args[1]));
                         if (t.Rows.Count == 0) t.Rows.Add(0m, 0m, 0m, 0m);
                         return t;
                     }
@@ -248,7 +249,7 @@ namespace Welnelio.Server
                     if (!contract.Name.Contains("Work"))
                     {
                         var t = (DataTable)Activator.CreateInstance(rt);
-                        Bills(contract, setType, t, d => true.Equals(d["IsApproved"]));
+                        Bills(contract.Name.StartsWith("ISales"), setType, t, d => true.Equals(d["IsApproved"]));
                         return Copy(t, Find(t, ps, args, n, criteria).Where(r => Dec(r["NeedPayAmount"]) != 0));
                     }
                     break;
@@ -395,9 +396,8 @@ namespace Welnelio.Server
 
         // Payable/receivable bills: the receiving (purchase) or delivery (sales) documents picked, each with its total (RealityTotal),
         // what the stored payment details settle (pay + discount + deposit) and what is still due.
-        void Bills(Type contract, Type near, DataTable into, Func<DataRow, bool> pick)
+        void Bills(bool sales, Type near, DataTable into, Func<DataRow, bool> pick)
         {
-            bool sales = contract.Name.StartsWith("ISales");
             var docs = Table(near, sales ? "SalesDelivery" : "PurchaseReceiving");
             var pays = Table(near, sales ? "SalesReceipt" : "PurchasePayment").DataSet.Tables[sales ? "SalesReceiptDetail" : "PurchasePaymentDetail"];
             foreach (var d in docs.Rows.Cast<DataRow>().Where(pick))
@@ -416,6 +416,23 @@ namespace Welnelio.Server
                 }
                 into.Rows.Add(r);
             }
+        }
+
+        // Delivery and receiving headers read back carry what was paid on them and what is left (PaidAmount/UnPaidAmount).
+        void Settle(DataSet ds)
+        {
+            foreach (var h in new[] { "SalesDelivery", "PurchaseReceiving" }.Select(name => ds == null ? null : ds.Tables[name]))
+                if (h != null && h.Columns.Contains("UnPaidAmount"))
+                    foreach (var r in h.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted))
+                    {
+                        var bill = new DataTable();
+                        foreach (var c in new[] { "OrderID", "PaidAmount", "NeedPayAmount" }) bill.Columns.Add(c, typeof(object));
+                        Bills(h.TableName == "SalesDelivery", ds.GetType(), bill, d => Same(d[Key(d.Table)], r[Key(h).ColumnName]));
+                        if (bill.Rows.Count == 0) continue;
+                        bool unchanged = r.RowState == DataRowState.Unchanged;
+                        Set(r, "PaidAmount", bill.Rows[0]["PaidAmount"], "UnPaidAmount", bill.Rows[0]["NeedPayAmount"]);
+                        if (unchanged) r.AcceptChanges();
+                    }
         }
 
         static bool Same(object stored, object arg)

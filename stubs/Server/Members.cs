@@ -150,6 +150,12 @@ namespace Welnelio.Server
                         result = plain;
                         return true;
                     }
+                case "IReportAnchorService.GetReportName":
+                    // The names of the stored anchors' reports and of 007's reports.
+                    result = Table(near, "ReportAnchor").Rows.Cast<DataRow>().Select(r => r["ReportName"] + "")
+                        .Concat(StandInServer.Types(typeof(Welnelio.SyreRex.Report.Info.InfoReportPrint).Assembly).Where(typeof(DevExpress.XtraReports.UI.XtraReport).IsAssignableFrom).Select(t => t.Name))
+                        .Where(s => s != "").Distinct().OrderBy(s => s).ToArray();
+                    return true;
             }
             if (n != "GetSalesGoodsNumber") return false;
             {

@@ -59,7 +59,7 @@ namespace Welnelio.Server
             };
         }
 
-        static IEnumerable<Type> Types(Assembly a)
+        internal static IEnumerable<Type> Types(Assembly a)
         {
             try { return a.GetTypes(); }
             catch (ReflectionTypeLoadException e) { return e.Types.Where(t => t != null); }

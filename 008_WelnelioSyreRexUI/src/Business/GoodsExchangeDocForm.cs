@@ -19,13 +19,13 @@ namespace Welnelio.SyreRex.UI.Business
         {
             InitializeComponent();
             _DocEditMode = DocEditMode.New;
+            NewOrder();
         }
 
         private void GoodsExchangeDocForm_Load(object sender, EventArgs e)
         {
             _Print_BarButtonItem.Visibility = DevExpress.XtraBars.BarItemVisibility.Always;
             _Customer_ButtonEdit.CreateButton();
-            NewOrder();
         }
 
         private void NewOrder()
