@@ -153,11 +153,6 @@ namespace Welnelio.SyreRex.UI.Business
             this._ReceivingOrderBindingSource.DataMember = "ReceivingOrder";
             this._ReceivingOrderBindingSource.DataSource = typeof(Welnelio.SyreRex.DataEntity.ReceivingOrderDataSet);
             // 
-            // _ReceivingItemBindingSource
-            // 
-            this._ReceivingItemBindingSource.DataMember = "FK_ReceivingItem_ReceivingOrder";
-            this._ReceivingItemBindingSource.DataSource = this._ReceivingOrderBindingSource;
-            // 
             // dxErrorProvider1
             // 
             this.dxErrorProvider1.ContainerControl = this;
@@ -401,6 +396,14 @@ namespace Welnelio.SyreRex.UI.Business
             ((System.ComponentModel.ISupportInitialize)(this._ReceivingItem_GridView)).EndInit();
             // Wired after EndInit: Mono's EndInit moves the position before Load has made the picture editors.
             this._ReceivingItemBindingSource.PositionChanged += new System.EventHandler(this._ReceivingItemBindingSource_PositionChanged);
+            // The items follow the header's relation once the header has its table: under Mono, chained earlier, the
+            // relation member is dropped (a type lists no relations) and the header's reset moves them with no position.
+            this._ReceivingOrderBindingSource.DataSourceChanged += delegate
+            {
+                if (this._ReceivingItemBindingSource.DataSource != null) return;
+                this._ReceivingItemBindingSource.DataMember = "FK_ReceivingItem_ReceivingOrder";
+                this._ReceivingItemBindingSource.DataSource = this._ReceivingOrderBindingSource;
+            };
             this.layoutControl1.ResumeLayout(false);
             this.ResumeLayout(false);
 
