@@ -1,84 +1,17 @@
-using System;
-using System.Collections;
-using System.Data;
-using System.Windows.Forms;
-using DevExpress.XtraEditors;
 using Welnelio.Torrarix.UI.Main;
 
 namespace Welnelio.Torrarix.UI.Accounting
 {
     /// <summary>
-    /// 其它支出-列表
+    /// 其它支出-列表：其它收入列表的支出单。
     /// </summary>
-    public partial class ExpensesOrderListForm : ListForm
+    public class ExpensesOrderListForm : IncomeOrderListForm
     {
-        public ExpensesOrderListForm()
-            : base("ExpensesOrder")
-        {
-            InitializeComponent();
-        }
-
         public ExpensesOrderListForm(ListEditMode listEditMode)
-            : this()
+            : base(listEditMode, "ExpensesOrder")
         {
-            _ListEditMode = listEditMode;
-            _ListGridControlEx = _GridControlEx;
-            _ListBindingSource = _BindingSource;
-        }
-
-        protected override void New()
-        {
-            new IncomeOrderDocForm(0, DocEditMode.New) { MdiParent = MdiParent }.Show();
-        }
-
-        protected override void Edit()
-        {
-            int id = (int)((DataRowView)_BindingSource.Current)["IncomeOrderID"];
-            new IncomeOrderDocForm(id, DocEditMode.Edit) { MdiParent = MdiParent }.Show();
-        }
-
-        protected override void Delete()
-        {
-            DataRowView drv = (DataRowView)_BindingSource.Current;
-            if (IncomeOrderMode.Delete((int)drv["IncomeOrderID"]) == "")
-            {
-                drv.Delete();
-            }
-            else
-            {
-                XtraMessageBox.Show("单据已审核，不能删除!", Text, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
-        }
-
-        private void ExpensesOrderListForm_Load(object sender, EventArgs e)
-        {
-            _FromDateEdit.EditValue = DateTime.Now.AddDays(1 - DateTime.Now.Day);
-            _ToDateEdit.EditValue = DateTime.Now.AddDays(1 - DateTime.Now.Day).AddMonths(1).AddDays(-1);
-            Search();
-            gridView1.BestFitColumns();
-        }
-
-        protected override void Search()
-        {
-            ArrayList list = new ArrayList();
-            if (_NumberTextEdit.Text.Trim() != "")
-            {
-                list.Add(new object[] { "IncomeOrderNumber", _NumberTextEdit.Text.Trim() });
-            }
-            list.Add(new object[] { "OrderType", "ExpensesOrder" });
-            if (_FromDateEdit.EditValue + "" != "")
-            {
-                list.Add(new object[] { "OrderDateFrom", Convert.ToDateTime(_FromDateEdit.EditValue) });
-            }
-            if (_ToDateEdit.EditValue + "" != "")
-            {
-                list.Add(new object[] { "OrderDateTo", Convert.ToDateTime(_ToDateEdit.EditValue) });
-            }
-            if (_IsApprovedCheckEdit.CheckState != CheckState.Indeterminate)
-            {
-                list.Add(new object[] { "IsApproved", _IsApprovedCheckEdit.Checked });
-            }
-            _BindingSource.DataSource = IncomeOrderMode.Search((object[][])list.ToArray(typeof(object[])));
+            Name = "ExpensesOrderListForm";
+            Text = "其它支出-列表";
         }
     }
 }

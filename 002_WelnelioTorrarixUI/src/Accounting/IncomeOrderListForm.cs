@@ -12,14 +12,28 @@ namespace Welnelio.Torrarix.UI.Accounting
     /// </summary>
     public partial class IncomeOrderListForm : ListForm
     {
+        // "IncomeOrder", or "ExpensesOrder" for the expenses list that derives from this one.
+        private readonly string _OrderType;
+
         public IncomeOrderListForm()
-            : base("IncomeOrder")
+            : this("IncomeOrder")
         {
+        }
+
+        protected IncomeOrderListForm(string orderType)
+            : base(orderType)
+        {
+            _OrderType = orderType;
             InitializeComponent();
         }
 
         public IncomeOrderListForm(ListEditMode listEditMode)
-            : this()
+            : this(listEditMode, "IncomeOrder")
+        {
+        }
+
+        protected IncomeOrderListForm(ListEditMode listEditMode, string orderType)
+            : this(orderType)
         {
             _ListEditMode = listEditMode;
             _ListGridControlEx = _GridControlEx;
@@ -65,7 +79,7 @@ namespace Welnelio.Torrarix.UI.Accounting
             {
                 list.Add(new object[] { "IncomeOrderNumber", _NumberTextEdit.Text.Trim() });
             }
-            list.Add(new object[] { "OrderType", "IncomeOrder" });
+            list.Add(new object[] { "OrderType", _OrderType });
             if (_FromDateEdit.EditValue + "" != "")
             {
                 list.Add(new object[] { "OrderDateFrom", Convert.ToDateTime(_FromDateEdit.EditValue) });
