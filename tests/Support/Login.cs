@@ -7,8 +7,8 @@ namespace Welnelio.Tests.Support
 {
     public static class Login
     {
-        // SyreRex: XERP.UI.Main.LoginForm with its version, trial and branch checks. Returns the messages it showed.
-        public static List<string> SyreRex(string userNumber = "admin", string password = "admin", bool fresh = true)
+        // SyreRex: XERP.UI.Main.LoginForm with its version, trial and branch checks (the trial's edition chosen, if given). Returns the messages it showed.
+        public static List<string> SyreRex(string userNumber = "admin", string password = "admin", bool fresh = true, string edition = null)
         {
             if (fresh) StandIn.Start();
             // The server's version is the client's own (here the test runner is the entry assembly).
@@ -18,6 +18,7 @@ namespace Welnelio.Tests.Support
             {
                 FormDriver.Field<TextEdit>(form, "_UserNumberTextEdit").Text = userNumber;
                 FormDriver.Field<TextEdit>(form, "_PasswordTextEdit").Text = password;
+                if (edition != null) FormDriver.Field<BaseEdit>(form, "_ProductVersionLookUpEdit").EditValue = edition;
                 return Dialogs.Answer(DialogResult.OK, () => FormDriver.Field<SimpleButton>(form, "_OKSimpleButton").PerformClick());
             }
         }
