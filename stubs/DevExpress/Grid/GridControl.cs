@@ -129,26 +129,17 @@ namespace DevExpress.XtraGrid
         internal void RaiseClick(EventArgs e) { OnClick(e); }
         internal void RaiseDoubleClick(EventArgs e) { OnDoubleClick(e); }
 
-        // Prints the rows of the main view as a table (column captions, cell texts, summary footer).
+        // Previews and prints the rows of the main view as a table (column captions, cell texts, summary footer) through the report preview.
         public virtual void ShowPrintPreview()
         {
             GridView v = mainView as GridView;
-            if (v == null) return;
-            try
-            {
-                using (PrintDocument doc = v.CreatePrintDocument())
-                using (PrintPreviewDialog dlg = new PrintPreviewDialog { Document = doc, Width = 900, Height = 700 })
-                    dlg.ShowDialog(FindForm());
-            }
-            catch (InvalidPrinterException ex) { MessageBox.Show(FindForm(), ex.Message, Text, MessageBoxButtons.OK, MessageBoxIcon.Warning); }
+            if (v != null) XtraPrinting.Native.GridReport.Create(v, PaperKind.A4, false, new Margins(50, 50, 50, 50), null).ShowPreview();
         }
         public void ShowRibbonPrintPreview() { ShowPrintPreview(); }
         public virtual void Print()
         {
             GridView v = mainView as GridView;
-            if (v == null) return;
-            try { using (PrintDocument doc = v.CreatePrintDocument()) doc.Print(); }
-            catch (InvalidPrinterException ex) { MessageBox.Show(FindForm(), ex.Message, Text, MessageBoxButtons.OK, MessageBoxIcon.Warning); }
+            if (v != null) XtraPrinting.Native.GridReport.Create(v, PaperKind.A4, false, new Margins(50, 50, 50, 50), null).Print();
         }
 
         protected override void Dispose(bool disposing)

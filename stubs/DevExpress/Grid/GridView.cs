@@ -972,52 +972,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         }
         protected Font GridFont { get { return grid.Font; } }
 
-        // ---- printing ----
-        internal PrintDocument CreatePrintDocument()
-        {
-            CloseEditor();
-            PrintDocument doc = new PrintDocument { DocumentName = string.IsNullOrEmpty(ViewCaption) ? Name ?? "Grid" : ViewCaption };
-            int next = 0;
-            doc.BeginPrint += delegate { next = 0; };
-            doc.PrintPage += delegate(object s, PrintPageEventArgs e) { next = PrintPage(e, next); };
-            return doc;
-        }
-
-        private int PrintPage(PrintPageEventArgs e, int first)
-        {
-            List<GridColumn> cols = OrderedVisibleColumns();
-            Rectangle m = e.MarginBounds;
-            Graphics g = e.Graphics;
-            using (Font font = new Font(grid.Font.FontFamily, 9f))
-            using (Font bold = new Font(font, FontStyle.Bold))
-            {
-                int total = Math.Max(1, cols.Sum(c => Math.Max(20, c.Width)));
-                float scale = Math.Min(1f, (float)m.Width / total);
-                int lineH = (int)g.MeasureString("Ag", font).Height + 4, y = m.Top;
-                Action<Func<GridColumn, string>, Font, bool> line = (text, f, right) =>
-                {
-                    float x = m.Left;
-                    foreach (GridColumn c in cols)
-                    {
-                        float w = Math.Max(20, c.Width) * scale;
-                        RectangleF r = new RectangleF(x, y, w, lineH);
-                        g.DrawRectangle(Pens.Gray, r.X, r.Y, r.Width, r.Height);
-                        using (StringFormat sf = new StringFormat { Trimming = StringTrimming.EllipsisCharacter, FormatFlags = StringFormatFlags.NoWrap, LineAlignment = StringAlignment.Center })
-                            g.DrawString(text(c), f, Brushes.Black, new RectangleF(r.X + 2, r.Y, r.Width - 4, r.Height), sf);
-                        x += w;
-                    }
-                    y += lineH;
-                };
-                if (first == 0 && !string.IsNullOrEmpty(ViewCaption)) { g.DrawString(ViewCaption, bold, Brushes.Black, m.Left, y); y += lineH; }
-                line(c => c.Caption, bold, false);
-                int row = first;
-                for (; row < RowCount && y + lineH <= m.Bottom; row++) { int r0 = row; line(c => GetRowCellDisplayText(r0, c), font, false); }
-                e.HasMorePages = row < RowCount || (OptionsView.ShowFooter && y + lineH > m.Bottom);
-                if (!e.HasMorePages && OptionsView.ShowFooter) line(SummaryText, bold, true);
-                return row;
-            }
-        }
-
         // ---- layout ----
         public override void SaveLayoutToXml(string xmlFile)
         {

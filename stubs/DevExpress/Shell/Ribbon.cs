@@ -123,6 +123,8 @@ namespace DevExpress.XtraBars.Ribbon
         private bool shortcutsHooked;
         private Form mdiParent;
         private readonly List<RibbonPage> shown = new List<RibbonPage>();
+        // Group panels taken off the body (one may be mid-click): disposed with the ribbon.
+        private readonly List<Control> dropped = new List<Control>();
 
         public RibbonControl()
         {
@@ -132,6 +134,12 @@ namespace DevExpress.XtraBars.Ribbon
             Height = 119;
             Controls.Add(body);
             Controls.Add(tabs);
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing) foreach (Control c in dropped) c.Dispose();
+            base.Dispose(disposing);
         }
 
         public RibbonPageCollection Pages { get { return pages; } }
@@ -221,6 +229,7 @@ namespace DevExpress.XtraBars.Ribbon
             foreach (ToolStripItem t in tabs.Items) ((ToolStripButton)t).Checked = t.Tag == selectedPage;
             body.SuspendLayout();
             foreach (Control c in body.Controls) foreach (Control s in c.Controls) if (s is ToolStrip) BarItemLinkCollection.Detach(((ToolStrip)s).Items);
+            foreach (Control c in body.Controls) dropped.Add(c);
             body.Controls.Clear();
             if (shown.Contains(selectedPage))
                 foreach (RibbonPageGroup g in GroupsOf(selectedPage)) body.Controls.Add(GroupPanel(g));

@@ -566,7 +566,7 @@ namespace Welnelio.Torrarix.Report.Sales
             string[] Capitals = { "零", "壹", "貳", "叁", "肆", "伍", "陸", "柒", "捌", "玖" };
             string st;
             int v;
-            st = SubTotal.ToString();//字符串st存储要转换的数值
+            st = SubTotal.ToString("0.00");//字符串st存储要转换的数值
             // The position of the decimal point equals the number of integer digits.
             int cnt = st.IndexOf(".");
             for (int i = 0; i < cnt; i++)//对小数点前的字符逐个进行转化
