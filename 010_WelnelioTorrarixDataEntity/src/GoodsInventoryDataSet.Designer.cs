@@ -151,6 +151,7 @@ namespace Welnelio.Torrarix.DataEntity {
                 base.Columns.Add(this.columnLocationID);
                 this.columnLocationName = new DataColumn("LocationName", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnLocationName);
+                base.Columns.Add(new DataColumn("RollUnitID", typeof(int), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("RollUnitName", typeof(string), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("StoreLength", typeof(decimal), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("StoreRollQty", typeof(decimal), null, MappingType.Element));

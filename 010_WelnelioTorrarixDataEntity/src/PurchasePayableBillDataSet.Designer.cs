@@ -139,6 +139,7 @@ namespace Welnelio.Torrarix.DataEntity {
                 base.Columns.Add(this.columnPurchasePayableBillID);
                 this.columnSupplierID = new DataColumn("SupplierID", typeof(int), null, MappingType.Element);
                 base.Columns.Add(this.columnSupplierID);
+                base.Columns.Add(new DataColumn("SupplierName", typeof(string), null, MappingType.Element));
                 this.Constraints.Add(new UniqueConstraint("Constraint1", new DataColumn[] {this.columnPurchasePayableBillID}, true));
                 this.columnPurchasePayableBillID.AllowDBNull = false;
                 this.columnPurchasePayableBillID.Unique = true;

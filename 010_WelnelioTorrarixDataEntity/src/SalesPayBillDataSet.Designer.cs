@@ -125,6 +125,7 @@ namespace Welnelio.Torrarix.DataEntity {
                 base.Columns.Add(this.columnAmount);
                 this.columnCustomerID = new DataColumn("CustomerID", typeof(int), null, MappingType.Element);
                 base.Columns.Add(this.columnCustomerID);
+                base.Columns.Add(new DataColumn("CustomerName", typeof(string), null, MappingType.Element));
                 this.columnHavePayAmount = new DataColumn("HavePayAmount", typeof(decimal), null, MappingType.Element);
                 base.Columns.Add(this.columnHavePayAmount);
                 this.columnNeedPayAmount = new DataColumn("NeedPayAmount", typeof(decimal), null, MappingType.Element);

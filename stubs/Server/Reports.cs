@@ -98,6 +98,40 @@ namespace Welnelio.Server
             return t;
         }
 
+        // A customer's (supplier's) statement of the range, by date: its deliveries and returns (receivings) and its receipts
+        // (payments); or the goods lines of those deliveries with their document number.
+        DataTable ChargeFlow(Type near, bool sales, bool lines, object id, DateTime from, DateTime to)
+        {
+            string party = sales ? "CustomerID" : "SupplierID", doc = sales ? "SalesDelivery" : "PurchaseReceiving", pay = sales ? "SalesReceipt" : "PurchasePayment";
+            to = to.Date.AddDays(1).AddTicks(-1);
+            var docs = Docs(near, doc, null, party, id, from, to).ToList();
+            if (lines)
+            {
+                var detail = Table(near, doc).DataSet.Tables[doc + "Detail"];
+                var d = new DataTable(detail.TableName);
+                foreach (DataColumn c in detail.Columns) d.Columns.Add(c.ColumnName, c.DataType);
+                if (!d.Columns.Contains(doc + "Number")) d.Columns.Add(doc + "Number");
+                foreach (var h in docs)
+                    foreach (var r in Children(h, doc + "Detail")) Set(d.Rows.Add(r.ItemArray), doc + "Number", h[doc + "Number"]);
+                Join(d, near.Assembly);
+                return d;
+            }
+            var t = new DataTable(sales ? "CustomerChargeFlow" : "SupplierChargeFlow");
+            t.Columns.Add("OrderDate", typeof(DateTime));
+            t.Columns.Add("OrderNumber");
+            t.Columns.Add("OperationType");
+            foreach (var c in new[] { "SubTotal", "Taxes", "ReceiptAmount", "DebtAmount" }) t.Columns.Add(c, typeof(decimal));
+            foreach (var h in docs)
+                t.Rows.Add(h["OrderDate"], h[doc + "Number"], Same(h["OrderType"], doc) ? (sales ? "销售发货单" : "采购入库单") : (sales ? "销售退货单" : "采购退货"), Math.Abs(Dec(h["SubTotal"])), Dec(Get(h, "Taxes")), 0m);
+            foreach (var h in Docs(near, pay, null, party, id, from, to))
+                t.Rows.Add(h["OrderDate"], h[pay + "Number"], sales ? "销售收款单" : "采购付款", 0m, 0m, Children(h, pay + "Detail").Sum(p => Dec(p["PayAmount"]) + Dec(p["DiscountAmount"]) + Dec(p["Deposit"])));
+            t.DefaultView.Sort = "OrderDate";
+            t = t.DefaultView.ToTable();
+            decimal debt = 0;
+            foreach (DataRow r in t.Rows) r["DebtAmount"] = debt += (Same(r["OperationType"], "销售退货单") || Same(r["OperationType"], "采购退货") ? -1 : 1) * Dec(r["SubTotal"]) + Dec(r["Taxes"]) - Dec(r["ReceiptAmount"]);
+            return t;
+        }
+
         DataTable OperatorSales(Type near, ParameterInfo[] ps, object[] args, object[][] criteria)
         {
             var t = new DataTable("OperatorSales");

@@ -1,5 +1,7 @@
 // Starts a fresh stand-in server and logs in as a user would, through the product's own login form.
 using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 
@@ -27,6 +29,10 @@ namespace Welnelio.Tests.Support
         public static List<string> Torrarix(string userNumber = "admin", string password = "admin", bool fresh = true)
         {
             if (fresh) StandIn.Start();
+            // A fresh start of the program: its navigator pages, made once per process, are made again.
+            foreach (var page in typeof(Welnelio.Torrarix.UI.Client.MainForm).Assembly.GetTypes())
+                foreach (var f in page.GetFields(BindingFlags.Static | BindingFlags.NonPublic).Where(f => f.FieldType == page && page.Name.StartsWith("Navigator")))
+                    f.SetValue(null, null);
             using (var form = FormDriver.Open(new Welnelio.Torrarix.UI.Main.LoginForm()))
             {
                 FormDriver.Field<TextEdit>(form, "_UserNumberTextEdit").Text = userNumber;

@@ -117,9 +117,17 @@ namespace Welnelio.Tests.Torrarix
             Dialogs.Answer(DialogResult.OK, doc.Close);
         }
 
-        // A new document form carries the next number; saved under a name, it is listed after a refresh.
+        // The list's current row moves to the one whose field holds the value.
+        internal static void Focus(ListForm list, string field, string value)
+        {
+            FormDriver.Field<BindingSource>(list, "_ListBindingSource").Position = Array.IndexOf(Column(list, field), value);
+        }
+
+        // A new document form carries the next number; saved under a name, it is listed after a refresh; Edit opens it again;
+        // Delete takes it off the list.
         static void NumberedSavedListed<T>(ListForm list, string name) where T : Form
         {
+            string field = typeof(T).Name.Replace("DocForm", "Name");
             using (list)
             {
                 FormDriver.Open(list);
@@ -131,51 +139,50 @@ namespace Welnelio.Tests.Torrarix
                 Assert.EndsWith("-" + number, doc.Text);
                 Close(doc);
                 FormDriver.Click(list, "_RefreshBarButtonItem");
-                Assert.Contains(name, Column(list, typeof(T).Name.Replace("DocForm", "Name")));
+                Assert.Contains(name, Column(list, field));
+                Focus(list, field, name);
+                FormDriver.Click(list, "_EditBarButtonItem");
+                Application.DoEvents();
+                using (var edit = Application.OpenForms.OfType<T>().Last())
+                    Assert.Equal(name, FormDriver.Field<TextEdit>(edit, "_NameTextEdit").Text);
+                Assert.Equal(new[] { "确定删除当前记录吗？" }, Dialogs.Answer(DialogResult.OK, () => FormDriver.Click(list, "_DeleteBarButtonItem")));
+                FormDriver.Click(list, "_RefreshBarButtonItem");
+                Assert.DoesNotContain(name, Column(list, field));
             }
         }
 
-        // CustomerListForm's own Search fails (see the report), so the document form is opened as its New opens it.
+        // 客户资料
         [Fact]
-        public void CustomerIsNumberedAndSaved()
+        public void CustomerIsNumberedSavedListedAndDeleted()
         {
             Login.Torrarix();
-            using (var doc = FormDriver.Open(new CustomerDocForm(0, DocEditMode.New)))
-            {
-                string number = FormDriver.Field<TextEdit>(doc, "_NumberTextEdit").Text;
-                Assert.NotEqual("", number);
-                Type(doc, "_NameTextEdit", "Acme Textiles");
-                Assert.Empty(Save(doc));
-                Assert.EndsWith("-" + number, doc.Text);
-                using (var ws = new Welnelio.Torrarix.UI.Info.CustomerWS.CustomerServiceClient())
-                    Assert.Equal("Acme Textiles", ws.Search(new[] { new object[] { "CustomerNumber", number } }).Rows[0]["CustomerName"]);
-            }
+            NumberedSavedListed<CustomerDocForm>(new CustomerListForm(ListEditMode.General), "Acme Textiles");
         }
 
         [Fact]
-        public void GoodsIsNumberedSavedAndListed()
+        public void GoodsIsNumberedSavedListedAndDeleted()
         {
             Login.Torrarix();
             NumberedSavedListed<GoodsDocForm>(new GoodsListForm(ListEditMode.General), "Cotton twill");
         }
 
         [Fact]
-        public void SupplierIsNumberedSavedAndListed()
+        public void SupplierIsNumberedSavedListedAndDeleted()
         {
             Login.Torrarix();
             NumberedSavedListed<SupplierDocForm>(new SupplierListForm(ListEditMode.General), "North Mill");
         }
 
         [Fact]
-        public void ManufacturerIsNumberedSavedAndListed()
+        public void ManufacturerIsNumberedSavedListedAndDeleted()
         {
             Login.Torrarix();
             NumberedSavedListed<ManufacturerDocForm>(new ManufacturerListForm(ListEditMode.Edit), "Dye Works");
         }
 
-        // A user has no generated number: it is typed.
+        // A user has no generated number: it is typed. The admin user cannot be deleted.
         [Fact]
-        public void UserIsSavedAndListed()
+        public void UserIsSavedListedAndDeleted()
         {
             Login.Torrarix();
             using (var list = FormDriver.Open(new UserListForm(ListEditMode.General)))
@@ -187,6 +194,12 @@ namespace Welnelio.Tests.Torrarix
                 Close(doc);
                 FormDriver.Click(list, "_RefreshBarButtonItem");
                 Assert.Contains("u7", Column(list, "UserNumber"));
+                Focus(list, "UserNumber", "admin");
+                Assert.Equal(new[] { "确定删除当前记录吗？", "不允许删除admin用户" }, Dialogs.Answer(DialogResult.OK, () => FormDriver.Click(list, "_DeleteBarButtonItem")));
+                Focus(list, "UserNumber", "u7");
+                Dialogs.Answer(DialogResult.OK, () => FormDriver.Click(list, "_DeleteBarButtonItem"));
+                FormDriver.Click(list, "_RefreshBarButtonItem");
+                Assert.Equal(new[] { "admin" }, Column(list, "UserNumber"));
             }
         }
 

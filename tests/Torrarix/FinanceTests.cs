@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
@@ -8,6 +9,7 @@ using Welnelio.Torrarix.UI.Accounting;
 using Welnelio.Torrarix.UI.Main;
 using Welnelio.Torrarix.UI.Purchase;
 using Welnelio.Torrarix.UI.Sales;
+using Welnelio.Torrarix.UI.Work;
 using Welnelio.Tests.Support;
 using Xunit;
 using static Welnelio.Tests.Torrarix.CustomerAndDocumentTests;
@@ -108,6 +110,287 @@ namespace Welnelio.Tests.Torrarix
             });
         }
 
+        static int Manufacturer(string name)
+        {
+            return Create(new Welnelio.Torrarix.UI.Info.ManufacturerDocForm(0, DocEditMode.New), name, n =>
+            {
+                using (var ws = new Welnelio.Torrarix.UI.Info.ManufacturerWS.ManufacaturerServiceClient())
+                    return ws.Search(new[] { new object[] { "ManufacturerNumber", n } });
+            }, "ManufacturerID");
+        }
+
+        [Fact]
+        public void WorkPaymentIsNumberedSavedApprovedPrintedAndListed()
+        {
+            Login.Torrarix();
+            int manufacturer = Manufacturer("Dye Works");
+            Cycle<WorkPaymentDocForm>(new WorkPaymentListForm(ListEditMode.Edit), "_NumberTextEdit", "WorkPaymentNumber", doc =>
+            {
+                Type(doc, "_PartyLookUpEdit", manufacturer);
+                AddRow(FormDriver.Field<GridView>(doc, "gridView1"), "WorkOrderNumber", "WE-1", "Amount", 70m, "PayAmount", 70m);
+            });
+        }
+
+        // A work payment taken from an approved work entering order (its 付款 button): the order comes in as due (90);
+        // paid in full and approved, the work payable bills no longer list it.
+        [Fact]
+        public void WorkPaymentTakenAgainstAnEnteringOrderSettlesIt()
+        {
+            Login.Torrarix();
+            int order;
+            using (var ws = new Welnelio.Torrarix.UI.Work.WorkEnteringOrderWS.WorkEnteringOrderServiceClient())
+            {
+                var ds = new WorkEnteringOrderDataSet();
+                var h = ds.WorkEnteringOrder.NewWorkEnteringOrderRow();
+                foreach (var p in new object[][] { new object[] { "WorkEnteringOrderNumber", ws.GetNextNumber() }, new object[] { "OrderType", "WorkEnteringOrder" },
+                    new object[] { "ManufacturerID", Manufacturer("Dye Works") }, new object[] { "OrderDate", DateTime.Now }, new object[] { "SubTotal", 90m } }) h[(string)p[0]] = p[1];
+                ds.WorkEnteringOrder.AddWorkEnteringOrderRow(h);
+                order = (int)ws.Update(ds).WorkEnteringOrder.Rows[0]["WorkEnteringOrderID"];
+                Assert.Equal("", ws.Approve(Context.UserID, order));
+            }
+            using (var form = FormDriver.Open(new WorkEnteringOrderDocForm(order, DocEditMode.Edit)))
+            {
+                ClickCaption(form, "付款");
+                using (var doc = Application.OpenForms.OfType<WorkPaymentDocForm>().Last())
+                {
+                    var lines = FormDriver.Field<GridView>(doc, "gridView1");
+                    Assert.Equal(90m, lines.GetRowCellValue(0, "NeedPayAmount"));
+                    lines.SetRowCellValue(0, "PayAmount", 90m);
+                    Assert.Equal(new[] { "保存成功。" }, Save(doc));
+                    Approve(doc);
+                    Close(doc);
+                }
+                Close(form);
+            }
+            using (var bills = FormDriver.Open(new WorkPayableListForm(ListEditMode.Edit)))
+                Assert.Empty(Column(bills, "OrderNumber"));
+        }
+
+        // Setup: a payment method through its service; returns its id.
+        static int PayMethod(string name)
+        {
+            using (var ws = new Welnelio.Torrarix.UI.Info.PayMethodWS.PayMethodClient())
+            {
+                var t = new PayMethodDataSet.PayMethodDataTable();
+                var row = t.NewPayMethodRow();
+                row["PayMethodName"] = name;
+                t.Rows.Add(row);
+                string message;
+                return (int)ws.Update(out message, t).Rows[0]["PayMethodID"];
+            }
+        }
+
+        // Other income, from its menu's list: New gives a numbered form; a line is entered, saved, approved, printed,
+        // unapproved and listed.
+        [Fact]
+        public void IncomeOrderWithALineIsSavedApprovedPrintedAndListed()
+        {
+            Login.Torrarix();
+            using (var list = FormDriver.Open(new IncomeOrderListForm(ListEditMode.Edit)))
+            {
+                var doc = NewFromList<IncomeOrderDocForm>(list);
+                string number = FormDriver.Field<TextEdit>(doc, "_IncomeOrderNumberTextEdit").Text;
+                Assert.NotEqual("", number);
+                Type(doc, "_PayMethodLookUpEdit", PayMethod("Cash"));
+                AddRow(FormDriver.Field<GridView>(doc, "gridView1"), "Amount", 120m, "Remark", "rent");
+                Assert.Equal(120m, FormDriver.Field<TextEdit>(doc, "_SubTotalTextEditEx").EditValue);
+                Assert.Equal(new[] { "保存成功。" }, Save(doc));
+                Assert.Equal(new[] { "确定审核当前单据吗?" }, Approve(doc));
+                FormDriver.Click(doc, "_PrintBarButtonItem");
+                Assert.Contains("rent", Previews.TakeTexts());
+                Assert.Equal(new[] { "确定弃审当前单据吗？" }, Approve(doc));
+                Close(doc);
+                FormDriver.Click(list, "_RefreshBarButtonItem");
+                Assert.Contains(number, Column(list, "IncomeOrderNumber"));
+            }
+        }
+
+        // Setup: an approved sales delivery (total 300) through its service; returns its id.
+        static int Delivery(int customer)
+        {
+            using (var ws = new Welnelio.Torrarix.UI.Sales.SalesDeliveryWS.SalesDeliveryServiceClient())
+            {
+                var ds = new SalesDeliveryDataSet();
+                var h = ds.SalesDelivery.NewSalesDeliveryRow();
+                foreach (var p in new object[][] { new object[] { "SalesDeliveryNumber", ws.GetNextNumber("SalesDelivery") }, new object[] { "OrderType", "SalesDelivery" }, new object[] { "CustomerID", customer },
+                    new object[] { "OrderDate", DateTime.Now }, new object[] { "SubTotal", 300m }, new object[] { "RealityTotal", 300m } }) h[(string)p[0]] = p[1];
+                ds.SalesDelivery.AddSalesDeliveryRow(h);
+                string message;
+                int id = (int)ws.Update(out message, ds).SalesDelivery.Rows[0]["SalesDeliveryID"];
+                Assert.Equal("", ws.Approve(Context.UserID, id));
+                return id;
+            }
+        }
+
+        // Setup: an approved purchase receiving (total 200) through its service; returns its id.
+        static int Receiving(int supplier)
+        {
+            using (var ws = new Welnelio.Torrarix.UI.Purchase.PurchaseReceivingWS.PurchaseReceivingServiceClient())
+            {
+                var ds = new PurchaseReceivingDataSet();
+                var h = ds.PurchaseReceiving.NewPurchaseReceivingRow();
+                foreach (var p in new object[][] { new object[] { "PurchaseReceivingNumber", ws.GetNextNumber("PurchaseReceiving") }, new object[] { "OrderType", "PurchaseReceiving" }, new object[] { "SupplierID", supplier },
+                    new object[] { "OrderDate", DateTime.Now }, new object[] { "SubTotal", 200m }, new object[] { "RealityTotal", 200m } }) h[(string)p[0]] = p[1];
+                ds.PurchaseReceiving.AddPurchaseReceivingRow(h);
+                int id = (int)ws.Update(ds).PurchaseReceiving.Rows[0]["PurchaseReceivingID"];
+                Assert.Equal("", ws.Approve(Context.UserID, id, "PurchaseReceiving"));
+                return id;
+            }
+        }
+
+        // Setup: the delivery and receiving lists' goods category lookup reads the first stored category.
+        static void GoodsCategory()
+        {
+            var categories = new GoodsCategoryDataSet.GoodsCategoryDataTable();
+            categories.AddGoodsCategoryRow(categories.NewGoodsCategoryRow());
+            categories[0]["GoodsCategoryName"] = "Cotton";
+            string message;
+            using (var ws = new Welnelio.Torrarix.UI.Info.GoodsCategoryWS.GoodsCategoryServiceClient())
+                ws.Update(out message, categories);
+        }
+
+        static string[] Money(ListForm list, string field)
+        {
+            return Column(list, field).Select(m => decimal.Parse(m).ToString("0")).ToArray();
+        }
+
+        static void ClickCaption(Form form, string caption)
+        {
+            foreach (BarItemLink link in FormDriver.Field<Bar>(form, "_DocBar").ItemLinks)
+                if (link.Item.Caption == caption) link.Item.PerformClick();
+        }
+
+        // Other expenses, from their menu's list: the new document is an expense, printed as one and listed with the expenses only.
+        [Fact]
+        public void ExpensesOrderIsSavedPrintedAndListedApartFromIncome()
+        {
+            Login.Torrarix();
+            using (var list = FormDriver.Open(new ExpensesOrderListForm(ListEditMode.Edit)))
+            {
+                var doc = NewFromList<IncomeOrderDocForm>(list);
+                string number = FormDriver.Field<TextEdit>(doc, "_IncomeOrderNumberTextEdit").Text;
+                Type(doc, "_PayMethodLookUpEdit", PayMethod("Cash"));
+                AddRow(FormDriver.Field<GridView>(doc, "gridView1"), "Amount", 45m, "Remark", "freight");
+                Assert.Equal(new[] { "保存成功。" }, Save(doc));
+                FormDriver.Click(doc, "_PrintBarButtonItem");
+                Assert.Contains("其它支出", Previews.TakeTexts());
+                Close(doc);
+                FormDriver.Click(list, "_RefreshBarButtonItem");
+                Assert.Equal(new[] { number }, Column(list, "IncomeOrderNumber"));
+            }
+            using (var income = FormDriver.Open(new IncomeOrderListForm(ListEditMode.Edit)))
+                Assert.Empty(Column(income, "IncomeOrderNumber"));
+        }
+
+        // A receipt taken from a delivery (its 收款 button): the delivery's total comes in as due; 120 received and approved,
+        // the delivery list shows 120 received and 180 unpaid.
+        [Fact]
+        public void SalesReceiptTakenAgainstADeliveryShowsAgainstIt()
+        {
+            Login.Torrarix();
+            int delivery = Delivery(Customer("Acme"));
+            using (var form = FormDriver.Open(new SalesDeliveryDocForm(delivery, DocEditMode.Edit)))
+            {
+                ClickCaption(form, "收款");
+                using (var doc = Application.OpenForms.OfType<SalesReceiptDocForm>().Last())
+                {
+                    var lines = FormDriver.Field<GridView>(doc, "gridView1");
+                    Assert.Equal(300m, lines.GetRowCellValue(0, "NeedPayAmount"));
+                    lines.SetRowCellValue(0, "PayAmount", 120m);
+                    Assert.Equal(new[] { "保存成功。" }, Save(doc));
+                    Approve(doc);
+                    Close(doc);
+                }
+                Close(form);
+            }
+            GoodsCategory();
+            using (var list = FormDriver.Open(new SalesDeliveryListForm(ListEditMode.General)))
+            {
+                Assert.Equal(new[] { "120" }, Money(list, "PaidAmount"));
+                Assert.Equal(new[] { "180" }, Money(list, "UnPaidAmount"));
+            }
+        }
+
+        // The receivable bills (应收单据, General) list the approved delivery still due; Edit takes a receipt against it.
+        // The receivables detail (Query) prints it.
+        [Fact]
+        public void ReceivableBillsListWhatIsDueTakeAReceiptAndPrint()
+        {
+            Login.Torrarix();
+            Delivery(Customer("Acme"));
+            using (var bills = FormDriver.Open(new SalesReceivablesListForm(ListEditMode.General)))
+            {
+                Assert.Equal(new[] { "Acme" }, Column(bills, "CustomerName"));
+                Assert.Equal(new[] { "300" }, Money(bills, "NeedPayAmount"));
+                FormDriver.Click(bills, "_EditBarButtonItem");
+                using (var doc = Application.OpenForms.OfType<SalesReceiptDocForm>().Last())
+                {
+                    Assert.Equal(Column(bills, "OrderNumber")[0], FormDriver.Field<GridView>(doc, "gridView1").GetRowCellValue(0, "SalesOrderNumber"));
+                    Close(doc);
+                }
+            }
+            using (var detail = FormDriver.Open(new SalesReceivablesListForm(ListEditMode.Query)))
+            {
+                FormDriver.Click(detail, "_PrintBarButtonItem");
+                var texts = Previews.TakeTexts();
+                Assert.Contains("销售应收款明细表", texts);
+                Assert.Contains("Acme", texts);
+            }
+        }
+
+        // A payment taken from a receiving (its 付款 button): 50 paid and approved, the receiving list shows 50 paid and 150 unpaid.
+        [Fact]
+        public void PurchasePaymentTakenAgainstAReceivingShowsAgainstIt()
+        {
+            Login.Torrarix();
+            int receiving = Receiving(Supplier("North Mill"));
+            using (var form = FormDriver.Open(new PurchaseReceivingDocForm(receiving, DocEditMode.Edit)))
+            {
+                ClickCaption(form, "付款");
+                using (var doc = Application.OpenForms.OfType<PurchasePaymentDocForm>().Last())
+                {
+                    var lines = FormDriver.Field<GridView>(doc, "gridView1");
+                    Assert.Equal(200m, lines.GetRowCellValue(0, "NeedPayAmount"));
+                    lines.SetRowCellValue(0, "PayAmount", 50m);
+                    Assert.Equal(new[] { "保存成功。" }, Save(doc));
+                    Approve(doc);
+                    Close(doc);
+                }
+                Close(form);
+            }
+            GoodsCategory();
+            using (var list = FormDriver.Open(new PurchaseReceivingListForm(ListEditMode.General)))
+            {
+                Assert.Equal(new[] { "50" }, Money(list, "PaidAmount"));
+                Assert.Equal(new[] { "150" }, Money(list, "UnPaidAmount"));
+            }
+        }
+
+        // The payable bills (应付单据, General) list the approved receiving still due; Edit takes a payment against it.
+        // The payables detail (Query) prints it.
+        [Fact]
+        public void PayableBillsListWhatIsDueTakeAPaymentAndPrint()
+        {
+            Login.Torrarix();
+            Receiving(Supplier("North Mill"));
+            using (var bills = FormDriver.Open(new PurchasePayableListForm(ListEditMode.General)))
+            {
+                Assert.Equal(new[] { "North Mill" }, Column(bills, "SupplierName"));
+                Assert.Equal(new[] { "200" }, Money(bills, "NeedPayAmount"));
+                FormDriver.Click(bills, "_EditBarButtonItem");
+                using (var doc = Application.OpenForms.OfType<PurchasePaymentDocForm>().Last())
+                {
+                    Assert.Equal(Column(bills, "OrderNumber")[0], FormDriver.Field<GridView>(doc, "gridView1").GetRowCellValue(0, "OrderNumber"));
+                    Close(doc);
+                }
+            }
+            using (var detail = FormDriver.Open(new PurchasePayableListForm(ListEditMode.Query)))
+            {
+                FormDriver.Click(detail, "_PrintBarButtonItem");
+                Assert.Contains("North Mill", Previews.TakeTexts());
+            }
+        }
+
         [Fact]
         public void EmptyRequiredFieldsAreRefused()
         {
@@ -131,6 +414,20 @@ namespace Welnelio.Tests.Torrarix
                 Assert.Equal(new[] { "要求提供供应商。" }, Save(doc));
                 Type(doc, "_PartyLookUpEdit", Supplier("North Mill"));
                 Assert.Equal(new[] { "付款明细不能为空。" }, Save(doc));
+                Close(doc);
+            }
+            using (var doc = FormDriver.Open(new WorkPaymentDocForm(0, DocEditMode.New)))
+            {
+                Assert.Equal(new[] { "要求提供加工商。" }, Save(doc));
+                Close(doc);
+            }
+            using (var doc = FormDriver.Open(new IncomeOrderDocForm(0, DocEditMode.New)))
+            {
+                Assert.Equal(new[] { "要求提供付款方式" }, Save(doc));
+                Type(doc, "_PayMethodLookUpEdit", PayMethod("Cash"));
+                Assert.Equal(new[] { "收入明细不能为空！要求输入收入明细。" }, Save(doc));
+                AddRow(FormDriver.Field<GridView>(doc, "gridView1"), "Remark", "no amount");
+                Assert.Equal(new[] { "要求输入金额。" }, Save(doc));
                 Close(doc);
             }
         }

@@ -1,4 +1,12 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
 using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
+using Welnelio.Torrarix.DataEntity;
+using Welnelio.Torrarix.UI.Accounting;
+using Welnelio.Torrarix.UI.Chart;
+using Welnelio.Torrarix.UI.Inventory;
 using Welnelio.Torrarix.UI.Main;
 using Welnelio.Torrarix.UI.Report;
 using Welnelio.Torrarix.UI.Sales;
@@ -23,7 +31,279 @@ namespace Welnelio.Tests.Torrarix
             }
         }
 
-        // 客户定金流水账: a customer criterion shows only that customer's deposits. (Its grid print is not read by Previews.TakeTexts.)
+        // Setup: an approved other entering (其它入库) or outgoing (其它出库) order of one goods line of rolls × 50; returns its number.
+        static string Stock(EnteringOrderDocForm doc, int goods, int location, int rolls)
+        {
+            using (FormDriver.Open(doc))
+            {
+                AddRow(FormDriver.Field<GridView>(doc, "gridView1"), "GoodsID", goods, "LocationID", location);
+                AddRow(FormDriver.Field<GridView>(doc, "gridView2"), "RollValue", 50m, "Roll", rolls);
+                Assert.Equal(new[] { "保存成功。" }, Save(doc));
+                Dialogs.Answer(DialogResult.OK, () => FormDriver.Click(doc, "_ApproveBarButtonItem"));
+                string number = FormDriver.Field<TextEdit>(doc, "_NumberTextEdit").Text;
+                Close(doc);
+                return number;
+            }
+        }
+
+        static void Search(ListForm form, string editor, object value)
+        {
+            FormDriver.Field<BaseEdit>(form, editor).EditValue = value;
+            FormDriver.Field<SimpleButton>(form, "_SearchSimpleButton").PerformClick();
+        }
+
+        // The column's numbers as shown with two decimals.
+        static string[] Money(ListForm form, string field)
+        {
+            return Column(form, field).Select(m => decimal.Parse(m).ToString("0.00")).ToArray();
+        }
+
+        static string[] Print(ListForm form)
+        {
+            FormDriver.Click(form, "_PrintBarButtonItem");
+            return Previews.TakeTexts().ToArray();
+        }
+
+        // 其它入库明细表 (the document detail reports): the lines of the month's approved orders; a goods name or an earlier
+        // range narrows them; printed through its 001 report.
+        [Fact]
+        public void EnteringOrderDetailReportSearchesAndPrints()
+        {
+            Login.Torrarix();
+            int twill = GoodsByLength("Twill"), linen = GoodsByLength("Linen"), store = StockTests.Location("Main store");
+            string first = Stock(new EnteringOrderDocForm(0, DocEditMode.New), twill, store, 3);
+            string second = Stock(new EnteringOrderDocForm(0, DocEditMode.New), linen, store, 1);
+            using (var form = FormDriver.Open(new EnteringOrderDetailReportForm(ListEditMode.Report, "EnteringOrder")))
+            {
+                Assert.Equal(new[] { first, second }, Column(form, "EnteringOrderNumber"));
+                Search(form, "_GoodsNameTextEdit", "Twill");
+                Assert.Equal(new[] { "Twill" }, Column(form, "GoodsName"));
+                Assert.Equal(new[] { "150.00" }, Money(form, "Qty"));
+                var texts = Print(form);
+                Assert.Contains("其它入库明细表", texts);
+                Assert.Contains(first, texts);
+                Assert.DoesNotContain(second, texts);
+                Search(form, "_FromDateEdit", DateTime.Today.AddYears(-1));
+                Search(form, "_ToDateEdit", DateTime.Today.AddDays(-1));
+                Assert.Empty(Column(form, "EnteringOrderNumber"));
+            }
+        }
+
+        // 布品出入明细表 (the stock reports): what the approved orders brought in less what they took out, per goods and warehouse.
+        [Fact]
+        public void GoodsFlowReportShowsTheStockAndPrints()
+        {
+            Login.Torrarix();
+            int twill = GoodsByLength("Twill"), store = StockTests.Location("Main store");
+            Stock(new EnteringOrderDocForm(0, DocEditMode.New), twill, store, 3);
+            Stock(new OutgoingOrderDocForm(0, DocEditMode.New), twill, store, 1);
+            Stock(new EnteringOrderDocForm(0, DocEditMode.New), GoodsByLength("Linen"), store, 1);
+            using (var form = FormDriver.Open(new GoodsFlowReportForm(ListEditMode.Report)))
+            {
+                Assert.Equal(new[] { "Twill", "Linen" }, Column(form, "GoodsName"));
+                Search(form, "_GoodsNameTextEdit", "Twill");
+                Assert.Equal(new[] { "2" }, Column(form, "StoreRollQty").Select(q => decimal.Parse(q).ToString("0")));
+                Assert.Equal(new[] { "Main store" }, Column(form, "LocationName"));
+                Assert.Contains("Twill", Print(form));
+            }
+        }
+
+        // 布品细码库存表: the stock per roll value.
+        [Fact]
+        public void GoodsQtyInventoryReportShowsRollsPerValueAndPrints()
+        {
+            Login.Torrarix();
+            int twill = GoodsByLength("Twill"), store = StockTests.Location("Main store");
+            Stock(new EnteringOrderDocForm(0, DocEditMode.New), twill, store, 3);
+            Stock(new OutgoingOrderDocForm(0, DocEditMode.New), twill, store, 1);
+            using (var form = FormDriver.Open(new GoodsQtyInventoryReportForm(ListEditMode.Report)))
+            {
+                Assert.Equal(new[] { "Twill" }, Column(form, "GoodsName"));
+                Assert.Equal(new[] { "50|2" }, Column(form, "RollValue").Zip(Column(form, "StoreRoll"), (v, r) => decimal.Parse(v).ToString("0") + "|" + decimal.Parse(r).ToString("0")));
+                Assert.Contains("Twill", Print(form));
+            }
+        }
+
+        // 布品细码出入库 (the movement reports): each approved order's rolls in (+) and out (−) of the range, by goods; printed.
+        [Fact]
+        public void GoodsQtyFlowReportListsTheMovesAndPrints()
+        {
+            Login.Torrarix();
+            int twill = GoodsByLength("Twill"), store = StockTests.Location("Main store");
+            string inNumber = Stock(new EnteringOrderDocForm(0, DocEditMode.New), twill, store, 3);
+            string outNumber = Stock(new OutgoingOrderDocForm(0, DocEditMode.New), twill, store, 1);
+            Stock(new EnteringOrderDocForm(0, DocEditMode.New), GoodsByLength("Linen"), store, 1);
+            using (var form = FormDriver.Open(new GoodsQtyFlowReportForm(ListEditMode.Report)))
+            {
+                Assert.Equal(3, Column(form, "OrderNumber").Length);
+                Search(form, "_GoodsNameTextEdit", "Twill");
+                Assert.Equal(new[] { inNumber + "|3", outNumber + "|-1" }, Column(form, "OrderNumber").Zip(Column(form, "StoreRoll"), (n, r) => n + "|" + decimal.Parse(r).ToString("0")).OrderBy(x => x));
+                var texts = Print(form);
+                Assert.Contains("布品细码出入库", texts);
+                Assert.Contains(outNumber, texts);
+                Search(form, "_FromDateEdit", DateTime.Today.AddYears(-1));
+                Search(form, "_ToDateEdit", DateTime.Today.AddDays(-1));
+                Assert.Empty(Column(form, "OrderNumber"));
+            }
+        }
+
+        // 每日出入汇总表 (the date-range summaries): today's rolls in and out; an earlier range shows none.
+        [Fact]
+        public void InAndOutSummaryByDateSumsTheDaysMoves()
+        {
+            Login.Torrarix();
+            int twill = GoodsByLength("Twill"), store = StockTests.Location("Main store");
+            Stock(new EnteringOrderDocForm(0, DocEditMode.New), twill, store, 3);
+            Stock(new OutgoingOrderDocForm(0, DocEditMode.New), twill, store, 1);
+            using (var form = FormDriver.Open(new GoodsInAndOutSummaryByDateForm(ListEditMode.Edit)))
+            {
+                Assert.Equal(new[] { "3|1" }, Column(form, "InRollQty").Zip(Column(form, "OutRollQty"), (i, o) => decimal.Parse(i).ToString("0") + "|" + decimal.Parse(o).ToString("0")));
+                Search(form, "_FromDateEdit", DateTime.Today.AddYears(-1));
+                Search(form, "_ToDateEdit", DateTime.Today.AddDays(-1));
+                Assert.Empty(Column(form, "OrderDate"));
+            }
+        }
+
+        // Setup: an approved sales delivery of one goods line, through the delivery service.
+        static void Delivery(int customer, int goods, decimal total)
+        {
+            using (var ws = new Welnelio.Torrarix.UI.Sales.SalesDeliveryWS.SalesDeliveryServiceClient())
+            {
+                var ds = new SalesDeliveryDataSet();
+                var h = ds.SalesDelivery.Rows.Add();
+                h["SalesDeliveryNumber"] = ws.GetNextNumber("SD");
+                h["OrderType"] = "SalesDelivery";
+                h["CustomerID"] = customer;
+                h["OrderDate"] = DateTime.Today;
+                h["SubTotal"] = h["RealityTotal"] = total;
+                var d = ds.SalesDeliveryDetail.Rows.Add();
+                d.SetParentRow(h);
+                d["GoodsID"] = goods;
+                d["RollQty"] = 1m;
+                d["Qty"] = 50m;
+                d["LineTotal"] = total;
+                string message;
+                var saved = ws.Update(out message, ds);
+                Assert.Equal("", message);
+                Assert.Equal("", ws.Approve(Context.UserID, (int)saved.SalesDelivery.Rows.Cast<System.Data.DataRow>().Last()["SalesDeliveryID"]));
+            }
+        }
+
+        // Setup: an approved sales receipt (销售收款) through its document form.
+        static void Receipt(int customer, decimal pay)
+        {
+            using (var doc = FormDriver.Open(new SalesReceiptDocForm(0, DocEditMode.New)))
+            {
+                Type(doc, "_PartyLookUpEdit", customer);
+                AddRow(FormDriver.Field<GridView>(doc, "gridView1"), "SalesOrderNumber", "SD-1", "Amount", pay, "PayAmount", pay);
+                Assert.Equal(new[] { "保存成功。" }, Save(doc));
+                Dialogs.Answer(DialogResult.OK, () => FormDriver.Click(doc, "_ApproveBarButtonItem"));
+                Close(doc);
+            }
+        }
+
+        // 经营收支状况表 (the period summaries): the approved deliveries and receipts of the range.
+        [Fact]
+        public void OperationConditionsSumsTheRange()
+        {
+            Login.Torrarix();
+            int acme = Customer("Acme");
+            Delivery(acme, GoodsByLength("Twill"), 300m);
+            Receipt(acme, 80m);
+            using (var form = FormDriver.Open(new OperationConditionsReportForm(ListEditMode.Query)))
+            {
+                var items = Column(form, "ItemName");
+                Assert.Equal("300.00", Money(form, "Amount")[Array.IndexOf(items, "销售发货")]);
+                Assert.Equal("80.00", Money(form, "Amount")[Array.IndexOf(items, "销售收款")]);
+                Search(form, "_FromDateEdit", DateTime.Today.AddYears(-1));
+                Search(form, "_ToDateEdit", DateTime.Today.AddDays(-1));
+                Assert.All(Money(form, "Amount"), m => Assert.Equal("0.00", m));
+            }
+        }
+
+        // 销售结欠汇总表 (the debt reports): delivered less received, for all customers or the one chosen; the grid printed.
+        [Fact]
+        public void CustomerDebtReportShowsWhatEachCustomerOwes()
+        {
+            Login.Torrarix();
+            int acme = Customer("Acme"), bolt = Customer("Bolt");
+            int twill = GoodsByLength("Twill");
+            Delivery(acme, twill, 300m);
+            Receipt(acme, 80m);
+            Delivery(bolt, twill, 50m);
+            using (var form = FormDriver.Open(new CustomerDebtReportForm(ListEditMode.Query)))
+            {
+                Assert.Equal(new[] { "Acme", "Bolt" }, Column(form, "CustomerName"));
+                Assert.Equal(new[] { "220.00", "50.00" }, Money(form, "CustomerDebtAmount"));
+                Search(form, "_CustomerLookUpEdit", bolt);
+                Assert.Equal(new[] { "Bolt" }, Column(form, "CustomerName"));
+                Assert.Contains("Bolt", Print(form));
+            }
+        }
+
+        // 销售收款明细表 (the customer detail reports): a customer criterion; printed through its 001 report.
+        [Fact]
+        public void SalesReceiptDetailReportSearchesByCustomerAndPrints()
+        {
+            Login.Torrarix();
+            int acme = Customer("Acme"), bolt = Customer("Bolt");
+            Receipt(acme, 80m);
+            Receipt(bolt, 30m);
+            using (var form = FormDriver.Open(new SalesReceiptDetailReportForm(ListEditMode.Report)))
+            {
+                Assert.Equal(new[] { "80.00", "30.00" }, Money(form, "PayAmount"));
+                Search(form, "_CustomerLookUpEdit", bolt);
+                Assert.Equal(new[] { "Bolt" }, Column(form, "CustomerName"));
+                var texts = Print(form);
+                Assert.Contains("Bolt", texts);
+                Assert.DoesNotContain("Acme", texts);
+            }
+        }
+
+        // 销售发货明细表 / 销售退货明细表: the delivery lines with their type, a customer criterion; printed through its 001 report.
+        [Fact]
+        public void SalesDeliveryDetailReportShowsTheCustomersDeliveries()
+        {
+            Login.Torrarix();
+            int acme = Customer("Acme"), bolt = Customer("Bolt"), twill = GoodsByLength("Twill");
+            Delivery(acme, twill, 300m);
+            Delivery(bolt, twill, 50m);
+            using (var returns = FormDriver.Open(new SalesDeliveryDetailReportForm(ListEditMode.Query, "SalesReturn")))
+                Assert.Empty(Column(returns, "SalesDeliveryNumber"));
+            using (var form = FormDriver.Open(new SalesDeliveryDetailReportForm(ListEditMode.Query, "SalesDelivery")))
+            {
+                Assert.Equal(new[] { "300.00", "50.00" }, Money(form, "LineTotal"));
+                Search(form, "_CustomerLookUpEdit", bolt);
+                Assert.Equal(new[] { "Bolt|销售发货单|Twill" }, Column(form, "CustomerName").Zip(Column(form, "OrderTypeName"), (c, t) => c + "|" + t).Zip(Column(form, "GoodsName"), (a, g) => a + "|" + g));
+                var texts = Print(form);
+                Assert.Contains("销售发货明细表", texts);
+                Assert.Contains("Bolt", texts);
+                Assert.DoesNotContain("Acme", texts);
+            }
+        }
+
+        // 销售应收对账单 (the charge flows): a customer is required; its deliveries and receipts of the range, printed as a statement
+        // with the balance owed (300 delivered − 80 received).
+        [Fact]
+        public void CustomerChargeFlowNeedsACustomerAndPrintsItsStatement()
+        {
+            Login.Torrarix();
+            int acme = Customer("Acme");
+            Delivery(acme, GoodsByLength("Twill"), 300m);
+            Receipt(acme, 80m);
+            using (var form = FormDriver.Open(new CustomerChargeFlowReportForm(ListEditMode.Report)))
+            {
+                Assert.Equal(new[] { "要求提供客户" }, Dialogs.Answer(DialogResult.OK, FormDriver.Field<SimpleButton>(form, "_SearchSimpleButton").PerformClick));
+                Search(form, "_CustomerLookUpEdit", acme);
+                Assert.Equal(new[] { "300.00" }, Money(form, "SubTotal").Where(m => m != "0.00"));
+                Assert.Equal(new[] { "80.00" }, Money(form, "ReceiptAmount").Where(m => m != "0.00"));
+                var texts = Print(form);
+                Assert.Contains("Twill", texts);
+                Assert.Contains("220.00", texts);
+            }
+        }
+
+        // 客户定金流水账: a customer criterion shows only that customer's deposits; the grid printed.
         [Fact]
         public void SalesDepositReportSearchesByCustomer()
         {
@@ -33,10 +313,12 @@ namespace Welnelio.Tests.Torrarix
             using (var form = FormDriver.Open(new SalesDepositReportForm(ListEditMode.Query)))
             {
                 Assert.Equal(new[] { first, second }, Column(form, "DepositNumber"));
-                FormDriver.Field<BaseEdit>(form, "_CustomerLookUpEdit").EditValue = acme;
-                FormDriver.Field<SimpleButton>(form, "_SearchSimpleButton").PerformClick();
+                Search(form, "_CustomerLookUpEdit", acme);
                 Assert.Equal(new[] { first }, Column(form, "DepositNumber"));
                 Assert.Equal(new[] { "Acme" }, Column(form, "CustomerName"));
+                var texts = Print(form);
+                Assert.Contains(first, texts);
+                Assert.DoesNotContain(second, texts);
             }
         }
     }

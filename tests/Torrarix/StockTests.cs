@@ -1,10 +1,16 @@
+using System;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Grid;
 using Welnelio.Torrarix.DataEntity;
 using Welnelio.Torrarix.UI.Inventory;
 using Welnelio.Torrarix.UI.Main;
+using Welnelio.Torrarix.UI.Report;
+using Welnelio.Torrarix.UI.Work;
 using Welnelio.Tests.Support;
 using Xunit;
 using static Welnelio.Tests.Torrarix.CustomerAndDocumentTests;
@@ -32,12 +38,114 @@ namespace Welnelio.Tests.Torrarix
             return 0;
         }
 
+        // Setup: the local units (米, 匹, 公斤) that GoodsByLength gives its goods, and such goods. The program reads the units once
+        // (UtilityMode), so that copy is dropped as at a restart of the program.
+        static int Twill()
+        {
+            using (var ws = new Welnelio.Torrarix.UI.Info.UnitWS.UnitServiceClient())
+            {
+                var table = new UnitDataSet().Unit;
+                foreach (var unit in new[] { new object[] { "米", "Length" }, new object[] { "匹", "Roll" }, new object[] { "公斤", "Weight" } })
+                {
+                    var row = table.NewRow();
+                    row["UnitName"] = unit[0];
+                    row["Type"] = unit[1];
+                    row["IsLocal"] = true;
+                    row["UnitRate"] = 1m;
+                    table.Rows.Add(row);
+                }
+                string message;
+                ws.UpdateUnit(out message, (UnitDataSet.UnitDataTable)table.Copy());
+                Assert.Equal("", message);
+            }
+            typeof(Welnelio.Torrarix.UI.UtilityMode).GetField("_UnitDT", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).SetValue(null, null);
+            return GoodsByLength("Twill");
+        }
+
+        // Setup: a processor (加工商) through its document form.
+        static int Manufacturer(string name)
+        {
+            return Create(new Welnelio.Torrarix.UI.Info.ManufacturerDocForm(0, DocEditMode.New), name, n =>
+            {
+                using (var ws = new Welnelio.Torrarix.UI.Info.ManufacturerWS.ManufacaturerServiceClient())
+                    return ws.Search(new[] { new object[] { "ManufacturerNumber", n } });
+            }, "ManufacturerID");
+        }
+
+        static int Color(string name)
+        {
+            using (var ws = new Welnelio.Torrarix.UI.Info.ColorWS.ColorServiceClient())
+            {
+                var table = new ColorDataSet().Color;
+                table.Rows.Add(null, name);
+                string message;
+                ws.Update(out message, (ColorDataSet.ColorDataTable)table.Copy());
+                return (int)ws.GetColor().Select("ColorName='" + name + "'")[0]["ColorID"];
+            }
+        }
+
+        // A goods line (its other fields as name/value pairs) with one roll entry (细码) of rolls × value.
+        static void Line(Form doc, int goods, decimal value, int rolls, params object[] fields)
+        {
+            AddRow(FormDriver.Field<GridView>(doc, "gridView1"), new object[] { "GoodsID", goods }.Concat(fields).ToArray());
+            AddRow(FormDriver.Field<GridView>(doc, "gridView2"), "RollValue", value, "Roll", rolls);
+        }
+
+        static void Approve(Form doc)
+        {
+            var approve = FormDriver.Field<BarItem>(doc, "_ApproveBarButtonItem");
+            Assert.Equal(new[] { "确定审核当前单据吗?" }, Dialogs.Answer(DialogResult.OK, approve.PerformClick));
+            Assert.Equal("弃审", approve.Caption);
+        }
+
+        static System.Collections.Generic.List<string> Print(Form doc)
+        {
+            FormDriver.Click(doc, "_PrintBarButtonItem");
+            return Previews.TakeTexts();
+        }
+
+        static System.Collections.Generic.List<string> ApproveAndPrint(Form doc)
+        {
+            Approve(doc);
+            return Print(doc);
+        }
+
+        // New on the list, filled by the caller, saved, then (if asked) printed to a preview showing its number, closed and listed
+        // after a refresh. Returns the preview's texts.
+        static System.Collections.Generic.List<string> SavedAndListed(ListForm list, string numberEditor, string numberField, Action<Form> fill,
+            Func<Form, System.Collections.Generic.List<string>> print = null)
+        {
+            var doc = NewFromList<DocForm>(list);
+            fill(doc);
+            Assert.Equal(new[] { "保存成功。" }, Save(doc));
+            string number = FormDriver.Field<TextEdit>(doc, numberEditor).Text;
+            Assert.NotEqual("", number);
+            var texts = print == null ? new System.Collections.Generic.List<string>() : print(doc);
+            if (print != null) Assert.Contains(number, texts);
+            Close(doc);
+            FormDriver.Click(list, "_RefreshBarButtonItem");
+            Assert.Contains(number, Column(list, numberField));
+            return texts;
+        }
+
+        // An approved entering (其它入库) or outgoing (其它出库) order of one goods line, through its document form.
+        static void Approved(EnteringOrderDocForm doc, int goods, decimal value, int rolls, params object[] fields)
+        {
+            using (FormDriver.Open(doc))
+            {
+                Line(doc, goods, value, rolls, fields);
+                Assert.Equal(new[] { "保存成功。" }, Save(doc));
+                Approve(doc);
+                Close(doc);
+            }
+        }
+
         // 其它入库: a goods line with its rolls (细码) is saved, approved, printed, unapproved and listed.
         [Fact]
         public void EnteringOrderWithRollsIsSavedApprovedPrintedAndListed()
         {
             Login.Torrarix();
-            int goods = GoodsByLength("Twill"), location = Location("Main store");
+            int goods = Twill(), location = Location("Main store");
             using (var list = FormDriver.Open(new EnteringOrderListForm(ListEditMode.General)))
             {
                 var doc = NewFromList<EnteringOrderDocForm>(list);
@@ -75,21 +183,189 @@ namespace Welnelio.Tests.Torrarix
                     Assert.Equal(new[] { "布品明细表不能为空。" }, Save(doc));
                     Close(doc);
                 }
+            // the cutting order's goods lookup needs goods to exist (GoodsLookUpEdit.DataBind)
+            Twill();
+            using (var doc = FormDriver.Open(new CuttingOrderDocForm(0, DocEditMode.Create)))
+            {
+                Assert.Equal(new[] { "请选择布品" }, Save(doc));
+                Close(doc);
+            }
         }
 
         [Fact]
-        public void EnteringOrderLineNeedsAWarehouseAndAQuantity()
+        public void StockLinesNeedAWarehouseAndAQuantity()
         {
             Login.Torrarix();
+            int goods = Twill(), location = Location("Main store");
             using (var doc = FormDriver.Open(new EnteringOrderDocForm(0, DocEditMode.New)))
             {
                 var lines = FormDriver.Field<GridView>(doc, "gridView1");
-                AddRow(lines, "GoodsID", GoodsByLength("Twill"));
+                AddRow(lines, "GoodsID", goods);
                 Assert.Equal(new[] { "要求提供仓库。" }, Save(doc));
-                lines.SetRowCellValue(0, "LocationID", Location("Main store"));
+                lines.SetRowCellValue(0, "LocationID", location);
                 Assert.Equal(new[] { "要求提供数量，并且不能少于等于0。" }, Save(doc));
                 Close(doc);
             }
+            using (var doc = FormDriver.Open(new TransferOrderDocForm(0, DocEditMode.New)))
+            {
+                AddRow(FormDriver.Field<GridView>(doc, "gridView1"), "GoodsID", goods);
+                Assert.Equal(new[] { "要求提供调出仓库。" }, Save(doc));
+                Close(doc);
+            }
+        }
+
+        [Fact]
+        public void OutgoingOrderWithRollsIsSavedApprovedPrintedAndListed()
+        {
+            Login.Torrarix();
+            int goods = Twill(), location = Location("Main store");
+            using (var list = FormDriver.Open(new OutgoingOrderListForm(ListEditMode.General)))
+                Assert.Contains("Twill", SavedAndListed(list, "_NumberTextEdit", "EnteringOrderNumber", doc => Line(doc, goods, 50m, 1, "LocationID", location), ApproveAndPrint));
+        }
+
+        // 调拔单: rolls move from one warehouse to another.
+        [Fact]
+        public void TransferOrderIsSavedApprovedPrintedAndListed()
+        {
+            Login.Torrarix();
+            int goods = Twill(), from = Location("Main store"), to = Location("Shop");
+            using (var list = FormDriver.Open(new TransferOrderListForm(ListEditMode.General)))
+                Assert.Contains("Twill", SavedAndListed(list, "_NumberTextEdit", "TransferOrderNumber", doc => Line(doc, goods, 50m, 2, "FromLocationID", from, "ToLocationID", to), ApproveAndPrint));
+        }
+
+        // 盘点单: a stock line is brought in (引入库存, the SingleSelect GoodsInventoryReportForm) with its rolls' book counts (账面);
+        // the counted rolls (实盘) are typed, and after approval the stock keeps what was counted.
+        [Fact]
+        public void StocktakingOfImportedStockIsSavedApprovedPrintedAndListed()
+        {
+            Login.Torrarix();
+            int goods = Twill(), location = Location("Main store");
+            Approved(new EnteringOrderDocForm(0, DocEditMode.Create), goods, 50m, 3, "LocationID", location, "ColorID", Color("Indigo"));
+            using (var list = FormDriver.Open(new StocktakingListForm(ListEditMode.General)))
+                SavedAndListed(list, "_NumberTextEdit", "StocktakingNumber", doc =>
+                {
+                    var import = FormDriver.Field<Bar>(doc, "_DocBar").ItemLinks.Cast<BarItemLink>().First(l => l.Item.Caption == "引入库存").Item;
+                    Assert.Equal(new[] { "GoodsInventoryReportForm" }, Pick(import.PerformClick, f => FormDriver.Click(f, "_SelectBarButtonItem")));
+                    var rolls = FormDriver.Field<GridView>(doc, "gridView2");
+                    Assert.Equal(3m, rolls.GetRowCellValue(0, "AccountRoll"));
+                    rolls.SetRowCellValue(0, "AcutalRoll", 2m);
+                    Assert.Equal(-1m, FormDriver.Field<GridView>(doc, "gridView1").GetRowCellValue(0, "Roll"));
+                }, ApproveAndPrint);
+            using (var report = FormDriver.Open(new GoodsInventoryReportForm(ListEditMode.Report)))
+                Assert.Equal(2m, report.CurrentRow["StoreRollQty"]);
+        }
+
+        // 布品库存明细表 (Report): stock is what the approved entering orders brought in less what the outgoing ones took out.
+        [Fact]
+        public void GoodsInventoryReflectsApprovedEnteringAndOutgoingOrders()
+        {
+            Login.Torrarix();
+            int goods = Twill(), location = Location("Main store");
+            Approved(new EnteringOrderDocForm(0, DocEditMode.Create), goods, 50m, 3, "LocationID", location);
+            Approved(new OutgoingOrderDocForm(0, DocEditMode.Create), goods, 50m, 1, "LocationID", location);
+            using (var report = FormDriver.Open(new GoodsInventoryReportForm(ListEditMode.Report)))
+            {
+                var row = report.CurrentRow;
+                Assert.Equal(new object[] { "Twill", "Main store", 2m, 100m }, new[] { row["GoodsName"], row["LocationName"], row["StoreRollQty"], row["StoreLength"] });
+            }
+        }
+
+        // 开剪单: the roll is picked from stock (the SingleSelect GoodsInventoryReportForm, then the roll picker), cut, saved, printed and listed.
+        [Fact]
+        public void CuttingOrderCutsARollPickedFromStock()
+        {
+            Login.Torrarix();
+            int goods = Twill(), location = Location("Main store");
+            Approved(new EnteringOrderDocForm(0, DocEditMode.Create), goods, 50m, 3, "LocationID", location, "ColorID", Color("Indigo"));
+            using (var list = FormDriver.Open(new CuttingOrderListForm(ListEditMode.General)))
+                SavedAndListed(list, "textEdit11", "CuttingOrderNumber", doc =>
+                {
+                    var pick = FormDriver.Field<ButtonEdit>(doc, "_GoodsNumberButtonEdit");
+                    Assert.Equal(new[] { "GoodsInventoryReportForm", "GoodsInventoryQtySelectForm" }, Pick(() => pick.PerformClick(pick.Properties.Buttons[0]),
+                        f => FormDriver.Click(f, "_SelectBarButtonItem"), f => FormDriver.Field<SimpleButton>(f, "_OKSimpleButton").PerformClick()));
+                    Type(doc, "_CutLength1TextEditEx", 20m);
+                }, Print);
+        }
+
+        // Runs the action; each modal window that opens meanwhile (not a message box) is handed to the next handler, which closes it.
+        // Returns the windows' type names; the windows are disposed afterwards (the product leaves them to the finalizer).
+        static System.Collections.Generic.List<string> Pick(Action action, params Action<Form>[] handlers)
+        {
+            var windows = new System.Collections.Generic.List<Form>();
+            using (var timer = new Timer { Interval = 50 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    var f = Application.OpenForms.Cast<Form>().LastOrDefault(x => x.Modal && x.Visible && x.GetType().Name != "MessageBoxForm");
+                    if (f == null || windows.Count >= handlers.Length) return;
+                    timer.Stop();
+                    Application.DoEvents();
+                    windows.Add(f);
+                    handlers[windows.Count - 1](f);
+                    timer.Start();
+                };
+                timer.Start();
+                action();
+            }
+            windows.ForEach(f => f.Dispose());
+            return windows.Select(f => f.GetType().Name).ToList();
+        }
+
+        // 外发加工单: a processor and a goods line with its quantity and price.
+        [Fact]
+        public void WorkOrderIsSavedAndListed()
+        {
+            Login.Torrarix();
+            int goods = Twill(), manufacturer = Manufacturer("Dye Works");
+            using (var list = FormDriver.Open(new WorkOrderListForm(ListEditMode.Edit)))
+                SavedAndListed(list, "_NumberTextEdit", "WorkOrderNumber", doc =>
+                {
+                    Type(doc, "_ManufacturerLookUpEdit", manufacturer);
+                    AddRow(FormDriver.Field<GridView>(doc, "gridView1"), "GoodsID", goods, "Qty", 100m, "UnitPrice", 2m);
+                });
+        }
+
+        // 加工出库单: goods with their rolls sent to a processor.
+        [Fact]
+        public void WorkOutgoingOrderIsSavedAndListed()
+        {
+            Login.Torrarix();
+            int goods = Twill(), color = Color("Indigo"), location = Location("Main store"), manufacturer = Manufacturer("Dye Works");
+            using (var list = FormDriver.Open(new WorkOutgoingOrderListForm(ListEditMode.Edit)))
+                SavedAndListed(list, "_NumberTextEdit", "WorkOutgoingOrderNumber", doc =>
+                {
+                    Type(doc, "_ManufacturerLookUpEdit", manufacturer);
+                    Line(doc, goods, 50m, 2, "ColorID", color, "LocationID", location);
+                });
+        }
+
+        // 加工入库单: processed goods come back into a warehouse picked in the warehouse dialog (LocationSelectForm).
+        [Fact]
+        public void WorkEnteringOrderIsSavedAndListed()
+        {
+            Login.Torrarix();
+            int goods = Twill(), color = Color("Indigo"), manufacturer = Manufacturer("Dye Works");
+            Location("Main store");
+            using (var list = FormDriver.Open(new WorkEnteringOrderListForm(ListEditMode.Edit)))
+                SavedAndListed(list, "textEdit1", "WorkEnteringOrderNumber", doc =>
+                {
+                    Type(doc, "_ManufacturerLookUpEdit", manufacturer);
+                    AddRow(FormDriver.Field<GridView>(doc, "bandedGridView1"), "GoodsID", goods, "ColorID", color, "RollQty", 2m, "Length", 100m);
+                    var warehouse = FormDriver.Field<RepositoryItemButtonEdit>(doc, "_RepositoryItemButtonEdit");
+                    Pick(() => warehouse.RaiseButtonClick(warehouse, new ButtonPressedEventArgs(new EditorButton())), f => FormDriver.Field<SimpleButton>(f, "_OKSimpleButton").PerformClick());
+                });
+        }
+
+        [Fact]
+        public void ProcessingDocumentsRefuseAMissingProcessor()
+        {
+            Login.Torrarix();
+            foreach (var doc in new Form[] { new WorkOrderDocForm(0, DocEditMode.New), new WorkOutgoingOrderDocForm(0, DocEditMode.New), new WorkEnteringOrderDocForm(0, DocEditMode.New) })
+                using (FormDriver.Open(doc))
+                {
+                    Assert.Equal(new[] { "要求提供加工商。" }, Save(doc));
+                    Close(doc);
+                }
         }
     }
 }

@@ -35,13 +35,13 @@ namespace Welnelio.Torrarix.UI.Accounting
         /// New builds an empty dataset and ignores incomeOrderID. Edit and Browse load the document
         /// with that ID. Any other mode loads nothing.
         /// </summary>
-        public IncomeOrderDocForm(int incomeOrderID, DocEditMode docEditMode)
+        public IncomeOrderDocForm(int incomeOrderID, DocEditMode docEditMode, string orderType = "IncomeOrder")
             : this()
         {
             _DocEditMode = docEditMode;
             if (_DocEditMode == Main.DocEditMode.New)
             {
-                _incomeOrderMode.NewIncomeOrderDataSet("IncomeOrder");
+                _incomeOrderMode.NewIncomeOrderDataSet(orderType);
             }
             else if (_DocEditMode == Main.DocEditMode.Edit || _DocEditMode == Main.DocEditMode.Browse)
             {
@@ -236,7 +236,10 @@ namespace Welnelio.Torrarix.UI.Accounting
 
             AccountingReportPrint _accountingReportPrint =
                 new AccountingReportPrint();
-            _accountingReportPrint.PrintIncomeOrder(_incomeOrderMode.IncomeOrderDS);
+            if (_incomeOrderMode.HeaderRow.OrderType == "ExpensesOrder")
+                _accountingReportPrint.PrintExpensesOrder(_incomeOrderMode.IncomeOrderDS);
+            else
+                _accountingReportPrint.PrintIncomeOrder(_incomeOrderMode.IncomeOrderDS);
         }
 
         /// <summary>
@@ -245,7 +248,7 @@ namespace Welnelio.Torrarix.UI.Accounting
         /// </summary>
         protected override void New()
         {
-            var frm = new IncomeOrderDocForm(0, Main.DocEditMode.New) { MdiParent = MdiParent };
+            var frm = new IncomeOrderDocForm(0, Main.DocEditMode.New, _incomeOrderMode.HeaderRow.OrderType) { MdiParent = MdiParent };
             frm.Show();
         }
 

@@ -42,7 +42,7 @@ namespace Welnelio.Torrarix.UI.Accounting
 
         protected override void New()
         {
-            new IncomeOrderDocForm(0, DocEditMode.New) { MdiParent = MdiParent }.Show();
+            new IncomeOrderDocForm(0, DocEditMode.New, _OrderType) { MdiParent = MdiParent }.Show();
         }
 
         protected override void Edit()

@@ -9,6 +9,7 @@ using Welnelio.Torrarix.UI.ControlEx;
 using Welnelio.Torrarix.UI.Main;
 using Welnelio.Torrarix.UI.Permission;
 using Welnelio.Torrarix.UI.Properties;
+using Welnelio.Torrarix.UI.Report;
 
 namespace Welnelio.Torrarix.UI.Inventory
 {
@@ -52,6 +53,12 @@ namespace Welnelio.Torrarix.UI.Inventory
                     closeLink = link;
                 }
             }
+            BarButtonItem importBarButtonItem = new BarButtonItem();
+            importBarButtonItem.Caption = "引入库存";
+            importBarButtonItem.Glyph = Resources.ImpOrder;
+            importBarButtonItem.PaintStyle = BarItemPaintStyle.CaptionGlyph;
+            importBarButtonItem.ItemClick += new ItemClickEventHandler(ImportGoodsInventory);
+            _DocBar.InsertItem(closeLink, importBarButtonItem);
             _ApproveBarButtonItem = new BarButtonItem();
             _ApproveBarButtonItem.PaintStyle = BarItemPaintStyle.CaptionGlyph;
             _ApproveBarButtonItem.ItemClick += new ItemClickEventHandler(ApproveAndUnApproved);
@@ -70,26 +77,18 @@ namespace Welnelio.Torrarix.UI.Inventory
             _QtyBindingSource.DataSource = ds.StocktakingQty;
             _DetailBindingSource.CurrentChanged += new EventHandler(DetailBindingSource_CurrentChanged);
             DetailBindingSource_CurrentChanged(null, null);
-            ds.StocktakingQty.TableNewRow += new DataTableNewRowEventHandler(StocktakingQty_TableNewRow);
             ds.StocktakingQty.RowChanged += new DataRowChangeEventHandler(StocktakingQty_RowChanged);
         }
 
         /// <summary>
-        /// 细码表只显示当前布品行的细码，新细码挂在当前布品行下
+        /// 细码表只显示当前布品行的细码，新细码挂在当前布品行下（以默认值给出：盘点模式在细码列变动时就把新行加入表中）
         /// </summary>
         private void DetailBindingSource_CurrentChanged(object sender, EventArgs e)
         {
             DataRowView view = _DetailBindingSource.Current as DataRowView;
-            _QtyBindingSource.Filter = "StocktakingDetailID=" + (view == null || view.Row.RowState == DataRowState.Detached ? "0" : view["StocktakingDetailID"]);
-        }
-
-        private void StocktakingQty_TableNewRow(object sender, DataTableNewRowEventArgs e)
-        {
-            DataRowView view = _DetailBindingSource.Current as DataRowView;
-            if (view != null)
-            {
-                e.Row["StocktakingDetailID"] = view["StocktakingDetailID"];
-            }
+            object detailID = view == null || view.Row.RowState == DataRowState.Detached ? (object)0 : view["StocktakingDetailID"];
+            _QtyBindingSource.Filter = "StocktakingDetailID=" + detailID;
+            _StocktakingMode.StocktakingDS.StocktakingQty.StocktakingDetailIDColumn.DefaultValue = detailID;
         }
 
         /// <summary>
@@ -196,7 +195,31 @@ namespace Welnelio.Torrarix.UI.Inventory
                 XtraMessageBox.Show("先保存后再打印", Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
-    new InventoryReportPrint().PrintStocktaking(_StocktakingMode.StocktakingDS);
+            new InventoryReportPrint().PrintStocktaking(_StocktakingMode.StocktakingDS);
+        }
+
+        /// <summary>
+        /// 引入库存：选中的库存成为盘点明细，其细码的账面数带入细码表，再录入实盘匹数
+        /// </summary>
+        private void ImportGoodsInventory(object sender, ItemClickEventArgs e)
+        {
+            if (_StocktakingMode.HeaderRow.IsApproved)
+            {
+                XtraMessageBox.Show("单据已审核，不能再编辑。", Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
+            using (GoodsInventoryReportForm form = new GoodsInventoryReportForm(ListEditMode.SingleSelect, ""))
+            {
+                if (form.ShowDialog() == DialogResult.OK && form.CurrentRow != null)
+                {
+                    // 引入时明细表格先解除绑定，引入后重新绑定，定位到第一行
+                    IsDataChanged();
+                    _DetailBindingSource.DataSource = null;
+                    _StocktakingMode.ImportGoodsInventory(form.CurrentRow);
+                    _DetailBindingSource.DataSource = _StocktakingMode.StocktakingDS.StocktakingDetail;
+                    DetailBindingSource_CurrentChanged(null, null);
+                }
+            }
         }
 
         private void ApproveAndUnApproved(object sender, ItemClickEventArgs e)

@@ -588,15 +588,15 @@ namespace Welnelio.Torrarix.UI.Inventory
             detailRow.StocktakingID = this.HeaderRow.StocktakingID;
             if (row["GoodsID"].ToString() != "")
             {
-                detailRow.GoodsID = (int)row["GoodsID"];
+                detailRow.GoodsID = goodsID = (int)row["GoodsID"];
             }
             if (row["ColorID"].ToString() != "")
             {
-                detailRow.ColorID = (int)row["ColorID"];
+                detailRow.ColorID = colorID = (int)row["ColorID"];
             }
             if (row["LocationID"].ToString() != "")
             {
-                detailRow.LocationID = (int)row["LocationID"];
+                detailRow.LocationID = locationID = (int)row["LocationID"];
             }
             if (row["LocationName"].ToString() != "")
             {
@@ -604,7 +604,7 @@ namespace Welnelio.Torrarix.UI.Inventory
             }
             if (row["DyeLotNO"].ToString() != "")
             {
-                detailRow.DyeLotNO = (string)row["DyeLotNO"];
+                detailRow.DyeLotNO = dyeLotNO = (string)row["DyeLotNO"];
             }
             // Empty flag cells are read as false.
             detailRow.IsByLength = row["IsByLength"].ToString() == "" ? false : Convert.ToBoolean(row["IsByLength"]);

@@ -159,7 +159,7 @@ namespace Welnelio.Torrarix.UI.Inventory
                 {
                     error = "要求提供布品。";
                 }
-                else if (row.IsNull("LocationID"))
+                else if (row.IsNull("FromLocationID"))
                 {
                     error = "要求提供调出仓库。";
                 }
@@ -202,7 +202,7 @@ namespace Welnelio.Torrarix.UI.Inventory
                 XtraMessageBox.Show("先保存后再打印", Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
-    new InventoryReportPrint().PrintTransferOrderDetail(_TransferOrderMode.TransferOrderDS);
+            new InventoryReportPrint().PrintTransferOrderDetail(_TransferOrderMode.TransferOrderDS);
         }
 
         private void ApproveAndUnApproved(object sender, ItemClickEventArgs e)

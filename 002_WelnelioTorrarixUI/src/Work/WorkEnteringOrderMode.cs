@@ -45,6 +45,7 @@ namespace Welnelio.Torrarix.UI.Work
                 row["BranchID"] = Context.BranchID;
             }
             _WorkEnteringOrderDS.WorkEnteringOrder.AddWorkEnteringOrderRow(row);
+            _WorkEnteringOrderDS.WorkEnteringOrderDetail.ColumnChanged += WorkEnteringOrderDetail_ColumnChanged;
             return _WorkEnteringOrderDS;
         }
 
@@ -54,7 +55,28 @@ namespace Welnelio.Torrarix.UI.Work
             {
                 _WorkEnteringOrderDS = client.GetWorkEnteringOrderDataSet(workEnteringOrderID);
             }
+            _WorkEnteringOrderDS.WorkEnteringOrderDetail.ColumnChanged += WorkEnteringOrderDetail_ColumnChanged;
             return _WorkEnteringOrderDS;
+        }
+
+        /// <summary>
+        /// 选择布品后带出布品名称、规格、计量方式和单位
+        /// </summary>
+        private void WorkEnteringOrderDetail_ColumnChanged(object sender, DataColumnChangeEventArgs e)
+        {
+            if (e.Column.ColumnName != "GoodsID" || e.Row.IsNull("GoodsID"))
+            {
+                return;
+            }
+            GoodsDataSet goodsDS;
+            using (Info.GoodsWS.GoodsServiceClient client = new Info.GoodsWS.GoodsServiceClient())
+            {
+                goodsDS = client.GetGoodsDataSet((int)e.Row["GoodsID"]);
+            }
+            foreach (string column in new string[] { "GoodsName", "GoodsSpec", "IsByLength", "IsByWeight", "RollUnitName", "LengthUnitName", "WeightUnitName" })
+            {
+                e.Row[column] = goodsDS.Goods[0][column];
+            }
         }
 
         /// <summary>
