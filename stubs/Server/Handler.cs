@@ -20,7 +20,8 @@ namespace Welnelio.Server
             lock (store)
             {
                 var result = Handle(contract, m, ps, args);
-                if (Product(contract) == "Torrarix") Settle(result as DataSet);
+                if (Product(contract) == "Torrarix") Settle(result as DataSet, result as DataTable, result is DataTable ? MainSet(contract) : null);
+                else Paid(result as DataSet, result as DataTable);
                 for (int i = 0; i < ps.Length; i++)
                     if (ps[i].ParameterType.IsByRef && args[i] == null) args[i] = Default(ps[i].ParameterType.GetElementType());
                 return Fit(result, m.ReturnType);
@@ -107,6 +108,13 @@ namespace Welnelio.Server
                     return Debts(setType, false, args[0], (DateTime)args[1], (DateTime)args[2]);
                 case "GetCustomerDebtAmount":
                     return Debts(setType, true, args[0], DateTime.MinValue, (DateTime)args[1]);
+                case "GetCustomerDebtFlow":
+                    return Debts(setType, true, args[0], (DateTime)args[1], (DateTime)args[2]);
+                case "GetCustomerChargeFlow":
+                case "GetSupplierChargeFlow":
+                case "GetCustomerSalesDeliveryDetail":
+                case "GetSupplierPurchaseReceivingDetail":
+                    return ChargeFlow(setType, n.StartsWith("GetCustomer"), n.EndsWith("Detail"), args[0], (DateTime)args[1], (DateTime)args[2]);
                 case "GetOperatorSalesReportTable":
                     return OperatorSales(setType, ps, args, criteria);
                 case "GetGoodsSalesRanking":
@@ -128,6 +136,13 @@ namespace Welnelio.Server
                         // The login reads the branch's number, name and flags from the user row: empty ones come from the user's Branch row.
                         var user = Copy(users, new[] { row });
                         Fill(user.Rows[0], Row(users.DataSet.GetType(), "Branch", row["BranchID"]));
+                        return user;
+                    }
+                case "GetSingleUser" when product == "SyreRex":
+                    {
+                        // As at the login, the user's branch flags (IsHeadOffice, read by IsHeadquarterMember) come from its Branch row.
+                        var user = Select(store.Get(rt), ps, args, n, criteria);
+                        foreach (DataRow r in user.Tables["User"].Rows) Fill(r, Row(rt, "Branch", r["BranchID"]));
                         return user;
                     }
                 case "ChangePassword":
@@ -246,13 +261,14 @@ namespace Welnelio.Server
                         return t;
                     }
                 case "SearchPayableBill":
-                    if (!contract.Name.Contains("Work"))
                     {
                         var t = (DataTable)Activator.CreateInstance(rt);
-                        Bills(contract.Name.StartsWith("ISales"), setType, t, d => true.Equals(d["IsApproved"]));
-                        return Copy(t, Find(t, ps, args, n, criteria).Where(r => Dec(r["NeedPayAmount"]) != 0));
+                        if (contract.Name.Contains("Work")) WorkBills(setType, t);
+                        else Bills(contract.Name.StartsWith("ISales"), setType, t, d => true.Equals(d["IsApproved"]));
+                        var bills = Copy(t, Find(t, ps, args, n, criteria).Where(r => Dec(r["NeedPayAmount"]) != 0));
+                        Join(bills, setType.Assembly, false);
+                        return bills;
                     }
-                    break;
             }
             if (n == "UpdateStatus" && args[0] is DataTable && ((DataTable)args[0]).TableName == "ReceivingItemStatus")
             {
@@ -306,6 +322,11 @@ namespace Welnelio.Server
                     Fill(plain.Rows[plain.Rows.Count - 1], plain.Rows[plain.Rows.Count - 1], header == null ? null : r.GetParentRow(header));
                 }
                 Join(plain, table.DataSet.GetType().Assembly);
+                if (header != null && plain.Columns.Contains("OrderType"))
+                {
+                    if (!plain.Columns.Contains("OrderTypeName")) plain.Columns.Add("OrderTypeName");
+                    foreach (DataRow r in plain.Rows) if (r["OrderTypeName"] is DBNull && OrderTypeNames.ContainsKey(r["OrderType"] + "")) r["OrderTypeName"] = OrderTypeNames[r["OrderType"] + ""];
+                }
                 // The list forms add the first contact's <X>ContactName and Phone themselves (CustomerMode.GetCustomerAndContactInfo).
                 if (table.DataSet.Tables.Contains(table.TableName + "Contact"))
                     foreach (var c in new[] { table.TableName + "ContactName", "Phone" }) if (plain.Columns.Contains(c)) plain.Columns.Remove(c);
@@ -394,6 +415,29 @@ namespace Welnelio.Server
             return settlements.Tables["DailySettlement"].Rows.Cast<DataRow>().Where(r => Same(r["BranchID"], branch) && r["ToDate"] is DateTime).OrderBy(r => (DateTime)r["ToDate"]).LastOrDefault();
         }
 
+        // Work payable bills: the approved work, outgoing and entering orders, each with its total (SubTotal), what the stored
+        // work payment details settle (pay + discount) and what is still due.
+        void WorkBills(Type near, DataTable into)
+        {
+            var pays = Table(near, "WorkPayment").DataSet.Tables["WorkPaymentDetail"];
+            var names = new Dictionary<string, string> { { "WorkOrder", "加工单" }, { "WorkOutgoingOrder", "加工出库单" }, { "WorkEnteringOrder", "加工入库单" } };
+            foreach (var type in names.Keys)
+            {
+                var docs = Table(near, type);
+                if (docs == null || !docs.Columns.Contains("SubTotal")) continue;
+                foreach (var d in docs.Rows.Cast<DataRow>().Where(d => true.Equals(d["IsApproved"])))
+                {
+                    var id = d[Key(docs)];
+                    decimal amount = Dec(d["SubTotal"]), paid = pays.Rows.Cast<DataRow>().Where(p => Same(p["OrderID"], id) && Same(p["OrderType"], type))
+                        .Sum(p => Dec(p["PayAmount"]) + Dec(p["DiscountAmount"]));
+                    var r = into.NewRow();
+                    Set(r, Key(into).ColumnName, into.Rows.Count + 1, "OrderID", id, "OrderType", type, "OrderTypeName", names[type], "OrderNumber", d[type + "Number"],
+                        "OrderDate", d["OrderDate"], "ManufacturerID", d["ManufacturerID"], "IsApproved", true, "Amount", amount, "HavePayAmount", paid, "NeedPayAmount", amount - paid);
+                    into.Rows.Add(r);
+                }
+            }
+        }
+
         // Payable/receivable bills: the receiving (purchase) or delivery (sales) documents picked, each with its total (RealityTotal),
         // what the stored payment details settle (pay + discount + deposit) and what is still due.
         void Bills(bool sales, Type near, DataTable into, Func<DataRow, bool> pick)
@@ -419,15 +463,15 @@ namespace Welnelio.Server
         }
 
         // Delivery and receiving headers read back carry what was paid on them and what is left (PaidAmount/UnPaidAmount).
-        void Settle(DataSet ds)
+        void Settle(DataSet ds, DataTable table, Type near)
         {
-            foreach (var h in new[] { "SalesDelivery", "PurchaseReceiving" }.Select(name => ds == null ? null : ds.Tables[name]))
+            foreach (var h in new[] { "SalesDelivery", "PurchaseReceiving" }.Select(name => ds != null ? ds.Tables[name] : near != null && table.TableName == name ? table : null))
                 if (h != null && h.Columns.Contains("UnPaidAmount"))
                     foreach (var r in h.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted))
                     {
                         var bill = new DataTable();
                         foreach (var c in new[] { "OrderID", "PaidAmount", "NeedPayAmount" }) bill.Columns.Add(c, typeof(object));
-                        Bills(h.TableName == "SalesDelivery", ds.GetType(), bill, d => Same(d[Key(d.Table)], r[Key(h).ColumnName]));
+                        Bills(h.TableName == "SalesDelivery", ds != null ? ds.GetType() : near, bill, d => Same(d[Key(d.Table)], r[Key(h).ColumnName]));
                         if (bill.Rows.Count == 0) continue;
                         bool unchanged = r.RowState == DataRowState.Unchanged;
                         Set(r, "PaidAmount", bill.Rows[0]["PaidAmount"], "UnPaidAmount", bill.Rows[0]["NeedPayAmount"]);
@@ -461,6 +505,10 @@ namespace Welnelio.Server
                 }
             }
         }
+
+        // The Torrarix order types as the detail reports show them (OrderTypeLookUpEdit's names).
+        static readonly Dictionary<string, string> OrderTypeNames = new Dictionary<string, string> { { "PurchaseReceiving", "采购入库单" }, { "PurchaseReturn", "采购退货单" },
+            { "SalesDelivery", "销售发货单" }, { "SalesReturn", "销售退货单" } };
 
         static DataTable NamedTable(DataSet ds, string op)
         {
@@ -616,6 +664,13 @@ namespace Welnelio.Server
                     // A newly taken-in item gets the first stage of the stored StatusType rows.
                     if (target.RowState == DataRowState.Detached && st.TableName == "ReceivingItem" && t.Columns.Contains("Status") && r["Status"] is DBNull)
                         r["Status"] = Table(stored.GetType(), "StatusType").Rows.Cast<DataRow>().Select(x => x["StatusTypeCode"]).FirstOrDefault() ?? DBNull.Value;
+                    // ... and, with none typed in (automatic bar codes), the next bar code.
+                    if (target.RowState == DataRowState.Detached && st.TableName == "ReceivingItem" && t.Columns.Contains("BarCode") && r["BarCode"] is DBNull)
+                    {
+                        int next = Convert.ToInt32(store.GetSetting("SyreRex", "BarCode") ?? 0) + 1;
+                        store.SetSetting("SyreRex", "BarCode", next);
+                        r["BarCode"] = next.ToString("00000000");
+                    }
                     foreach (DataColumn c in t.Columns)
                         if (st.Columns.Contains(c.ColumnName) && string.IsNullOrEmpty(st.Columns[c.ColumnName].Expression)) target[c.ColumnName] = r[c];
                     if (target.RowState == DataRowState.Detached) st.Rows.Add(target);

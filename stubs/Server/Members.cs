@@ -48,10 +48,44 @@ namespace Welnelio.Server
                 decimal per = Dec(p["MoneyPer1Point"]), points = Get(order, "Point") is decimal ? (decimal)order["Point"] : per > 0 ? Dec(order["SubTotal"]) / per : 0;
                 add(p["CustomerID"] is DBNull ? order["CustomerID"] : p["CustomerID"], Get(order, "ReceivedDate") is DBNull ? Get(order, "SalesDate") : order["ReceivedDate"], points);
             }
+            // An intake order without a Point row earns whole points on what was paid for it (not voided, not with points) at the "Point" setting (money per point).
+            decimal rate = Dec(store.GetSetting("SyreRex", "Point"));
+            var pays = Payments(near).Rows.Cast<DataRow>().ToList();
+            foreach (DataRow o in received.Rows)
+            {
+                decimal paid = pays.Where(p => Same(p["OrderID"], o["ReceivingOrderID"]) && !false.Equals(p["IsFlag"]) && p["PayType"] + "" != "积分").Sum(p => Dec(p["Amount"]) - Dec(p["Amount_Point"]));
+                if (rate > 0 && paid > 0 && !received.DataSet.Tables["Point"].Rows.Cast<DataRow>().Any(p => Same(p["OrderID"], o["ReceivingOrderID"]) || Same(p["PointID"], o["PointID"])))
+                    add(o["CustomerID"], o["ReceivedDate"], Math.Floor(paid / rate));
+            }
             foreach (DataRow u in Table(near, "PointUsing").Rows) add(u["CustomerID"], u["OrderDate"], -Dec(u["Points"]));
             foreach (DataRow x in Table(near, "GoodsExchangeOrder").Rows) add(x["CustomerID"], x["CreatedDate"], -Dec(x["Points"]));
             foreach (DataRow p in Payments(near).Rows) if (Dec(p["Amount_Point"]) != 0) add(p["CustomerID"], p["PaymentDate"], -Dec(p["Amount_Point"]));
             return t;
+        }
+
+        // Intake orders read back carry their garment count and what their payments settled (Qty, PaidAmount/UnPaidAmount).
+        void Paid(DataSet ds, DataTable list = null)
+        {
+            // Sales orders read back or listed carry what their payments settled (PayAmount/UnPayAmount).
+            var sold = ds == null ? list : ds.Tables["SalesOrder"];
+            if (sold != null && sold.TableName == "SalesOrder" && sold.Columns.Contains("PayAmount"))
+                foreach (var r in sold.Rows.Cast<DataRow>().Where(r => r.RowState == DataRowState.Unchanged || ds == null && r.RowState != DataRowState.Deleted))
+                {
+                    decimal paid = Table(typeof(Welnelio.SyreRex.DataEntity.PaymentDataSet), "Payment").Rows.Cast<DataRow>().Where(p => Same(p["OrderID"], r["SalesOrderID"])).Sum(p => Dec(p["Amount"]));
+                    Set(r, "PayAmount", paid, "UnPayAmount", Dec(r["SubTotal"]) - paid);
+                    r.AcceptChanges();
+                }
+            var orders = ds == null ? null : ds.Tables["ReceivingOrder"];
+            if (orders == null || !orders.Columns.Contains("UnPaidAmount") || ds.Tables["ReceivingItem"] == null) return;
+            var pay = Table(ds.GetType(), "Payment");
+            foreach (var r in orders.Rows.Cast<DataRow>().Where(r => r.RowState == DataRowState.Unchanged))
+            {
+                decimal paid = pay.Rows.Cast<DataRow>().Where(p => Same(p["OrderID"], r["ReceivingOrderID"]) && !false.Equals(p["IsFlag"])).Sum(p => Dec(p["Amount"]));
+                orders.Columns["Qty"].ReadOnly = false;
+                Set(r, "PaidAmount", paid, "UnPaidAmount", Dec(r["SubTotal"]) - paid,
+                    "Qty", ds.Tables["ReceivingItem"].Rows.Cast<DataRow>().Where(i => Same(i["ReceivingOrderID"], r["ReceivingOrderID"])).Sum(i => Dec(i["Qty"])));
+                r.AcceptChanges();
+            }
         }
 
         bool Member(Type contract, MethodInfo m, ParameterInfo[] ps, object[] args, object[][] criteria, Type near, out object result)
@@ -77,6 +111,11 @@ namespace Welnelio.Server
                     }
                 case "ICustomerService.GetCustomerBalanceMoney":
                     result = Dec(Name(Row(near, "Customer", args[0]), "BalanceAmount"));
+                    return true;
+                case "ICustomerService.GetCustomer":
+                    // The member with its level's name (CustomerInfoForm shows it).
+                    result = Copy(customers, Find(customers, ps, args, n));
+                    Join((DataTable)result, near.Assembly, false);
                     return true;
                 case "ICustomerService.UpdateRecharge":
                 case "IUsingRechargeableCardService.Update":
@@ -140,6 +179,8 @@ namespace Welnelio.Server
                     {
                         // The order with what its payments settled (PaidAmount/PayAmount) and what is left (UnPaidAmount/UnPayAmount).
                         var orders = Table(near, contract.Name.StartsWith("ISales") ? "SalesOrder" : "ReceivingOrder");
+                        // The intake form pays its order as a sales bill (BillTypeCode.Sales): the sales lookup also finds intake orders.
+                        if (!orders.Rows.Cast<DataRow>().Any(r => Same(r[Key(orders)], args[0]))) orders = Table(near, "ReceivingOrder");
                         var plain = Plain(orders, orders.Rows.Cast<DataRow>().Where(r => Same(r[Key(orders)], args[0])));
                         foreach (var c in new[] { "PaidAmount", "PayAmount", "UnPaidAmount", "UnPayAmount" }) if (!plain.Columns.Contains(c)) plain.Columns.Add(c, typeof(decimal));
                         foreach (DataRow r in plain.Rows)
@@ -148,6 +189,26 @@ namespace Welnelio.Server
                             Set(r, "PaidAmount", paid, "PayAmount", paid, "UnPaidAmount", Dec(r["SubTotal"]) - paid, "UnPayAmount", Dec(r["SubTotal"]) - paid);
                         }
                         result = plain;
+                        return true;
+                    }
+                case "IEmployeeClassNumberService.GetDateByEmployeeIDAndFromToDate":
+                    {
+                        // The employee's shifts in the date range, with the shift's name and times and the employee's name.
+                        var shifts = (DataTable)Activator.CreateInstance(m.ReturnType);
+                        foreach (var r in Table(near, "EmployeeClassNumber").Rows.Cast<DataRow>().Where(r => Same(r["EmployeeID"], args[0]) && Within(r["ClassDate"], (DateTime)args[1], (DateTime)args[2])))
+                            Fill(shifts.Rows.Add(r.ItemArray), Row(near, "ClassNumber", r["ClassNumberID"]), Row(near, "Employee", r["EmployeeID"]));
+                        result = shifts;
+                        return true;
+                    }
+                case "IAppointmentService.UpdateCollectUserID":
+                case "IAppointmentService.UpdateDeliverUserID":
+                    {
+                        // The appointment shows the assigned employee's name (CollectUserName / DeliverUserName).
+                        var row = Row(near, "Appointment", args[0]);
+                        var employee = args[1] == null ? null : Row(near, "Employee", args[1]);
+                        if (row == null) return true;
+                        Set(row, n.Substring(6, n.Length - 8) + "Name", employee == null ? null : employee["EmployeeName"]);
+                        store.Save(row.Table.DataSet);
                         return true;
                     }
                 case "IReportAnchorService.GetReportName":

@@ -16,16 +16,19 @@ namespace Welnelio.Tests.SyreRex
     [Trait("Product", "SyreRex")]
     public class AdminTests
     {
-        // The grid's navigator Append button, as the user clicks it.
-        static void Append(GridControl grid)
+        // A button of the grid's navigator (Append, Remove), as the user clicks it.
+        internal static void Press(NavigatorButton button)
         {
-            var item = (ToolStripItem)typeof(NavigatorButton).GetField("Item", BindingFlags.Instance | BindingFlags.NonPublic)
-                .GetValue(grid.EmbeddedNavigator.Buttons.Append);
-            item.PerformClick();
+            ((ToolStripItem)typeof(NavigatorButton).GetField("Item", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(button)).PerformClick();
+        }
+
+        internal static void Append(GridControl grid)
+        {
+            Press(grid.EmbeddedNavigator.Buttons.Append);
         }
 
         // The user leaves the cell the navigator opened and fills the row.
-        static void Set(GridView view, params object[] fieldsAndValues)
+        internal static void Set(GridView view, params object[] fieldsAndValues)
         {
             view.CloseEditor();
             for (int i = 0; i < fieldsAndValues.Length; i += 2)
@@ -33,7 +36,7 @@ namespace Welnelio.Tests.SyreRex
             view.UpdateCurrentRow();
         }
 
-        static System.Collections.Generic.List<string> Save(Form form)
+        internal static System.Collections.Generic.List<string> Save(Form form)
         {
             return Dialogs.Answer(DialogResult.OK, () => FormDriver.Click(form, "_Save_BarButtonItem"));
         }
@@ -43,7 +46,7 @@ namespace Welnelio.Tests.SyreRex
             return Dialogs.Answer(DialogResult.OK, () => FormDriver.Field<SimpleButton>(form, "_OKSimpleButton").PerformClick());
         }
 
-        static string[] Column(GridView view, string field)
+        internal static string[] Column(GridView view, string field)
         {
             return Enumerable.Range(0, view.DataRowCount).Select(i => view.GetRowCellValue(i, field) + "").ToArray();
         }
@@ -106,13 +109,9 @@ namespace Welnelio.Tests.SyreRex
                 Assert.Contains("Zhou Jie", Column(FormDriver.Field<GridView>(form, "_GridView"), "UserName"));
         }
 
-        // A user gets a role in the permission form: the permission data its login loads holds that role's rows (the login itself fails, see the report).
-        [Fact]
-        public void RoleGrantedToAUserIsItsPermissionData()
+        // The admin gives a new role one right (module.operation) and the user.
+        static void Grant(System.Guid userId, string module, string operation)
         {
-            Login.SyreRex();
-            System.Guid userId = NewUser("u7", "Zhou Jie");
-            string granted;
             using (var form = FormDriver.Open(new PermissionForm()))
             {
                 var roles = FormDriver.Field<GridView>(form, "_RoleGridView");
@@ -123,20 +122,48 @@ namespace Welnelio.Tests.SyreRex
                 Set(roles, "RoleName", "Manager");
                 Append(roles.GridControl);
                 Set(roles, "RoleName", "Counter");
-                Assert.NotEqual(0, rights.DataRowCount);
-                rights.FocusedRowHandle = 0;
-                granted = rights.GetRowCellValue(0, "Module") + "/" + rights.GetRowCellValue(0, "Operation");
+                rights.FocusedRowHandle = System.Array.IndexOf(Column(rights, "PermissionName"), module + "." + operation);
                 Set(rights, "Allow", true);
                 Append(users.GridControl);
                 Set(users, "UserID", userId);
                 Assert.Equal(new[] { "成功保存！" }, Save(form));
             }
-            using (var ws = new Welnelio.SyreRex.UI.Permission.PermissionWS.PermissionServiceClient())
+        }
+
+        // The main window as the program opens it after the login (its trial notice answered); the action clicks its items.
+        static void InMain(System.Action<Welnelio.SyreRex.UI.Client.MainForm> action)
+        {
+            Welnelio.SyreRex.UI.Client.MainForm main = null;
+            Dialogs.Answer(DialogResult.OK, () => main = FormDriver.Open(new Welnelio.SyreRex.UI.Client.MainForm()));
+            using (main)
             {
-                var ds = ws.GetRolePermissionDataSetByUserID(userId);
-                Assert.Equal(new object[] { "Counter" }, ds.Tables["Role"].Rows.Cast<System.Data.DataRow>().Select(r => r["RoleName"]));
-                Assert.Equal(new[] { granted }, ds.RolePermission.Where(r => true.Equals(r["Allow"])).Select(r => r["Module"] + "/" + r["Operation"]));
+                action(main);
+                foreach (var child in main.MdiChildren) child.Dispose();
             }
+        }
+
+        // At the user's next login the role's rights rule the ribbon: the granted item opens its form, another is refused; admin opens both.
+        [Fact]
+        public void RoleGrantedToAUserRulesTheRibbonAtItsNextLogin()
+        {
+            Login.SyreRex();
+            Grant(NewUser("u7", "Zhou Jie"), "Brand", "Edit");
+            Assert.Empty(Login.SyreRex("u7", "pw", fresh: false));
+            Assert.Equal("Zhou Jie", Context.UserName);
+            InMain(main =>
+            {
+                FormDriver.Click(main, "_Brand_BarButtonItem");
+                var refused = Assert.Throws<NoPermissionException>(() => FormDriver.Click(main, "_GoodsColor_BarButtonItem"));
+                Assert.Equal("您没有权限执行此操作！", refused.Message);
+                Assert.Equal(new[] { "BrandForm" }, main.MdiChildren.Select(f => f.Name));
+            });
+            Assert.Empty(Login.SyreRex(fresh: false));
+            InMain(main =>
+            {
+                FormDriver.Click(main, "_Brand_BarButtonItem");
+                FormDriver.Click(main, "_GoodsColor_BarButtonItem");
+                Assert.Equal(new[] { "BrandForm", "GoodsColorForm" }, main.MdiChildren.Select(f => f.Name));
+            });
         }
 
         [Fact]

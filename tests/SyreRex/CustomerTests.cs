@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
@@ -6,6 +7,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using Welnelio.SyreRex.UI.Business;
 using Welnelio.SyreRex.UI.Info;
 using Welnelio.SyreRex.UI.Main;
+using Welnelio.SyreRex.UI.Report;
 using Welnelio.Tests.Support;
 using Xunit;
 
@@ -22,7 +24,7 @@ namespace Welnelio.Tests.SyreRex
             foreach (Binding b in edit.DataBindings) b.WriteValue();
         }
 
-        internal static System.Collections.Generic.List<string> Save(Form doc)
+        internal static List<string> Save(Form doc)
         {
             return Dialogs.Answer(DialogResult.OK, () => FormDriver.Click(doc, "_Save_BarButtonItem"));
         }
@@ -98,6 +100,210 @@ namespace Welnelio.Tests.SyreRex
                 Assert.Equal(new[] { "此卡没有相应的会员信息！" }, Save(doc));
                 Type(doc, "_CardNumber_TextEdit", "C300");
                 Assert.Equal(new[] { "验证不能通过：会员积分不足。" }, Save(doc));
+            }
+        }
+
+        // The status bar's member box: MainForm.ShowCustomerInfoForm searches {"Number", x} and opens the member's info form.
+        static CustomerInfoForm MemberBox(string number)
+        {
+            var found = CustomerMode.Search(new[] { new object[] { "Number", number } });
+            Assert.Equal(1, found.Rows.Count);
+            return FormDriver.Open(new CustomerInfoForm((Guid)found.Rows[0]["CustomerID"]));
+        }
+
+        // 会员充值 (an unknown card is refused), then the status bar's member box and the recharge detail show it.
+        [Fact]
+        public void RechargeIsCreditedAndTheMemberBoxShowsTheNewBalance()
+        {
+            Login.SyreRex();
+            NewCustomer("Zhou Yi", "C200", "13800000003");
+            using (var form = FormDriver.Open(new CustomerRecharge2Form()))
+            {
+                var customer = FormDriver.Field<ButtonEdit>(form, "_Customer_ButtonEdit");
+                Func<string, List<string>> find = card =>
+                {
+                    customer.Text = card;
+                    return Dialogs.Answer(DialogResult.OK, () => customer.PerformClick(customer.Properties.Buttons[0]));
+                };
+                Func<List<string>> ok = () => Dialogs.Answer(DialogResult.OK, () => FormDriver.Field<SimpleButton>(form, "_OKSimpleButton").PerformClick());
+                Type(form, "_Value_SpinEdit", 100m);
+                Assert.Equal(new[] { "没有找到此会员！" }, find("C999"));
+                Assert.Equal(new[] { "请先输入会员卡号或手机号！" }, ok());
+                Assert.Empty(find("C200"));
+                Assert.Equal(new[] { "充值成功！当前余额：" + 100m.ToString("C2") }, ok());
+            }
+            using (var info = MemberBox("13800000003"))
+                Assert.Contains("余额：" + 100m.ToString("C2"), FormDriver.Field<LabelControl>(info, "_Info_LabelControl").Text);
+            using (var detail = FormDriver.Open(new CustomerRechargeDetailForm(ListEditMode.Report)))
+            {
+                FormDriver.Field<SimpleButton>(detail, "_SearchSimpleButton").PerformClick();
+                var view = FormDriver.Field<GridView>(detail, "gridView1");
+                Assert.Equal(1, view.DataRowCount);
+                Assert.Equal("C200", view.GetRowCellValue(0, "CardNumber"));
+                Assert.Equal(100m, view.GetRowCellValue(0, "Amount"));
+            }
+        }
+
+        // Setup through the services the intake and pay forms use: a member with a paid intake order of 40.00 at one point per 10.00 (积分比例, set as SysConfigForm does).
+        static void PaidOrder(string mobile)
+        {
+            using (var config = new Welnelio.SyreRex.UI.Info.SysConfigWS.SysConfigServiceClient())
+                config.UpdateConfigValue("Point", 10m);
+            NewCustomer("Qian Bo", "C" + mobile, mobile);
+            var ds = new Welnelio.SyreRex.DataEntity.ReceivingOrderDataSet();
+            var order = ds.ReceivingOrder.NewReceivingOrderRow();
+            order.ReceivingOrderID = Guid.NewGuid();
+            using (var ws = new Welnelio.SyreRex.UI.Info.CustomerWS.CustomerServiceClient())
+                order.CustomerID = ws.GetDataByMobile(mobile)[0].CustomerID;
+            order["ReceivedDate"] = DateTime.Now;
+            ds.ReceivingOrder.AddReceivingOrderRow(order);
+            string message;
+            using (var ws = new Welnelio.SyreRex.UI.Business.ReceivingOrderWS.ReceivingOrderServiceClient())
+                ws.Update(out message, ds);
+            Assert.Equal("", message);
+            var pay = new PaymentMode();
+            pay.NewPaymentRow(order.ReceivingOrderID, Welnelio.SyreRex.DataEntity.BillTypeCode.Sales, true);
+            var cash = pay.PaymentDT.NewPaymentRow();
+            cash.PaymentID = Guid.NewGuid();
+            cash.PayType = "现金";
+            cash.Amount = 40m;
+            pay.PaymentDT.AddPaymentRow(cash);
+            Assert.Equal("", pay.Update(0m));
+        }
+
+        // 积分兑换 on a member's earned points; 积分兑换记录, 积分明细 and 积分汇总 list it.
+        [Fact]
+        public void PointsEarnedOnAPaidOrderAreUsedAndListed()
+        {
+            Login.SyreRex();
+            PaidOrder("13800000006");
+            using (var doc = FormDriver.Open(new PointUsingDocForm(Guid.NewGuid(), DocEditMode.AddNew)))
+            {
+                Type(doc, "_Mobile_TextEdit", "13800000006");
+                Assert.Equal("4", FormDriver.Field<TextEdit>(doc, "_StorePoints_TextEdit").Text);
+                Type(doc, "_Points_SpinEdit", 3m);
+                Assert.Equal(new[] { "保存成功！剩余积分：1" }, Save(doc));
+            }
+            using (var list = FormDriver.Open(new PointUsingListForm()))
+            {
+                var view = FormDriver.Field<GridView>(list, "gridView1");
+                Assert.Equal(1, view.DataRowCount);
+                Assert.Equal(3m, view.GetRowCellValue(0, "Points"));
+            }
+            using (var detail = FormDriver.Open(new PointsDetailListForm(ListEditMode.Report)))
+            {
+                FormDriver.Field<SimpleButton>(detail, "_SearchSimpleButton").PerformClick();
+                var view = FormDriver.Field<GridView>(detail, "gridView1");
+                Assert.Equal(new[] { 4m, -3m }, Enumerable.Range(0, view.DataRowCount).Select(i => view.GetRowCellValue(i, "Points")).Cast<decimal>().OrderBy(p => -p));
+            }
+            using (var summary = FormDriver.Open(new PointsSummaryForm(ListEditMode.Report)))
+            {
+                FormDriver.Field<SimpleButton>(summary, "_SearchSimpleButton").PerformClick();
+                var view = FormDriver.Field<GridView>(summary, "gridView1");
+                Assert.Equal(1m, view.GetRowCellValue(0, "StorePoints"));
+            }
+        }
+
+        // The member picker's search button (CustomerRechargeButtonEdit) opens the member list in single-select mode; a double click picks the member.
+        [Fact]
+        public void MemberPickerPicksFromTheSingleSelectList()
+        {
+            Login.SyreRex();
+            string number = NewCustomer("Feng Yu", "C600", "13800000008");
+            using (var host = new Form())
+            using (var timer = new Timer { Interval = 100 })
+            {
+                var picker = new Welnelio.SyreRex.UI.ControlEx.CustomerRechargeButtonEdit();
+                host.Controls.Add(picker);
+                picker.CreateButton();
+                FormDriver.Open(host);
+                timer.Tick += (s, e) =>
+                {
+                    var list = Application.OpenForms.OfType<CustomerListForm>().FirstOrDefault(f => f.Visible);
+                    if (list == null) return;
+                    timer.Stop();
+                    FormDriver.Field<TextEdit>(list, "_CardNumber_TextEdit").Text = "C600";
+                    FormDriver.Field<SimpleButton>(list, "_SearchSimpleButton").PerformClick();
+                    typeof(Control).GetMethod("OnDoubleClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                        .Invoke(FormDriver.Field<Control>(list, "_Customer_GridControl"), new object[] { EventArgs.Empty });
+                };
+                timer.Start();
+                picker.PerformClick(picker.Properties.Buttons[0]);
+                Assert.IsType<Guid>(picker.EditValue);
+                Assert.Equal(number, picker.Text);
+            }
+        }
+
+        // 兑换单: a gift bought with points; the member's points drop.
+        [Fact]
+        public void GiftExchangeSpendsPoints()
+        {
+            Login.SyreRex();
+            PaidOrder("13800000009");
+            using (var doc = FormDriver.Open(new GoodsExchangeDocForm()))
+            {
+                var customer = FormDriver.Field<ButtonEdit>(doc, "_Customer_ButtonEdit");
+                customer.Text = "13800000009";
+                customer.PerformClick(customer.Properties.Buttons[0]);
+                Assert.Equal("4", FormDriver.Field<TextEdit>(doc, "_StorePoints_TextEdit").Text);
+                var gifts = FormDriver.Field<GridView>(doc, "gridView1");
+                gifts.AddNewRow();
+                gifts.SetFocusedRowCellValue("GoodsName", "Towel");
+                gifts.SetFocusedRowCellValue("Qty", 1m);
+                gifts.SetFocusedRowCellValue("Points", 3m);
+                gifts.UpdateCurrentRow();
+                Assert.Equal(new[] { "兑换成功！剩余积分：1" }, Save(doc));
+            }
+        }
+
+        // 会员级别: a level without a name is refused; a saved level is given to a member, whose info shows it.
+        [Fact]
+        public void LevelIsSetUpAndGivenToAMember()
+        {
+            Login.SyreRex();
+            using (var form = FormDriver.Open(new CustomerLevelForm()))
+            {
+                var view = FormDriver.Field<GridView>(form, "gridView1");
+                view.AddNewRow();
+                view.SetFocusedRowCellValue("Discount", 0.9m);
+                view.UpdateCurrentRow();
+                Assert.Equal(new[] { "验证不能通过：要求输入等级名称。" }, Save(form));
+                view.SetRowCellValue(0, "CustomerLevelName", "Gold");
+                view.UpdateCurrentRow();
+                Assert.Equal(new[] { "成功保存！" }, Save(form));
+            }
+            using (var doc = FormDriver.Open(new CustomerDocForm(Guid.NewGuid(), DocEditMode.AddNew)))
+            {
+                Type(doc, "_CustomerName_TextEdit", "Chen Jin");
+                Type(doc, "_CardNumber_TextEdit", "C700");
+                var level = FormDriver.Field<LookUpEdit>(doc, "_CustomerLevelLookUpEdit");
+                Type(doc, "_CustomerLevelLookUpEdit", ((System.Data.DataTable)level.Properties.DataSource).Rows[0]["CustomerLevelID"]);
+                Assert.Equal("Gold", level.Text);
+                Assert.Empty(Save(doc));
+            }
+            using (var info = MemberBox("C700"))
+                Assert.Contains("会员等级：Gold", FormDriver.Field<LabelControl>(info, "_Info_LabelControl").Text);
+        }
+
+        // 新增地址 (the appointment form's caller): an empty address is refused; a saved one is chosen in the member's address box.
+        [Fact]
+        public void MemberAddressIsAddedAndChosen()
+        {
+            Login.SyreRex();
+            NewCustomer("He Ping", "C800", "13800000010");
+            var id = (Guid)CustomerMode.Search(new[] { new object[] { "Number", "C800" } }).Rows[0]["CustomerID"];
+            using (var form = FormDriver.Open(new NewCustomerAddressForm()))
+            using (var address = new Welnelio.SyreRex.UI.ControlEx.CustomerAddressLookUpEdit())
+            {
+                form._CustomerID = id;
+                Func<List<string>> ok = () => Dialogs.Answer(DialogResult.OK, () => FormDriver.Field<SimpleButton>(form, "_OKSimpleButton").PerformClick());
+                Assert.Equal(new[] { "验证不能通过：要求输入地址。" }, ok());
+                FormDriver.Field<MemoEdit>(form, "_Address_MemoEdit").Text = "1 Garden Road";
+                Assert.Empty(ok());
+                form.Controls.Add(address);
+                address.DataBind(id);
+                address.EditValue = form._CustomerAddressID;
+                Assert.Equal("1 Garden Road", address.Text);
             }
         }
     }

@@ -14,29 +14,21 @@ namespace Welnelio.Tests.SyreRex
     [Trait("Product", "SyreRex")]
     public class IntakeWorkflowTests
     {
-        // Setup (the intake form itself cannot open, see the report): an order with two garments saved through the form's own mode.
+        // Setup for the workflow tests: an order saved through the intake form's own mode (its mobile finds the customer,
+        // its new garment rows get their keys), with the given bar codes.
         internal static string Order(string mobile, params string[] barCodes)
         {
+            CustomerTests.NewCustomer("Wu Lei", "W" + mobile, mobile);
             var mode = new ReceivingOrderMode();
             mode.NewReceivingOrderDataSet(null, null);
-            var header = mode.HeaderRow;
-            CustomerTests.NewCustomer("Wu Lei", "W" + mobile, mobile);
-            using (var ws = new Welnelio.SyreRex.UI.Info.CustomerWS.CustomerServiceClient())
-                header.CustomerID = ws.GetDataByMobile(mobile)[0].CustomerID;
-            header.CustomerName = "Wu Lei";
-            header.Mobile = mobile;
+            mode.HeaderRow.Mobile = mobile;
             foreach (string code in barCodes)
             {
                 var item = mode.ReceivingOrderDS.ReceivingItem.NewReceivingItemRow();
-                item.ReceivingItemID = Guid.NewGuid();
-                item.ReceivingOrderID = header.ReceivingOrderID;
-                item["ReceivingOrderNumber"] = header.ReceivingOrderNumber;
-                item["CustomerID"] = header.CustomerID;
-                item["BarCode"] = code;
-                item["GoodsName"] = "Coat";
-                item["ServiceTypeChildName"] = "Dry clean";
-                item["UnitPrice"] = 20m;
-                item["Qty"] = 1;
+                item.BarCode = code;
+                item.GoodsName = "Coat";
+                item.ServiceTypeChildName = "Dry clean";
+                item.UnitPrice = 20m;
                 mode.ReceivingOrderDS.ReceivingItem.AddReceivingItemRow(item);
             }
             Assert.Equal("", mode.Update());
@@ -77,25 +69,39 @@ namespace Welnelio.Tests.SyreRex
                 Assert.Equal(1, view.DataRowCount);
                 Assert.Equal(number, view.GetRowCellValue(0, "ReceivingOrderNumber"));
                 Assert.Equal("Wu Lei", view.GetRowCellValue(0, "CustomerName"));
+                FormDriver.Click(list, "_Edit_BarButtonItem");
+            }
+            using (var doc = Application.OpenForms.OfType<TSReceivingOrderDocForm>().Single())
+            {
+                Application.DoEvents();
+                Assert.Equal(number, FormDriver.Field<TextEdit>(doc, "textEdit1").Text);
+                Assert.Equal(2, FormDriver.Field<GridView>(doc, "_ReceivingItem_GridView").RowCount);
+                Assert.Equal("40", FormDriver.Field<TextEdit>(doc, "textEdit22").Text);
+                Assert.Empty(Dialogs.Answer(DialogResult.OK, () => Print(doc, "打印小票")));
+                Assert.Contains("单号：" + number, Previews.TakeTexts());
             }
         }
 
+        // The four workflow steps, each opened as its ribbon item opens it: the scanned garments take that step's status.
         [Fact]
-        public void BranchSentOutMovesTheGarmentsOn()
+        public void EachWorkflowStepMovesTheGarmentsOn()
         {
             Login.SyreRex();
             Order("13900000001", "B001", "B002");
-            // as the ribbon's 分店送洗 opens it
-            string status = StatusTypeForm.GetPreviousMaxVisibleStatusType("BranchSentOut");
-            using (var doc = FormDriver.Open(new BusinessDocForm(status, "BranchSentOut") { Text = "分店送洗" }))
+            string[] steps = { "BranchSentOut", "分店送洗", "FactoryReceived", "工厂接收", "FactorySentOut", "工厂送出", "BranchReceived", "分店接收" };
+            for (int i = 0; i < steps.Length; i += 2)
             {
-                Scan(doc, "B001");
-                Scan(doc, "B002");
-                Assert.Empty(Save(doc));
-                Assert.StartsWith("分店送洗-", doc.Text);
+                string status = StatusTypeForm.GetPreviousMaxVisibleStatusType(steps[i]);
+                using (var doc = FormDriver.Open(new BusinessDocForm(status, steps[i]) { Text = steps[i + 1] }))
+                {
+                    Scan(doc, "B001");
+                    Scan(doc, "B002");
+                    Assert.Empty(Save(doc));
+                    Assert.StartsWith(steps[i + 1] + "-", doc.Text);
+                }
+                Assert.Equal(steps[i], Status("B001"));
+                Assert.Equal(steps[i], Status("B002"));
             }
-            Assert.Equal("BranchSentOut", Status("B001"));
-            Assert.Equal("BranchSentOut", Status("B002"));
         }
 
         // Refusals of the workflow step: an unknown barcode, one scanned twice, one already at this step, and an empty save.
@@ -136,6 +142,161 @@ namespace Welnelio.Tests.SyreRex
                 Assert.Equal(new[] { "条码 B001 已取走或不是同一顾客的衣物。" }, Dialogs.Answer(DialogResult.OK, () => Scan(doc, "B001")));
                 Assert.Equal(new[] { "验证不通过：请扫描衣物条码。" }, Save(doc));
             }
+        }
+
+        // Runs the action; the modal window of type T that it opens is handed to drive, which closes it.
+        static void Modal<T>(Action<T> drive, Action action) where T : Form
+        {
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                var form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                if (form == null) return;
+                timer.Stop();
+                drive(form);
+            };
+            timer.Start();
+            try { action(); }
+            finally { timer.Stop(); timer.Dispose(); }
+        }
+
+        // The intake form as the ribbon's 收衣 item opens it.
+        static TSReceivingOrderDocForm IntakeForm()
+        {
+            return FormDriver.Open(new TSReceivingOrderDocForm(Guid.NewGuid(), DocEditMode.AddNew, null, null));
+        }
+
+        // A customer and the service 干洗 at 20 (master data, through their services).
+        static void Customer(string mobile)
+        {
+            CustomerTests.NewCustomer("Wu Lei", "W" + mobile, mobile);
+            using (var ws = new Welnelio.SyreRex.UI.Info.ServiceTypeWS.ServiceTypeServiceClient())
+            {
+                var table = new Welnelio.SyreRex.DataEntity.ServiceTypeDataSet.ServiceTypeDataTable();
+                var row = table.NewServiceTypeRow();
+                row.ServiceTypeID = Guid.NewGuid();
+                row["ServiceTypeName"] = "干洗";
+                row.UnitPrice = 20m;
+                row["IsAdditional"] = false;
+                table.AddServiceTypeRow(row);
+                string message;
+                ws.Update(out message, table);
+            }
+        }
+
+        // A garment row typed in the intake form, its service picked in the service dialog.
+        static void Garment(Form doc, string goods)
+        {
+            var view = FormDriver.Field<GridView>(doc, "_ReceivingItem_GridView");
+            view.AddNewRow();
+            view.SetRowCellValue(view.FocusedRowHandle, "GoodsName", goods);
+            Modal<ServiceTypeSelectedForm>(f =>
+            {
+                var services = FormDriver.Field<GridView>(f, "gv_ServicePrice");
+                for (int i = 0; i < services.RowCount; i++) services.SetRowCellValue(i, "Selected", "干洗".Equals(services.GetRowCellValue(i, "ServiceTypeName")));
+                FormDriver.Field<SimpleButton>(f, "_OKSimpleButton").PerformClick();
+            }, () => FormDriver.Field<DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit>(doc, "_ServiceTypeNameButtonEdit").RaiseButtonClick(null, null));
+        }
+
+        // Takes an order of two garments in through the intake form; saving opens the pay form, paid in cash. Returns the pay form's amount.
+        static string TakeIn(Form doc, string mobile)
+        {
+            CustomerTests.Type(doc, "_MobileTextEdit", mobile);
+            CustomerTests.Type(doc, "_DueDateEdit", DateTime.Today.AddDays(3));
+            Garment(doc, "Coat");
+            Garment(doc, "Shirt");
+            string amount = null;
+            Modal<PaymentGridForm>(f =>
+            {
+                amount = FormDriver.Field<LabelControl>(f, "_AmountTxtEdit").Text;
+                FormDriver.Field<SimpleButton>(f, "_PayBtn_Cash").PerformClick();
+            }, () => Assert.Equal(new[] { "结算成功！" }, Save(doc)));
+            return amount;
+        }
+
+        static void Print(Form doc, string caption)
+        {
+            FormDriver.Field<DevExpress.XtraBars.Ribbon.RibbonPageGroup>(doc, "_BasicRibbonPageGroup").ItemLinks
+                .Cast<DevExpress.XtraBars.BarItemLink>().First(l => l.Item.Caption == caption).Item.PerformClick();
+        }
+
+        // Two garments taken in through the intake form, paid in the pay form that saving opens, the receipt printed on paying.
+        [Fact]
+        public void OrderIsTakenInPaidAndItsReceiptPrinted()
+        {
+            Login.SyreRex();
+            Customer("13900000001");
+            using (var doc = IntakeForm())
+            {
+                Assert.Equal(40m.ToString("C2"), TakeIn(doc, "13900000001"));
+                Assert.Equal("Wu Lei", FormDriver.Field<TextEdit>(doc, "_CustomerNameTextEdit").Text);
+                Assert.Equal("40", FormDriver.Field<TextEdit>(doc, "textEdit23").Text);
+                Assert.Equal("0", FormDriver.Field<TextEdit>(doc, "textEdit24").Text);
+                string number = doc.Text.Substring("收衣单-".Length);
+                var receipt = Previews.TakeTexts();
+                Assert.Contains("单号：" + number, receipt);
+                Assert.Contains("顾客：Wu Lei", receipt);
+                Assert.Contains("Shirt", receipt);
+                Assert.Contains("已付：" + 40m.ToString("C2"), receipt);
+            }
+        }
+
+        // The print buttons of a saved intake order: one bar code label per garment, and the receipt again.
+        [Fact]
+        public void IntakeOrderPrintsItsBarCodesAndReceipt()
+        {
+            Login.SyreRex();
+            Customer("13900000001");
+            using (var doc = IntakeForm())
+            {
+                TakeIn(doc, "13900000001");
+                Previews.TakeTexts();
+                Print(doc, "打印条码");
+                var labels = Previews.TakeTexts();
+                Assert.Contains("00000001", labels);
+                Assert.Contains("00000002", labels);
+                Assert.Contains("干洗", labels);
+                Assert.Contains(DateTime.Today.AddDays(3).ToString("yyyy-MM-dd"), labels);
+                Print(doc, "打印小票");
+                Assert.Contains("Coat", Previews.TakeTexts());
+            }
+        }
+
+        // Refusals of the intake form: no mobile, a mobile of no customer, an empty garment row, no garments.
+        [Fact]
+        public void IntakeFormRefusesNoCustomerAndAnEmptyGarmentRow()
+        {
+            Login.SyreRex();
+            Customer("13900000001");
+            using (var doc = IntakeForm())
+            {
+                Assert.Equal(new[] { "验证不通过：要求提供电话号码" }, Save(doc));
+                CustomerTests.Type(doc, "_MobileTextEdit", "13900000009");
+                Assert.Equal(new[] { "验证不通过：要求提供会员" }, Save(doc));
+                CustomerTests.Type(doc, "_MobileTextEdit", "13900000001");
+                Assert.Equal(new[] { "验证不通过：请输入衣物信息。" }, Save(doc));
+                FormDriver.Field<GridView>(doc, "_ReceivingItem_GridView").AddNewRow();
+                Assert.Equal(new[] { "验证不通过：要求选择衣物。" }, Save(doc));
+            }
+        }
+
+        // The day's takings since the last settlement: the cash paid on an intake order, settled once.
+        [Fact]
+        public void DayIsSettledWithTheDaysTakings()
+        {
+            Login.SyreRex();
+            Customer("13900000001");
+            using (var doc = IntakeForm())
+                TakeIn(doc, "13900000001");
+            Previews.TakeTexts();
+            using (var day = FormDriver.Open(new DailySettlementForm()))
+            {
+                Assert.Equal("40", day.Controls["_CashTextEdit"].Text);
+                Assert.Equal("40", day.Controls["_TotalTextEdit"].Text);
+                Assert.Equal(new[] { "日结成功！" }, Dialogs.Answer(DialogResult.OK, () => FormDriver.Field<SimpleButton>(day, "_OKSimpleButton").PerformClick()));
+            }
+            using (var day = FormDriver.Open(new DailySettlementForm()))
+                Assert.Equal("0", day.Controls["_CashTextEdit"].Text);
         }
     }
 }

@@ -15,17 +15,6 @@ namespace Welnelio.Tests.SyreRex
     public class MainWindowTests
     {
         // The program's start: login, the main window with its ribbon and the trial notice; every ribbon item opens its form.
-        // Mono finalizes an undisposed window's double buffer twice when the test domain unloads (and crashes):
-        // the closed dialogs and other windows still alive are disposed while X is up.
-        static void DisposeAllWindows()
-        {
-            var windows = (System.Collections.Hashtable)typeof(Form).Assembly.GetType("System.Windows.Forms.Hwnd")
-                .GetField("windows", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic).GetValue(null);
-            var roots = windows.Keys.Cast<IntPtr>().ToList().Select(Control.FromHandle).Where(c => c != null)
-                .Select(c => { while (c.Parent != null) c = c.Parent; return c; }).Distinct().ToList();
-            foreach (var c in roots) c.Dispose();
-        }
-
         [Fact]
         public void EveryRibbonItemOpensItsForm()
         {
@@ -55,7 +44,6 @@ namespace Welnelio.Tests.SyreRex
                 Assert.True(main.MdiChildren.Length > 60);
                 foreach (var child in main.MdiChildren) child.Dispose();
             }
-            DisposeAllWindows();
         }
     }
 }

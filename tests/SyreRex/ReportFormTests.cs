@@ -1,8 +1,10 @@
 using System;
 using System.Linq;
+using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using Welnelio.SyreRex.DataEntity;
+using Welnelio.SyreRex.UI.Business;
 using Welnelio.SyreRex.UI.Main;
 using Welnelio.SyreRex.UI.Report;
 using Welnelio.Tests.Support;
@@ -16,6 +18,48 @@ namespace Welnelio.Tests.SyreRex
         static void Search(ListForm form)
         {
             FormDriver.Field<SimpleButton>(form, "_SearchSimpleButton").PerformClick();
+        }
+
+        static GridView View(Form form)
+        {
+            return FormDriver.Field<GridView>(form, "gridView1");
+        }
+
+        static object[] Column(Form form, string column)
+        {
+            var view = View(form);
+            return Enumerable.Range(0, view.DataRowCount).Select(i => view.GetRowCellValue(i, column)).ToArray();
+        }
+
+        // Setup: an order (see IntakeWorkflowTests.Order) whose total is its garments' prices, as the intake form sums them.
+        static string Order(string mobile, params string[] barCodes)
+        {
+            string number = IntakeWorkflowTests.Order(mobile, barCodes);
+            using (var ws = new Welnelio.SyreRex.UI.Business.ReceivingOrderWS.ReceivingOrderServiceClient())
+            {
+                var ds = ws.GetReceivingOrderSet(ws.GetReceivingOrderByNumber(number)[0].ReceivingOrderID);
+                ds.ReceivingOrder[0].SubTotal = 20m * barCodes.Length;
+                string message;
+                ws.Update(out message, ds);
+                Assert.Equal("", message);
+            }
+            return number;
+        }
+
+        // Setup: a cash payment of the order taken by the logged-in user, saved as the pay form's mode saves it.
+        static void Pay(string orderNumber, decimal cash)
+        {
+            Guid id;
+            using (var ws = new Welnelio.SyreRex.UI.Business.ReceivingOrderWS.ReceivingOrderServiceClient())
+                id = (Guid)ws.Search(new[] { new object[] { "ReceivingOrderNumber", orderNumber } }).Rows[0]["ReceivingOrderID"];
+            var mode = new PaymentMode();
+            mode.NewPaymentRow(id, BillTypeCode.Receiving, true);
+            var row = mode.PaymentDT.NewPaymentRow();
+            row.PaymentID = Guid.NewGuid();
+            row.PayType = "现金";
+            row.Amount = row.Amount_Cash = cash;
+            mode.PaymentDT.AddPaymentRow(row);
+            Assert.Equal("", mode.Update(0));
         }
 
         // The order summary searches by date range and branch; its print is the 007 report in a preview.
@@ -40,6 +84,223 @@ namespace Welnelio.Tests.SyreRex
                 FormDriver.Field<DateEdit>(form, "_DateTo_DateEdit").EditValue = DateTime.Today.AddDays(-1);
                 Search(form);
                 Assert.Equal(0, view.DataRowCount);
+            }
+        }
+
+        // The garment detail lists each garment of the range's orders; its print is the grid's preview.
+        [Fact]
+        public void GarmentDetailShowsTheGarmentsOfTheRangeAndPrintsThem()
+        {
+            Login.SyreRex();
+            Order("13900000001", "B001", "B002");
+            using (var form = FormDriver.Open(new ReceivingItemDetailForm(ListEditMode.Report)))
+            {
+                FormDriver.Field<LookUpEdit>(form, "_BranchLookUpEdit").EditValue = Context.BranchID;
+                Search(form);
+                Assert.Equal(new object[] { "B001", "B002" }, Column(form, "BarCode").OrderBy(b => b).ToArray());
+                FormDriver.Click(form, "_Print_BarButtonItem");
+                Assert.Contains("B002", Previews.TakeTexts());
+                FormDriver.Field<DateEdit>(form, "_DateTo_DateEdit").EditValue = DateTime.Today.AddDays(-1);
+                Search(form);
+                Assert.Equal(0, View(form).DataRowCount);
+            }
+        }
+
+        // The personal performance sums each user's orders of the year by month; its print is the 007 report.
+        [Fact]
+        public void PersonalPerformanceSumsTheUsersOrdersByMonthAndPrintsThem()
+        {
+            Login.SyreRex();
+            Order("13900000001", "B001", "B002");
+            using (var form = FormDriver.Open(new PersonalPerformanceForm(ListEditMode.Report)))
+            {
+                Search(form);
+                Assert.Equal(new object[] { Context.UserName }, Column(form, "UserName"));
+                Assert.Equal(40m, View(form).GetRowCellValue(0, "Month" + DateTime.Today.Month));
+                FormDriver.Click(form, "_Print_BarButtonItem");
+                Assert.Contains(Context.UserName, Previews.TakeTexts());
+                FormDriver.Field<SpinEdit>(form, "_YearSpinEdit").EditValue = DateTime.Today.Year - 1;
+                Search(form);
+                Assert.Equal(0, View(form).DataRowCount);
+            }
+        }
+
+        // Setup: two employees, and an order whose two garments' services ("Dry clean", 20 each) each of them did; returns the employees.
+        static EmployeeDataSet.EmployeeDataTable Services()
+        {
+            var staff = new EmployeeDataSet.EmployeeDataTable();
+            foreach (var name in new[] { "Zhao", "Qian" })
+            {
+                var e = staff.NewEmployeeRow();
+                e.EmployeeID = Guid.NewGuid();
+                e.EmployeeName = name;
+                e["EmployeeNumber"] = name;
+                e.BranchID = Context.BranchID;
+                staff.AddEmployeeRow(e);
+            }
+            using (var ws = new Welnelio.SyreRex.UI.Info.EmployeeWS.EmployeeServiceClient()) ws.Update(staff);
+            Order("13900000001", "B001", "B002");
+            // each garment's service done by one of them, as the intake form records it
+            var services = new ReceivingOrderDataSet.ReceivingServiceDataTable();
+            using (var ws = new Welnelio.SyreRex.UI.Business.ReceivingOrderWS.ReceivingOrderServiceClient())
+            {
+                for (int i = 0; i < 2; i++)
+                {
+                    var s = services.NewReceivingServiceRow();
+                    s.ReceivingServiceID = Guid.NewGuid();
+                    s.ReceivingItemID = ws.GetReceivingItemByBarCode("B00" + (i + 1))[0].ReceivingItemID;
+                    s.EmployeeID = staff[i].EmployeeID;
+                    s.ServiceTypeName = "Dry clean";
+                    s.UnitPrice = 20m;
+                    s.DividingDate = DateTime.Now;
+                    services.AddReceivingServiceRow(s);
+                }
+                ws.UpdateServiceTable(services);
+            }
+            return staff;
+        }
+
+        // The service type summary counts the range's services of each type and sums their prices.
+        [Fact]
+        public void ServiceTypeSummaryCountsAndSumsEachType()
+        {
+            Login.SyreRex();
+            Services();
+            using (var form = FormDriver.Open(new ServiceTypeSummaryForm(ListEditMode.ReadOnly)))
+            {
+                Assert.Equal(new object[] { "Dry clean" }, Column(form, "ServiceTypeName"));
+                Assert.Equal(2m, View(form).GetRowCellValue(0, "Qty"));
+                Assert.Equal(40m, View(form).GetRowCellValue(0, "Amount"));
+            }
+        }
+
+        // The employee performance lists the services that the chosen employee did in the range.
+        [Fact]
+        public void EmployeePerformanceListsTheChosenEmployeesServices()
+        {
+            Login.SyreRex();
+            var staff = Services();
+            using (var form = FormDriver.Open(new EmployeePerformanceDetailForm(ListEditMode.ReadOnly)))
+            {
+                FormDriver.Field<LookUpEdit>(form, "_EmployeeLookUpEdit").EditValue = staff[0].EmployeeID;
+                Search(form);
+                Assert.Equal(new object[] { "B001" }, Column(form, "BarCode"));
+            }
+        }
+
+        // The returned customer rate lists the members with more than one order at the branch; its print is the 007 report.
+        [Fact]
+        public void ReturnedCustomerRateListsMembersWhoCameBackAndPrintsThem()
+        {
+            Login.SyreRex();
+            string first = Order("13900000001", "B001");
+            Order("13900000002", "B002");
+            string again = Order("13900000003", "B003");
+            // the third order is the first member's second visit
+            using (var ws = new Welnelio.SyreRex.UI.Business.ReceivingOrderWS.ReceivingOrderServiceClient())
+            {
+                var ds = ws.GetReceivingOrderSet(ws.GetReceivingOrderByNumber(again)[0].ReceivingOrderID);
+                ds.ReceivingOrder[0].CustomerID = ws.GetReceivingOrderByNumber(first)[0].CustomerID;
+                string message;
+                ws.Update(out message, ds);
+            }
+            using (var form = FormDriver.Open(new ReturnedCustomerRateForm(ListEditMode.Report)))
+            {
+                Assert.Equal(new object[] { "W13900000001" }, Column(form, "CardNumber"));
+                Assert.Equal(2, View(form).GetRowCellValue(0, "OrderCount"));
+                FormDriver.Click(form, "_Print_BarButtonItem");
+                Assert.Contains(Previews.TakeTexts(), t => t != null && t.Contains("W13900000001"));
+            }
+        }
+
+        // The recharge and pay report gives each member's recharges, card payments and balance; its print is the 007 report.
+        [Fact]
+        public void RechargeAndPayShowsTheMembersRechargeAndBalanceAndPrintsThem()
+        {
+            Login.SyreRex();
+            CustomerTests.NewCustomer("Zhou Yi", "C200", "13800000003");
+            // 会员充值, as the ribbon opens it
+            using (var recharge = FormDriver.Open(new Welnelio.SyreRex.UI.Info.CustomerRecharge2Form()))
+            {
+                var customer = FormDriver.Field<ButtonEdit>(recharge, "_Customer_ButtonEdit");
+                customer.Text = "C200";
+                Assert.Empty(Dialogs.Answer(DialogResult.OK, () => customer.PerformClick(customer.Properties.Buttons[0])));
+                CustomerTests.Type(recharge, "_Value_SpinEdit", 100m);
+                Assert.Single(Dialogs.Answer(DialogResult.OK, () => FormDriver.Field<SimpleButton>(recharge, "_OKSimpleButton").PerformClick()));
+            }
+            using (var form = FormDriver.Open(new RechargeAndPayForm(ListEditMode.Report)))
+            {
+                Assert.Equal(new object[] { "C200" }, Column(form, "CardNumber"));
+                Assert.Equal(100m, View(form).GetRowCellValue(0, "RechargeAmount"));
+                Assert.Equal(100m, View(form).GetRowCellValue(0, "BalanceAmount"));
+                FormDriver.Click(form, "_Print_BarButtonItem");
+                Assert.Contains(Previews.TakeTexts(), t => t != null && t.Contains("C200"));
+            }
+        }
+
+        // The day settlement takes the branch's payments since the last one; the report lists it and prints the chosen one.
+        [Fact]
+        public void DaySettlementIsListedWithItsCashAndPrinted()
+        {
+            Login.SyreRex();
+            Pay(Order("13900000001", "B001"), 20m);
+            using (var settle = FormDriver.Open(new DailySettlementForm()))
+                Assert.Equal(new[] { "日结成功！" }, Dialogs.Answer(DialogResult.OK, () => FormDriver.Field<SimpleButton>(settle, "_OKSimpleButton").PerformClick()));
+            using (var form = FormDriver.Open(new DailySettlementReportForm(ListEditMode.ReadOnly)))
+            {
+                Assert.Equal(new object[] { 20m }, Column(form, "Cash"));
+                string number = (string)Column(form, "DailySettlementNumber")[0];
+                FormDriver.Click(form, "_Print_BarButtonItem");
+                Assert.Contains(Previews.TakeTexts(), t => t != null && t.Contains(number));
+            }
+        }
+
+        // The branch income sums the branch's payments of the range per pay type; a search without a branch is refused.
+        [Fact]
+        public void BranchIncomeSumsThePaymentsAndNeedsABranch()
+        {
+            Login.SyreRex();
+            Pay(Order("13900000001", "B001"), 20m);
+            Pay(Order("13900000002", "B002"), 15m);
+            using (var form = FormDriver.Open(new BranchInComeForm(ListEditMode.ReadOnly)))
+            {
+                Assert.Equal(new object[] { 35m }, Column(form, "Amount_Cash"));
+                FormDriver.Field<LookUpEdit>(form, "_BranchLookUpEdit").EditValue = null;
+                Assert.Equal(new[] { "请选择门店！" }, Dialogs.Answer(DialogResult.OK, () => Search(form)));
+            }
+        }
+
+        // The sales summary by month sums the payments of each month of the range.
+        [Fact]
+        public void SalesSummaryByMonthSumsThePaymentsOfTheMonth()
+        {
+            Login.SyreRex();
+            Pay(Order("13900000001", "B001"), 20m);
+            Pay(Order("13900000002", "B002"), 15m);
+            using (var form = FormDriver.Open(new SalesSummaryByMonthForm(ListEditMode.Report)))
+            {
+                Assert.Equal(new object[] { DateTime.Today.ToString("yyyy-MM") }, Column(form, "OrderMonth"));
+                Assert.Equal(35m, View(form).GetRowCellValue(0, "Amount_Cash"));
+                FormDriver.Click(form, "_Print_BarButtonItem");
+                Assert.Contains(DateTime.Today.ToString("yyyy-MM"), Previews.TakeTexts());
+            }
+        }
+
+        // The branch sales summary gives each branch its orders and payments of the range; its print is the 007 report.
+        [Fact]
+        public void BranchSalesSummaryShowsEachBranchsOrdersAndPaymentsAndPrintsThem()
+        {
+            Login.SyreRex();
+            Pay(Order("13900000001", "B001", "B002"), 30m);
+            using (var form = FormDriver.Open(new MendianFCListForm()))
+            {
+                FormDriver.Field<LookUpEdit>(form, "_BranchLookUpEdit").EditValue = Context.BranchID;
+                Search(form);
+                Assert.Equal(new object[] { Context.BranchName }, Column(form, "BranchName"));
+                Assert.Equal(40m, View(form).GetRowCellValue(0, "SubTotal"));
+                Assert.Equal(30m, View(form).GetRowCellValue(0, "Amount"));
+                FormDriver.Click(form, "_Print_BarButtonItem");
+                Assert.Contains(Previews.TakeTexts(), t => t != null && t.Contains(Context.BranchName));
             }
         }
     }

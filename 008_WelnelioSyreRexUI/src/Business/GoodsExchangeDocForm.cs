@@ -41,6 +41,7 @@ namespace Welnelio.SyreRex.UI.Business
             row["Points"] = 0m;
             _GoodsExchangeOrderDS.GoodsExchangeOrder.Rows.Add(row);
             _GoodsExchangeOrderDS.GoodsExchangeOrderDetail.ColumnChanged += delegate { SumPoints(); };
+            _GoodsExchangeOrderDS.GoodsExchangeOrderDetail.RowChanged += delegate { SumPoints(); };
             _GoodsExchangeOrderBindingSource.DataSource = _GoodsExchangeOrderDS.GoodsExchangeOrder;
             _DetailBindingSource.DataSource = _GoodsExchangeOrderDS;
         }

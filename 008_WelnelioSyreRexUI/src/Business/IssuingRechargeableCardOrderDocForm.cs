@@ -23,7 +23,7 @@ namespace Welnelio.SyreRex.UI.Business
             Text = "发卡";
             Panel panel = new Panel() { Dock = DockStyle.Fill };
             Controls.Add(panel);
-            panel.BringToFront();
+            panel.SendToBack();
             ReceivingOrderListForm.AddCriteria(panel, "面值", _AmountTextEdit, "张数", _QtyTextEdit, "备注", _RemarkTextEdit);
         }
 

@@ -74,6 +74,7 @@ namespace Welnelio.SyreRex.UI.Business
                 }
             }
             _ReceivingOrderDS.ReceivingOrder.AddReceivingOrderRow(row);
+            RegisterEventHandler();
         }
 
         public void GetReceivingOrderDataSet(Guid receivingOrderID)
@@ -82,6 +83,7 @@ namespace Welnelio.SyreRex.UI.Business
             {
                 _ReceivingOrderDS = client.GetReceivingOrderSet(receivingOrderID);
             }
+            RegisterEventHandler();
         }
 
         /// <summary>
@@ -104,9 +106,103 @@ namespace Welnelio.SyreRex.UI.Business
                 if (string.IsNullOrEmpty(message))
                 {
                     _ReceivingOrderDS = ds;
+                    RegisterEventHandler();
                 }
             }
             return message ?? "";
+        }
+
+        private bool _Busy;
+
+        // A typed mobile brings its customer (none found: no customer, which the form refuses); a new garment gets its key
+        // and the order's; its prices sum into the header.
+        private void RegisterEventHandler()
+        {
+            _ReceivingOrderDS.ReceivingOrder.ColumnChanged += ReceivingOrder_ColumnChanged;
+            _ReceivingOrderDS.ReceivingItem.TableNewRow += ReceivingItem_TableNewRow;
+            _ReceivingOrderDS.ReceivingItem.ColumnChanged += delegate(object s, DataColumnChangeEventArgs e) { CalcSubTotal(); };
+            _ReceivingOrderDS.ReceivingItem.RowChanged += delegate(object s, DataRowChangeEventArgs e) { CalcSubTotal(); };
+            _ReceivingOrderDS.ReceivingItem.RowDeleted += delegate(object s, DataRowChangeEventArgs e) { CalcSubTotal(); };
+        }
+
+        private void ReceivingOrder_ColumnChanged(object sender, DataColumnChangeEventArgs e)
+        {
+            if (_Busy || e.Column != _ReceivingOrderDS.ReceivingOrder.MobileColumn) return;
+            _Busy = true;
+            try
+            {
+                ReceivingOrderDataSet.ReceivingOrderRow row = (ReceivingOrderDataSet.ReceivingOrderRow)e.Row;
+                string mobile = e.Row["Mobile"] + "";
+                CustomerDataSet.CustomerDataTable customerDT = new CustomerDataSet.CustomerDataTable();
+                if (mobile != "")
+                {
+                    using (Info.CustomerWS.CustomerServiceClient client = new Info.CustomerWS.CustomerServiceClient())
+                    {
+                        customerDT = client.GetDataByMobile(mobile);
+                    }
+                }
+                if (customerDT.Count == 0)
+                {
+                    row.SetCustomerIDNull();
+                    row.SetCustomerNumberNull();
+                    row.SetCustomerNameNull();
+                    row.SetCardNumberNull();
+                    row.EndEdit();
+                    return;
+                }
+                CustomerDataSet.CustomerRow c = customerDT[0];
+                row.CustomerID = c.CustomerID;
+                row.CustomerNumber = c.CustomerNumber;
+                row.CustomerName = c.CustomerName;
+                row["CardNumber"] = c["CardNumber"];
+                row["CustomerLevelName"] = c["CustomerLevelName"];
+                row["Discount"] = c["Discount"];
+                row["BalanceAmount"] = c["BalanceAmount"];
+                row.EndEdit();
+            }
+            finally
+            {
+                _Busy = false;
+            }
+        }
+
+        private void ReceivingItem_TableNewRow(object sender, DataTableNewRowEventArgs e)
+        {
+            ReceivingOrderDataSet.ReceivingItemRow item = (ReceivingOrderDataSet.ReceivingItemRow)e.Row;
+            item.ReceivingItemID = Guid.NewGuid();
+            item.ReceivingOrderID = HeaderRow.ReceivingOrderID;
+            item.ReceivingOrderNumber = HeaderRow.ReceivingOrderNumber;
+            item["CustomerID"] = HeaderRow["CustomerID"];
+            item.BranchID = HeaderRow.BranchID;
+            item.Qty = 1;
+            item.Discount = HeaderRow.IsDiscountNull() ? 1 : HeaderRow.Discount;
+        }
+
+        private void CalcSubTotal()
+        {
+            if (_Busy) return;
+            _Busy = true;
+            try
+            {
+                decimal subTotal = 0;
+                foreach (ReceivingOrderDataSet.ReceivingItemRow item in _ReceivingOrderDS.ReceivingItem)
+                {
+                    if (item.RowState == DataRowState.Deleted) continue;
+                    decimal lineTotal = (item.IsUnitPriceNull() ? 0 : item.UnitPrice) * (item.IsQtyNull() ? 0 : item.Qty);
+                    if (item.IsLineTotalNull() || item.LineTotal != lineTotal) item.LineTotal = lineTotal;
+                    subTotal += lineTotal;
+                }
+                if (HeaderRow.IsSubTotalNull() || HeaderRow.SubTotal != subTotal)
+                {
+                    HeaderRow.SubTotal = subTotal;
+                    HeaderRow.UnPaidAmount = subTotal - (HeaderRow.IsPaidAmountNull() ? 0 : HeaderRow.PaidAmount);
+                    HeaderRow.EndEdit();
+                }
+            }
+            finally
+            {
+                _Busy = false;
+            }
         }
 
         public decimal GetSumPoints(Guid customerID)

@@ -25,7 +25,7 @@ namespace Welnelio.SyreRex.UI.Business
             _PasswordTextEdit.Properties.PasswordChar = '*';
             Panel panel = new Panel() { Dock = DockStyle.Fill };
             Controls.Add(panel);
-            panel.BringToFront();
+            panel.SendToBack();
             ReceivingOrderListForm.AddCriteria(panel, "会员卡号", _CardNumberTextEdit, "充值卡号", _RechargeableCardNumberTextEdit, "密码", _PasswordTextEdit);
         }
 

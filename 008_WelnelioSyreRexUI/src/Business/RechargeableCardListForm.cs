@@ -23,7 +23,7 @@ namespace Welnelio.SyreRex.UI.Business
             Name = "RechargeableCardListForm";
             Text = "充值卡";
             _ListBindingSource = _CardBindingSource;
-            _ListGridControlEx = ReceivingOrderListForm.NewGrid(_MainPanel, _CardBindingSource, "RechargeableCardNumber", "卡号", "Amount", "面值",
+            _ListGridControlEx = ReceivingOrderListForm.NewGrid(_MainPanel, _CardBindingSource, "RechargeableCardNumber", "卡号", "Password", "密码", "Amount", "面值",
                 "State", "状态", "IssuingRechargeableCardOrderNumber", "发卡单号", "UsedDate", "使用日期");
             ReceivingOrderListForm.AddCriteria(_RightGroupPanel, "卡号", _NumberTextEdit);
             _New_BarButtonItem.Visibility = _Edit_BarButtonItem.Visibility = BarItemVisibility.Never;

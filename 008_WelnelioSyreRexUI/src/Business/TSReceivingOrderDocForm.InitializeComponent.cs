@@ -397,12 +397,15 @@ namespace Welnelio.SyreRex.UI.Business
             // Wired after EndInit: Mono's EndInit moves the position before Load has made the picture editors.
             this._ReceivingItemBindingSource.PositionChanged += new System.EventHandler(this._ReceivingItemBindingSource_PositionChanged);
             // The items follow the header's relation once the header has its table: under Mono, chained earlier, the
-            // relation member is dropped (a type lists no relations) and the header's reset moves them with no position.
+            // relation member is dropped (a type lists no relations) and the header's reset moves them with no position
+            // (nor a current row while chaining: Load refreshes the pictures after it).
             this._ReceivingOrderBindingSource.DataSourceChanged += delegate
             {
                 if (this._ReceivingItemBindingSource.DataSource != null) return;
+                this._ReceivingItemBindingSource.PositionChanged -= this._ReceivingItemBindingSource_PositionChanged;
                 this._ReceivingItemBindingSource.DataMember = "FK_ReceivingItem_ReceivingOrder";
                 this._ReceivingItemBindingSource.DataSource = this._ReceivingOrderBindingSource;
+                this._ReceivingItemBindingSource.PositionChanged += this._ReceivingItemBindingSource_PositionChanged;
             };
             this.layoutControl1.ResumeLayout(false);
             this.ResumeLayout(false);

@@ -88,6 +88,8 @@ namespace Welnelio.SyreRex.UI.Wechat
             DataTable dt = LotteryMode.GetLotteryDT();
             // Search replaces the grid's source with a freshly loaded table, so any selection or
             // unsaved row state from the previous table is dropped on refresh.
+            // The designer's DataMember "Lottery" is no member of the table (.NET clears it; Mono keeps it and shows no rows).
+            _LotteryBindingSource.DataMember = "";
             _LotteryBindingSource.DataSource = dt;
         }
         protected override void Delete()

@@ -1,0 +1,231 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
+using Welnelio.SyreRex.DataEntity;
+using Welnelio.SyreRex.Qianka;
+using Welnelio.SyreRex.UI.Attendance;
+using Welnelio.SyreRex.UI.Business;
+using Welnelio.SyreRex.UI.Main;
+using Welnelio.SyreRex.UI.Wechat;
+using Welnelio.Tests.Support;
+using Xunit;
+
+namespace Welnelio.Tests.SyreRex
+{
+    [Trait("Product", "SyreRex")]
+    public class MarketingAndAttendanceTests
+    {
+        // SystemInfoForm (grid-edited) forms confirm their save.
+        static void Saved(Form form)
+        {
+            Assert.Equal(new[] { "成功保存！" }, Save(form));
+        }
+
+        static List<string> Save(Form form)
+        {
+            return Dialogs.Answer(DialogResult.OK, () => FormDriver.Click(form, "_Save_BarButtonItem"));
+        }
+
+        // A grid-edited form (SystemInfoForm style): a row appended with the navigator, its cells typed in.
+        static void Append(Form form, params object[] cells)
+        {
+            StockAndSalesTests.AddLine(form, cells);
+        }
+
+        static GridView ListView(Form list)
+        {
+            return (GridView)FormDriver.Field<GridControl>(list, "_ListGridControlEx").MainView;
+        }
+
+        // Setup: an employee with an attendance password, as the employee form stores it.
+        static Guid Employee(string name, string number)
+        {
+            var employees = new EmployeeDataSet.EmployeeDataTable();
+            var row = employees.NewEmployeeRow();
+            row.EmployeeID = Guid.NewGuid();
+            row["EmployeeName"] = name;
+            row["EmployeeNumber"] = number;
+            row["PassWord"] = "1234";
+            row["BranchID"] = Context.BranchID;
+            employees.AddEmployeeRow(row);
+            using (var client = new Welnelio.SyreRex.UI.Info.EmployeeWS.EmployeeServiceClient())
+                client.Update(employees);
+            return row.EmployeeID;
+        }
+
+        // A coupon is set up (代金券设置) and handed out in the coupon records (代金券记录), numbered; a record needs its coupon.
+        [Fact]
+        public void CouponIsSetUpAndRecorded()
+        {
+            Login.SyreRex();
+            using (var form = FormDriver.Open(new CouponForm()))
+            {
+                Append(form, "CouponName", "Ten off", "Amount", 10m, "FromDate", DateTime.Today, "ToDate", DateTime.Today.AddMonths(1));
+                Saved(form);
+            }
+            using (var form = FormDriver.Open(new CouponRecordForm()))
+            {
+                Append(form, "CustomerName", "Wu Lei", "Amount", 10m);
+                Assert.Equal(new[] { "验证不能通过：要求输入代金券。" }, Save(form));
+                var view = StockAndSalesTests.Grid(form);
+                using (var ws = new Welnelio.SyreRex.UI.Wechat.CouponWS.CouponServiceClient())
+                    view.SetRowCellValue(0, "CouponID", ws.GetCoupon()[0]["CouponID"]);
+                Saved(form);
+            }
+            using (var form = FormDriver.Open(new CouponRecordForm()))
+            {
+                var view = StockAndSalesTests.Grid(form);
+                Assert.Equal(1, view.DataRowCount);
+                Assert.NotEqual("", view.GetRowCellValue(0, "CouponNumber") + "");
+                Assert.Equal("未使用", view.GetRowCellValue(0, "Status"));
+                Assert.Equal("Ten off", view.GetRowCellDisplayText(0, "CouponID"));
+            }
+        }
+
+        // A lottery is set up with its prizes through the list's New; a member's draw shows in the lottery record report.
+        [Fact]
+        public void LotteryIsSetUpAndItsDrawsAreReported()
+        {
+            Login.SyreRex();
+            using (var list = FormDriver.Open(new LotteryListForm()))
+            {
+                FormDriver.Click(list, "_New_BarButtonItem");
+                using (var doc = StockAndSalesTests.Opened<LotteryDocForm>())
+                {
+                    Assert.Equal(new[] { "验证不能通过：要求输入活动名称。" }, Save(doc));
+                    StockAndSalesTests.Type(doc, "LotteryName", "Spring wheel");
+                    StockAndSalesTests.Type(doc, "UsedPoint", 5m);
+                    Append(doc, "LotteryItemName", "Free wash", "Probability", 0.1m, "Qty", 3m);
+                    Assert.Empty(Save(doc));
+                }
+                FormDriver.Field<SimpleButton>(list, "_SearchSimpleButton").PerformClick();
+                var view = ListView(list);
+                Assert.Equal(1, view.DataRowCount);
+                Assert.Equal("Spring wheel", view.GetRowCellValue(0, "LotteryName"));
+            }
+            // a member's draw, as the WeChat side records it
+            var draws = new LotteryRecordDataSet.LotteryRecordDataTable();
+            var draw = draws.NewLotteryRecordRow();
+            draw["LotteryRecordID"] = Guid.NewGuid();
+            draw["LotteryName"] = "Spring wheel";
+            draw["LotteryItemName"] = "Free wash";
+            draw["CustomerName"] = "Wu Lei";
+            draw["BranchID"] = Context.BranchID;
+            draw["CreatedDate"] = DateTime.Now;
+            draws.AddLotteryRecordRow(draw);
+            using (var ws = new Welnelio.SyreRex.UI.Wechat.LotteryRecordWS.LotteryRecordServiceClient()) ws.Update(draws);
+            using (var form = FormDriver.Open(new LotteryRecordReportForm(ListEditMode.ViewReport)))
+            {
+                var view = FormDriver.Field<GridView>(form, "gridView1");
+                Assert.Equal(1, view.DataRowCount);
+                Assert.Equal("Free wash", view.GetRowCellValue(0, "LotteryItemName"));
+                FormDriver.Field<DateEdit>(form, "_DateTo_DateEdit").EditValue = DateTime.Today.AddDays(-1);
+                FormDriver.Field<SimpleButton>(form, "_SearchSimpleButton").PerformClick();
+                Assert.Equal(0, view.DataRowCount);
+            }
+        }
+
+        // Runs the action while a modal dialog of type T opens: fill() drives it (it should close it).
+        internal static void WithDialog<T>(Action action, Action<T> fill) where T : Form
+        {
+            var timer = new Timer { Interval = 200 };
+            timer.Tick += (s, e) =>
+            {
+                var dialog = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                if (dialog == null) return;
+                timer.Stop();
+                fill(dialog);
+            };
+            timer.Start();
+            try { action(); }
+            finally { timer.Dispose(); }
+        }
+
+        // An appointment is made for a member found by mobile, then a collector and a deliverer are assigned; it needs its member.
+        [Fact]
+        public void AppointmentIsMadeAndAssigned()
+        {
+            Login.SyreRex();
+            CustomerTests.NewCustomer("Wu Lei", "C500", "13800000500");
+            Guid collector = Employee("Zhao", "E01"), deliverer = Employee("Qian", "E02");
+            using (var list = FormDriver.Open(new AppointmentListForm()))
+            {
+                FormDriver.Click(list, "_New_BarButtonItem");
+                using (var doc = StockAndSalesTests.Opened<AppointmentDocForm>())
+                {
+                    Assert.Equal(new[] { "要求输入会员." }, Save(doc));
+                    var mobile = FormDriver.Field<TextEdit>(doc, "_CustomerMobileTextEdit");
+                    StockAndSalesTests.Type(doc, "CustomerMobile", "13800000500");
+                    typeof(Control).GetMethod("OnValidated", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(mobile, new object[] { EventArgs.Empty });
+                    StockAndSalesTests.Type(doc, "AppointmentDate", DateTime.Today.AddDays(1));
+                    StockAndSalesTests.Type(doc, "AppointmentTime", "上午");
+                    Assert.Equal(new[] { "保存成功！" }, Save(doc));
+                    WithDialog<AppointmentCollectUserForm>(() => FormDriver.Click(doc, "_CollectbarButtonItem"), d =>
+                    {
+                        FormDriver.Field<LookUpEdit>(d, "_EmployeeLookUpEdit").EditValue = collector;
+                        FormDriver.Field<SimpleButton>(d, "_OKSimpleButton").PerformClick();
+                    });
+                    WithDialog<AppointmentDeliverUserForm>(() => FormDriver.Click(doc, "_DelvilebarButtonItem"), d =>
+                    {
+                        FormDriver.Field<LookUpEdit>(d, "_EmployeeLookUpEdit").EditValue = deliverer;
+                        FormDriver.Field<SimpleButton>(d, "_OKSimpleButton").PerformClick();
+                    });
+                    Assert.Equal("Zhao", StockAndSalesTests.Editor(doc, "CollectUserName").Text);
+                    Assert.Equal("Qian", StockAndSalesTests.Editor(doc, "DeliverUserName").Text);
+                }
+                FormDriver.Field<SimpleButton>(list, "_SearchSimpleButton").PerformClick();
+                var view = ListView(list);
+                Assert.Equal(1, view.DataRowCount);
+                Assert.Equal("Wu Lei", view.GetRowCellValue(0, "CustomerName"));
+                Assert.Equal("Qian", view.GetRowCellValue(0, "DeliverUserName"));
+            }
+        }
+
+        // A shift is set up and an employee scheduled on it; the employee's shifts and clock-ins are listed.
+        [Fact]
+        public void EmployeeShiftsAndClockInsAreListed()
+        {
+            Login.SyreRex();
+            Guid employee = Employee("Li Na", "E01");
+            using (var form = FormDriver.Open(new ClassNumberListForm()))
+            {
+                Append(form, "ClassName", "Morning", "OnDutyTime", DateTime.Today.AddHours(8), "OffDutyTime", DateTime.Today.AddHours(16));
+                Saved(form);
+            }
+            using (var form = FormDriver.Open(new EmployeeClassNumberListForm()))
+            {
+                Append(form, "EmployeeID", employee);
+                Assert.Equal(new[] { "验证不能通过：要求输入班次。" }, Save(form));
+                using (var ws = new Welnelio.SyreRex.UI.Attendance.ClassNumberWS.ClassNumberServiceClient())
+                    StockAndSalesTests.Grid(form).SetRowCellValue(0, "ClassNumberID", ws.GetData().ClassNumber[0]["ClassNumberID"]);
+                Saved(form);
+            }
+            using (var form = FormDriver.Open(new EmployeeClassNumber2ListForm(ListEditMode.ReadOnly)))
+            {
+                var search = FormDriver.Field<SimpleButton>(form, "_SearchSimpleButton");
+                Assert.Equal(new[] { "验证不能通过：要求选择员工。" }, Dialogs.Answer(DialogResult.OK, () => search.PerformClick()));
+                FormDriver.Field<LookUpEdit>(form, "_EmployeeLookUpEdit").EditValue = employee;
+                search.PerformClick();
+                var view = ListView(form);
+                Assert.Equal(1, view.DataRowCount);
+                Assert.Equal("Morning", view.GetRowCellValue(0, "ClassName"));
+            }
+            using (var form = FormDriver.Open(new QianKa2Form()))
+            {
+                FormDriver.Field<TextEdit>(form, "_EmployeeNumberTextEdit").Text = "E01";
+                FormDriver.Field<TextEdit>(form, "_PassWordTextEdit").Text = "1234";
+                Assert.Equal(new[] { "签卡成功" }, Dialogs.Answer(DialogResult.OK, () => FormDriver.Field<SimpleButton>(form, "_OKSimpleButton").PerformClick()));
+            }
+            using (var form = FormDriver.Open(new AttendanceListForm(ListEditMode.BrowseEdit)))
+            {
+                var view = ListView(form);
+                Assert.Equal(1, view.DataRowCount);
+                Assert.Equal("Li Na", view.GetRowCellValue(0, "EmployeeName"));
+            }
+        }
+    }
+}

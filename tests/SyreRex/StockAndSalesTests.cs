@@ -1,0 +1,275 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
+using Welnelio.SyreRex.DataEntity;
+using Welnelio.SyreRex.UI.Business;
+using Welnelio.SyreRex.UI.GoodsMaterial;
+using Welnelio.SyreRex.UI.Info;
+using Welnelio.SyreRex.UI.Main;
+using Welnelio.SyreRex.UI.Report;
+using Welnelio.Tests.Support;
+using Xunit;
+
+namespace Welnelio.Tests.SyreRex
+{
+    [Trait("Product", "SyreRex")]
+    public class StockAndSalesTests
+    {
+        internal static IEnumerable<Control> All(Control c)
+        {
+            return c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x)));
+        }
+
+        // The header editor bound to a field (the forms build them without names).
+        internal static BaseEdit Editor(Form form, string field)
+        {
+            return All(form).OfType<BaseEdit>().First(e => e.DataBindings.Count > 0 && e.DataBindings[0].BindingMemberInfo.BindingField == field);
+        }
+
+        internal static void Type(Form form, string field, object value)
+        {
+            var edit = Editor(form, field);
+            edit.EditValue = value;
+            edit.DataBindings[0].WriteValue();
+        }
+
+        internal static GridView Grid(Form form)
+        {
+            return (GridView)All(form).OfType<GridControl>().First().MainView;
+        }
+
+        // A detail line added with the grid's navigator, its cells filled in (as the cell editors write them).
+        internal static void AddLine(Form doc, params object[] cells)
+        {
+            var view = Grid(doc);
+            FormDriver.Field<ToolStripButton>(view.GridControl.EmbeddedNavigator.Buttons.Append, "Item").PerformClick();
+            view.HideEditor();
+            int row = view.DataRowCount - 1;
+            var line = view.GetDataRow(row);
+            for (int i = 0; i < cells.Length; i += 2) line[(string)cells[i]] = cells[i + 1];
+            line.EndEdit();
+            // leaves the grid's new-item line, where the stand-in's DataGridView has begun an empty row
+            view.CancelUpdateCurrentRow();
+        }
+
+        internal static T Opened<T>() where T : Form
+        {
+            Application.DoEvents();
+            return Application.OpenForms.OfType<T>().Last();
+        }
+
+        static List<string> Save(Form doc)
+        {
+            return Dialogs.Answer(DialogResult.OK, () => FormDriver.Click(doc, "_Save_BarButtonItem"));
+        }
+
+        // An entry or issue order of one material made through the list the ribbon opens (its New button).
+        static void StockOrder(EnteringOrderListForm form, int material, decimal qty)
+        {
+            using (var list = FormDriver.Open(form))
+            {
+                FormDriver.Click(list, "_New_BarButtonItem");
+                using (var doc = Opened<EnteringOrderDocForm>())
+                {
+                    AddLine(doc, "GoodsMaterialID", material, "Qty", qty);
+                    Assert.Empty(Save(doc));
+                }
+                FormDriver.Field<SimpleButton>(list, "_SearchSimpleButton").PerformClick();
+                Assert.Equal(1, ((GridView)FormDriver.Field<GridControl>(list, "_ListGridControlEx").MainView).DataRowCount);
+            }
+        }
+
+        // Materials enter and leave stock through the entry and issue lists; the stock total nets them, the detail lists each line.
+        [Fact]
+        public void MaterialsEnterAndLeaveStockAndTheStockShowsIt()
+        {
+            Login.SyreRex();
+            var materials = new GoodsMaterialDataSet.GoodsMaterialDataTable();
+            var m = materials.NewGoodsMaterialRow();
+            m.GoodsMaterialID = 1;
+            m.GoodsMaterialNumber = "M01";
+            m.GoodsMaterialName = "Detergent";
+            m.UnitName = "L";
+            materials.AddGoodsMaterialRow(m);
+            using (var ws = new Welnelio.SyreRex.UI.GoodsMaterial.GoodsMaterialWS.GoodsMaterialServiceClient())
+                m = ws.Upate(materials)[0];
+            StockOrder(new EnteringOrderListForm("EnteringOrder"), m.GoodsMaterialID, 10m);
+            StockOrder(new OutgoingOrderListForm("OutgoingOrder"), m.GoodsMaterialID, 3m);
+            using (var form = FormDriver.Open(new MaterialLocationTotalForm(ListEditMode.ReadOnly)))
+            {
+                var view = FormDriver.Field<GridView>(form, "gridView1");
+                Assert.Equal(1, view.DataRowCount);
+                Assert.Equal("Detergent", view.GetRowCellValue(0, "GoodsMaterialName"));
+                Assert.Equal(7m, view.GetRowCellValue(0, "Qty"));
+            }
+            using (var form = FormDriver.Open(new MaterialLocationDetailForm(ListEditMode.ReadOnly)))
+            {
+                var view = FormDriver.Field<GridView>(form, "gridView1");
+                Assert.Equal(new object[] { 3m, 10m }, Enumerable.Range(0, view.DataRowCount).Select(i => view.GetRowCellValue(i, "Qty")).OrderBy(q => q).ToArray());
+            }
+        }
+
+        // An entry order without a material or without a quantity is refused with its message.
+        [Fact]
+        public void StockOrderNeedsAMaterialAndAQuantity()
+        {
+            Login.SyreRex();
+            using (var doc = FormDriver.Open(new EnteringOrderDocForm(0, DocEditMode.New, "EnteringOrder")))
+            {
+                Assert.Equal(new[] { "验证不能通过：要求输入物料。" }, Save(doc));
+                AddLine(doc, "GoodsMaterialID", 1);
+                Assert.Equal(new[] { "验证不能通过：要求输入数量。" }, Save(doc));
+            }
+        }
+
+        // A retail good entered through its form (the ribbon's 商品资料) and found in the goods list; returns its id.
+        static Guid NewGoods(string name, decimal price)
+        {
+            using (var goods = FormDriver.Open(new SalesGoodsForm()))
+            {
+                Type(goods, "SalesGoodsName", name);
+                Type(goods, "UnitName", "瓶");
+                Type(goods, "SalesPrice", price);
+                Assert.Empty(Save(goods));
+            }
+            using (var list = FormDriver.Open(new SalesGoodsListForm(ListEditMode.ViewList)))
+            {
+                var view = (GridView)FormDriver.Field<GridControl>(list, "_ListGridControlEx").MainView;
+                Assert.Equal(name, view.GetRowCellValue(0, "SalesGoodsName"));
+                return (Guid)view.GetRowCellValue(0, "SalesGoodsID");
+            }
+        }
+
+        // An entry or issue order of retail goods made through the list the ribbon opens (its New button).
+        static void GoodsOrder(SalesGoodsEnteringOrderListForm form, Guid goodsID, decimal qty)
+        {
+            using (var list = FormDriver.Open(form))
+            {
+                FormDriver.Click(list, "_New_BarButtonItem");
+                using (var doc = Opened<SalesGoodsEnteringOrderDocForm>())
+                {
+                    AddLine(doc, "SalesGoodsID", goodsID, "Qty", qty, "UnitPrice", 8m);
+                    Assert.Empty(Save(doc));
+                }
+                FormDriver.Field<SimpleButton>(list, "_SearchSimpleButton").PerformClick();
+                Assert.Equal(1, ((GridView)FormDriver.Field<GridControl>(list, "_ListGridControlEx").MainView).DataRowCount);
+            }
+        }
+
+        // Retail goods enter and leave the branch's stock through the lists the ribbon opens; the goods stock total nets them.
+        [Fact]
+        public void RetailGoodsEnterAndLeaveStockAndTheTotalShowsIt()
+        {
+            Login.SyreRex();
+            Guid goodsID = NewGoods("Shoe polish", 12m);
+            GoodsOrder(new SalesGoodsEnteringOrderListForm("SalesGoodsEnteringOrder"), goodsID, 5m);
+            GoodsOrder(new SalesGoodsOutOrderListForm("SalesGoodsOutOrder"), goodsID, 2m);
+            using (var form = FormDriver.Open(new SalesGoodsTotalForm(ListEditMode.ReadOnly)))
+            {
+                var view = FormDriver.Field<GridView>(form, "gridView1");
+                Assert.Equal(1, view.DataRowCount);
+                Assert.Equal("Shoe polish", view.GetRowCellValue(0, "SalesGoodsName"));
+                Assert.Equal(3m, view.GetRowCellValue(0, "Qty"));
+            }
+        }
+
+        // A retail good is entered; a sale of it to a member is saved and paid in cash through the pay window.
+        [Fact]
+        public void RetailSaleIsSavedAndPaid()
+        {
+            Login.SyreRex();
+            CustomerTests.NewCustomer("Sun Li", "C300", "13800000300");
+            Guid goodsID = NewGoods("Shoe polish", 12m);
+            using (var doc = FormDriver.Open(new SalesOrderDocForm(Guid.NewGuid(), DocEditMode.Add)))
+            {
+                Type(doc, "Mobile", "13800000300");
+                Assert.Equal("Sun Li", Editor(doc, "CustomerName").Text);
+                AddLine(doc, "SalesGoodsID", goodsID, "Qty", 2m);
+                Assert.Empty(Save(doc));
+                Assert.Equal(24m, Convert.ToDecimal(Editor(doc, "SubTotal").EditValue));
+                var timer = new Timer { Interval = 200 };
+                timer.Tick += (s, e) =>
+                {
+                    var pay = Application.OpenForms.OfType<SalesPayForm>().FirstOrDefault(f => f.Visible);
+                    if (pay == null) return;
+                    timer.Stop();
+                    FormDriver.Field<TextEdit>(pay, "_ChargeCashTextEdit").EditValue = 24m;
+                    FormDriver.Field<TextEdit>(pay, "_CrashTextEdit").EditValue = 24m;
+                    FormDriver.Field<SimpleButton>(pay, "_OkSimpleButton").PerformClick();
+                };
+                timer.Start();
+                var shown = Dialogs.Answer(DialogResult.OK, () => FormDriver.Field<DevExpress.XtraBars.Ribbon.RibbonPageGroup>(doc, "_BasicRibbonPageGroup")
+                    .ItemLinks.Cast<DevExpress.XtraBars.BarItemLink>().Select(l => l.Item).First(i => i.Caption == "收款").PerformClick());
+                timer.Dispose();
+                Assert.Empty(shown);
+                Assert.Equal(24m, Convert.ToDecimal(Editor(doc, "PayAmount").EditValue));
+            }
+            using (var list = FormDriver.Open(new SalesOrderListForm()))
+            {
+                var view = (GridView)FormDriver.Field<GridControl>(list, "_ListGridControlEx").MainView;
+                Assert.Equal(1, view.DataRowCount);
+                Assert.Equal("Sun Li", view.GetRowCellValue(0, "CustomerName"));
+                Assert.Equal(24m, view.GetRowCellValue(0, "PayAmount"));
+            }
+        }
+    
+        // The online shop: a pay type is set up (an empty name is refused); orders placed in the shop are listed and found by mobile.
+        [Fact]
+        public void OnlineShopPayTypesAndOrdersAreKept()
+        {
+            Login.SyreRex();
+            using (var form = FormDriver.Open(new Welnelio.SyreRex.UI.ShoppingMall.PayTypeForm()))
+            {
+                AddLine(form, "Remark", "online");
+                Assert.Equal(new[] { "验证不能通过：要求输入名称。" }, Save(form));
+                Grid(form).GetDataRow(0)["PayTypeName"] = "WeChat Pay";
+                Assert.Equal(new[] { "成功保存！" }, Save(form));
+            }
+            using (var form = FormDriver.Open(new Welnelio.SyreRex.UI.ShoppingMall.PayTypeForm()))
+                Assert.Equal("WeChat Pay", Grid(form).GetRowCellValue(0, "PayTypeName"));
+            // two orders, as the shop's site stores them
+            var orders = new ShoppingOrderDataSet();
+            foreach (var mobile in new[] { "13800000401", "13800000402" })
+            {
+                var o = orders.ShoppingOrder.NewShoppingOrderRow();
+                o["ShoppingOrderID"] = Guid.NewGuid();
+                o["ShoppingOrderNumber"] = "S" + mobile;
+                o["OrderDate"] = DateTime.Now;
+                o["Mobile"] = mobile;
+                o["Total"] = 30m;
+                orders.ShoppingOrder.AddShoppingOrderRow(o);
+            }
+            using (var ws = new Welnelio.SyreRex.UI.ShoppingMall.ShoppingOrderWS.ShoppingOrderServiceClient()) ws.Update(orders);
+            using (var list = FormDriver.Open(new ShoppingOrderListForm(ListEditMode.ViewList)))
+            {
+                var view = (GridView)FormDriver.Field<GridControl>(list, "_ListGridControlEx").MainView;
+                Assert.Equal(2, view.DataRowCount);
+                FormDriver.Field<TextEdit>(list, "_MobileTextEdit").Text = "13800000402";
+                FormDriver.Field<SimpleButton>(list, "_SearchSimpleButton").PerformClick();
+                Assert.Equal(new object[] { "S13800000402" }, Enumerable.Range(0, view.DataRowCount).Select(i => view.GetRowCellValue(i, "ShoppingOrderNumber")).ToArray());
+            }
+        }
+        // The goods in/out detail's warehouse box opens the warehouse choice; the chosen one fills the box.
+        [Fact]
+        public void WarehouseIsChosenFromTheWarehouseList()
+        {
+            Login.SyreRex();
+            var locations = new MaterialLocationDataSet();
+            locations.MaterialLocation.AddMaterialLocationRow(locations.MaterialLocation.NewMaterialLocationRow());
+            locations.MaterialLocation[0].MaterialLocationID = 1;
+            locations.MaterialLocation[0].MaterialLocationName = "Main store";
+            using (var ws = new Welnelio.SyreRex.UI.GoodsMaterial.MaterialLocationWS.MaterialLocationServiceClient()) ws.Upate(locations);
+            using (var form = FormDriver.Open(new SaleGoodsInOutDetailForm(ListEditMode.Report)))
+            {
+                var box = FormDriver.Field<ButtonEdit>(form, "_LocationButtonEdit1");
+                MarketingAndAttendanceTests.WithDialog<MaterialLocationSelectForm>(() => box.PerformClick(box.Properties.Buttons[0]),
+                    d => FormDriver.Field<SimpleButton>(d, "_OKSimpleButton").PerformClick());
+                Assert.Equal("Main store", box.Text);
+            }
+        }
+    }
+}
