@@ -16,8 +16,14 @@ rm -f tests/bin/results-*.xml
 for product in Torrarix SyreRex; do
   port=$(python3 -c 'import socket; s=socket.socket(); s.bind(("127.0.0.1", 0)); print(s.getsockname()[1])')
   sed "s/127\.0\.0\.1:8730/127.0.0.1:$port/g" $bin/$product.config > $bin/Welnelio.Tests.dll.config
-  # a run that hangs (a window waiting for an answer) ends and counts as failed
-  DISPLAY=$display MONO_IOMAP=all timeout 1200 mono "$runner" $bin/Welnelio.Tests.dll -noshadow -trait "Product=$product" -xml tests/bin/results-$product.xml "$@" || code=1
+  # a run that hangs (a window waiting for an answer) ends and counts as failed; one that Mono aborts
+  # (libgdiplus now and then frees a font family twice while finalizing) is run once more
+  for attempt in 1 2; do
+    DISPLAY=$display MONO_IOMAP=all timeout 1200 mono "$runner" $bin/Welnelio.Tests.dll -noshadow -trait "Product=$product" -xml tests/bin/results-$product.xml "$@"
+    rc=$?
+    [ $rc -eq 134 ] || break
+  done
+  [ $rc -eq 0 ] || code=1
 done
 python3 - <<'PY'
 import glob, xml.etree.ElementTree as ET

@@ -303,7 +303,14 @@ namespace Welnelio.Server
                 }
                 var answer = Select(ds, ps, args, n, criteria);
                 // Torrarix documents and lists show the names behind their ids (SupplierName, GoodsName, …).
-                if (product == "Torrarix") foreach (DataTable t in answer.Tables) Join(t, resultSet.Assembly, false);
+                // A document read back is unchanged: the names count as stored.
+                if (product == "Torrarix")
+                    foreach (DataTable t in answer.Tables)
+                    {
+                        var read = t.Rows.Cast<DataRow>().Where(r => r.RowState == DataRowState.Unchanged).ToList();
+                        Join(t, resultSet.Assembly, false);
+                        foreach (var r in read) r.AcceptChanges();
+                    }
                 return answer;
             }
             if (rt == typeof(DataTable))

@@ -434,6 +434,44 @@ namespace Welnelio.Tests.Torrarix
 
         // A deposit taken against a purchase order, as the order form opens it: the order's supplier,
         // number and deposit come in; approved, the deposit can no longer be saved.
+        // A deposit taken through an approved sales order's 定金支付 button: saved and approved in the deposit form
+        // that opens, it shows on the order.
+        [Fact]
+        public void SalesDepositIsTakenThroughTheSalesOrderForm()
+        {
+            Login.Torrarix();
+            int id;
+            using (var ws = new Welnelio.Torrarix.UI.Sales.SalesOrderWS.SalesOrderServiceClient())
+            {
+                var ds = new SalesOrderDataSet();
+                var so = ds.SalesOrder.NewSalesOrderRow();
+                so["SalesOrderNumber"] = ws.GetNextNumber(); so["CustomerID"] = Customer("East Shop"); so["OrderDate"] = DateTime.Today; so["Deposit"] = 100m; so["BranchID"] = Context.BranchID;
+                ds.SalesOrder.AddSalesOrderRow(so);
+                id = (int)ws.Update(ds).SalesOrder.Rows[0]["SalesOrderID"];
+                Assert.Equal("", ws.Approve(Context.UserID, id));
+            }
+            using (var order = FormDriver.Open(new SalesOrderDocForm(id, DocEditMode.Edit)))
+            {
+                var deposit = new Timer { Interval = 100 };
+                deposit.Tick += (s, e) =>
+                {
+                    var form = Application.OpenForms.OfType<SalesDepositDocForm>().FirstOrDefault(f => f.Visible);
+                    if (form == null) return;
+                    deposit.Stop();
+                    Assert.Equal(new[] { "保存成功。" }, Save(form));
+                    Approve(form);
+                    form.Close();
+                };
+                deposit.Start();
+                ClickCaption(order, "定金支付");
+                deposit.Dispose();
+                var header = FormDriver.Field<object>(order, "_SalesOrderMode").GetType().GetProperty("HeaderRow").GetValue(FormDriver.Field<object>(order, "_SalesOrderMode")) as SalesOrderDataSet.SalesOrderRow;
+                Assert.Equal(100m, header.DepositMoney);
+                Assert.NotEqual("", header.DepositNumber);
+                Close(order);
+            }
+        }
+
         [Fact]
         public void PurchaseDepositIsTakenAgainstAPurchaseOrder()
         {
