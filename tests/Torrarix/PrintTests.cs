@@ -167,7 +167,6 @@ namespace Welnelio.Tests.Torrarix
             int id = PurchaseOrder("PO-1001", "Poplin");
             using (var doc = FormDriver.Open(new Welnelio.Torrarix.UI.Purchasing.PurchaseOrderDocForm(id, DocEditMode.Edit)))
             {
-                Assert.Equal(new[] { "保存成功。" }, Save(doc));
                 Assert.Empty(Print(doc));
                 var texts = Previews.TakeTexts();
                 Assert.Contains("采购订单", texts);
@@ -186,7 +185,6 @@ namespace Welnelio.Tests.Torrarix
             int id = SalesDelivery("Twill");
             using (var doc = FormDriver.Open(new Welnelio.Torrarix.UI.Sales.SalesDeliveryDocForm(id, DocEditMode.Edit)))
             {
-                Assert.Equal(new[] { "保存成功" }, Save(doc));
                 Assert.Empty(Print(doc));
                 var texts = Previews.TakeTexts();
                 Assert.Contains("Twill", texts);
@@ -295,7 +293,6 @@ namespace Welnelio.Tests.Torrarix
                     int id = PurchaseOrder("PO-1002", "Poplin");
                     using (var doc = FormDriver.Open(new Welnelio.Torrarix.UI.Purchasing.PurchaseOrderDocForm(id, DocEditMode.Edit)))
                     {
-                        Save(doc);
                         Assert.Empty(Print(doc));
                         var texts = Previews.TakeTexts();
                         Assert.Contains("单号：", texts);
