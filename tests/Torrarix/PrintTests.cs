@@ -100,15 +100,7 @@ namespace Welnelio.Tests.Torrarix
         // Setup: 3 rolls of 50 米 of the goods entered into stock through the entering order form, approved.
         static void Stock(string goods)
         {
-            int id = GoodsByLength(goods), location = StockTests.Location("Main store");
-            using (var doc = FormDriver.Open(new EnteringOrderDocForm(0, DocEditMode.New)))
-            {
-                AddRow(FormDriver.Field<GridView>(doc, "gridView1"), "GoodsID", id, "LocationID", location);
-                AddRow(FormDriver.Field<GridView>(doc, "gridView2"), "RollValue", 50m, "Roll", 3);
-                Save(doc);
-                Dialogs.Answer(DialogResult.OK, () => FormDriver.Click(doc, "_ApproveBarButtonItem"));
-                Close(doc);
-            }
+            ReportFormTests.Stock(new EnteringOrderDocForm(0, DocEditMode.New), GoodsByLength(goods), StockTests.Location("Main store"), 3);
         }
 
         // The bars a series draws: (argument, value) pairs read from its data source by the chart stand-in.

@@ -32,7 +32,7 @@ namespace Welnelio.Tests.Torrarix
         }
 
         // Setup: an approved other entering (其它入库) or outgoing (其它出库) order of one goods line of rolls × 50; returns its number.
-        static string Stock(EnteringOrderDocForm doc, int goods, int location, int rolls)
+        internal static string Stock(EnteringOrderDocForm doc, int goods, int location, int rolls)
         {
             using (FormDriver.Open(doc))
             {
