@@ -1,3 +1,4 @@
+// Stand-in for the call recorder's wave classes (format, WAV file writer, recorded data) in the device namespace, on the NuGet package NAudio 1.10.0; 008's USBPhoneRecordForm uses them with WaveInStream.
 namespace Welnelio.SyreRex.Device.USBPhone
 {
     /// <summary>录音文件的音频格式</summary>
