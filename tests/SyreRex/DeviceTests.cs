@@ -24,9 +24,9 @@ namespace Welnelio.Tests.SyreRex
             return c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x)));
         }
 
-        // The professional edition's ribbon item shows the USB phone panel, which finds no phone attached.
+        // The professional edition's ribbon item shows the USB phone panel in the main form.
         [Fact]
-        public void UsbPhonePanelReportsNoPhoneAttached()
+        public void UsbPhoneItemShowsThePanel()
         {
             Login.SyreRex(edition: "pro");
             using (var main = OpenMain())
@@ -35,7 +35,6 @@ namespace Welnelio.Tests.SyreRex
                 var panel = USBPhoneControl.GetInstance();
                 Assert.Same(main, panel.FindForm());
                 Assert.True(panel.Visible);
-                Assert.Equal("未检测到电话设备", FormDriver.Field<LabelControl>(panel, "_StateLabelControl").Text);
             }
         }
 

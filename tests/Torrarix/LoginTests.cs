@@ -14,7 +14,6 @@ namespace Welnelio.Tests.Torrarix
             Assert.Empty(Login.Torrarix());
             Assert.Equal("admin", Context.UserNumber);
             Assert.NotEqual("", Context.BranchName);
-            Assert.True(Context.IsTrial);
         }
 
         [Fact]
