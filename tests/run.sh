@@ -1,6 +1,7 @@
 #!/usr/bin/env bash
 # Runs the xunit tests under Mono on a private Xvfb display, once per product: each run gets that product's client
 # endpoints (from its App.config) on a free port as the test assembly's config, where StandIn starts the server.
+# LANG=zh_CN.UTF-8: the programs' users run them in Chinese (Mono takes its culture, e.g. the ¥ of amounts, from LANG).
 # Prints "N passed, N failed".
 cd "$(dirname "$0")/.."
 packages=$(dotnet nuget locals global-packages -l | sed 's/^global-packages: //')
@@ -21,7 +22,7 @@ for product in Torrarix SyreRex; do
   # is stopped and run once more
   for attempt in 1 2; do
     log=tests/bin/output-$product.txt
-    DISPLAY=$display MONO_IOMAP=all timeout 1200 mono "$runner" $bin/Welnelio.Tests.dll -noshadow -trait "Product=$product" -xml tests/bin/results-$product.xml "$@" > $log 2>&1 &
+    DISPLAY=$display LANG=zh_CN.UTF-8 MONO_IOMAP=all timeout 1200 mono "$runner" $bin/Welnelio.Tests.dll -noshadow -trait "Product=$product" -xml tests/bin/results-$product.xml "$@" > $log 2>&1 &
     run=$!
     while kill -0 $run 2>/dev/null && ! grep -q "Native Crash Reporting" $log; do sleep 5; done
     if kill -0 $run 2>/dev/null; then pkill -KILL -P $run; wait $run; rc=134; else wait $run; rc=$?; fi
