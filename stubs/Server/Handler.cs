@@ -20,7 +20,11 @@ namespace Welnelio.Server
             lock (store)
             {
                 var result = Handle(contract, m, ps, args);
-                if (Product(contract) == "Torrarix") Settle(result as DataSet, result as DataTable, result is DataTable ? MainSet(contract) : null);
+                if (Product(contract) == "Torrarix")
+                {
+                    Names(result, MainSet(contract));
+                    Settle(result as DataSet, result as DataTable, result is DataTable ? MainSet(contract) : null);
+                }
                 else Paid(result as DataSet, result as DataTable);
                 for (int i = 0; i < ps.Length; i++)
                     if (ps[i].ParameterType.IsByRef && args[i] == null) args[i] = Default(ps[i].ParameterType.GetElementType());
@@ -96,6 +100,7 @@ namespace Welnelio.Server
             if (report != null) return report;
             object member;
             if (product == "SyreRex" && setType != null && Member(contract, m, ps, args, criteria, setType, out member)) return member;
+            if (product == "Torrarix" && setType != null && Torrarix(m, ps, args, criteria, setType, out member)) return member;
             switch (n)
             {
                 case "CheckPassWord":
@@ -301,17 +306,7 @@ namespace Welnelio.Server
                     if (product == "Torrarix") Join(rows, resultSet.Assembly, false);
                     return rows;
                 }
-                var answer = Select(ds, ps, args, n, criteria);
-                // Torrarix documents and lists show the names behind their ids (SupplierName, GoodsName, …).
-                // A document read back is unchanged: the names count as stored.
-                if (product == "Torrarix")
-                    foreach (DataTable t in answer.Tables)
-                    {
-                        var read = t.Rows.Cast<DataRow>().Where(r => r.RowState == DataRowState.Unchanged).ToList();
-                        Join(t, resultSet.Assembly, false);
-                        foreach (var r in read) r.AcceptChanges();
-                    }
-                return answer;
+                return Select(ds, ps, args, n, criteria);
             }
             if (rt == typeof(DataTable))
             {

@@ -1,0 +1,77 @@
+// Stand-in for the application server's Torrarix answers that no generic rule gives: stock checks, names on documents, detail reports.
+using System;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+
+namespace Welnelio.Server
+{
+    public partial class Handler
+    {
+        bool Torrarix(MethodInfo m, ParameterInfo[] ps, object[] args, object[][] criteria, Type near, out object result)
+        {
+            string n = m.Name;
+            result = null;
+            int data = Array.FindIndex(args, a => a is DataSet);
+            if (data >= 0 && n.Contains("Validate"))
+            {
+                // A check, not a save: each line's goods, colour and warehouse need the stock of its rolls, length and weight.
+                var moves = Moves(near).Rows.Cast<DataRow>().ToList();
+                var lines = ((DataSet)args[data]).Tables.Cast<DataTable>().Where(t => t.Columns.Contains("GoodsID") && t.Columns.Contains("LocationID"))
+                    .SelectMany(t => t.Rows.Cast<DataRow>()).Where(r => r.RowState != DataRowState.Deleted);
+                var wanting = lines.GroupBy(r => Tuple.Create(r["GoodsID"], r["ColorID"], r["LocationID"])).Where(g =>
+                {
+                    var stock = moves.Where(s => Same(s["GoodsID"], g.Key.Item1) && Same(s["ColorID"], g.Key.Item2) && Same(s["LocationID"], g.Key.Item3)).ToList();
+                    return new[] { "Roll", "Length", "Weight" }.Any(x => g.Sum(r => Dec(Get(r, x == "Roll" ? "RollQty" : x))) > stock.Sum(s => Dec(s["Store" + x])));
+                }).Select(g => Name(Row(near, "Goods", g.Key.Item1), "GoodsName") + "(" + Name(Row(near, "Color", g.Key.Item2), "ColorName") + ")").ToList();
+                args[Array.FindIndex(ps, p => p.ParameterType.IsByRef)] = wanting.Count == 0 ? "" : "布品" + string.Join("、", wanting);
+                result = wanting.Count == 0;
+                return true;
+            }
+            switch (n)
+            {
+                case "GetIncomeExpensesReport":
+                    {
+                        // The income and expense lines with their order's number, type, date and branch, and their charge type's name;
+                        // the form sends the order date range as FromDate/ToDate (whole days).
+                        var head = Table(near, "IncomeOrder");
+                        var lines = Lines(near, head.DataSet.Tables["IncomeOrderDetail"], head);
+                        lines.TableName = "IncomeOrderDetailFlow";
+                        var dates = (criteria ?? new object[0][]).Select(p => p == null || p.Length < 2 || !(p[1] is DateTime) ? p
+                            : "FromDate".Equals(p[0]) ? new object[] { "OrderDateFrom", ((DateTime)p[1]).Date }
+                            : "ToDate".Equals(p[0]) ? new object[] { "OrderDateTo", ((DateTime)p[1]).Date.AddDays(1).AddTicks(-1) } : p).ToArray();
+                        result = Copy(lines, Find(lines, new ParameterInfo[0], new object[0], n, dates));
+                        return true;
+                    }
+                case "SearchTransferOrderDetail":
+                    {
+                        // 布品调拔明细表 reads the warehouses as FormLocationName (sic) and ToLocationName.
+                        var head = Table(near, "TransferOrder");
+                        var lines = Lines(near, head.DataSet.Tables["TransferOrderDetail"], head);
+                        lines.Columns.Add("FormLocationName");
+                        foreach (DataRow r in lines.Rows)
+                            Set(r, "FormLocationName", Name(Row(near, "Location", r["FromLocationID"]), "LocationName"), "ToLocationName", Name(Row(near, "Location", r["ToLocationID"]), "LocationName"));
+                        result = Copy(lines, Find(lines, new ParameterInfo[0], new object[0], n, criteria));
+                        return true;
+                    }
+            }
+            return false;
+        }
+
+        // Torrarix documents and lists show the names behind their ids (CustomerName, GoodsNumber, ColorName, …), also a document
+        // just saved; purchase deposits keep their supplier in CustomerID. A document read back is unchanged: the names count as stored.
+        void Names(object result, Type near)
+        {
+            var set = result as DataSet;
+            foreach (var t in set != null ? set.Tables.Cast<DataTable>() : result is DataTable ? new[] { (DataTable)result } : new DataTable[0])
+            {
+                var read = t.Rows.Cast<DataRow>().Where(r => r.RowState == DataRowState.Unchanged).ToList();
+                if (set != null) Join(t, set.GetType().Assembly, false);
+                if (t.TableName == "PurchaseDeposit" && t.Columns.Contains("SupplierName") && near != null)
+                    foreach (var r in t.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted))
+                        r["SupplierName"] = Name(Row(near, "Supplier", r["CustomerID"]), "SupplierName");
+                foreach (var r in read) r.AcceptChanges();
+            }
+        }
+    }
+}
