@@ -4,6 +4,8 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraCharts;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraReports.UI;
 using Welnelio.Torrarix.DataEntity;
@@ -21,7 +23,7 @@ namespace Welnelio.Tests.Torrarix
     public class PrintTests
     {
         // Setup: a colour through the colour service the lookups read.
-        static int Color(string name)
+        internal static int Color(string name)
         {
             var t = new ColorDataSet.ColorDataTable();
             var row = t.NewColorRow();
@@ -169,7 +171,8 @@ namespace Welnelio.Tests.Torrarix
             }
         }
 
-        // 销售发货单: the print previews its goods line with its rolls, the unpaid amount and the total in capital numerals.
+        // 销售发货单: the print previews its customer, its goods line (number-colour) with its rolls, the unpaid amount and the total in
+        // capital numerals.
         [Fact]
         public void SalesDeliveryPrintsItsRollsAndCapitalAmount()
         {
@@ -183,6 +186,43 @@ namespace Welnelio.Tests.Torrarix
                 Assert.Equal(4, texts.Count(t => t == "12.5"));
                 Assert.Contains(200m.ToString("c2"), texts);
                 Assert.Contains("貳佰元", texts);
+                Assert.Contains("Acme Textiles", texts);
+                Assert.Contains(texts, t => t.StartsWith("G") && t.EndsWith("-Navy"));
+                Close(doc);
+            }
+        }
+
+        // 采购入库单 made through its form and printed right after saving: the print shows the supplier and the line's goods number and
+        // colour (the saved document comes back with the names behind its ids).
+        [Fact]
+        public void PurchaseReceivingPrintedRightAfterSavingShowsItsSupplierGoodsAndColour()
+        {
+            Login.Torrarix();
+            int supplier = Supplier("Loom Co"), goods = ReportFormTests.Fabric("Poplin"), navy = Color("Navy");
+            StockTests.Location("Main store");
+            int cash = ReportFormTests.Category(() => new Welnelio.Torrarix.UI.Info.PayMethodForm(), "PayMethod", "Cash");
+            using (var doc = FormDriver.Open(new Welnelio.Torrarix.UI.Purchase.PurchaseReceivingDocForm(0, DocEditMode.New)))
+            {
+                Type(doc, "_SupplierLookUpEdit", supplier);
+                Type(doc, "_PayMethodLookUpEdit", cash);
+                AddRow(FormDriver.Field<GridView>(doc, "bandedGridView1"), "GoodsID", goods, "ColorID", navy, "UnitPrice", 5m);
+                var warehouse = FormDriver.Field<RepositoryItemButtonEdit>(doc, "_LocationSelectItemButtonEdit");
+                ReportFormTests.Modal(() => warehouse.RaiseButtonClick(warehouse, new ButtonPressedEventArgs(new EditorButton())),
+                    f => FormDriver.Field<DevExpress.XtraEditors.SimpleButton>(f, "_OKSimpleButton").PerformClick());
+                var qty = (RepositoryItemButtonEdit)FormDriver.Field<DevExpress.XtraGrid.Columns.GridColumn>(doc, "colQty").ColumnEdit;
+                ReportFormTests.Modal(() => qty.RaiseButtonClick(qty, new ButtonPressedEventArgs(new EditorButton())), f =>
+                {
+                    AddRow(FormDriver.Field<GridView>(f, "_DetailQtyGridView"), "RollValue", 50m, "Roll", 2m);
+                    FormDriver.Field<DevExpress.XtraEditors.SimpleButton>(f, "_Save").PerformClick();
+                });
+                Assert.Equal(new[] { "保存成功。" }, Save(doc));
+                Assert.Empty(Print(doc));
+                var texts = Previews.TakeTexts();
+                Assert.Contains("Loom Co", texts);
+                using (var ws = new Welnelio.Torrarix.UI.Info.GoodsWS.GoodsServiceClient())
+                    Assert.Contains(ws.GetGoodsDataSet(goods).Goods[0].GoodsNumber, texts);
+                Assert.Contains("Navy", texts);
+                Assert.Contains("500.00", texts);
                 Close(doc);
             }
         }

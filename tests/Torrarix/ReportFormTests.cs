@@ -1,13 +1,19 @@
 using System;
 using System.Linq;
 using System.Windows.Forms;
+using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using Welnelio.Torrarix.DataEntity;
 using Welnelio.Torrarix.UI.Accounting;
 using Welnelio.Torrarix.UI.Chart;
 using Welnelio.Torrarix.UI.Inventory;
 using Welnelio.Torrarix.UI.Main;
+using Welnelio.Torrarix.UI.Purchase;
 using Welnelio.Torrarix.UI.Report;
 using Welnelio.Torrarix.UI.Sales;
 using Welnelio.Tests.Support;
@@ -32,11 +38,11 @@ namespace Welnelio.Tests.Torrarix
         }
 
         // Setup: an approved other entering (其它入库) or outgoing (其它出库) order of one goods line of rolls × 50; returns its number.
-        internal static string Stock(EnteringOrderDocForm doc, int goods, int location, int rolls)
+        internal static string Stock(EnteringOrderDocForm doc, int goods, int location, int rolls, params object[] fields)
         {
             using (FormDriver.Open(doc))
             {
-                AddRow(FormDriver.Field<GridView>(doc, "gridView1"), "GoodsID", goods, "LocationID", location);
+                AddRow(FormDriver.Field<GridView>(doc, "gridView1"), new object[] { "GoodsID", goods, "LocationID", location }.Concat(fields).ToArray());
                 AddRow(FormDriver.Field<GridView>(doc, "gridView2"), "RollValue", 50m, "Roll", rolls);
                 Assert.Equal(new[] { "保存成功。" }, Save(doc));
                 Dialogs.Answer(DialogResult.OK, () => FormDriver.Click(doc, "_ApproveBarButtonItem"));
@@ -260,14 +266,120 @@ namespace Welnelio.Tests.Torrarix
             }
         }
 
-        // 销售发货明细表 / 销售退货明细表: the delivery lines with their type, a customer criterion; printed through its 001 report.
+        // Setup: the local units (米, 匹, 公斤, ids 1-3) and goods sold and bought by length in 米 at rate 1 (GoodsByLength, with its units'
+        // rates), as the delivery, receiving and transfer forms read them. The program reads the units once (UtilityMode): that copy is
+        // dropped as at a restart of the program.
+        internal static int Fabric(string name)
+        {
+            string message;
+            using (var ws = new Welnelio.Torrarix.UI.Info.UnitWS.UnitServiceClient())
+            {
+                var units = new UnitDataSet().Unit;
+                foreach (var unit in new[] { "米 Length", "匹 Roll", "公斤 Weight" })
+                {
+                    var row = units.NewRow();
+                    row["UnitName"] = unit.Split(' ')[0];
+                    row["Type"] = unit.Split(' ')[1];
+                    row["IsLocal"] = true;
+                    row["UnitRate"] = 1m;
+                    units.Rows.Add(row);
+                }
+                ws.UpdateUnit(out message, (UnitDataSet.UnitDataTable)units.Copy());
+            }
+            typeof(Welnelio.Torrarix.UI.UtilityMode).GetField("_UnitDT", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).SetValue(null, null);
+            int id = GoodsByLength(name);
+            using (var ws = new Welnelio.Torrarix.UI.Info.GoodsWS.GoodsServiceClient())
+            {
+                var ds = ws.GetGoodsDataSet(id);
+                ds.Goods[0].SalesUnitRate = ds.Goods[0].PurchaseUnitRate = 1m;
+                ws.Update(out message, ds);
+            }
+            return id;
+        }
+
+        // Runs the action; each modal window (not a message box) that opens meanwhile, nested ones too, goes to the next handler.
+        internal static void Modal(Action action, params Action<Form>[] handlers)
+        {
+            var seen = new System.Collections.Generic.List<Form>();
+            using (var timer = new Timer { Interval = 50 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    var f = Application.OpenForms.Cast<Form>().LastOrDefault(x => x.Modal && x.Visible && x.GetType().Name != "MessageBoxForm" && !seen.Contains(x));
+                    if (f == null || seen.Count >= handlers.Length) return;
+                    seen.Add(f);
+                    Application.DoEvents();
+                    handlers[seen.Count - 1](f);
+                };
+                timer.Start();
+                action();
+            }
+            seen.ForEach(f => f.Dispose());
+        }
+
+        // Presses a grid's navigator button (+, −, …) as the user does.
+        internal static void Press(NavigatorButton button)
+        {
+            ((ToolStripButton)typeof(NavigatorButton).GetField("Item", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(button)).PerformClick();
+        }
+
+        // A delivery's + opens the stock picker (GoodsInventoryForm): so many rolls of the first stock row's first roll value are picked
+        // (选择匹数), and 加入并关闭 puts them on a line.
+        static void Pick(Form doc, int rolls)
+        {
+            Modal(() => Press(FormDriver.Field<GridControl>(doc, "gridControlEx1").EmbeddedNavigator.Buttons.Append), f =>
+            {
+                var stock = FormDriver.Field<GridView>(f, "bandedGridView1");
+                stock.ExpandMasterRow(0);
+                var roll = (GridView)stock.GetDetailView(0, 0);
+                roll.FocusedRowHandle = 0;
+                roll.SetRowCellValue(0, "SelectRoll", (decimal)rolls);
+                FormDriver.Field<Bar>(f, "_ListBar").ItemLinks.Cast<BarItemLink>().First(l => l.Item.Caption == "加入并关闭").Item.PerformClick();
+            });
+        }
+
+        // Setup: a sales delivery through its form, as a clerk makes one: a line per pick of stock rolls, at the price; saved (the
+        // questions answered so) and, if saved, approved. Returns its number and the save's messages.
+        internal static string Delivery(int customer, decimal price, out System.Collections.Generic.List<string> messages, DialogResult answer, params int[] picks)
+        {
+            using (var doc = FormDriver.Open(new SalesDeliveryDocForm(0, DocEditMode.New)))
+            {
+                Type(doc, "_CustomerLookUpEdit", customer);
+                foreach (int rolls in picks) Pick(doc, rolls);
+                var lines = FormDriver.Field<GridView>(doc, "bandedGridView1");
+                for (int i = 0; i < lines.DataRowCount; i++) lines.SetRowCellValue(i, "UnitPrice", price);
+                messages = Dialogs.Answer(answer, () => FormDriver.Click(doc, "_SaveBarButtonItem"));
+                string number = FormDriver.Field<TextEdit>(doc, "textEdit1").Text;
+                if (messages.Contains("保存成功")) Dialogs.Answer(DialogResult.OK, () => FormDriver.Click(doc, "_ApproveBarButtonItem"));
+                Dialogs.Answer(DialogResult.No, doc.Close);
+                return number;
+            }
+        }
+
+        // Setup: goods in colour Navy, 3 rolls of 50 in the main store (an approved other entering order), and a goods category (the
+        // lists' category lookups read the first one).
+        static int NavyTwillInStock(out int store)
+        {
+            int twill = Fabric("Twill"), navy = PrintTests.Color("Navy");
+            store = StockTests.Location("Main store");
+            Category(() => new Welnelio.Torrarix.UI.Info.GoodsCategoryForm(), "GoodsCategory", "Cotton");
+            Stock(new EnteringOrderDocForm(0, DocEditMode.New), twill, store, 3, "ColorID", navy);
+            return twill;
+        }
+
+        // 销售发货明细表 / 销售退货明细表: deliveries made through their form show once each, in their list and in the report's lines with
+        // their type; a customer criterion; printed through its 001 report.
         [Fact]
         public void SalesDeliveryDetailReportShowsTheCustomersDeliveries()
         {
             Login.Torrarix();
-            int acme = Customer("Acme"), bolt = Customer("Bolt"), twill = GoodsByLength("Twill");
-            Delivery(acme, twill, 300m);
-            Delivery(bolt, twill, 50m);
+            int store, acme = Customer("Acme"), bolt = Customer("Bolt");
+            NavyTwillInStock(out store);
+            System.Collections.Generic.List<string> messages;
+            string first = Delivery(acme, 6m, out messages, DialogResult.OK, 1), second = Delivery(bolt, 1m, out messages, DialogResult.OK, 1);
+            Assert.Equal(new[] { "保存成功" }, messages);
+            using (var list = FormDriver.Open(new SalesDeliveryListForm(ListEditMode.General)))
+                Assert.Equal(new[] { first + "|300.00", second + "|50.00" }, Column(list, "SalesDeliveryNumber").Zip(Money(list, "RealityTotal"), (n, t) => n + "|" + t).OrderBy(x => x));
             using (var returns = FormDriver.Open(new SalesDeliveryDetailReportForm(ListEditMode.Query, "SalesReturn")))
                 Assert.Empty(Column(returns, "SalesDeliveryNumber"));
             using (var form = FormDriver.Open(new SalesDeliveryDetailReportForm(ListEditMode.Query, "SalesDelivery")))
@@ -319,6 +431,125 @@ namespace Welnelio.Tests.Torrarix
                 var texts = Print(form);
                 Assert.Contains(first, texts);
                 Assert.DoesNotContain(second, texts);
+            }
+        }
+        // A delivery of more rolls than the warehouse holds (two picks of 2 rolls from 3) is checked before it is saved: the check names
+        // the goods, and answered No nothing is stored.
+        [Fact]
+        public void DeliveryBeyondTheStockIsRefusedWithTheGoodsNamed()
+        {
+            Login.Torrarix();
+            int store;
+            NavyTwillInStock(out store);
+            System.Collections.Generic.List<string> messages;
+            Delivery(Customer("Acme"), 6m, out messages, DialogResult.No, 2, 2);
+            Assert.Equal(new[] { "布品Twill(Navy)库存不足，是否保存?" }, messages);
+            using (var list = FormDriver.Open(new SalesDeliveryListForm(ListEditMode.General)))
+                Assert.Empty(Column(list, "SalesDeliveryNumber"));
+        }
+
+        // Setup: a purchase deposit through its document form; returns its number.
+        static string PurchaseDeposit(int supplier, decimal money)
+        {
+            using (var doc = FormDriver.Open(new PurchaseDepositDocForm(0, DocEditMode.New)))
+            {
+                Type(doc, "_PartyLookUpEdit", supplier);
+                Type(doc, "_DepositMoneyTextEditEx", money);
+                Save(doc);
+                return FormDriver.Field<TextEdit>(doc, "_NumberTextEdit").Text;
+            }
+        }
+
+        // 采购定金 list and 供应商定金流水: purchase deposits (which keep their supplier as the party) show their suppliers, and a
+        // supplier criterion finds that supplier's deposits.
+        [Fact]
+        public void PurchaseDepositsShowTheirSuppliers()
+        {
+            Login.Torrarix();
+            int mill = Supplier("North Mill"), loom = Supplier("Loom Co");
+            string first = PurchaseDeposit(mill, 300m), second = PurchaseDeposit(loom, 80m);
+            using (var list = FormDriver.Open(new PurchaseDepositListForm(ListEditMode.Edit)))
+            {
+                Assert.Equal(new[] { first + "|North Mill", second + "|Loom Co" }, Column(list, "DepositNumber").Zip(Column(list, "SupplierName"), (n, p) => n + "|" + p));
+                Search(list, "_PartyLookUpEdit", loom);
+                Assert.Equal(new[] { second }, Column(list, "DepositNumber"));
+            }
+            using (var form = FormDriver.Open(new PurchaseDepositReportForm(ListEditMode.Query)))
+            {
+                Assert.Equal(new[] { "North Mill", "Loom Co" }, Column(form, "SupplierName"));
+                Search(form, "_SupplierLookUpEdit", mill);
+                Assert.Equal(new[] { first + "|North Mill|300.00" }, Column(form, "DepositNumber").Zip(Column(form, "SupplierName"), (n, p) => n + "|" + p).Zip(Money(form, "DepositMoney"), (a, m) => a + "|" + m));
+                Assert.Contains("North Mill", Print(form));
+            }
+        }
+
+        // 布品调拔明细表: a transfer's lines show the warehouse they leave and the one they enter.
+        [Fact]
+        public void TransferOrderDetailReportShowsBothWarehouses()
+        {
+            Login.Torrarix();
+            int twill = Fabric("Twill"), from = StockTests.Location("Main store"), to = StockTests.Location("Shop");
+            Category(() => new Welnelio.Torrarix.UI.Info.GoodsCategoryForm(), "GoodsCategory", "Cotton");
+            string number;
+            using (var doc = FormDriver.Open(new TransferOrderDocForm(0, DocEditMode.New)))
+            {
+                AddRow(FormDriver.Field<GridView>(doc, "gridView1"), "GoodsID", twill, "FromLocationID", from, "ToLocationID", to);
+                AddRow(FormDriver.Field<GridView>(doc, "gridView2"), "RollValue", 50m, "Roll", 2);
+                Assert.Equal(new[] { "保存成功。" }, Save(doc));
+                number = FormDriver.Field<TextEdit>(doc, "_NumberTextEdit").Text;
+                Close(doc);
+            }
+            using (var form = FormDriver.Open(new TransferOrderDetailReportForm(ListEditMode.Report)))
+            {
+                Assert.Equal(new[] { number + "|Twill|Main store|Shop" }, Column(form, "TransferOrderNumber").Zip(Column(form, "GoodsName"), (n, g) => n + "|" + g)
+                    .Zip(Column(form, "FormLocationName"), (a, f) => a + "|" + f).Zip(Column(form, "ToLocationName"), (a, t) => a + "|" + t));
+                Assert.Contains("Shop", Print(form));
+            }
+        }
+
+        // Setup: an entry of an in-place category list (费用类型, 付款方式) saved through its form; returns its id as the form lists it again.
+        internal static int Category(Func<Form> open, string table, string name)
+        {
+            using (var form = FormDriver.Open(open()))
+            {
+                AddRow(FormDriver.Field<GridView>(form, "gridView1"), table + "Name", name);
+                Dialogs.Answer(DialogResult.OK, () => FormDriver.Click(form, "_SaveBarButtonItem"));
+            }
+            using (var form = FormDriver.Open(open()))
+            {
+                var view = FormDriver.Field<GridView>(form, "gridView1");
+                return (int)Enumerable.Range(0, view.DataRowCount).Select(view.GetDataRow).First(r => Equals(r[table + "Name"], name))[table + "ID"];
+            }
+        }
+
+        // Setup: an other income or expense (其它收入/其它支出) of one line through its document form.
+        static void IncomeOrder(string type, int payMethod, int chargeType, decimal amount)
+        {
+            using (var doc = FormDriver.Open(new IncomeOrderDocForm(0, DocEditMode.New, type)))
+            {
+                Type(doc, "_PayMethodLookUpEdit", payMethod);
+                AddRow(FormDriver.Field<GridView>(doc, "gridView1"), "ExtraChargeCategoryID", chargeType, "Amount", amount);
+                Assert.Equal(new[] { "保存成功。" }, Save(doc));
+                Close(doc);
+            }
+        }
+
+        // 其它收支明细表: the income and expense lines with their amounts, charge types and orders; an earlier range shows none.
+        [Fact]
+        public void IncomeAndExpensesReportShowsTheLines()
+        {
+            Login.Torrarix();
+            int cash = Category(() => new Welnelio.Torrarix.UI.Info.PayMethodForm(), "PayMethod", "Cash");
+            IncomeOrder("IncomeOrder", cash, Category(() => new Welnelio.Torrarix.UI.Info.ExtrachargeCategoryForm(), "ExtraChargeCategory", "Rent"), 120m);
+            IncomeOrder("ExpensesOrder", cash, Category(() => new Welnelio.Torrarix.UI.Info.ExtrachargeCategoryForm(), "ExtraChargeCategory", "Freight"), 45m);
+            using (var form = FormDriver.Open(new IncomeAndExpensesOrderReportForm(ListEditMode.Report)))
+            {
+                Assert.Equal(new[] { "ExpensesOrder|Freight|45.00", "IncomeOrder|Rent|120.00" }, Column(form, "OrderType").Zip(Column(form, "ExtraChargeCategoryName"), (t, c) => t + "|" + c)
+                    .Zip(Money(form, "Amount"), (a, m) => a + "|" + m).OrderBy(x => x));
+                Assert.All(Column(form, "IncomeOrderNumber"), n => Assert.NotEqual("", n));
+                Search(form, "_OrderDateFrom", DateTime.Today.AddYears(-1));
+                Search(form, "_OrderDateTo", DateTime.Today.AddDays(-1));
+                Assert.Empty(Column(form, "Amount"));
             }
         }
     }
