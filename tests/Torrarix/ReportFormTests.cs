@@ -318,7 +318,7 @@ namespace Welnelio.Tests.Torrarix
         }
 
         // Presses a grid's navigator button (+, −, …) as the user does.
-        internal static void Press(NavigatorButton button)
+        static void Press(NavigatorButton button)
         {
             ((ToolStripButton)typeof(NavigatorButton).GetField("Item", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(button)).PerformClick();
         }
@@ -358,13 +358,11 @@ namespace Welnelio.Tests.Torrarix
 
         // Setup: goods in colour Navy, 3 rolls of 50 in the main store (an approved other entering order), and a goods category (the
         // lists' category lookups read the first one).
-        static int NavyTwillInStock(out int store)
+        static void NavyTwillInStock()
         {
-            int twill = Fabric("Twill"), navy = PrintTests.Color("Navy");
-            store = StockTests.Location("Main store");
+            int twill = Fabric("Twill"), navy = PrintTests.Color("Navy"), store = StockTests.Location("Main store");
             Category(() => new Welnelio.Torrarix.UI.Info.GoodsCategoryForm(), "GoodsCategory", "Cotton");
             Stock(new EnteringOrderDocForm(0, DocEditMode.New), twill, store, 3, "ColorID", navy);
-            return twill;
         }
 
         // 销售发货明细表 / 销售退货明细表: deliveries made through their form show once each, in their list and in the report's lines with
@@ -373,8 +371,8 @@ namespace Welnelio.Tests.Torrarix
         public void SalesDeliveryDetailReportShowsTheCustomersDeliveries()
         {
             Login.Torrarix();
-            int store, acme = Customer("Acme"), bolt = Customer("Bolt");
-            NavyTwillInStock(out store);
+            int acme = Customer("Acme"), bolt = Customer("Bolt");
+            NavyTwillInStock();
             System.Collections.Generic.List<string> messages;
             string first = Delivery(acme, 6m, out messages, DialogResult.OK, 1), second = Delivery(bolt, 1m, out messages, DialogResult.OK, 1);
             Assert.Equal(new[] { "保存成功" }, messages);
@@ -439,8 +437,7 @@ namespace Welnelio.Tests.Torrarix
         public void DeliveryBeyondTheStockIsRefusedWithTheGoodsNamed()
         {
             Login.Torrarix();
-            int store;
-            NavyTwillInStock(out store);
+            NavyTwillInStock();
             System.Collections.Generic.List<string> messages;
             Delivery(Customer("Acme"), 6m, out messages, DialogResult.No, 2, 2);
             Assert.Equal(new[] { "布品Twill(Navy)库存不足，是否保存?" }, messages);
