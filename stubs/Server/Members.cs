@@ -19,14 +19,18 @@ namespace Welnelio.Server
 
         static object Name(DataRow row, string column) { return row == null ? DBNull.Value : Get(row, column); }
 
-        // A recharge (or a used prepaid card) adds its amount to the member's balance.
-        void Credit(Type near, DataRow recharge)
+        // A recharge (or a used prepaid card) adds its amount to the member's balance; a payment from the balance takes it off.
+        void Credit(Type near, object customerID, decimal amount)
         {
-            var customer = Row(near, "Customer", recharge["CustomerID"]);
+            var customer = Row(near, "Customer", customerID);
             if (customer == null) return;
-            decimal amount = recharge["Amount"] is DBNull ? Dec(recharge["Value"]) + Dec(recharge["PresentedAmount"]) : Dec(recharge["Amount"]);
             customer["BalanceAmount"] = Dec(customer["BalanceAmount"]) + amount;
             store.Save(customer.Table.DataSet);
+        }
+
+        void Credit(Type near, DataRow recharge)
+        {
+            Credit(near, recharge["CustomerID"], recharge["Amount"] is DBNull ? Dec(recharge["Value"]) + Dec(recharge["PresentedAmount"]) : Dec(recharge["Amount"]));
         }
 
         // Points earned on each order's Point row (the order's Point, else SubTotal / MoneyPer1Point), less points used, exchanged or paid with.
@@ -63,7 +67,8 @@ namespace Welnelio.Server
             return t;
         }
 
-        // Intake orders read back carry their garment count and what their payments settled (Qty, PaidAmount/UnPaidAmount).
+        // Intake orders read back or listed carry their garment count, what their payments settled (Qty, PaidAmount/UnPaidAmount) and their
+        // member's balance as it is now (the intake form takes it again from the member on reading the order back).
         void Paid(DataSet ds, DataTable list = null)
         {
             // Sales orders read back or listed carry what their payments settled (PayAmount/UnPayAmount).
@@ -75,15 +80,18 @@ namespace Welnelio.Server
                     Set(r, "PayAmount", paid, "UnPayAmount", Dec(r["SubTotal"]) - paid);
                     r.AcceptChanges();
                 }
-            var orders = ds == null ? null : ds.Tables["ReceivingOrder"];
-            if (orders == null || !orders.Columns.Contains("UnPaidAmount") || ds.Tables["ReceivingItem"] == null) return;
-            var pay = Table(ds.GetType(), "Payment");
-            foreach (var r in orders.Rows.Cast<DataRow>().Where(r => r.RowState == DataRowState.Unchanged))
+            var orders = ds == null ? list : ds.Tables["ReceivingOrder"];
+            if (orders == null || orders.TableName != "ReceivingOrder" || !orders.Columns.Contains("UnPaidAmount") || !orders.Columns.Contains("Qty")) return;
+            var near = typeof(Welnelio.SyreRex.DataEntity.ReceivingOrderDataSet);
+            var pay = Table(near, "Payment");
+            var items = Table(near, "ReceivingOrder").DataSet.Tables["ReceivingItem"];
+            orders.Columns["Qty"].ReadOnly = false;
+            foreach (var r in orders.Rows.Cast<DataRow>().Where(r => r.RowState == DataRowState.Unchanged || ds == null && r.RowState != DataRowState.Deleted))
             {
                 decimal paid = pay.Rows.Cast<DataRow>().Where(p => Same(p["OrderID"], r["ReceivingOrderID"]) && !false.Equals(p["IsFlag"])).Sum(p => Dec(p["Amount"]));
-                orders.Columns["Qty"].ReadOnly = false;
                 Set(r, "PaidAmount", paid, "UnPaidAmount", Dec(r["SubTotal"]) - paid,
-                    "Qty", ds.Tables["ReceivingItem"].Rows.Cast<DataRow>().Where(i => Same(i["ReceivingOrderID"], r["ReceivingOrderID"])).Sum(i => Dec(i["Qty"])));
+                    "Qty", items.Rows.Cast<DataRow>().Where(i => Same(i["ReceivingOrderID"], r["ReceivingOrderID"])).Sum(i => Dec(i["Qty"])),
+                    "BalanceAmount", Name(Row(near, "Customer", r["CustomerID"]), "BalanceAmount"));
                 r.AcceptChanges();
             }
         }
@@ -113,10 +121,17 @@ namespace Welnelio.Server
                     result = Dec(Name(Row(near, "Customer", args[0]), "BalanceAmount"));
                     return true;
                 case "ICustomerService.GetCustomer":
-                    // The member with its level's name (CustomerInfoForm shows it).
+                case "ICustomerService.GetCustomerByCardNumber":
+                case "ICustomerService.GetDataByMobile":
+                    // The member with its level's name and discount (CustomerInfoForm shows the name; the intake form prices by the discount).
                     result = Copy(customers, Find(customers, ps, args, n));
-                    Join((DataTable)result, near.Assembly, false);
+                    foreach (DataRow r in ((DataTable)result).Rows) Fill(r, Row(near, "CustomerLevel", r["CustomerLevelID"]));
                     return true;
+                case "IPaymentService.Update":
+                    // What a new payment takes from the member's balance (Amount_MemberCard) is taken off the balance of its order's customer.
+                    foreach (var p in ((DataSet)args[0]).Tables["Payment"].Rows.Cast<DataRow>().Where(r => r.RowState == DataRowState.Added))
+                        Credit(near, Name(Row(near, "ReceivingOrder", p["OrderID"]) ?? Row(near, "SalesOrder", p["OrderID"]), "CustomerID"), -Dec(p["Amount_MemberCard"]));
+                    return false;
                 case "ICustomerService.UpdateRecharge":
                 case "IUsingRechargeableCardService.Update":
                     {

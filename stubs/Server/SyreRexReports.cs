@@ -52,12 +52,13 @@ namespace Welnelio.Server
 
         static bool Within(object date, DateTime from, DateTime to) { return date is DateTime && (DateTime)date >= from && (DateTime)date <= to; }
 
-        // Payments with their branch (that of the user who created them), month and customer (that of the order they pay).
+        // Payments with their branch (that of the user who created them), month, and the order they pay (its kind as OrderType, its number)
+        // and its customer (name, card number).
         DataTable Payments(Type near)
         {
             var pay = Table(near, "Payment");
             var plain = pay.Clone();
-            foreach (var c in new[] { "BranchID", "CustomerID", "OrderMonth" }) plain.Columns.Add(c, c == "OrderMonth" ? typeof(string) : typeof(Guid));
+            foreach (var c in new[] { "BranchID", "CustomerID", "OrderMonth", "CardNumber" }) plain.Columns.Add(c, c.EndsWith("ID") ? typeof(Guid) : typeof(string));
             foreach (DataRow p in pay.Rows)
             {
                 var r = plain.Rows.Add(p.ItemArray);
@@ -65,15 +66,69 @@ namespace Welnelio.Server
                 var order = Row(near, "ReceivingOrder", p["OrderID"]) ?? Row(near, "SalesOrder", p["OrderID"]);
                 Set(r, "BranchID", Get(Row(near, "User", p["CreatedUserID"]) ?? p, "BranchID"), "CustomerID", order == null ? null : order["CustomerID"],
                     "OrderMonth", r["PaymentDate"] is DateTime ? ((DateTime)r["PaymentDate"]).ToString("yyyy-MM") : null);
+                if (order == null) continue;
+                Set(r, "OrderType", order.Table.TableName, "ReceivingOrderNumber", order[order.Table.TableName + "Number"], "CardNumber", Name(Row(near, "Customer", order["CustomerID"]), "CardNumber"));
             }
             Join(plain, near.Assembly);
             return plain;
         }
 
-        // Received orders of one branch (all when null) in the date range.
+        // Received orders of one branch (all when null) in the date range, with their pieces and what was paid (as lists show them).
         IEnumerable<DataRow> Received(Type near, object branch, DateTime from, DateTime to)
         {
-            return Table(near, "ReceivingOrder").Rows.Cast<DataRow>().Where(o => (branch == null || Same(o["BranchID"], branch)) && Within(o["ReceivedDate"], from, to));
+            var orders = Table(near, "ReceivingOrder").Copy();
+            Paid(null, orders);
+            return orders.Rows.Cast<DataRow>().Where(o => (branch == null || Same(o["BranchID"], branch)) && Within(o["ReceivedDate"], from, to));
+        }
+
+        // The report forms' FromDate/ToDate criteria as a range of the given date column.
+        static object[][] Range(object[][] criteria, string column)
+        {
+            return (criteria ?? new object[0][]).Select(p => p != null && ("FromDate".Equals(p[0]) || "ToDate".Equals(p[0])) ? new[] { column + ((string)p[0]).Replace("Date", ""), p[1] } : p).ToArray();
+        }
+
+        const string PayKinds = "Amount Amount_Cash Amount_Credit Amount_MemberCard Amount_Coupon Amount_MoLing Amount_Point Amount_WeiXin Amount_ZhiFuBao";
+
+        // The day sheet (营业额结算表) of a branch (all when null), a row per day of the range: payments per pay type (voided ones left out),
+        // recharges (Value, by pay type; PresentedAmount on top, RechargedAmount in all), recharges voided that day, refunds of intake orders
+        // (by refund type) and what the day's orders left unpaid. Cash and Credit are the day's cash and bank card flows, SubAmount its takings
+        // (payments and recharges less refunds), SubTotal those summed up to that day.
+        DataTable Days(Type near, object branch, DateTime from, DateTime to)
+        {
+            var moves = new List<Tuple<DateTime, string, decimal>>();
+            Action<object, string, decimal> add = (date, column, amount) => { if (Within(date, from, to)) moves.Add(Tuple.Create(((DateTime)date).Date, column, amount)); };
+            foreach (var p in Payments(near).Rows.Cast<DataRow>().Where(p => !false.Equals(p["IsFlag"]) && (branch == null || Same(p["BranchID"], branch))))
+                foreach (var c in PayKinds.Split(' ')) add(p["PaymentDate"], c, Dec(Get(p, c)));
+            var types = new Dictionary<string, string> { { "现金", "Cash" }, { "银行卡", "Credit" }, { "微信", "WeiXin" }, { "支付宝", "ZhiFuBao" } };
+            foreach (var r in Table(near, "Customer").DataSet.Tables["Recharge"].Rows.Cast<DataRow>().Where(r => branch == null || Same(r["RechargeBranchID"], branch)))
+            {
+                string type = types.ContainsKey(r["PaymentType"] + "") ? types[r["PaymentType"] + ""] : "";
+                foreach (var c in new[] { "Recharge_Amount:Value", "Recharged_" + type + ":Value", "PresentedAmount:PresentedAmount", "RechargedAmount:Amount" })
+                    add(r["RechargedDate"], c.Split(':')[0], Dec(r[c.Split(':')[1]]));
+                if (false.Equals(r["IsFlag"])) add(r["InvalidDate"], "RechargedReturn_" + type, Dec(r["Value"]));
+            }
+            foreach (var o in Received(near, branch, DateTime.MinValue, DateTime.MaxValue))
+            {
+                add(o["ReceivedDate"], "DebtAmount", Dec(o["UnPaidAmount"]));
+                add(o["ReimburseDate"], "ReimburseAmount", Dec(o["ReimburseAmount"]));
+                add(o["ReimburseDate"], o["ReimburseType"] + "Reimburse", Dec(o["ReimburseAmount"]));
+            }
+            var t = Sheet("SalesSammary", PayKinds + " Recharge_Amount Recharged_Cash Recharged_Credit Recharged_WeiXin Recharged_ZhiFuBao PresentedAmount RechargedAmount"
+                + " RechargedReturn_Cash RechargedReturn_Credit ReimburseAmount CashReimburse MemberCardReimburse CreditCardReimburse CouponReimburse DebtAmount Cash Credit SubAmount SubTotal");
+            t.Columns.Add("OrderDate", typeof(DateTime));
+            decimal total = 0;
+            foreach (var g in moves.GroupBy(m => m.Item1).OrderBy(g => g.Key))
+            {
+                var r = t.NewRow();
+                foreach (DataColumn c in t.Columns) if (c.DataType == typeof(decimal)) r[c] = g.Where(m => m.Item2 == c.ColumnName).Sum(m => m.Item3);
+                Func<string, decimal> v = c => (decimal)r[c];
+                Set(r, "OrderDate", g.Key, "Cash", v("Amount_Cash") + v("Recharged_Cash") - v("CashReimburse") - v("RechargedReturn_Cash"),
+                    "Credit", v("Amount_Credit") + v("Recharged_Credit") - v("CreditCardReimburse") - v("RechargedReturn_Credit"),
+                    "SubAmount", v("Amount") + v("Recharge_Amount") - v("ReimburseAmount") - v("RechargedReturn_Cash") - v("RechargedReturn_Credit"));
+                r["SubTotal"] = total += v("SubAmount");
+                t.Rows.Add(r);
+            }
+            return t;
         }
 
         object SyreRexReport(Type near, string n, object[] args, object[][] criteria)
@@ -123,11 +178,72 @@ namespace Welnelio.Server
                         }
                         return t;
                     }
+                case "GetSalesSummary" when near.Name == "PaymentDataSet":
+                    // IPaymentService's copy is the day sheet (营业额结算表).
+                    return Days(near, args[2], (DateTime)args[0], (DateTime)args[1]);
+                case "GetSaleSummaryByDateAndBranchID":
+                    {
+                        // 结帐: the branch's day sheet of the date given, in the closing's terms.
+                        DateTime day = ((DateTime)args[1]).Date;
+                        var rows = Days(near, args[0], day, day.AddDays(1).AddTicks(-1)).Rows.Cast<DataRow>().ToList();
+                        var t = Sheet("SaleSummary", "Recharge_Amount Cash_Amount MemberCard_Amount CreditCard_Amount Reimburse_Amount Recharge_RTAmount");
+                        Func<string, decimal> sum = c => rows.Sum(r => c.Split(' ').Sum(x => (decimal)r[x]));
+                        t.Rows.Add(sum("Recharge_Amount"), sum("Amount_Cash"), sum("Amount_MemberCard"), sum("Amount_Credit"), sum("ReimburseAmount"), sum("RechargedReturn_Cash RechargedReturn_Credit"));
+                        return t;
+                    }
+                case "GetPaymentDetail":
+                    {
+                        // 结帐明细: payments with their order's number and customer, FromDate/ToDate over the payment date.
+                        var pays = Payments(near);
+                        return Plain(pays, Find(pays, none, new object[0], n, Range(criteria, "PaymentDate")));
+                    }
+                case "GetSalesRecordDetail":
+                    {
+                        // 营业记录: intake and sales orders (OrderType) with their pieces and what their payments (not voided) took, in all and per
+                        // pay type; FromDate/ToDate over the order date.
+                        var pays = Payments(near).Rows.Cast<DataRow>().Where(p => !false.Equals(p["IsFlag"])).ToList();
+                        var sold = Table(near, "SalesOrder");
+                        var t = Sheet("SalesRecordDetail", "ReceivingOrderNumber BranchName Qty SubTotal PaidAmount UnPaidAmount " + PayKinds);
+                        t.Columns.Add("ReceivedDate", typeof(DateTime));
+                        t.Columns.Add("OrderType");
+                        t.Columns.Add("BranchID", typeof(Guid));
+                        foreach (var o in Received(near, null, DateTime.MinValue, DateTime.MaxValue).Concat(sold.Rows.Cast<DataRow>()))
+                        {
+                            string kind = o.Table.TableName;
+                            var mine = pays.Where(p => Same(p["OrderID"], o[kind + "ID"])).ToList();
+                            var r = t.NewRow();
+                            foreach (var c in PayKinds.Split(' ')) r[c] = mine.Sum(p => Dec(Get(p, c)));
+                            Set(r, "ReceivingOrderNumber", o[kind + "Number"], "ReceivedDate", Get(o, "ReceivedDate") is DBNull ? Get(o, "SalesDate") : o["ReceivedDate"], "OrderType", kind,
+                                "BranchID", o["BranchID"], "BranchName", Name(Row(near, "Branch", o["BranchID"]), "BranchName"), "SubTotal", Dec(o["SubTotal"]),
+                                "Qty", kind == "SalesOrder" ? sold.DataSet.Tables["SalesItem"].Rows.Cast<DataRow>().Where(i => Same(i["SalesOrderID"], o["SalesOrderID"])).Sum(i => Dec(i["Qty"])) : Dec(o["Qty"]),
+                                "PaidAmount", r["Amount"], "UnPaidAmount", Dec(o["SubTotal"]) - (decimal)r["Amount"]);
+                            t.Rows.Add(r);
+                        }
+                        return Copy(t, Find(t, none, new object[0], n, Range(criteria, "ReceivedDate")));
+                    }
+                case "CustomeSleep":
+                    {
+                        // 沉睡会员: members (of the branch they registered at, of the card number) whose last intake order, else their registration,
+                        // is more than Days days ago, with that order's date (ReceivedDate) and their level.
+                        var customers = Table(near, "Customer");
+                        var days = (criteria ?? new object[0][]).FirstOrDefault(p => p != null && "Days".Equals(p[0]));
+                        DateTime before = DateTime.Today.AddDays(-Convert.ToInt32(days == null ? 0 : days[1]));
+                        var rest = (criteria ?? new object[0][]).Where(p => p != days).Select(p => p != null && "BranchID".Equals(p[0]) ? new[] { "RegisterBranchID", p[1] } : p).ToArray();
+                        var sleeping = Plain(customers, Find(customers, none, new object[0], n, rest));
+                        var orders = Table(near, "ReceivingOrder").Rows.Cast<DataRow>().Where(o => o["ReceivedDate"] is DateTime).ToList();
+                        foreach (var r in sleeping.Rows.Cast<DataRow>().ToList())
+                        {
+                            var last = orders.Where(o => Same(o["CustomerID"], r["CustomerID"])).Select(o => (DateTime?)o["ReceivedDate"]).Max();
+                            if ((last ?? (r["CreatedDate"] as DateTime?) ?? DateTime.MinValue) >= before) { sleeping.Rows.Remove(r); continue; }
+                            Set(r, "ReceivedDate", last, "RegisterBranchName", Name(Row(near, "Branch", r["RegisterBranchID"]), "BranchName"));
+                            Fill(r, Row(near, "CustomerLevel", r["CustomerLevelID"]));
+                        }
+                        return sleeping;
+                    }
                 case "GetSalesSummary":
                     {
                         // Per branch: received orders (Qty, SubTotal, Rate = share of all branches' SubTotal), payments taken (Amount, by pay type,
                         // unpaid as DebtAmount), recharges, and the members registered there (new in the range, with a balance, their balance).
-                        // (IPaymentService's copy takes the same arguments in another order.)
                         DateTime from = args.OfType<DateTime>().Min(), to = args.OfType<DateTime>().Max();
                         var branch = args.FirstOrDefault(a => a is Guid);
                         var branches = Table(near, "Branch").Rows.Cast<DataRow>().Where(b => branch == null || Same(b["BranchID"], branch)).ToList();

@@ -42,6 +42,35 @@ namespace Welnelio.Tests.SyreRex
             }
         }
 
+        // 会员充值 of the member of the card, as the ribbon opens it.
+        internal static void Recharge(string card, decimal value)
+        {
+            using (var form = FormDriver.Open(new CustomerRecharge2Form()))
+            {
+                var customer = FormDriver.Field<ButtonEdit>(form, "_Customer_ButtonEdit");
+                customer.Text = card;
+                Assert.Empty(Dialogs.Answer(DialogResult.OK, () => customer.PerformClick(customer.Properties.Buttons[0])));
+                Type(form, "_Value_SpinEdit", value);
+                Assert.Single(Dialogs.Answer(DialogResult.OK, () => FormDriver.Field<SimpleButton>(form, "_OKSimpleButton").PerformClick()));
+            }
+        }
+
+        // Runs the action; the modal window of type T that it opens is handed to drive, which closes it.
+        static void Modal<T>(Action<T> drive, Action action) where T : Form
+        {
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                var form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                if (form == null) return;
+                timer.Stop();
+                drive(form);
+            };
+            timer.Start();
+            try { action(); }
+            finally { timer.Stop(); timer.Dispose(); }
+        }
+
         [Fact]
         public void CustomerIsNumberedFoundByCardAndMobileAndEdited()
         {
@@ -142,6 +171,24 @@ namespace Welnelio.Tests.SyreRex
                 Assert.Equal("C200", view.GetRowCellValue(0, "CardNumber"));
                 Assert.Equal(100m, view.GetRowCellValue(0, "Amount"));
             }
+        }
+
+        // 会员卡 in the pay form that an intake order's 结算 opens: a member recharged 100 pays the 20.00 order from the balance, which drops to 80.
+        [Fact]
+        public void PaymentFromTheBalanceLowersIt()
+        {
+            Login.SyreRex();
+            string number = ReportFormTests.Order("13800000011", "B001");
+            Recharge("W13800000011", 100m);
+            Guid id;
+            using (var ws = new Welnelio.SyreRex.UI.Business.ReceivingOrderWS.ReceivingOrderServiceClient())
+                id = ws.GetReceivingOrderByNumber(number)[0].ReceivingOrderID;
+            using (var doc = FormDriver.Open(new TSReceivingOrderDocForm(id, DocEditMode.Edit, null, null)))
+                Modal<PaymentGridForm>(pay => FormDriver.Field<SimpleButton>(pay, "_PayBtn_CustomerCard").PerformClick(),
+                    () => Assert.Equal(new[] { "结算成功！" }, Dialogs.Answer(DialogResult.OK, () => FormDriver.Click(doc, "_Pay_BarButtonItem"))));
+            Previews.TakeTexts();
+            using (var info = MemberBox("W13800000011"))
+                Assert.Contains("余额：" + 80m.ToString("C2"), FormDriver.Field<LabelControl>(info, "_Info_LabelControl").Text);
         }
 
         // Setup through the services the intake and pay forms use: a member with a paid intake order of 40.00 at one point per 10.00 (积分比例, set as SysConfigForm does).
@@ -256,7 +303,8 @@ namespace Welnelio.Tests.SyreRex
             }
         }
 
-        // 会员级别: a level without a name is refused; a saved level is given to a member, whose info shows it.
+        // 会员级别: a level without a name is refused; a saved level is given to a member, whose info shows it; at intake the member's
+        // garment is priced at the level's discount (干洗 at 20, Gold 0.9: 18).
         [Fact]
         public void LevelIsSetUpAndGivenToAMember()
         {
@@ -276,6 +324,7 @@ namespace Welnelio.Tests.SyreRex
             {
                 Type(doc, "_CustomerName_TextEdit", "Chen Jin");
                 Type(doc, "_CardNumber_TextEdit", "C700");
+                Type(doc, "_Mobile_TextEdit", "13800000012");
                 var level = FormDriver.Field<LookUpEdit>(doc, "_CustomerLevelLookUpEdit");
                 Type(doc, "_CustomerLevelLookUpEdit", ((System.Data.DataTable)level.Properties.DataSource).Rows[0]["CustomerLevelID"]);
                 Assert.Equal("Gold", level.Text);
@@ -283,6 +332,32 @@ namespace Welnelio.Tests.SyreRex
             }
             using (var info = MemberBox("C700"))
                 Assert.Contains("会员等级：Gold", FormDriver.Field<LabelControl>(info, "_Info_LabelControl").Text);
+            using (var ws = new Welnelio.SyreRex.UI.Info.ServiceTypeWS.ServiceTypeServiceClient())
+            {
+                var services = new Welnelio.SyreRex.DataEntity.ServiceTypeDataSet.ServiceTypeDataTable();
+                var service = services.NewServiceTypeRow();
+                service.ServiceTypeID = Guid.NewGuid();
+                service["ServiceTypeName"] = "干洗";
+                service.UnitPrice = 20m;
+                service["IsAdditional"] = false;
+                services.AddServiceTypeRow(service);
+                string message;
+                ws.Update(out message, services);
+            }
+            using (var doc = FormDriver.Open(new TSReceivingOrderDocForm(Guid.NewGuid(), DocEditMode.AddNew, null, null)))
+            {
+                Type(doc, "_MobileTextEdit", "13800000012");
+                var view = FormDriver.Field<GridView>(doc, "_ReceivingItem_GridView");
+                view.AddNewRow();
+                view.SetRowCellValue(view.FocusedRowHandle, "GoodsName", "Coat");
+                Modal<ServiceTypeSelectedForm>(f =>
+                {
+                    var offered = FormDriver.Field<GridView>(f, "gv_ServicePrice");
+                    for (int i = 0; i < offered.RowCount; i++) offered.SetRowCellValue(i, "Selected", "干洗".Equals(offered.GetRowCellValue(i, "ServiceTypeName")));
+                    FormDriver.Field<SimpleButton>(f, "_OKSimpleButton").PerformClick();
+                }, () => FormDriver.Field<DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit>(doc, "_ServiceTypeNameButtonEdit").RaiseButtonClick(null, null));
+                Assert.Equal(18m, view.GetRowCellValue(view.FocusedRowHandle, "UnitPrice"));
+            }
         }
 
         // 新增地址 (the appointment form's caller): an empty address is refused; a saved one is chosen in the member's address box.

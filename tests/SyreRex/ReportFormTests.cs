@@ -32,7 +32,7 @@ namespace Welnelio.Tests.SyreRex
         }
 
         // Setup: an order (see IntakeWorkflowTests.Order) whose total is its garments' prices, as the intake form sums them.
-        static string Order(string mobile, params string[] barCodes)
+        internal static string Order(string mobile, params string[] barCodes)
         {
             string number = IntakeWorkflowTests.Order(mobile, barCodes);
             using (var ws = new Welnelio.SyreRex.UI.Business.ReceivingOrderWS.ReceivingOrderServiceClient())
@@ -46,8 +46,8 @@ namespace Welnelio.Tests.SyreRex
             return number;
         }
 
-        // Setup: a cash payment of the order taken by the logged-in user, saved as the pay form's mode saves it.
-        static void Pay(string orderNumber, decimal cash)
+        // Setup: a payment (in cash, else from the member's balance) of the order taken by the logged-in user, saved as the pay form's mode saves it.
+        static void Pay(string orderNumber, decimal amount, string payType = "现金")
         {
             Guid id;
             using (var ws = new Welnelio.SyreRex.UI.Business.ReceivingOrderWS.ReceivingOrderServiceClient())
@@ -56,19 +56,29 @@ namespace Welnelio.Tests.SyreRex
             mode.NewPaymentRow(id, BillTypeCode.Receiving, true);
             var row = mode.PaymentDT.NewPaymentRow();
             row.PaymentID = Guid.NewGuid();
-            row.PayType = "现金";
-            row.Amount = row.Amount_Cash = cash;
+            row.PayType = payType;
+            row.Amount = amount;
+            row[payType == "现金" ? "Amount_Cash" : "Amount_MemberCard"] = amount;
             mode.PaymentDT.AddPaymentRow(row);
             Assert.Equal("", mode.Update(0));
         }
 
-        // The order summary searches by date range and branch; its print is the 007 report in a preview.
+        // The order summary searches by date range and branch, each order with its pieces and what was paid (as the 洗衣单 list
+        // shows them); its print is the 007 report in a preview.
         [Fact]
         public void OrderSummaryShowsTheOrdersOfTheRangeAndBranchAndPrintsThem()
         {
             Login.SyreRex();
-            string first = IntakeWorkflowTests.Order("13900000001", "B001");
-            string second = IntakeWorkflowTests.Order("13900000002", "B002");
+            string first = Order("13900000001", "B001", "B002");
+            string second = Order("13900000002", "B003");
+            Pay(first, 30m);
+            using (var list = FormDriver.Open(new ReceivingOrderListForm()))
+            {
+                var view = (GridView)FormDriver.Field<DevExpress.XtraGrid.GridControl>(list, "_ListGridControlEx").MainView;
+                var row = Enumerable.Range(0, view.DataRowCount).Single(i => first.Equals(view.GetRowCellValue(i, "ReceivingOrderNumber")));
+                Assert.Equal(2m, view.GetRowCellValue(row, "Qty"));
+                Assert.Equal(30m, view.GetRowCellValue(row, "PaidAmount"));
+            }
             using (var form = FormDriver.Open(new ReceivingOrderSummaryForm(ListEditMode.Report)))
             {
                 var view = FormDriver.Field<GridView>(form, "gridView1");
@@ -76,6 +86,8 @@ namespace Welnelio.Tests.SyreRex
                 FormDriver.Field<LookUpEdit>(form, "_BranchLookUpEdit").EditValue = Context.BranchID;
                 Search(form);
                 Assert.Equal(new[] { first, second }, Enumerable.Range(0, 2).Select(i => view.GetRowCellValue(i, "ReceivingOrderNumber")).OrderBy(n => n));
+                int paid = first.Equals(view.GetRowCellValue(0, "ReceivingOrderNumber")) ? 0 : 1;
+                Assert.Equal(new object[] { 2m, 30m, 10m }, new[] { "Qty", "PaidAmount", "UnPaidAmount" }.Select(c => view.GetRowCellValue(paid, c)));
                 FormDriver.Click(form, "_Print_BarButtonItem");
                 var texts = Previews.TakeTexts();
                 Assert.Contains(texts, t => t != null && t.Contains(first));
@@ -219,15 +231,7 @@ namespace Welnelio.Tests.SyreRex
         {
             Login.SyreRex();
             CustomerTests.NewCustomer("Zhou Yi", "C200", "13800000003");
-            // 会员充值, as the ribbon opens it
-            using (var recharge = FormDriver.Open(new Welnelio.SyreRex.UI.Info.CustomerRecharge2Form()))
-            {
-                var customer = FormDriver.Field<ButtonEdit>(recharge, "_Customer_ButtonEdit");
-                customer.Text = "C200";
-                Assert.Empty(Dialogs.Answer(DialogResult.OK, () => customer.PerformClick(customer.Properties.Buttons[0])));
-                CustomerTests.Type(recharge, "_Value_SpinEdit", 100m);
-                Assert.Single(Dialogs.Answer(DialogResult.OK, () => FormDriver.Field<SimpleButton>(recharge, "_OKSimpleButton").PerformClick()));
-            }
+            CustomerTests.Recharge("C200", 100m);
             using (var form = FormDriver.Open(new RechargeAndPayForm(ListEditMode.Report)))
             {
                 Assert.Equal(new object[] { "C200" }, Column(form, "CardNumber"));
@@ -298,9 +302,70 @@ namespace Welnelio.Tests.SyreRex
                 Search(form);
                 Assert.Equal(new object[] { Context.BranchName }, Column(form, "BranchName"));
                 Assert.Equal(40m, View(form).GetRowCellValue(0, "SubTotal"));
+                Assert.Equal(2m, View(form).GetRowCellValue(0, "Qty"));
                 Assert.Equal(30m, View(form).GetRowCellValue(0, "Amount"));
                 FormDriver.Click(form, "_Print_BarButtonItem");
                 Assert.Contains(Previews.TakeTexts(), t => t != null && t.Contains(Context.BranchName));
+            }
+        }
+
+        // The day's figures: a member pays an order in cash (20), another recharged 100 in cash pays one from the balance (15). 结帐 (as
+        // the main window's item shows it), 营业额结算表 and 营业记录 show the cash, balance payment and recharge; 结帐明细 each payment's
+        // order and customer.
+        [Fact]
+        public void DayFiguresShowTheDaysCashBalancePaymentAndRecharge()
+        {
+            Login.SyreRex();
+            string cash = Order("13900000001", "B001"), card = Order("13900000002", "B002");
+            CustomerTests.Recharge("W13900000002", 100m);
+            Pay(cash, 20m);
+            Pay(card, 15m, "会员卡");
+            Welnelio.SyreRex.UI.Client.MainForm main = null;
+            Dialogs.Answer(DialogResult.OK, () => main = FormDriver.Open(new Welnelio.SyreRex.UI.Client.MainForm()));
+            using (main)
+            {
+                string day = Dialogs.Answer(DialogResult.Cancel, () => FormDriver.Click(main, "_ClosingAccountBarButtonItem")).Single();
+                Assert.Contains("合计收入：" + 120m.ToString("C2") + "(其中充卡：" + 100m.ToString("C2") + ",现金消费：" + 20m.ToString("C2"), day);
+                Assert.Contains("卡内消费：" + 15m.ToString("C2"), day);
+            }
+            using (var form = FormDriver.Open(new SalesSummaryByDateForm(ListEditMode.Report)))
+            {
+                Assert.Equal(new object[] { DateTime.Today }, Column(form, "OrderDate"));
+                Assert.Equal(new object[] { 120m, 15m, 100m }, new[] { "Cash", "Amount_MemberCard", "Recharge_Amount" }.Select(c => View(form).GetRowCellValue(0, c)));
+            }
+            using (var form = FormDriver.Open(new SalesRecordDetailForm(ListEditMode.Report)))
+            {
+                Assert.Equal(new object[] { cash, card }, Column(form, "ReceivingOrderNumber").OrderBy(n => n).ToArray());
+                Assert.Equal(new object[] { 0m, 15m }, Column(form, "Amount_MemberCard").OrderBy(a => a).ToArray());
+                Assert.Equal(new object[] { 0m, 20m }, Column(form, "Amount_Cash").OrderBy(a => a).ToArray());
+            }
+            using (var form = FormDriver.Open(new PaymentDetailForm(ListEditMode.Report)))
+            {
+                Assert.Equal(new object[] { cash, card }, Column(form, "ReceivingOrderNumber").OrderBy(n => n).ToArray());
+                Assert.Equal(new object[] { "Wu Lei", "Wu Lei" }, Column(form, "CustomerName"));
+            }
+        }
+
+        // 沉睡会员 lists the branch's members whose last order is more than the days asked ago, with its date; not those who came today.
+        [Fact]
+        public void SleepingMembersAreThoseWhoseLastOrderIsOld()
+        {
+            Login.SyreRex();
+            Order("13900000001", "B001");
+            string old = Order("13900000002", "B002");
+            DateTime then = DateTime.Today.AddDays(-90);
+            using (var ws = new Welnelio.SyreRex.UI.Business.ReceivingOrderWS.ReceivingOrderServiceClient())
+            {
+                var ds = ws.GetReceivingOrderSet(ws.GetReceivingOrderByNumber(old)[0].ReceivingOrderID);
+                ds.ReceivingOrder[0].ReceivedDate = then;
+                string message;
+                ws.Update(out message, ds);
+            }
+            using (var form = FormDriver.Open(new CustomerSleepForm(ListEditMode.Report)))
+            {
+                Search(form);
+                Assert.Equal(new object[] { "W13900000002" }, Column(form, "CardNumber"));
+                Assert.Equal(then, View(form).GetRowCellValue(0, "ReceivedDate"));
             }
         }
     }
