@@ -238,17 +238,6 @@ namespace Welnelio.Tests.Torrarix
             }
         }
 
-        // Setup: the delivery and receiving lists' goods category lookup reads the first stored category.
-        static void GoodsCategory()
-        {
-            var categories = new GoodsCategoryDataSet.GoodsCategoryDataTable();
-            categories.AddGoodsCategoryRow(categories.NewGoodsCategoryRow());
-            categories[0]["GoodsCategoryName"] = "Cotton";
-            string message;
-            using (var ws = new Welnelio.Torrarix.UI.Info.GoodsCategoryWS.GoodsCategoryServiceClient())
-                ws.Update(out message, categories);
-        }
-
         static string[] Money(ListForm list, string field)
         {
             return Column(list, field).Select(m => decimal.Parse(m).ToString("0")).ToArray();
@@ -283,7 +272,7 @@ namespace Welnelio.Tests.Torrarix
         }
 
         // A receipt taken from a delivery (its 收款 button): the delivery's total comes in as due; 120 received and approved,
-        // the delivery list shows 120 received and 180 unpaid.
+        // the delivery list (its goods category lookup empty) shows 120 received and 180 unpaid.
         [Fact]
         public void SalesReceiptTakenAgainstADeliveryShowsAgainstIt()
         {
@@ -303,7 +292,6 @@ namespace Welnelio.Tests.Torrarix
                 }
                 Close(form);
             }
-            GoodsCategory();
             using (var list = FormDriver.Open(new SalesDeliveryListForm(ListEditMode.General)))
             {
                 Assert.Equal(new[] { "120" }, Money(list, "PaidAmount"));
@@ -338,7 +326,8 @@ namespace Welnelio.Tests.Torrarix
             }
         }
 
-        // A payment taken from a receiving (its 付款 button): 50 paid and approved, the receiving list shows 50 paid and 150 unpaid.
+        // A payment taken from a receiving (its 付款 button): 50 paid and approved, the receiving list (its goods category lookup
+        // empty) shows 50 paid and 150 unpaid.
         [Fact]
         public void PurchasePaymentTakenAgainstAReceivingShowsAgainstIt()
         {
@@ -358,7 +347,6 @@ namespace Welnelio.Tests.Torrarix
                 }
                 Close(form);
             }
-            GoodsCategory();
             using (var list = FormDriver.Open(new PurchaseReceivingListForm(ListEditMode.General)))
             {
                 Assert.Equal(new[] { "50" }, Money(list, "PaidAmount"));

@@ -65,9 +65,7 @@ namespace Welnelio.Torrarix.UI.ControlEx
 
             this.Properties.DataSource = dt;
 
-            // Indexing row 0 throws when the service returns no categories, so binding an empty
-            // list fails here.
-            GoodsCategoryDataSet.GoodsCategoryRow r = dt[0];
+            GoodsCategoryDataSet.GoodsCategoryRow r = dt.Count > 0 ? dt[0] : null;
             this.Properties.DisplayMember =  "GoodsCategoryName";
             this.Properties.ValueMember = "GoodsCategoryID";
 
