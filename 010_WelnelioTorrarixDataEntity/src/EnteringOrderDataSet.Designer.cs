@@ -416,6 +416,7 @@ namespace Welnelio.Torrarix.DataEntity {
                 base.Columns.Add(this.columnColorName);
                 this.columnDyeLotNO = new DataColumn("DyeLotNO", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnDyeLotNO);
+                this.columnDyeLotNO.DefaultValue = ((string)(""));
                 this.columnEnteringOrderDetailID = new DataColumn("EnteringOrderDetailID", typeof(int), null, MappingType.Element);
                 base.Columns.Add(this.columnEnteringOrderDetailID);
                 this.columnEnteringOrderID = new DataColumn("EnteringOrderID", typeof(int), null, MappingType.Element);

@@ -542,6 +542,7 @@ namespace Welnelio.Torrarix.DataEntity {
                 base.Columns.Add(this.columnDiscount);
                 this.columnDyeLotNO = new DataColumn("DyeLotNO", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnDyeLotNO);
+                this.columnDyeLotNO.DefaultValue = ((string)(""));
                 base.Columns.Add(new DataColumn("DyeLotNo", typeof(string), null, MappingType.Element));
                 this.columnGoodsID = new DataColumn("GoodsID", typeof(int), null, MappingType.Element);
                 base.Columns.Add(this.columnGoodsID);

@@ -643,9 +643,9 @@ namespace Welnelio.Torrarix.UI.Sales
                     rollValueForm.orderType = "SalesDelivery";
                     rollValueForm.type = "出库";
                     rollValueForm.isApproved = isApproved;
-                    // GoodsID, ColorID, UnitID and DyeLotNO are read without null checks, and
-                    // typed DataSet accessors throw on null. The row must already have them; only
-                    // LocationID is optional here.
+                    // GoodsID, ColorID and UnitID are read without null checks, and typed DataSet
+                    // accessors throw on null. The row must already have them (DyeLotNO starts as
+                    // ""); only LocationID is optional here.
                     rollValueForm._GoodsID = _SalesDeliveryDetailRow.GoodsID;
                     rollValueForm._ColorID = _SalesDeliveryDetailRow.ColorID;
                     if (!_SalesDeliveryDetailRow.IsLocationIDNull())
