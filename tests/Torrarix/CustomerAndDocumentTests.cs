@@ -93,6 +93,7 @@ namespace Welnelio.Tests.Torrarix
                 g.SalesUnitName = g.PurchaseUnitName = g.LengthUnitName = "米";
                 g.IsByWeight = false;
                 g.SalesUnitType = g.PurchaseUnitType = "Length";
+                g.SalesUnitRate = g.PurchaseUnitRate = 1m;
                 g.RollUnitID = 2;
                 g.RollUnitName = "匹";
                 g.WeightUnitID = 3;

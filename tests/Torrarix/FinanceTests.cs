@@ -167,7 +167,7 @@ namespace Welnelio.Tests.Torrarix
         }
 
         // Setup: a payment method through its service; returns its id.
-        static int PayMethod(string name)
+        internal static int PayMethod(string name)
         {
             using (var ws = new Welnelio.Torrarix.UI.Info.PayMethodWS.PayMethodClient())
             {

@@ -5,6 +5,7 @@ using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using Welnelio.Torrarix.DataEntity;
 using Welnelio.Torrarix.UI.Inventory;
@@ -354,6 +355,111 @@ namespace Welnelio.Tests.Torrarix
                     var warehouse = FormDriver.Field<RepositoryItemButtonEdit>(doc, "_RepositoryItemButtonEdit");
                     Pick(() => warehouse.RaiseButtonClick(warehouse, new ButtonPressedEventArgs(new EditorButton())), f => FormDriver.Field<SimpleButton>(f, "_OKSimpleButton").PerformClick());
                 });
+        }
+
+        // 采购入库 of 2 rolls of 50 at 2.00 through its form, a line with an empty 缸号: the subtotal shows while the line is entered;
+        // unsaved, closing asks; saved and approved, it closes without asking.
+        static void Received(int goods, int color)
+        {
+            using (var doc = FormDriver.Open(new Welnelio.Torrarix.UI.Purchase.PurchaseReceivingDocForm(0, DocEditMode.New)))
+            {
+                Type(doc, "_SupplierLookUpEdit", Supplier("North Mill"));
+                Type(doc, "_PayMethodLookUpEdit", FinanceTests.PayMethod("Cash"));
+                RollsOf(doc, f => AddRow(FormDriver.Field<GridView>(f, "_DetailQtyGridView"), "RollValue", 50m, "Roll", 2m), "GoodsID", goods, "ColorID", color, "UnitPrice", 2m);
+                Assert.Equal(200m.ToString("c2"), FormDriver.Field<TextEdit>(doc, "_SubTotalTextEditEx").Text);
+                Assert.Equal(new[] { "当前数据已经被更改，确定不保存关闭吗？" }, Dialogs.Answer(DialogResult.Cancel, doc.Close));
+                SavedApprovedAndClosed(doc);
+            }
+        }
+
+        static void SavedApprovedAndClosed(Form doc)
+        {
+            Assert.StartsWith("保存成功", Assert.Single(Save(doc)));
+            Approve(doc);
+            Assert.True((bool)FormDriver.Field<BaseEdit>(doc, "checkEdit1").EditValue);
+            Assert.Empty(Dialogs.Answer(DialogResult.Cancel, doc.Close));
+        }
+
+        // A goods line typed into the grid, in the (only) warehouse picked in the warehouse dialog; its rolls are entered in the roll dialog.
+        static void RollsOf(Form doc, Action<Form> rolls, params object[] fields)
+        {
+            AddRow(FormDriver.Field<GridView>(doc, "bandedGridView1"), fields);
+            var warehouse = FormDriver.Field<RepositoryItemButtonEdit>(doc, "_LocationSelectItemButtonEdit");
+            Pick(() => warehouse.RaiseButtonClick(warehouse, new ButtonPressedEventArgs(new EditorButton())), f => FormDriver.Field<SimpleButton>(f, "_OKSimpleButton").PerformClick());
+            RollDialog(doc, rolls);
+        }
+
+        // The line's roll dialog (its 数量 button) opens; the rolls are entered there and confirmed.
+        static void RollDialog(Form doc, Action<Form> rolls)
+        {
+            var qty = (RepositoryItemButtonEdit)FormDriver.Field<DevExpress.XtraGrid.Columns.GridColumn>(doc, "colQty").ColumnEdit;
+            Assert.Equal(new[] { "RollValueForm" }, Pick(() => qty.RaiseButtonClick(qty, new ButtonPressedEventArgs(new EditorButton())), f =>
+            {
+                rolls(f);
+                FormDriver.Field<SimpleButton>(f, "_Save").PerformClick();
+            }));
+        }
+
+        // A grid's navigator append (+).
+        static void Append(Form form, string grid)
+        {
+            FormDriver.Field<ToolStripButton>(FormDriver.Field<GridControl>(form, grid).EmbeddedNavigator.Buttons.Append, "Item").PerformClick();
+        }
+
+        // Going out, the roll dialog's append picks the stock's roll of 50 (细码库存), of which 1 roll is taken.
+        static void OneRollFromStock(Form rolls)
+        {
+            Pick(() => Append(rolls, "QtyGridControl"), f =>
+            {
+                FormDriver.Field<GridView>(f, "_QtyGridView").SetRowCellValue(0, "Selected", true);
+                FormDriver.Field<SimpleButton>(f, "_OKSimpleButton").PerformClick();
+            });
+            FormDriver.Field<GridView>(rolls, "_DetailQtyGridView").SetRowCellValue(0, "Roll", 1m);
+        }
+
+        [Fact]
+        public void PurchaseReceivingWithoutADyeLotIsSavedApprovedAndClosed()
+        {
+            Login.Torrarix();
+            Location("Main store");
+            Received(Twill(), Color("Indigo"));
+        }
+
+        // 采购退货 and 销售发货 of the 2 received rolls with an empty 缸号, one each: the roll dialog opens, the roll is taken from stock;
+        // the subtotal shows; saved and approved, they close without asking, and no stock is left.
+        [Fact]
+        public void PurchaseReturnAndSalesDeliveryWithoutADyeLotTakeTheirRollsFromStock()
+        {
+            Login.Torrarix();
+            int goods = Twill(), color = Color("Indigo");
+            Location("Main store");
+            Received(goods, color);
+            using (var doc = FormDriver.Open(new Welnelio.Torrarix.UI.Purchase.PurchaseReturnDocForm(0, DocEditMode.New)))
+            {
+                Type(doc, "_SupplierLookUpEdit", Supplier("North Mill"));
+                Type(doc, "_PayMethodLookUpEdit", FinanceTests.PayMethod("Cash"));
+                RollsOf(doc, OneRollFromStock, "GoodsID", goods, "ColorID", color, "UnitPrice", 2m);
+                Assert.Equal(100m.ToString("c2"), FormDriver.Field<TextEdit>(doc, "_SubTotalTextEditEx").Text);
+                SavedApprovedAndClosed(doc);
+            }
+            using (var doc = FormDriver.Open(new Welnelio.Torrarix.UI.Sales.SalesDeliveryDocForm(0, DocEditMode.New)))
+            {
+                Type(doc, "_CustomerLookUpEdit", Customer("Acme"));
+                // the line comes from stock (布品库存, the append's picker): 1 of its rolls
+                Pick(() => Append(doc, "gridControlEx1"), f =>
+                {
+                    var stock = FormDriver.Field<GridView>(f, "bandedGridView1");
+                    stock.ExpandMasterRow(0);
+                    ((GridView)stock.GetDetailView(0, 0)).SetRowCellValue(0, "SelectRoll", 1m);
+                    FormDriver.Field<Bar>(f, "_ListBar").ItemLinks.Cast<BarItemLink>().First(l => l.Item.Caption == "加入并关闭").Item.PerformClick();
+                });
+                FormDriver.Field<GridView>(doc, "bandedGridView1").SetRowCellValue(0, "UnitPrice", 3m);
+                RollDialog(doc, f => { });
+                Assert.Equal(150m.ToString("c2"), FormDriver.Field<TextEdit>(doc, "_SubTotalTextEditEx").Text);
+                SavedApprovedAndClosed(doc);
+            }
+            using (var report = FormDriver.Open(new GoodsInventoryReportForm(ListEditMode.Report)))
+                Assert.Null(report.CurrentRow);
         }
 
         [Fact]

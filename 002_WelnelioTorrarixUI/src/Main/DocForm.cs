@@ -1,4 +1,5 @@
 using System;
+using System.ComponentModel;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using Welnelio.Torrarix.UI.Permission;
@@ -71,6 +72,46 @@ namespace Welnelio.Torrarix.UI.Main
             }
             this._InitCaption = this.Text;
             this.SetCaption();
+            this.ShowChangedRows(this);
+        }
+
+        /// <summary>
+        /// Mono's CurrencyManager hands a changed row to its bound editors only while an edit of the row is open, so the
+        /// totals that a Mode computes while lines are entered and the approval columns that 审核 writes kept their old
+        /// text (and closing wrote it back). Each bound editor shows its row again when the row changes.
+        /// </summary>
+        private void ShowChangedRows(Control control)
+        {
+            foreach (Binding binding in control.DataBindings)
+            {
+                Binding bound = binding;
+                BindingSource source = bound.DataSource as BindingSource;
+                if (source != null)
+                {
+                    source.ListChanged += delegate(object sender, ListChangedEventArgs e)
+                    {
+                        if (e.ListChangedType == ListChangedType.ItemChanged && e.NewIndex == source.Position)
+                        {
+                            bound.ReadValue();
+                        }
+                    };
+                }
+            }
+            foreach (Control child in control.Controls)
+            {
+                ShowChangedRows(child);
+            }
+        }
+
+        /// <summary>
+        /// Closing validates the focused editor only (the focus leaves it, as on saving), as on .NET. Mono validates every
+        /// editor, and each binding writes its value back: a Mode takes that for an edit (a supplier written again resets
+        /// the pay method), and a saved document would count as changed.
+        /// </summary>
+        public override bool ValidateChildren()
+        {
+            this._FocusedTextEdit.Focus();
+            return true;
         }
 
         /// <summary>
