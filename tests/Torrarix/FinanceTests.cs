@@ -249,7 +249,8 @@ namespace Welnelio.Tests.Torrarix
                 if (link.Item.Caption == caption) link.Item.PerformClick();
         }
 
-        // Other expenses, from their menu's list: the new document is an expense, printed as one and listed with the expenses only.
+        // Other expenses, from their menu's list: the new document is an expense (titled so), printed as one and listed with the
+        // expenses only.
         [Fact]
         public void ExpensesOrderIsSavedPrintedAndListedApartFromIncome()
         {
@@ -257,6 +258,7 @@ namespace Welnelio.Tests.Torrarix
             using (var list = FormDriver.Open(new ExpensesOrderListForm(ListEditMode.Edit)))
             {
                 var doc = NewFromList<IncomeOrderDocForm>(list);
+                Assert.Equal("其它支出", doc.Text);
                 string number = FormDriver.Field<TextEdit>(doc, "_IncomeOrderNumberTextEdit").Text;
                 Type(doc, "_PayMethodLookUpEdit", PayMethod("Cash"));
                 AddRow(FormDriver.Field<GridView>(doc, "gridView1"), "Amount", 45m, "Remark", "freight");

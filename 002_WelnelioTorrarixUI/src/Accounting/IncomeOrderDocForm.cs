@@ -47,6 +47,11 @@ namespace Welnelio.Torrarix.UI.Accounting
             {
                 _incomeOrderMode.GetIncomeOrderDataSet(incomeOrderID);
             }
+            // An expenses document (the expenses list's) is titled as such.
+            if (_incomeOrderMode.HeaderRow.OrderType == "ExpensesOrder")
+            {
+                Text = "其它支出";
+            }
         }
 
         /// <summary>
