@@ -288,6 +288,25 @@ namespace Welnelio.Tests.Torrarix
                 }, Print);
         }
 
+        // 新建开剪单 on the navigator's stock page: the new cutting order closes after OK on the discard prompt.
+        [Fact]
+        public void CuttingOrderFromTheNavigatorClosesAfterTheDiscardPrompt()
+        {
+            Login.Torrarix();
+            Twill();
+            using (var main = FormDriver.Open(new Welnelio.Torrarix.UI.Client.MainForm()))
+            {
+                FormDriver.Field<SimpleButton>(main.MdiChildren.OfType<Welnelio.Torrarix.UI.Client.NavigatorForm>().First(), "_StockSimpleButton").PerformClick();
+                var link = FormDriver.Field<LinkLabel>(Welnelio.Torrarix.UI.Client.NavigatorStockBusinessPanelEx.Instance, "_NewCuttingOrderLinkLabel");
+                typeof(LinkLabel).GetMethod("OnLinkClicked", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                    .Invoke(link, new object[] { new LinkLabelLinkClickedEventArgs(link.Links[0]) });
+                var doc = main.MdiChildren.OfType<CuttingOrderDocForm>().Single();
+                Assert.Equal(new[] { "当前数据已经被更改，确定不保存关闭吗？" }, Dialogs.Answer(DialogResult.OK, doc.Close));
+                Assert.True(doc.IsDisposed);
+                foreach (var child in main.MdiChildren) child.Dispose();
+            }
+        }
+
         // Runs the action; each modal window that opens meanwhile (not a message box) is handed to the next handler, which closes it.
         // Returns the windows' type names; the windows are disposed afterwards (the product leaves them to the finalizer).
         static System.Collections.Generic.List<string> Pick(Action action, params Action<Form>[] handlers)
