@@ -265,7 +265,8 @@ namespace Welnelio.Tests.Torrarix
             }
         }
 
-        // 系统配置: the corporation name is stored, shown again and put into the context.
+        // 系统配置: the corporation name is stored, shown again and put into the context; after a restart the login reads it, and the
+        // navigator's title shows it.
         [Fact]
         public void XerpConfigStoresTheCorporationName()
         {
@@ -278,6 +279,15 @@ namespace Welnelio.Tests.Torrarix
             Assert.Equal("Acme Fabrics Ltd", Context.CustomerCorporationName);
             using (var form = FormDriver.Open(new XerpConfigForm()))
                 Assert.Equal("Acme Fabrics Ltd", FormDriver.Field<TextEdit>(form, "_PathTextEdit").Text);
+            StandIn.Restart();
+            Context.CustomerCorporationName = null;
+            Login.Torrarix(fresh: false);
+            using (var main = FormDriver.Open(new Welnelio.Torrarix.UI.Client.MainForm()))
+            {
+                var navigator = main.MdiChildren.OfType<Welnelio.Torrarix.UI.Client.NavigatorForm>().First();
+                Assert.EndsWith("—Acme Fabrics Ltd", FormDriver.Field<LabelControl>(navigator, "_TitleLabelControl").Text);
+                foreach (var child in main.MdiChildren) child.Dispose();
+            }
         }
     }
 }

@@ -84,6 +84,10 @@ namespace Welnelio.Torrarix.UI.Main
             {
                 Context.IsTrial = client.GetIsTrial();
             }
+            using (Info.XerpConfigWS.XerpConfigServiceClient client = new Info.XerpConfigWS.XerpConfigServiceClient())
+            {
+                Context.CustomerCorporationName = client.GetConfigValue("CustomerCorporationName") + "";
+            }
             Context.TrialProductVersion = _VersionLookUpEdit.EditValue.ToString();
             using (Info.UserWS.UserServiceClient client = new Info.UserWS.UserServiceClient())
             {
