@@ -436,6 +436,23 @@ namespace Welnelio.Tests.Torrarix
             FormDriver.Field<GridView>(rolls, "_DetailQtyGridView").SetRowCellValue(0, "Roll", 1m);
         }
 
+        // Setup: an approved sales order of the goods (100 at 3.00), stored through the order service.
+        static void SalesOrder(int goods, int color)
+        {
+            using (var ws = new Welnelio.Torrarix.UI.Sales.SalesOrderWS.SalesOrderServiceClient())
+            {
+                var ds = new SalesOrderDataSet();
+                var so = ds.SalesOrder.NewSalesOrderRow();
+                so["SalesOrderNumber"] = ws.GetNextNumber(); so["CustomerID"] = Customer("Acme"); so["OrderDate"] = DateTime.Today; so["BranchID"] = Context.BranchID;
+                ds.SalesOrder.AddSalesOrderRow(so);
+                var line = ds.SalesOrderDetail.NewSalesOrderDetailRow();
+                line["GoodsID"] = goods; line["ColorID"] = color; line["Qty"] = 100m; line["UnitPrice"] = 3m;
+                line.SetParentRow(so);
+                ds.SalesOrderDetail.AddSalesOrderDetailRow(line);
+                Assert.Equal("", ws.Approve(Context.UserID, (int)ws.Update(ds).SalesOrder.Rows[0]["SalesOrderID"]));
+            }
+        }
+
         [Fact]
         public void PurchaseReceivingWithoutADyeLotIsSavedApprovedAndClosed()
         {
@@ -444,8 +461,8 @@ namespace Welnelio.Tests.Torrarix
             Received(Twill(), Color("Indigo"));
         }
 
-        // 采购退货 and 销售发货 of the 2 received rolls with an empty 缸号, one each: the roll dialog opens, the roll is taken from stock;
-        // the subtotal shows; saved and approved, they close without asking, and no stock is left.
+        // 采购退货 and 销售发货 (of a sales order's line) of the 2 received rolls with an empty 缸号, one each taken from stock: the line's
+        // roll dialog opens; the subtotal shows; saved and approved, they close without asking, and no stock is left.
         [Fact]
         public void PurchaseReturnAndSalesDeliveryWithoutADyeLotTakeTheirRollsFromStock()
         {
@@ -453,18 +470,12 @@ namespace Welnelio.Tests.Torrarix
             int goods = Twill(), color = Color("Indigo");
             Location("Main store");
             Received(goods, color);
+            SalesOrder(goods, color);
             using (var doc = FormDriver.Open(new Welnelio.Torrarix.UI.Purchase.PurchaseReturnDocForm(0, DocEditMode.New)))
             {
                 Type(doc, "_SupplierLookUpEdit", Supplier("North Mill"));
                 Type(doc, "_PayMethodLookUpEdit", FinanceTests.PayMethod("Cash"));
-                RollsOf(doc, OneRollFromStock, "GoodsID", goods, "ColorID", color, "UnitPrice", 2m);
-                Assert.Equal(100m.ToString("c2"), FormDriver.Field<TextEdit>(doc, "_SubTotalTextEditEx").Text);
-                SavedApprovedAndClosed(doc);
-            }
-            using (var doc = FormDriver.Open(new Welnelio.Torrarix.UI.Sales.SalesDeliveryDocForm(0, DocEditMode.New)))
-            {
-                Type(doc, "_CustomerLookUpEdit", Customer("Acme"));
-                // the line comes from stock (布品库存, the append's picker): 1 of its rolls
+                // the line comes from stock (the grid's append opens 布品库存): 1 of its rolls
                 Pick(() => Append(doc, "gridControlEx1"), f =>
                 {
                     var stock = FormDriver.Field<GridView>(f, "bandedGridView1");
@@ -472,8 +483,19 @@ namespace Welnelio.Tests.Torrarix
                     ((GridView)stock.GetDetailView(0, 0)).SetRowCellValue(0, "SelectRoll", 1m);
                     FormDriver.Field<Bar>(f, "_ListBar").ItemLinks.Cast<BarItemLink>().First(l => l.Item.Caption == "加入并关闭").Item.PerformClick();
                 });
-                FormDriver.Field<GridView>(doc, "bandedGridView1").SetRowCellValue(0, "UnitPrice", 3m);
+                FormDriver.Field<GridView>(doc, "bandedGridView1").SetRowCellValue(0, "UnitPrice", 2m);
                 RollDialog(doc, f => { });
+                Assert.Equal(100m.ToString("c2"), FormDriver.Field<TextEdit>(doc, "_SubTotalTextEditEx").Text);
+                SavedApprovedAndClosed(doc);
+            }
+            using (var doc = FormDriver.Open(new Welnelio.Torrarix.UI.Sales.SalesDeliveryDocForm(0, DocEditMode.New)))
+            {
+                // the line comes from the sales order (引入单据), with no 缸号; its roll is taken from stock in the roll dialog
+                Pick(() => FormDriver.Field<Bar>(doc, "_DocBar").ItemLinks.Cast<BarItemLink>().First(l => l.Item.Caption == "引入单据").Item.PerformClick(),
+                    f => FormDriver.Click(f, "_SelectBarButtonItem"));
+                var warehouse = FormDriver.Field<RepositoryItemButtonEdit>(doc, "_LocationSelectItemButtonEdit");
+                Pick(() => warehouse.RaiseButtonClick(warehouse, new ButtonPressedEventArgs(new EditorButton())), f => FormDriver.Field<SimpleButton>(f, "_OKSimpleButton").PerformClick());
+                RollDialog(doc, OneRollFromStock);
                 Assert.Equal(150m.ToString("c2"), FormDriver.Field<TextEdit>(doc, "_SubTotalTextEditEx").Text);
                 SavedApprovedAndClosed(doc);
             }
