@@ -167,7 +167,7 @@ namespace Welnelio.Tests.Torrarix
         }
 
         // Setup: a payment method through its service; returns its id.
-        static int PayMethod(string name)
+        internal static int PayMethod(string name)
         {
             using (var ws = new Welnelio.Torrarix.UI.Info.PayMethodWS.PayMethodClient())
             {
@@ -238,17 +238,6 @@ namespace Welnelio.Tests.Torrarix
             }
         }
 
-        // Setup: the delivery and receiving lists' goods category lookup reads the first stored category.
-        static void GoodsCategory()
-        {
-            var categories = new GoodsCategoryDataSet.GoodsCategoryDataTable();
-            categories.AddGoodsCategoryRow(categories.NewGoodsCategoryRow());
-            categories[0]["GoodsCategoryName"] = "Cotton";
-            string message;
-            using (var ws = new Welnelio.Torrarix.UI.Info.GoodsCategoryWS.GoodsCategoryServiceClient())
-                ws.Update(out message, categories);
-        }
-
         static string[] Money(ListForm list, string field)
         {
             return Column(list, field).Select(m => decimal.Parse(m).ToString("0")).ToArray();
@@ -260,7 +249,8 @@ namespace Welnelio.Tests.Torrarix
                 if (link.Item.Caption == caption) link.Item.PerformClick();
         }
 
-        // Other expenses, from their menu's list: the new document is an expense, printed as one and listed with the expenses only.
+        // Other expenses, from their menu's list: the new document is an expense (titled so), printed as one and listed with the
+        // expenses only.
         [Fact]
         public void ExpensesOrderIsSavedPrintedAndListedApartFromIncome()
         {
@@ -268,6 +258,7 @@ namespace Welnelio.Tests.Torrarix
             using (var list = FormDriver.Open(new ExpensesOrderListForm(ListEditMode.Edit)))
             {
                 var doc = NewFromList<IncomeOrderDocForm>(list);
+                Assert.Equal("其它支出", doc.Text);
                 string number = FormDriver.Field<TextEdit>(doc, "_IncomeOrderNumberTextEdit").Text;
                 Type(doc, "_PayMethodLookUpEdit", PayMethod("Cash"));
                 AddRow(FormDriver.Field<GridView>(doc, "gridView1"), "Amount", 45m, "Remark", "freight");
@@ -283,7 +274,7 @@ namespace Welnelio.Tests.Torrarix
         }
 
         // A receipt taken from a delivery (its 收款 button): the delivery's total comes in as due; 120 received and approved,
-        // the delivery list shows 120 received and 180 unpaid.
+        // the delivery list (its goods category lookup empty) shows 120 received and 180 unpaid.
         [Fact]
         public void SalesReceiptTakenAgainstADeliveryShowsAgainstIt()
         {
@@ -303,7 +294,6 @@ namespace Welnelio.Tests.Torrarix
                 }
                 Close(form);
             }
-            GoodsCategory();
             using (var list = FormDriver.Open(new SalesDeliveryListForm(ListEditMode.General)))
             {
                 Assert.Equal(new[] { "120" }, Money(list, "PaidAmount"));
@@ -338,7 +328,8 @@ namespace Welnelio.Tests.Torrarix
             }
         }
 
-        // A payment taken from a receiving (its 付款 button): 50 paid and approved, the receiving list shows 50 paid and 150 unpaid.
+        // A payment taken from a receiving (its 付款 button): 50 paid and approved, the receiving list (its goods category lookup
+        // empty) shows 50 paid and 150 unpaid.
         [Fact]
         public void PurchasePaymentTakenAgainstAReceivingShowsAgainstIt()
         {
@@ -358,7 +349,6 @@ namespace Welnelio.Tests.Torrarix
                 }
                 Close(form);
             }
-            GoodsCategory();
             using (var list = FormDriver.Open(new PurchaseReceivingListForm(ListEditMode.General)))
             {
                 Assert.Equal(new[] { "50" }, Money(list, "PaidAmount"));
