@@ -145,6 +145,13 @@ namespace Welnelio.Server
                         foreach (DataRow r in user.Tables["User"].Rows) Fill(r, Row(rt, "Branch", r["BranchID"]));
                         return user;
                     }
+                case "UpdateAccessInfo":
+                    // A branch machine's access (IBranchService) is kept as "Access:<BranchID>:<MAC>" = computer name and time.
+                    store.SetSetting(product, "Access:" + args[0] + ":" + args[1], args[2] + " " + DateTime.Now.ToString("s"));
+                    return null;
+                case "Authorized":
+                    // Nothing in the program authorizes a branch machine: every one is refused.
+                    return false;
                 case "ChangePassword":
                     store.SetSetting(product, "Password:" + args[0], args[1]);
                     return null;

@@ -87,13 +87,15 @@ namespace Welnelio.Tests.SyreRex
             }
         }
 
-        static System.Guid NewUser(string number, string name)
+        // A user (password "pw") added in 用户, of the head office or of the given branch.
+        internal static System.Guid NewUser(string number, string name, object branchID = null)
         {
             using (var form = FormDriver.Open(new UserListForm(ListEditMode.Select)))
             {
                 var view = FormDriver.Field<GridView>(form, "_GridView");
                 Append(FormDriver.Field<GridControl>(form, "_GridControlEx"));
                 Set(view, "UserNumber", number, "UserName", name, "Password", "pw");
+                if (branchID != null) Set(view, "BranchID", branchID);
                 Assert.Equal(new[] { "成功保存！" }, Save(form));
             }
             using (var ws = new Welnelio.SyreRex.UI.Info.UserWS.UserServiceClient())
@@ -117,11 +119,10 @@ namespace Welnelio.Tests.SyreRex
                 var roles = FormDriver.Field<GridView>(form, "_RoleGridView");
                 var rights = FormDriver.Field<GridView>(form, "_RolePermissionGridView");
                 var users = FormDriver.Field<GridView>(form, "_UserGridView");
-                // (under Mono the first role added to an empty list does not move the grids' current role, so two are added)
-                Append(roles.GridControl);
-                Set(roles, "RoleName", "Manager");
                 Append(roles.GridControl);
                 Set(roles, "RoleName", "Counter");
+                // the new role's rights show at once, none allowed
+                Assert.Equal(new[] { "False" }, Column(rights, "Allow").Distinct());
                 rights.FocusedRowHandle = System.Array.IndexOf(Column(rights, "PermissionName"), module + "." + operation);
                 Set(rights, "Allow", true);
                 Append(users.GridControl);
@@ -142,21 +143,61 @@ namespace Welnelio.Tests.SyreRex
             }
         }
 
-        // At the user's next login the role's rights rule the ribbon: the granted item opens its form, another is refused; admin opens both.
+        // The program from its start (its Main): the user logs in through the login window, drive works the main window,
+        // which is then closed (the exit prompt answered). Returns the messages shown.
+        static System.Collections.Generic.List<string> FromStart(string user, string password, System.Action<Welnelio.SyreRex.UI.Client.MainForm> drive)
+        {
+            var program = typeof(Welnelio.SyreRex.UI.Client.MainForm).Assembly.GetType("Welnelio.SyreRex.UI.Client.Program");
+            var handler = (System.Threading.ThreadExceptionEventHandler)System.Delegate.CreateDelegate(typeof(System.Threading.ThreadExceptionEventHandler),
+                program.GetMethod("Application_ThreadException", BindingFlags.Static | BindingFlags.NonPublic));
+            var driver = new Timer { Interval = 100 };
+            driver.Tick += (s, e) =>
+            {
+                if (Application.OpenForms.Cast<Form>().Any(f => f.Visible && f.GetType().Name == "MessageBoxForm")) return;
+                var login = Application.OpenForms.OfType<XERP.UI.Main.LoginForm>().FirstOrDefault(f => f.Visible);
+                var main = Application.OpenForms.OfType<Welnelio.SyreRex.UI.Client.MainForm>().FirstOrDefault(f => f.Visible);
+                if (login != null)
+                {
+                    FormDriver.Field<TextEdit>(login, "_UserNumberTextEdit").Text = user;
+                    FormDriver.Field<TextEdit>(login, "_PasswordTextEdit").Text = password;
+                    FormDriver.Field<SimpleButton>(login, "_OKSimpleButton").PerformClick();
+                }
+                else if (main != null)
+                {
+                    driver.Stop();
+                    drive(main);
+                    main.Close();
+                }
+            };
+            driver.Start();
+            try { return Dialogs.Answer(DialogResult.OK, () => program.GetMethod("Main", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, null)); }
+            finally { driver.Dispose(); Application.ThreadException -= handler; }
+        }
+
+        // A ribbon item clicked with the mouse: the message loop hands what its click throws to the program's handler.
+        static void Click(Form main, string item)
+        {
+            try { FormDriver.Click(main, item); }
+            catch (System.Exception e) { Application.OnThreadException(e); }
+        }
+
+        // At the user's next login the role's rights rule the ribbon: the granted item opens its form, another is refused
+        // with the message and the user goes on; admin opens both.
         [Fact]
         public void RoleGrantedToAUserRulesTheRibbonAtItsNextLogin()
         {
             Login.SyreRex();
             Grant(NewUser("u7", "Zhou Jie"), "Brand", "Edit");
-            Assert.Empty(Login.SyreRex("u7", "pw", fresh: false));
-            Assert.Equal("Zhou Jie", Context.UserName);
-            InMain(main =>
+            string[] opened = null;
+            var shown = FromStart("u7", "pw", main =>
             {
-                FormDriver.Click(main, "_Brand_BarButtonItem");
-                var refused = Assert.Throws<NoPermissionException>(() => FormDriver.Click(main, "_GoodsColor_BarButtonItem"));
-                Assert.Equal("您没有权限执行此操作！", refused.Message);
-                Assert.Equal(new[] { "BrandForm" }, main.MdiChildren.Select(f => f.Name));
+                Click(main, "_GoodsColor_BarButtonItem");
+                Click(main, "_Brand_BarButtonItem");
+                opened = main.MdiChildren.Select(f => f.Name).ToArray();
             });
+            Assert.Equal("Zhou Jie", Context.UserName);
+            Assert.Contains("您没有权限执行此操作！", shown);
+            Assert.Equal(new[] { "BrandForm" }, opened);
             Assert.Empty(Login.SyreRex(fresh: false));
             InMain(main =>
             {

@@ -7,6 +7,7 @@ using Welnelio.SyreRex.UI.Info.BranchWS;
 using Welnelio.SyreRex.DataEntity;
 using System.Net;
 using System.Management;
+using System.Net.NetworkInformation;
 using Welnelio.SyreRex.UI.Info.GuaranteeWS;
 using Welnelio.SyreRex.UI.Info.EquipmentWS;
 using Welnelio.SyreRex.UI.Info.UserWS;
@@ -164,20 +165,17 @@ namespace Welnelio.SyreRex.UI.Info
         /// <returns>MAC地址</returns>
         public string GetMacAddress()
         {
-            ManagementClass mc; 
             string strMac = "";
             try
             {
-                mc = new ManagementClass("Win32_NetworkAdapterConfiguration");
-                ManagementObjectCollection moc = mc.GetInstances();
-                // The first IP-enabled adapter wins, so the result follows WMI enumeration order.
-                // It stays "" when no adapter is IP-enabled.
-                foreach (ManagementObject mo in moc)
+                // The first adapter with IPv4 that is not the loopback wins (System.Net, which Mono
+                // has; WMI it lacks), written as WMI writes it: 00:1A:2B:3C:4D:5E. It stays "" when
+                // there is none.
+                foreach (NetworkInterface ni in NetworkInterface.GetAllNetworkInterfaces())
                 {
-                    // IPEnabled is a boolean, so ToString gives "True" or "False".
-                    if (mo["IPEnabled"].ToString() == "True")
+                    if (ni.NetworkInterfaceType != NetworkInterfaceType.Loopback && ni.Supports(NetworkInterfaceComponent.IPv4))
                     {
-                        strMac = mo["MacAddress"].ToString();
+                        strMac = BitConverter.ToString(ni.GetPhysicalAddress().GetAddressBytes()).Replace('-', ':');
                         break;
                     }
                 }
@@ -185,7 +183,7 @@ namespace Welnelio.SyreRex.UI.Info
             }
             catch (Exception ex)
             {
-                // Any WMI failure comes out as a plain Exception whose message holds the original
+                // Any failure comes out as a plain Exception whose message holds the original
                 // exception's full text.
                 throw new Exception(ex.ToString());
             }

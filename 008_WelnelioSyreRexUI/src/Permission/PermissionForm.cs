@@ -88,6 +88,8 @@ namespace Welnelio.SyreRex.UI.Permission
                 _PermissionDS.RolePermission.Rows.Add(row);
             }
             _RoleBindingSource.Position = _RoleBindingSource.Find("RoleID", roleId);
+            // The first role of an empty list is already at position 0 (no CurrentChanged): filter here.
+            _RoleBindingSource_CurrentChanged(null, null);
             e.Handled = true;
         }
 
