@@ -209,6 +209,7 @@ namespace Welnelio.Tests.SyreRex
             Modal<PaymentGridForm>(f =>
             {
                 amount = FormDriver.Field<LabelControl>(f, "_AmountTxtEdit").Text;
+                FormDriver.Field<SimpleButton>(f, "_But_Cash").PerformClick();
                 FormDriver.Field<SimpleButton>(f, "_PayBtn_Cash").PerformClick();
             }, () => Assert.Equal(new[] { "结算成功！" }, Save(doc)));
             return amount;
@@ -220,14 +221,23 @@ namespace Welnelio.Tests.SyreRex
                 .Cast<DevExpress.XtraBars.BarItemLink>().First(l => l.Item.Caption == caption).Item.PerformClick();
         }
 
-        // Two garments taken in through the intake form, paid in the pay form that saving opens, the receipt printed on paying.
+        // A branch made in 门店管理 (the intake form offers it as the delivering branch); two garments taken in through the
+        // intake form, paid in the pay form that saving opens, the receipt printed on paying.
         [Fact]
         public void OrderIsTakenInPaidAndItsReceiptPrinted()
         {
             Login.SyreRex();
             Customer("13900000001");
+            using (var form = FormDriver.Open(new BranchListForm()))
+            {
+                AdminTests.Append(FormDriver.Field<DevExpress.XtraGrid.GridControl>(form, "_GridControlEx"));
+                AdminTests.Set(FormDriver.Field<GridView>(form, "_GridView"), "BranchName", "East", "BranchNumber", "002");
+                Assert.Equal(new[] { "成功保存！" }, AdminTests.Save(form));
+            }
             using (var doc = IntakeForm())
             {
+                var branches = (System.Data.DataTable)FormDriver.Field<LookUpEdit>(doc, "_DeliverBranchIDLookUpEdit").Properties.DataSource;
+                Assert.Contains("East", branches.Rows.Cast<System.Data.DataRow>().Select(r => r["BranchName"]));
                 Assert.Equal(40m.ToString("C2"), TakeIn(doc, "13900000001"));
                 Assert.Equal("Wu Lei", FormDriver.Field<TextEdit>(doc, "_CustomerNameTextEdit").Text);
                 Assert.Equal("40", FormDriver.Field<TextEdit>(doc, "textEdit23").Text);
@@ -297,6 +307,30 @@ namespace Welnelio.Tests.SyreRex
             }
             using (var day = FormDriver.Open(new DailySettlementForm()))
                 Assert.Equal("0", day.Controls["_CashTextEdit"].Text);
+        }
+
+        // 打印服务单 of a customer who was presented 15 with a recharge (会员充值): the card's 赠送余额 shows it.
+        [Fact]
+        public void ServiceCardShowsThePresentedAmount()
+        {
+            Login.SyreRex();
+            Customer("13900000001");
+            using (var form = FormDriver.Open(new CustomerRecharge2Form()))
+            {
+                var customer = FormDriver.Field<ButtonEdit>(form, "_Customer_ButtonEdit");
+                customer.Text = "13900000001";
+                customer.PerformClick(customer.Properties.Buttons[0]);
+                CustomerTests.Type(form, "_Value_SpinEdit", 100m);
+                CustomerTests.Type(form, "_PresentedAmount_SpinEdit", 15m);
+                Dialogs.Answer(DialogResult.OK, () => FormDriver.Field<SimpleButton>(form, "_OKSimpleButton").PerformClick());
+            }
+            using (var doc = IntakeForm())
+            {
+                TakeIn(doc, "13900000001");
+                Previews.TakeTexts();
+                Print(doc, "打印服务单");
+                Assert.Contains(15m.ToString("C2"), Previews.TakeTexts());
+            }
         }
     }
 }

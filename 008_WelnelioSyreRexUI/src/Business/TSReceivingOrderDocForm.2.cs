@@ -769,6 +769,7 @@ namespace Welnelio.SyreRex.UI.Business
             Decimal unPaidAmont = 0;
             Decimal paidAmont = 0;
             Decimal BalanceAmont = 0;         //获取客发生消费的结余金额
+            Decimal BalancePresentedAmont = 0;         //赠送余额
             Decimal SubTotal = 0;         //合计
             using ( var svc = new Welnelio.SyreRex.UI.Business.ReceivingOrderWS.ReceivingOrderServiceClient() )
             {
@@ -809,12 +810,19 @@ namespace Welnelio.SyreRex.UI.Business
                 }
                 BalanceAmont = svc.GetBalance( _ReceivingOrderMode.HeaderRow.CustomerID, orderTime );
             }
+            // The amounts presented with the customer's recharges up to the same time.
+            using ( var svc = new Welnelio.SyreRex.UI.Info.CustomerWS.CustomerServiceClient() )
+            {
+                object presented = svc.GetCustomerRechargeDetail( new object[][] { new object[] { "CustomerID", _ReceivingOrderMode.HeaderRow.CustomerID },
+                    new object[] { "RechargedDateTo", orderTime } } ).Compute( "sum(PresentedAmount)", "" );
+                BalancePresentedAmont = presented is DBNull ? 0m : Convert.ToDecimal( presented );
+            }
 
             #endregion
 
             var bizRpt = new BusinessReportPrint();
             // The payment rows read here are passed to the report together with the amounts.
-            bizRpt.PrintReceivingServiceOrderReport( _ReceivingOrderMode.ReceivingOrderDS, pt, true, paidAmont, unPaidAmont, BalanceAmont, 0m, SubTotal );
+            bizRpt.PrintReceivingServiceOrderReport( _ReceivingOrderMode.ReceivingOrderDS, pt, true, paidAmont, unPaidAmont, BalanceAmont, BalancePresentedAmont, SubTotal );
 
             Cursor.Current = Cursors.Default;
         }

@@ -34,6 +34,12 @@ namespace Welnelio.SyreRex.UI.Info
             }
         }
 
+        // A new branch is an ordinary, active shop: the lookups cast these flags (BranchLookUpEdit).
+        protected override void InitNewRow(DataRow row)
+        {
+            row["IsStop"] = row["IsHeadOffice"] = row["IsFactory"] = row["IsFranchisee"] = false;
+        }
+
         private void InitializeComponent()
         {
             AddColumn("BranchName", "门店名称");
