@@ -634,7 +634,7 @@ namespace Welnelio.SyreRex.UI.Client
         {
             //兑换单设计
             Report.DesignReport _DesignReport = new Report.DesignReport();
-            _DesignReport.DesignerStatusOrderReport();
+            _DesignReport.DesignerGoodsExchangeOrderReport();
         }
 
         private void _SMSbarButtonItem_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)

@@ -1,13 +1,22 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Ribbon;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraReports.UI;
+using Welnelio.SyreRex.UI.Business;
 using Welnelio.SyreRex.UI.Client;
+using Welnelio.SyreRex.UI.Info;
+using Welnelio.SyreRex.UI.Main;
+using Welnelio.SyreRex.UI.Wechat;
 using Welnelio.Tests.Support;
 using Xunit;
+using static Welnelio.Tests.SyreRex.StockAndSalesTests;
 
 namespace Welnelio.Tests.SyreRex
 {
@@ -44,6 +53,187 @@ namespace Welnelio.Tests.SyreRex
                 Assert.True(main.MdiChildren.Length > 60);
                 foreach (var child in main.MdiChildren) child.Dispose();
             }
+        }
+
+        // The main window as the program opens it after the login (its trial notice answered); the action clicks its items.
+        static void InMain(Action<MainForm> action)
+        {
+            MainForm main = null;
+            Dialogs.Answer(DialogResult.OK, () => main = FormDriver.Open(new MainForm()));
+            using (main)
+            {
+                action(main);
+                foreach (var child in main.MdiChildren) child.Dispose();
+            }
+        }
+
+        // A bar item of a form clicked; returns the messages it showed (answered OK).
+        static List<string> Press(Form form, string item)
+        {
+            return Dialogs.Answer(DialogResult.OK, () => FormDriver.Click(form, item));
+        }
+
+        // Closes the form as the user does; returns the messages its closing asked (answered OK).
+        static List<string> Close(Form form)
+        {
+            return Dialogs.Answer(DialogResult.OK, () => form.Close());
+        }
+
+        // 商品信息: 保存并新建 saves the good and opens a fresh form in its place; a good or a retail sale once saved closes
+        // without the unsaved-changes prompt.
+        [Fact]
+        public void SavedGoodsAndSaleCloseWithoutThePromptAndSaveAndNewOpensAFreshForm()
+        {
+            Login.SyreRex();
+            CustomerTests.NewCustomer("Sun Li", "C300", "13800000300");
+            InMain(main =>
+            {
+                FormDriver.Click(main, "_SalesGoodsbarButtonItem");
+                var first = main.MdiChildren.Single();
+                Type(first, "SalesGoodsName", "Shoe polish");
+                Type(first, "SalesPrice", 12m);
+                Assert.Empty(Press(first, "_SaveAndNew_BarButtonItem"));
+                var fresh = main.MdiChildren.Single();
+                Assert.NotSame(first, fresh);
+                Assert.Equal("", Editor(fresh, "SalesGoodsName").Text);
+                Type(fresh, "SalesGoodsName", "Brush");
+                Type(fresh, "SalesPrice", 8m);
+                Assert.Empty(Press(fresh, "_Save_BarButtonItem"));
+                Assert.Empty(Close(fresh));
+                Assert.Empty(main.MdiChildren);
+                using (var list = FormDriver.Open(new SalesGoodsListForm(ListEditMode.ViewList)))
+                {
+                    var goods = (GridView)FormDriver.Field<DevExpress.XtraGrid.GridControl>(list, "_ListGridControlEx").MainView;
+                    Assert.Equal(new[] { "Brush", "Shoe polish" }, Enumerable.Range(0, goods.DataRowCount).Select(i => goods.GetRowCellValue(i, "SalesGoodsName") + "").OrderBy(n => n));
+                    var sale = FormDriver.Open(new SalesOrderDocForm(Guid.NewGuid(), DocEditMode.Add) { MdiParent = main });
+                    Type(sale, "Mobile", "13800000300");
+                    AddLine(sale, "SalesGoodsID", goods.GetRowCellValue(0, "SalesGoodsID"), "Qty", 1m);
+                    Assert.Empty(Press(sale, "_Save_BarButtonItem"));
+                    Assert.Empty(Close(sale));
+                }
+            });
+        }
+
+        // 微活动列表: a new activity saved, and a stored one opened and left unchanged, close without the prompt.
+        [Fact]
+        public void LotteryClosesWithoutThePromptOnceSavedOrUnchanged()
+        {
+            Login.SyreRex();
+            InMain(main =>
+            {
+                FormDriver.Click(main, "barButtonItem7");
+                var list = main.MdiChildren.OfType<LotteryListForm>().Single();
+                FormDriver.Click(list, "_New_BarButtonItem");
+                var doc = Opened<LotteryDocForm>();
+                Type(doc, "LotteryName", "Spring wheel");
+                Assert.Empty(Press(doc, "_Save_BarButtonItem"));
+                Assert.Empty(Close(doc));
+                FormDriver.Field<SimpleButton>(list, "_SearchSimpleButton").PerformClick();
+                FormDriver.Click(list, "_Edit_BarButtonItem");
+                doc = Opened<LotteryDocForm>();
+                Assert.Equal("Spring wheel", Editor(doc, "LotteryName").Text);
+                Assert.Empty(Close(doc));
+            });
+        }
+
+        // Save as… of the report designer: its file dialog is answered with the path typed into its file name box.
+        static void SaveAs(Form designer, string path)
+        {
+            var timer = new System.Windows.Forms.Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                var dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.Modal);
+                if (dialog == null) return;
+                timer.Stop();
+                All(dialog).OfType<ComboBox>().First(c => c.Text.EndsWith(".repx")).Text = path;
+                ((Button)dialog.AcceptButton).PerformClick();
+            };
+            timer.Start();
+            try { designer.Controls.OfType<ToolStrip>().SelectMany(b => b.Items.OfType<ToolStripButton>()).First(b => b.Text.EndsWith("...")).PerformClick(); }
+            finally { timer.Dispose(); }
+        }
+
+        // 兑换单设计 opens the exchange order's layout; the title changed there and saved is what a 兑换单 print shows.
+        [Fact]
+        public void ExchangeOrderDesignIsWhatItsPrintShows()
+        {
+            Login.SyreRex();
+            string path = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Report", "GoodsExchangeOrderXtraReport.repx");
+            Directory.CreateDirectory(Path.GetDirectoryName(path));
+            var texts = new List<string>();
+            try
+            {
+                InMain(main =>
+                {
+                    Assert.Equal(new[] { "没有自定义的设计报表！打开系统默认报表。" }, Press(main, "DesignerGoodsExchangebarButtonItem"));
+                    Application.DoEvents();
+                    using (var designer = Application.OpenForms.Cast<Form>().Last(f => f.GetType().Name == "ReportDesignerForm"))
+                    {
+                        Assert.Equal("GoodsExchangeOrderXtraReport", designer.Text);
+                        var nodes = new List<TreeNode>();
+                        for (var queue = new Queue<TreeNodeCollection>(new[] { FormDriver.Field<TreeView>(designer, "tree").Nodes }); queue.Count > 0;)
+                            foreach (TreeNode n in queue.Dequeue()) { nodes.Add(n); queue.Enqueue(n.Nodes); }
+                        nodes.Select(n => (XRControl)n.Tag).First(c => c.Name == "xrLabel1").Text = "礼品兑换单";
+                        SaveAs(designer, path);
+                    }
+                    FormDriver.Click(main, "_GoodsExchangebarButtonItem");
+                    var doc = main.MdiChildren.OfType<GoodsExchangeDocForm>().Single();
+                    var gifts = FormDriver.Field<GridView>(doc, "gridView1");
+                    gifts.AddNewRow();
+                    gifts.SetFocusedRowCellValue("GoodsName", "Towel");
+                    gifts.UpdateCurrentRow();
+                    Assert.Empty(Press(doc, "_Print_BarButtonItem"));
+                    texts = Previews.TakeTexts();
+                });
+            }
+            finally { File.Delete(path); }
+            Assert.Contains("礼品兑换单", texts);
+            Assert.DoesNotContain("积分兑换单", texts);
+            Assert.Contains("Towel", texts);
+        }
+
+        // An appointment made in its form: the main window's two reminder timers each show their notice (playing the
+        // program's Sent.wav) and the program goes on; 提醒 lists the appointment with its mobile.
+        [Fact]
+        public void AppointmentRemindersShowTheirNoticesAndTheMobile()
+        {
+            Login.SyreRex();
+            CustomerTests.NewCustomer("Wu Lei", "C500", "13800000500");
+            using (var doc = FormDriver.Open(new AppointmentDocForm(Guid.NewGuid(), DocEditMode.New, null)))
+            {
+                Type(doc, "CustomerMobile", "13800000500");
+                typeof(Control).GetMethod("OnValidated", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                    .Invoke(FormDriver.Field<TextEdit>(doc, "_CustomerMobileTextEdit"), new object[] { EventArgs.Empty });
+                Type(doc, "AppointmentDate", DateTime.Today.AddDays(1));
+                Type(doc, "AppointmentTime", "上午");
+                Assert.Equal(new[] { "保存成功！" }, CustomerTests.Save(doc));
+            }
+            // The program's folder is, under the test runner, the runner's: the sound the build puts beside the client goes there.
+            string sound = Path.Combine(Application.StartupPath, "Sent.wav");
+            bool placed = !File.Exists(sound);
+            if (placed) File.Copy(Path.Combine(Path.GetDirectoryName(typeof(MainForm).Assembly.Location), "Sent.wav"), sound);
+            try
+            {
+                InMain(main =>
+                {
+                    var notices = new List<string>();
+                    foreach (var name in new[] { "_Wei_Timer", "_UnHandle_Timer" })
+                    {
+                        var timer = FormDriver.Field<System.Windows.Forms.Timer>(main, name);
+                        int interval = timer.Interval;
+                        timer.Interval = 1;
+                        for (int i = 0; i < 100 && !Application.OpenForms.OfType<Welnelio.SyreRex.UI.Client.RemindForm>().Any(); i++) { Application.DoEvents(); Thread.Sleep(10); }
+                        timer.Interval = interval;
+                        foreach (var notice in Application.OpenForms.OfType<Welnelio.SyreRex.UI.Client.RemindForm>().ToList()) { notices.Add(notice.Text); notice.Dispose(); }
+                    }
+                    Assert.Equal(new[] { "新预约单信息", "未处理预约单" }, notices);
+                    FormDriver.Click(main, "_RemindbarButtonItem");
+                    var remind = main.MdiChildren.OfType<Welnelio.SyreRex.UI.Info.RemindForm>().Single();
+                    var view = (GridView)FormDriver.Field<DevExpress.XtraGrid.GridControl>(remind, "_ListGridControlEx").MainView;
+                    Assert.Equal("13800000500", view.GetRowCellDisplayText(0, view.Columns.Cast<DevExpress.XtraGrid.Columns.GridColumn>().Single(c => c.Caption == "手机")));
+                });
+            }
+            finally { if (placed) File.Delete(sound); }
         }
     }
 }

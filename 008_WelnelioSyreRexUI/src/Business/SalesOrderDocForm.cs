@@ -52,7 +52,7 @@ namespace Welnelio.SyreRex.UI.Business
         protected override bool IsDataChanged()
         {
             _HeadBindingSource.EndEdit();
-            return _SalesOrderMode.SalesOrderDs.HasChanges();
+            return Common.HasChangesReally(_SalesOrderMode.SalesOrderDs);
         }
 
         protected override bool ValidateData()

@@ -48,7 +48,7 @@ namespace Welnelio.SyreRex.UI.Info
             view.OptionsView.ShowGroupPanel = false;
             _ListGridControlEx.DataSource = _ListBindingSource;
             _ListGridControlEx.Dock = System.Windows.Forms.DockStyle.Fill;
-            string[] columns = { "CustomerName", "会员", "Mobile", "手机", "Address", "地址", "AppointmentDate", "预约时间", "Remark", "备注" };
+            string[] columns = { "CustomerName", "会员", "CustomerMobile", "手机", "Address", "地址", "AppointmentDate", "预约时间", "Remark", "备注" };
             for (int i = 0; i < columns.Length; i += 2)
                 view.Columns.Add(new GridColumn() { FieldName = columns[i], Caption = columns[i + 1], Visible = true, VisibleIndex = i / 2, Width = 120 });
             _MainPanel.Controls.Add(_ListGridControlEx);

@@ -41,7 +41,7 @@ namespace Welnelio.SyreRex.UI.Info
         protected override bool IsDataChanged()
         {
             _BindingSource.EndEdit();
-            return _SalesGoodsMode.SalesGoodsDS.HasChanges();
+            return Welnelio.SyreRex.DataEntity.Common.HasChangesReally(_SalesGoodsMode.SalesGoodsDS);
         }
 
         protected override bool ValidateData()
@@ -64,6 +64,11 @@ namespace Welnelio.SyreRex.UI.Info
         {
             _SalesGoodsMode.Update();
             return true;
+        }
+
+        protected override void New()
+        {
+            new SalesGoodsForm() { MdiParent = MdiParent }.Show();
         }
     }
 }

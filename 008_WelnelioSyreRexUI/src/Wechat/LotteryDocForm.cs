@@ -43,7 +43,7 @@ namespace Welnelio.SyreRex.UI.Wechat
         protected override bool IsDataChanged()
         {
             _LotteryBindingSource.EndEdit();
-            return _LotteryMode.LotteryDS.HasChanges();
+            return Common.HasChangesReally(_LotteryMode.LotteryDS);
         }
 
         protected override bool ValidateData()
