@@ -66,6 +66,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             host.VisibleChanged += delegate { if (host.Visible && !building) ApplyOptions(); };
             bandHeader.Paint += delegate(object s, PaintEventArgs e) { PaintBands(e.Graphics); };
             HookGrid();
+            ((BoundGrid)grid).AddRow = AddNewRow;
             if (ownerGrid != null) GridControl = ownerGrid;
         }
 
@@ -73,11 +74,22 @@ namespace DevExpress.XtraGrid.Views.Grid
         // has taken in the new list ("list position" from Current); that move is skipped.
         private sealed class BoundGrid : DataGridView
         {
+            private CurrencyManager Manager
+            {
+                get
+                {
+                    CurrencyManager cm = null;
+                    if (DataSource != null && BindingContext != null) try { cm = BindingContext[DataSource, DataMember] as CurrencyManager; } catch (ArgumentException) { }
+                    return cm;
+                }
+            }
             protected override bool SetCurrentCellAddressCore(int columnIndex, int rowIndex, bool setAnchorCellAddress, bool validateCurrentCellAddress, bool throughMouseClick)
             {
-                CurrencyManager cm = null;
-                if (DataSource != null && BindingContext != null) try { cm = BindingContext[DataSource, DataMember] as CurrencyManager; } catch (ArgumentException) { }
+                CurrencyManager cm = Manager;
                 if (cm != null && cm.Position >= cm.Count && cm.Position >= 0) return false;
+                // Reaching the new-item line ends the row being added or edited, as leaving a row does; the list moves to its
+                // last row first, as Mono would move it there on the way (and the current cell with it).
+                if (cm != null && rowIndex >= 0 && rowIndex == NewRowIndex) { cm.EndCurrentEdit(); if (cm.Count > 0) cm.Position = cm.Count - 1; }
                 return base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCellAddress, throughMouseClick);
             }
             // ... and leaves a current cell whose row or column is already gone.
@@ -85,13 +97,36 @@ namespace DevExpress.XtraGrid.Views.Grid
             {
                 if (e.RowIndex >= 0 && e.RowIndex < Rows.Count && e.ColumnIndex >= 0 && e.ColumnIndex < Rows.SharedRow(e.RowIndex).Cells.Count) base.OnCellLeave(e);
             }
-            // Entering the new-item row, its AddNew moves to that row again, which would add a second row.
-            private bool addingRow;
-            protected override void OnUserAddedRow(DataGridViewRowEventArgs e)
+            // Heard after the grid's own handler: Mono's DataView raises ItemAdded again when a row begun with AddNew is ended,
+            // and the grid shows that row twice; and a row added to an empty list is moved to before the grid shows it,
+            // which leaves the new-item line current.
+            private CurrencyManager heard;
+            protected override void OnDataBindingComplete(DataGridViewBindingCompleteEventArgs e)
             {
-                if (addingRow) return;
-                addingRow = true;
-                try { base.OnUserAddedRow(e); } finally { addingRow = false; }
+                if (heard != null) heard.ListChanged -= OnItemAdded;
+                heard = Manager;
+                if (heard != null) heard.ListChanged += OnItemAdded;
+                base.OnDataBindingComplete(e);
+            }
+            private void OnItemAdded(object sender, ListChangedEventArgs e)
+            {
+                if (e.ListChangedType != ListChangedType.ItemAdded || heard != Manager) return;
+                int shown = NewRowIndex >= 0 ? NewRowIndex : Rows.Count;
+                if (shown > heard.Count) Rows.RemoveAt(shown - 1);
+                if (CurrentCell != null && CurrentCell.RowIndex == NewRowIndex && heard.Position >= 0 && heard.Position < NewRowIndex) CurrentCell = this[CurrentCell.ColumnIndex, heard.Position];
+            }
+            // Mono's DataGridView adds a record each time the current cell reaches its new-item line; here that line
+            // gets one only when an edit begins in it (typing, F2, ShowEditor), through the view's AddNewRow.
+            internal Action AddRow;
+            protected override void OnUserAddedRow(DataGridViewRowEventArgs e) { }
+            public override bool BeginEdit(bool selectAll)
+            {
+                if (CurrentCell != null && CurrentCell.RowIndex == NewRowIndex && AddRow != null)
+                {
+                    AddRow();
+                    if (CurrentCell == null || CurrentCell.RowIndex == NewRowIndex) return false;
+                }
+                return base.BeginEdit(selectAll);
             }
         }
 
