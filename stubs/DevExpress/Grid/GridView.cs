@@ -123,8 +123,10 @@ namespace DevExpress.XtraGrid.Views.Grid
             {
                 if (CurrentCell != null && CurrentCell.RowIndex == NewRowIndex && AddRow != null)
                 {
+                    int column = CurrentCell.ColumnIndex;
                     AddRow();
                     if (CurrentCell == null || CurrentCell.RowIndex == NewRowIndex) return false;
+                    CurrentCell = this[column, CurrentCell.RowIndex];
                 }
                 return base.BeginEdit(selectAll);
             }
