@@ -51,10 +51,10 @@ namespace DevExpress.XtraTreeList
             Controls.Add(tree);
             tree.AfterSelect += OnAfterSelect;
             tree.AfterCheck += OnAfterCheck;
-            tree.KeyDown += (s, e) => OnKeyDown(e);
-            tree.KeyPress += (s, e) => OnKeyPress(e);
+            tree.KeyDown += (s, e) => { OnKeyDown(e); if (e.KeyCode == Keys.F2 && !e.Handled) ShowEditor(null); };
+            tree.KeyPress += (s, e) => { OnKeyPress(e); if (!e.Handled && !char.IsControl(e.KeyChar)) e.Handled = ShowEditor(e.KeyChar.ToString()); };
             tree.MouseDown += (s, e) => OnMouseDown(e);
-            tree.DoubleClick += (s, e) => OnDoubleClick(e);
+            tree.DoubleClick += (s, e) => { OnDoubleClick(e); ShowEditor(null); };
             tree.Click += (s, e) => OnClick(e);
             Size = new Size(400, 200);
         }
@@ -99,7 +99,9 @@ namespace DevExpress.XtraTreeList
         {
             if (initCount > 0) return;
             IList list = List;
-            object focusedKey = FocusedNode == null ? null : FocusedNode.GetValue(keyFieldName);
+            // Mono's TreeView keeps its selected node when its nodes are cleared: a node whose row has left the list is no focus.
+            TreeListNode focused = FocusedNode;
+            object focusedKey = focused == null || list == null || list.IndexOf(focused.Row) < 0 ? null : focused.GetValue(keyFieldName);
             building = true;
             tree.BeginUpdate();
             try
@@ -130,7 +132,7 @@ namespace DevExpress.XtraTreeList
             TreeListNode f = focusedKey == null ? null : FindNodeByKeyID(focusedKey);
             CurrencyManager cm = Manager;
             if (f == null && cm != null && cm.Position >= 0 && cm.Position < byId.Count) f = byId[cm.Position];
-            if (f != null) FocusedNode = f;
+            FocusedNode = f;
         }
         private void UpdateNode(TreeListNode n)
         {
@@ -166,6 +168,46 @@ namespace DevExpress.XtraTreeList
             if (n == lastFocused) return;
             TreeListNode old = lastFocused; lastFocused = n;
             if (FocusedNodeChanged != null) FocusedNodeChanged(this, new FocusedNodeChangedEventArgs(old, n));
+        }
+
+        // ---- in-place editing: F2, a double click or a typed character edits the focused node's first editable column ----
+        private TextBox editor;
+        private bool ShowEditor(string typed)
+        {
+            TreeListNode n = FocusedNode;
+            TreeListColumn c = null;
+            foreach (TreeListColumn v in columns.Visible()) if (c == null && v != CheckColumn && v.OptionsColumn.AllowEdit && !v.OptionsColumn.ReadOnly) c = v;
+            PropertyDescriptor pd = n == null || c == null ? null : TypeDescriptor.GetProperties(n.Row).Find(c.FieldName, true);
+            if (editor != null || !OptionsBehavior.Editable || pd == null || pd.IsReadOnly) return false;
+            Rectangle r = n.TreeNode.Bounds;
+            TextBox ed = new TextBox { Text = typed ?? Convert.ToString(pd.GetValue(n.Row)), Bounds = new Rectangle(r.X, r.Y, Math.Max(r.Width, tree.ClientSize.Width - r.X), r.Height) };
+            ed.KeyDown += (s, e) =>
+            {
+                if (e.KeyCode != Keys.Enter && e.KeyCode != Keys.Escape) return;
+                e.Handled = true;
+                CloseEditor(e.KeyCode == Keys.Enter, n, pd);
+                tree.Focus();
+            };
+            ed.Leave += delegate { CloseEditor(true, n, pd); };
+            editor = ed;
+            tree.Controls.Add(ed);
+            ed.Focus();
+            ed.Select(typed == null ? 0 : ed.Text.Length, typed == null ? ed.Text.Length : 0);
+            return true;
+        }
+        // Writes the text to the node's row (its edit ended) unless cancelled.
+        private void CloseEditor(bool post, TreeListNode n, PropertyDescriptor pd)
+        {
+            TextBox ed = editor;
+            if (ed == null) return;
+            editor = null;
+            if (post)
+            {
+                pd.SetValue(n.Row, ed.Text);
+                if (n.Row is IEditableObject) ((IEditableObject)n.Row).EndEdit();
+            }
+            tree.Controls.Remove(ed);
+            ed.Dispose();
         }
 
         public TreeListNode FocusedNode
