@@ -57,6 +57,18 @@ namespace DevExpress.XtraBars.Docking
             get { foreach (Control c in Controls) if (c is ControlContainer) return (ControlContainer)c; return null; }
         }
 
+        // A control added to the panel goes into its ControlContainer, which fills the panel below the caption.
+        protected override ControlCollection CreateControlsInstance() { return new PanelControls(this); }
+        private sealed class PanelControls : ControlCollection
+        {
+            public PanelControls(DockPanel owner) : base(owner) { }
+            public override void Add(Control value)
+            {
+                ControlContainer container = ((DockPanel)Owner).ControlContainer;
+                if (container != null && !(value is ControlContainer)) container.Controls.Add(value); else base.Add(value);
+            }
+        }
+
         public new DockingStyle Dock
         {
             get { return dock; }
