@@ -1,12 +1,22 @@
 using System;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
+using DevExpress.XtraBars.Docking;
+using DevExpress.XtraBars.Ribbon;
+using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraTreeList;
 using Welnelio.SyreRex.DataEntity;
+using Welnelio.SyreRex.UI.Business;
+using Welnelio.SyreRex.UI.Device;
+using Welnelio.SyreRex.UI.GoodsMaterial;
 using Welnelio.SyreRex.UI.Info;
 using Welnelio.SyreRex.UI.Main;
+using Welnelio.SyreRex.UI.ShoppingMall;
 using Welnelio.Tests.Support;
+using Welnelio.Tests.Torrarix;
 using Xunit;
 using static Welnelio.Tests.SyreRex.AdminTests;
 
@@ -153,6 +163,175 @@ namespace Welnelio.Tests.SyreRex
             }
             using (var ws = new Welnelio.SyreRex.UI.Info.MessageWS.MessageServiceClient())
                 Assert.Equal(new object[] { "Waiting" }, ws.Search(new object[0][]).Rows.Cast<System.Data.DataRow>().Select(r => r["Content"]));
+        }
+
+        // 配送时间 and 员工: each "+" adds the one row the form appends; two named rows are saved and listed again.
+        [Fact]
+        public void TwoRowsAddedWithPlusAreSaved()
+        {
+            Login.SyreRex();
+            var cases = new (Func<Form> open, string[] fields)[]
+            {
+                (() => new DeliveryTimeForm(), new[] { "DeliveryTimeName" }),
+                (() => new EmployeeForm(), new[] { "EmployeeName", "EmployeeNumber" }),
+            };
+            foreach (var c in cases)
+            {
+                using (var form = FormDriver.Open(c.open()))
+                {
+                    var view = FormDriver.Field<GridView>(form, "gridView1");
+                    for (int i = 1; i <= 2; i++)
+                    {
+                        Append(FormDriver.Field<GridControl>(form, "gridControlEx1"));
+                        Assert.Equal(i, view.RowCount);
+                        view.CloseEditor();
+                        foreach (string field in c.fields) view.SetRowCellValue(i - 1, field, "N" + i);
+                    }
+                    Assert.Equal(new[] { "成功保存！" }, Save(form));
+                }
+                using (var form = FormDriver.Open(c.open()))
+                    Assert.Equal(new[] { "N1", "N2" }, Column(FormDriver.Field<GridView>(form, "gridView1"), c.fields[0]));
+            }
+        }
+
+        // The user types into the grid's new-item line from the given column on, pressing Tab after each value.
+        static void TypeIntoNewItemRow(GridView view, string field, params string[] texts)
+        {
+            var grid = StockAndSalesTests.All(view.GridControl).OfType<DataGridView>().First();
+            grid.CurrentCell = grid[grid.Columns.Cast<DataGridViewColumn>().First(c => c.DataPropertyName == field).Index, grid.NewRowIndex];
+            foreach (string text in texts)
+            {
+                grid.BeginEdit(true);
+                grid.EditingControl.Text = text;
+                typeof(DataGridView).GetMethod("ProcessTabKey", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { Keys.Tab });
+            }
+        }
+
+        // Typing into the new-item row and pressing Tab adds exactly one row: an employee, and a gift of 3 points in 兑换单,
+        // whose member keeps 1 of 4 points.
+        [Fact]
+        public void TypingIntoTheNewItemRowAddsOneRow()
+        {
+            Login.SyreRex();
+            using (var form = FormDriver.Open(new EmployeeForm()))
+            {
+                var view = FormDriver.Field<GridView>(form, "gridView1");
+                TypeIntoNewItemRow(view, "EmployeeNumber", "E1", "Ann");
+                Assert.Equal(1, view.RowCount);
+                Assert.Equal(new[] { "成功保存！" }, Save(form));
+            }
+            using (var form = FormDriver.Open(new EmployeeForm()))
+                Assert.Equal(new[] { "Ann" }, Column(FormDriver.Field<GridView>(form, "gridView1"), "EmployeeName"));
+            typeof(CustomerTests).GetMethod("PaidOrder", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, new object[] { "13800000009" });
+            using (var doc = FormDriver.Open(new GoodsExchangeDocForm()))
+            {
+                var customer = FormDriver.Field<ButtonEdit>(doc, "_Customer_ButtonEdit");
+                customer.Text = "13800000009";
+                customer.PerformClick(customer.Properties.Buttons[0]);
+                var gifts = FormDriver.Field<GridView>(doc, "gridView1");
+                TypeIntoNewItemRow(gifts, "GoodsName", "Towel", "1", "3");
+                Assert.Equal(1, gifts.RowCount);
+                Assert.Equal(new[] { "兑换成功！剩余积分：1" }, Save(doc));
+            }
+        }
+
+        // 服务折扣: the rule's 服务类型 (a lookup column) shows its name when the list opens again.
+        [Fact]
+        public void ServiceTypeDiscountShowsItsServiceTypeAgain()
+        {
+            Login.SyreRex();
+            using (var ws = new Welnelio.SyreRex.UI.Info.ServiceTypeWS.ServiceTypeServiceClient())
+            {
+                var table = new ServiceTypeDataSet.ServiceTypeDataTable();
+                var row = table.NewServiceTypeRow();
+                row.ServiceTypeID = Guid.NewGuid();
+                row["ServiceTypeName"] = "Dry clean";
+                row["IsAdditional"] = false;
+                table.AddServiceTypeRow(row);
+                string message;
+                ws.Update(out message, table);
+            }
+            using (var form = FormDriver.Open(new CustomerLevelForm()))
+            {
+                var view = FormDriver.Field<GridView>(form, "gridView1");
+                view.AddNewRow();
+                view.SetFocusedRowCellValue("CustomerLevelName", "Gold");
+                view.UpdateCurrentRow();
+                Assert.Equal(new[] { "成功保存！" }, Save(form));
+            }
+            using (var form = FormDriver.Open(new ServiceTypeDiscountForm()))
+            {
+                var view = FormDriver.Field<GridView>(form, "gridView1");
+                Append(FormDriver.Field<GridControl>(form, "gridControlEx1"));
+                var levels = (DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit)view.Columns["CustomerLevelID"].ColumnEdit;
+                Set(view, "ServiceTypeID", ((DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit)view.Columns["ServiceTypeID"].ColumnEdit).GetKeyValue(0),
+                    "CustomerLevelID", levels.GetKeyValue(0), "Discount", 0.8m);
+                Assert.Equal(new[] { "成功保存！" }, Save(form));
+            }
+            using (var form = FormDriver.Open(new ServiceTypeDiscountForm()))
+                Assert.Equal("Dry clean", FormDriver.Field<GridView>(form, "gridView1").GetRowCellDisplayText(0, "ServiceTypeID"));
+        }
+
+        // 店面库位 / 仓库信息: two warehouses added with 增加同级 and named in the tree are there when it opens again.
+        [Fact]
+        public void TwoWarehousesAreNamedInTheTree()
+        {
+            Login.SyreRex();
+            using (var form = FormDriver.Open(new MaterialLocationForm()))
+            {
+                var tree = FormDriver.Field<TreeList>(form, "treeList1");
+                var group = FormDriver.Field<RibbonPageGroup>(form, "ribbonPageGroup1").ItemLinks;
+                TreeEditingTests.Click(group, "增加同级");
+                TreeEditingTests.Name(tree, tree.Nodes[0], "Front");
+                TreeEditingTests.Click(group, "增加同级");
+                TreeEditingTests.Name(tree, tree.Nodes[1], "Back");
+                Assert.Equal(new[] { "成功保存！" }, Save(form));
+            }
+            using (var form = FormDriver.Open(new MaterialLocationForm()))
+            {
+                var tree = FormDriver.Field<TreeList>(form, "treeList1");
+                Assert.Equal(new[] { "Front", "Back" }, tree.Nodes.Cast<DevExpress.XtraTreeList.Nodes.TreeListNode>().Select(n => n.GetDisplayText("MaterialLocationName")));
+            }
+        }
+
+        // 地区: a region, saved, and under it a sub-region added with 增加下级, named in the tree.
+        [Fact]
+        public void RegionAndSubRegionAreNamedInTheTree()
+        {
+            Login.SyreRex();
+            using (var form = FormDriver.Open(new RegionForm()))
+            {
+                var tree = FormDriver.Field<TreeList>(form, "treeListEx1");
+                FormDriver.Click(form, "_NewNextBarButtonItem");
+                TreeEditingTests.Name(tree, tree.Nodes[0], "East");
+                Assert.Equal(new[] { "成功保存！" }, Save(form));
+                tree.FocusedNode = tree.Nodes[0];
+                FormDriver.Click(form, "_NewChildBarButtonItem");
+                TreeEditingTests.Name(tree, tree.Nodes[0].Nodes[0], "Harbour");
+                Assert.Equal(new[] { "成功保存！" }, Save(form));
+            }
+            using (var form = FormDriver.Open(new RegionForm()))
+            {
+                var tree = FormDriver.Field<TreeList>(form, "treeListEx1");
+                Assert.Equal("East", tree.Nodes[0].GetDisplayText("RegionName"));
+                Assert.Equal("Harbour", tree.Nodes[0].Nodes[0].GetDisplayText("RegionName"));
+            }
+        }
+
+        // 电话录音 (专业版): the panel shows the phone control, which finds no phone.
+        [Fact]
+        public void PhonePanelShowsThePhoneControl()
+        {
+            Login.SyreRex(edition: "pro");
+            Welnelio.SyreRex.UI.Client.MainForm main = null;
+            Dialogs.Answer(DialogResult.OK, () => main = FormDriver.Open(new Welnelio.SyreRex.UI.Client.MainForm()));
+            using (main)
+            {
+                FormDriver.Click(main, "_USBPhonebarButtonItem");
+                var phone = USBPhoneControl.GetInstance();
+                Assert.Same(FormDriver.Field<ControlContainer>(main, "dockPanel1_Container"), phone.Parent);
+                Assert.Equal("未检测到电话设备", FormDriver.Field<LabelControl>(phone, "_StateLabelControl").Text);
+            }
         }
     }
 }
