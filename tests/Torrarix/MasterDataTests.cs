@@ -50,6 +50,28 @@ namespace Welnelio.Tests.Torrarix
             }
         }
 
+        // 单位管理 on a fresh database: the base units (米, 匹, 公斤) come with it; 码 and 磅 are added, saved and closed without a prompt.
+        [Fact]
+        public void UnitsAreAddedToTheBaseUnitsAndSaved()
+        {
+            Login.Torrarix();
+            using (var form = FormDriver.Open(new UnitForm()))
+            {
+                foreach (var unit in new[] { new object[] { "Length", "码", 0.9144m }, new object[] { "Weight", "磅", 0.4536m } })
+                {
+                    var view = FormDriver.Field<GridView>(form, unit[0] + "GridView");
+                    FormDriver.Field<ToolStripButton>(view.GridControl.EmbeddedNavigator.Buttons.Append, "Item").PerformClick();
+                    view.SetRowCellValue(view.FocusedRowHandle, "UnitName", unit[1]);
+                    view.SetRowCellValue(view.FocusedRowHandle, "UnitRate", unit[2]);
+                }
+                Assert.Equal(new[] { "成功保存！" }, Dialogs.Answer(DialogResult.OK, () => FormDriver.Click(form, "_SaveBarButtonItem")));
+                Assert.Empty(Dialogs.Answer(DialogResult.Cancel, form.Close));
+                Assert.True(form.IsDisposed);
+            }
+            using (var ws = new Welnelio.Torrarix.UI.Info.UnitWS.UnitServiceClient())
+                Assert.Equal(new[] { "码", "米" }, ws.GetUnitByType("Length").Select(u => u.UnitName).OrderBy(n => n).ToArray());
+        }
+
         static System.Collections.Generic.List<string> Ok(OptionForm form, string path)
         {
             FormDriver.Field<TextEdit>(form, "_PathTextEdit").Text = path;
