@@ -135,6 +135,8 @@ namespace Welnelio.Torrarix.DataEntity {
                 base.Columns.Add(this.columnCreatedUserID);
                 this.columnCreatedUserName = new DataColumn("CreatedUserName", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnCreatedUserName);
+                base.Columns.Add(new DataColumn("CreditRatingID", typeof(int), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("CustomerCategoryID", typeof(int), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("CustomerContactName", typeof(string), null, MappingType.Element));
                 this.columnCustomerID = new DataColumn("CustomerID", typeof(int), null, MappingType.Element);
                 base.Columns.Add(this.columnCustomerID);
@@ -151,6 +153,8 @@ namespace Welnelio.Torrarix.DataEntity {
                 base.Columns.Add(this.columnModifiedUserName);
                 base.Columns.Add(new DataColumn("PayMethodID", typeof(int), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("Phone", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("RegionID", typeof(int), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("RegionName", typeof(string), null, MappingType.Element));
                 this.Constraints.Add(new UniqueConstraint("Constraint1", new DataColumn[] {this.columnCustomerID}, true));
                 this.columnCustomerID.AllowDBNull = false;
                 this.columnCustomerID.Unique = true;

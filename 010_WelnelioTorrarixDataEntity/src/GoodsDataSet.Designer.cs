@@ -175,6 +175,7 @@ namespace Welnelio.Torrarix.DataEntity {
                 base.Columns.Add(this.columnDefaultPurchasePrice);
                 this.columnDefaultSalesPrice = new DataColumn("DefaultSalesPrice", typeof(decimal), null, MappingType.Element);
                 base.Columns.Add(this.columnDefaultSalesPrice);
+                base.Columns.Add(new DataColumn("DefaultSupplierID", typeof(int), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("DefaultSupplierName", typeof(string), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("FullUnitName", typeof(string), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("GoodsCategoryID", typeof(int), null, MappingType.Element));

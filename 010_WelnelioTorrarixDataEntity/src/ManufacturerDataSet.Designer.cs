@@ -104,6 +104,8 @@ namespace Welnelio.Torrarix.DataEntity {
                 this.columnManufacturerID = base.Columns["ManufacturerID"];
             }
             private void InitClass() {
+                base.Columns.Add(new DataColumn("BankID", typeof(int), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("CreditRatingID", typeof(int), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("CreditRatingName", typeof(string), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("CreditedUserName", typeof(string), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("IsActive", typeof(bool), null, MappingType.Element));
@@ -116,8 +118,10 @@ namespace Welnelio.Torrarix.DataEntity {
                 base.Columns.Add(new DataColumn("ModifiedDate", typeof(DateTime), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("ModifiedUserID", typeof(int), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("ModifiedUserName", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("PayMethodID", typeof(int), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("PayMethodName", typeof(string), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("RegionID", typeof(int), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("RegionName", typeof(string), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("Remark", typeof(string), null, MappingType.Element));
                 this.Constraints.Add(new UniqueConstraint("Constraint1", new DataColumn[] {this.columnManufacturerID}, true));
                 this.columnManufacturerID.AllowDBNull = false;

@@ -105,6 +105,8 @@ namespace Welnelio.Torrarix.DataEntity {
             }
             private void InitClass() {
                 base.Columns.Add(new DataColumn("Address", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("BankID", typeof(int), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("CreditRatingID", typeof(int), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("CreditRatingName", typeof(string), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("IsActive", typeof(bool), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("ModifiedDate", typeof(DateTime), null, MappingType.Element));

@@ -1,6 +1,17 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraBars;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
 using Welnelio.Torrarix.DataEntity;
+using Welnelio.Torrarix.UI.Info;
+using Welnelio.Torrarix.UI.Main;
+using Welnelio.Torrarix.UI.Permission;
 using Welnelio.Tests.Support;
 using Xunit;
+using static Welnelio.Tests.Torrarix.CustomerAndDocumentTests;
 
 namespace Welnelio.Tests.Torrarix
 {
@@ -15,6 +26,78 @@ namespace Welnelio.Tests.Torrarix
             Assert.Equal("admin", Context.UserNumber);
             Assert.NotEqual("", Context.BranchName);
             Assert.True(Context.IsTrial);
+        }
+
+        // Runs the action; the modal window that it opens is handed to the handler, which closes it.
+        static void Modal(Action action, Action<Form> handle)
+        {
+            using (var timer = new Timer { Interval = 50 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    var f = Application.OpenForms.Cast<Form>().LastOrDefault(x => x.Modal && x.Visible && x.GetType().Name != "MessageBoxForm");
+                    if (f == null) return;
+                    timer.Stop();
+                    handle(f);
+                };
+                timer.Start();
+                action();
+            }
+        }
+
+        // 用户管理 and 角色权限 as admin: a new user in the head office's branch with a password set through 修改密码, in a role that may
+        // work with customers only. He logs in; the menu opens 客户管理 for him and refuses 供应商管理.
+        [Fact]
+        public void NewUserWithBranchAndPasswordLogsInAndIsRefusedOutsideHisRole()
+        {
+            Login.Torrarix();
+            using (var list = FormDriver.Open(new UserListForm(ListEditMode.General)))
+            {
+                var doc = NewFromList<UserDocForm>(list);
+                Type(doc, "_NumberTextEdit", "clerk");
+                Type(doc, "_NameTextEdit", "Clerk");
+                Type(doc, "_BranchLookUpEdit", 1);
+                Assert.Empty(Save(doc));
+                Close(doc);
+                FormDriver.Click(list, "_RefreshBarButtonItem");
+                Focus(list, "UserNumber", "clerk");
+                var password = FormDriver.Field<Bar>(list, "_ListBar").ItemLinks.Cast<BarItemLink>().Single(l => l.Item.Caption == "修改密码").Item;
+                Assert.Equal(new[] { "成功更改密码。" }, Dialogs.Answer(DialogResult.OK, () => Modal(password.PerformClick, f =>
+                {
+                    FormDriver.Field<TextEdit>(f, "_PasswordTextEdit").Text = "s3cret";
+                    FormDriver.Field<TextEdit>(f, "_VerifyPasswordTextEdit").Text = "s3cret";
+                    FormDriver.Field<SimpleButton>(f, "_OKSimpleButton").PerformClick();
+                })));
+            }
+            using (var form = FormDriver.Open(new PermissionForm()))
+            {
+                AddRow(FormDriver.Field<GridView>(form, "_RoleGridView"), "RoleName", "Sales");
+                var permissions = FormDriver.Field<BindingSource>(form, "_RolePermissionBindingSource");
+                permissions.Position = permissions.Find("PermissionName", "Customer");
+                ((DataRowView)permissions.Current)["Allow"] = true;
+                var users = FormDriver.Field<DevExpress.XtraGrid.GridControl>(form, "_UserGridControl");
+                Modal(FormDriver.Field<ToolStripButton>(users.EmbeddedNavigator.Buttons.Append, "Item").PerformClick, f =>
+                {
+                    Focus((ListForm)f, "UserNumber", "clerk");
+                    FormDriver.Click(f, "_SelectBarButtonItem");
+                });
+                // Saved with the seeded role (no permission rows) focused: the tree stand-in rereads its focused row after the save
+                // has cleared the rows (stubs/DevExpress/Editors/TreeList.cs:102).
+                FormDriver.Field<GridView>(form, "_RoleGridView").FocusedRowHandle = 0;
+                Assert.Equal(new[] { "保存成功。" }, Dialogs.Answer(DialogResult.OK, () => FormDriver.Click(form, "_SaveBarButtonItem")));
+            }
+            Assert.Empty(Login.Torrarix("clerk", "s3cret", fresh: false));
+            Assert.Equal("总部", Context.BranchName);
+            using (var main = FormDriver.Open(new Welnelio.Torrarix.UI.Client.MainForm()))
+            {
+                var items = FormDriver.Field<BarManager>(main, "barManager1").Items.OfType<BarButtonItem>().ToList();
+                items.Single(i => i.Caption == "客户管理").PerformClick();
+                Assert.Contains(main.MdiChildren, f => f is CustomerListForm);
+                var refused = Assert.Throws<NoPermissionException>(() => items.Single(i => i.Caption == "供应商管理").PerformClick());
+                Assert.Equal("您没有权限执行此操作！", refused.Message);
+                Assert.DoesNotContain(main.MdiChildren, f => f is SupplierListForm);
+                foreach (var child in main.MdiChildren) child.Dispose();
+            }
         }
 
         [Fact]

@@ -3,10 +3,15 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using Welnelio.Torrarix.UI.Info;
 using Welnelio.Torrarix.UI.Main;
 using Welnelio.Torrarix.UI.Permission;
+using Welnelio.Torrarix.UI.Purchase;
 using Welnelio.Tests.Support;
 using Xunit;
 using static Welnelio.Tests.Torrarix.CustomerAndDocumentTests;
@@ -47,6 +52,129 @@ namespace Welnelio.Tests.Torrarix
                 view.SetRowCellValue(0, "CustomerCategoryName", "Retail");
                 AddRow(view, "CustomerCategoryName", "Retail");
                 Assert.Equal(new[] { "验证不能通过：名称必须是唯一的。" }, Dialogs.Answer(DialogResult.OK, () => FormDriver.Click(form, "_SaveBarButtonItem")));
+            }
+        }
+
+        // Setup: one entry of an in-place list (categories, colours, pay methods, credit levels, banks) through its form.
+        static void Add(SystemInfoForm form, string field, string name)
+        {
+            using (FormDriver.Open(form))
+            {
+                AddRow(FormDriver.Field<GridView>(form, "gridView1"), field, name);
+                Assert.Equal(new[] { "成功保存！" }, Dialogs.Answer(DialogResult.OK, () => FormDriver.Click(form, "_SaveBarButtonItem")));
+            }
+        }
+
+        // Runs the action; the modal window that it opens is handed to the handler, which closes it.
+        static void Modal(Action action, Action<Form> handle)
+        {
+            using (var timer = new Timer { Interval = 50 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    var f = Application.OpenForms.Cast<Form>().LastOrDefault(x => x.Modal && x.Visible && x.GetType().Name != "MessageBoxForm");
+                    if (f == null) return;
+                    timer.Stop();
+                    handle(f);
+                };
+                timer.Start();
+                action();
+            }
+        }
+
+        static void Fill(Form doc, params object[] editorsAndValues)
+        {
+            for (int i = 0; i < editorsAndValues.Length; i += 2) Type(doc, (string)editorsAndValues[i], editorsAndValues[i + 1]);
+        }
+
+        // 布品管理 → 采购入库: goods made in the goods form with a category and units (by length in 米, rolls in 匹, a default
+        // warehouse) are listed with them, and a receiving line of those goods takes them and saves.
+        [Fact]
+        public void GoodsFromTheirFormMakeAReceivingLineThatSaves()
+        {
+            Login.Torrarix();
+            Add(new GoodsCategoryForm(), "GoodsCategoryName", "Cotton");
+            Add(new ColorForm(), "ColorName", "Indigo");
+            Add(new PayMethodForm(), "PayMethodName", "Cash");
+            int supplier = Supplier("North Mill"), location = StockTests.Location("Main store"), goods;
+            using (var list = FormDriver.Open(new GoodsListForm(ListEditMode.General)))
+            {
+                var doc = NewFromList<GoodsDocForm>(list);
+                Fill(doc, "_NameTextEdit", "Twill", "_GoodsCategoryLookUpEdit", 1, "_RollUnitLookUpEdit", 2, "_LengthUnitLookUpEdit", 1, "_WeightUnitLookUpEdit", 3,
+                    "_IsByLengthCheckEdit", true, "_PurchaseUnitLookUpEdit", 1, "_SalesUnitLookUpEdit", 1, "_DefaultLocationLookUpEdit", location);
+                Assert.Empty(Save(doc));
+                Close(doc);
+                FormDriver.Click(list, "_RefreshBarButtonItem");
+                Assert.Equal(new[] { "Cotton" }, Column(list, "GoodsCategoryName"));
+                Assert.Equal(new[] { "米" }, Column(list, "PurchaseUnitName"));
+                goods = int.Parse(Column(list, "GoodsID")[0]);
+            }
+            using (var doc = FormDriver.Open(new PurchaseReceivingDocForm(0, DocEditMode.New)))
+            {
+                Fill(doc, "_SupplierLookUpEdit", supplier, "_PayMethodLookUpEdit", 1);
+                var lines = FormDriver.Field<BandedGridView>(doc, "bandedGridView1");
+                AddRow(lines, "GoodsID", goods, "ColorID", 1, "UnitPrice", 10m);
+                Assert.Equal("Main store", lines.GetRowCellValue(0, "LocationName"));
+                var qty = (RepositoryItemButtonEdit)FormDriver.Field<GridColumn>(doc, "colQty").ColumnEdit;
+                Modal(() => qty.RaiseButtonClick(qty, new ButtonPressedEventArgs(new EditorButton())), f =>
+                {
+                    AddRow(FormDriver.Field<BandedGridView>(f, "_DetailQtyGridView"), "RollValue", 50m, "Roll", 2);
+                    FormDriver.Field<SimpleButton>(f, "_Save").PerformClick();
+                });
+                Assert.Equal(100m, lines.GetRowCellValue(0, "Qty"));
+                Assert.Equal(new[] { "保存成功。" }, Save(doc));
+                Close(doc);
+            }
+        }
+
+        // 供应商, 客户, 加工商: each takes its type, region, credit level and pay method (suppliers and processors a bank too)
+        // from the lists entered in their own forms; the lists show them.
+        [Fact]
+        public void PartiesTakeTheirTypeRegionAndCreditLevel()
+        {
+            Login.Torrarix();
+            Add(new SupplierCategoryForm(), "SupplierCategoryName", "Mill");
+            Add(new ManufacturerCategoryForm(), "ManufacturerCategoryName", "Dyer");
+            Add(new CustomerCategoryForm(), "CustomerCategoryName", "Wholesale");
+            Add(new CreditRatingForm(), "CreditRatingName", "A");
+            Add(new PayMethodForm(), "PayMethodName", "Cash");
+            Add(new BankForm(), "BankName", "City Bank");
+            using (var form = FormDriver.Open(new RegionForm()))
+            {
+                FormDriver.Field<DevExpress.XtraBars.Bar>(form, "_SystemInfoBar").ItemLinks.Cast<DevExpress.XtraBars.BarItemLink>().First(l => l.Item.Caption == "增加同级").Item.PerformClick();
+                ((System.Data.DataRowView)FormDriver.Field<BindingSource>(form, "_RegionBindingSource").Current)["RegionName"] = "East";
+                Assert.Equal(new[] { "成功保存！" }, Dialogs.Answer(DialogResult.OK, () => FormDriver.Click(form, "_SaveBarButtonItem")));
+            }
+            foreach (var party in new[] { "Supplier", "Manufacturer", "Customer" })
+            {
+                var list = party == "Supplier" ? new SupplierListForm(ListEditMode.General) : party == "Customer" ? (ListForm)new CustomerListForm(ListEditMode.General) : new ManufacturerListForm(ListEditMode.Edit);
+                using (FormDriver.Open(list))
+                {
+                    var doc = NewFromList<DocForm>(list);
+                    Type(doc, "_NameTextEdit", party + " One");
+                    foreach (var lookup in new[] { "_" + party + "CategoryLookUpEdit", "_CreditRatingLookUpEdit", "_PayMethodLookUpEdit", "_BankLookUpEdit" })
+                        if (party != "Customer" || lookup != "_BankLookUpEdit")
+                            Type(doc, lookup, 1);
+                    var region = FormDriver.Field<ButtonEdit>(doc, "_RegionButtonEdit");
+                    Modal(() => region.PerformClick(region.Properties.Buttons[0]), f => FormDriver.Field<SimpleButton>(f, "_OKSimpleButton").PerformClick());
+                    Assert.Equal("East", region.Text);
+                    Assert.Empty(Save(doc));
+                    Close(doc);
+                    FormDriver.Click(list, "_RefreshBarButtonItem");
+                    if (party == "Customer")
+                    {
+                        // The customer list shows no type or region: the customer opened again from the list shows them.
+                        FormDriver.Click(list, "_EditBarButtonItem");
+                        Application.DoEvents();
+                        using (var edit = Application.OpenForms.OfType<CustomerDocForm>().Last())
+                            Assert.Equal(new[] { "Wholesale", "East", "A", "Cash" }, new[] { "_CustomerCategoryLookUpEdit", "_RegionButtonEdit", "_CreditRatingLookUpEdit", "_PayMethodLookUpEdit" }
+                                .Select(e => FormDriver.Field<BaseEdit>(edit, e).Text));
+                        continue;
+                    }
+                    Assert.Equal(party == "Supplier" ? "Mill" : "Dyer", Column(list, party + "CategoryName").Single());
+                    Assert.Equal("A", Column(list, "CreditRatingName").Single());
+                    Assert.Equal(party == "Supplier" ? "East" : "Cash", Column(list, party == "Supplier" ? "RegionName" : "PayMethodName").Single());
+                }
             }
         }
 

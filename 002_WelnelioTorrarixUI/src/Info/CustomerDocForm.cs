@@ -2,7 +2,10 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Controls;
 using Welnelio.Torrarix.DataEntity;
+using Welnelio.Torrarix.UI.Info.CreditRatingWS;
+using Welnelio.Torrarix.UI.Info.CustomerCategoryWS;
 using Welnelio.Torrarix.UI.Main;
 
 namespace Welnelio.Torrarix.UI.Info
@@ -30,6 +33,35 @@ namespace Welnelio.Torrarix.UI.Info
                 _CustomerMode.GetCustomerDataSet(customerID);
             }
             _CustomerBindingSource.DataSource = _CustomerMode.CustomeerDS.Customer;
+        }
+
+        private void CustomerDocForm_Load(object sender, EventArgs e)
+        {
+            RefreshLookupData();
+        }
+
+        protected override void RefreshLookupData()
+        {
+            using (CustomerCategoryServiceClient ws = new CustomerCategoryServiceClient())
+            {
+                _CustomerCategoryLookUpEdit.Properties.DataSource = ws.GetCustomerCategory();
+            }
+            using (CreditRatingServiceClient ws = new CreditRatingServiceClient())
+            {
+                _CreditRatingLookUpEdit.Properties.DataSource = ws.GetCreditRating();
+            }
+            _PayMethodLookUpEdit.DataBind();
+        }
+
+        private void _RegionButtonEdit_ButtonClick(object sender, ButtonPressedEventArgs e)
+        {
+            RegionSelectForm form = new RegionSelectForm();
+            if (form.ShowDialog() == DialogResult.OK && form.CurrentRow != null)
+            {
+                _CustomerMode.HeaderRow["RegionID"] = form.CurrentRow.RegionID;
+                _CustomerMode.HeaderRow["RegionName"] = form.CurrentRow.RegionName;
+                _CustomerBindingSource.ResetCurrentItem();
+            }
         }
 
         protected override string GetOrderNumber()

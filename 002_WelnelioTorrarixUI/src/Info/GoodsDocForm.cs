@@ -30,6 +30,9 @@ namespace Welnelio.Torrarix.UI.Info
                     GoodsDataSet.GoodsRow row = _GoodsDS.Goods.NewGoodsRow();
                     row["GoodsNumber"] = ws.GetNextNumber();
                     row["IsActive"] = true;
+                    // Unticked means not measured that way: the documents copy both flags onto their lines.
+                    row["IsByLength"] = false;
+                    row["IsByWeight"] = false;
                     _GoodsDS.Goods.AddGoodsRow(row);
                 }
                 else
@@ -38,6 +41,25 @@ namespace Welnelio.Torrarix.UI.Info
                 }
             }
             _GoodsBindingSource.DataSource = _GoodsDS.Goods;
+        }
+
+        private void GoodsDocForm_Load(object sender, EventArgs e)
+        {
+            RefreshLookupData();
+            _DefaultPurchasePriceTextEditEx.FormatBind(UtilityMode.C2FomatString);
+            _DefaultSalesPriceTextEditEx.FormatBind(UtilityMode.C2FomatString);
+        }
+
+        protected override void RefreshLookupData()
+        {
+            _GoodsCategoryLookUpEdit.DataBind();
+            _DefaultLocationLookUpEdit.DataBind();
+            _DefaultSupplierLookUpEdit.DataBind();
+            _RollUnitLookUpEdit.ClothUnitDataBind("Roll");
+            _LengthUnitLookUpEdit.ClothUnitDataBind("Length");
+            _WeightUnitLookUpEdit.ClothUnitDataBind("Weight");
+            _PurchaseUnitLookUpEdit.DataBind();
+            _SalesUnitLookUpEdit.DataBind();
         }
 
         private GoodsDataSet.GoodsRow HeaderRow
@@ -90,6 +112,15 @@ namespace Welnelio.Torrarix.UI.Info
         {
             HeaderRow["ModifiedDate"] = DateTime.Now;
             HeaderRow["ModifiedUserName"] = Context.UserName;
+            // The list and the documents read the names, types and rates of the chosen items.
+            HeaderRow["GoodsCategoryName"] = _GoodsCategoryLookUpEdit.Text;
+            HeaderRow["DefaultLocationName"] = _DefaultLocationLookUpEdit.Text;
+            HeaderRow["DefaultSupplierName"] = _DefaultSupplierLookUpEdit.Text;
+            HeaderRow["RollUnitName"] = _RollUnitLookUpEdit.Text;
+            HeaderRow["LengthUnitName"] = _LengthUnitLookUpEdit.Text;
+            HeaderRow["WeightUnitName"] = _WeightUnitLookUpEdit.Text;
+            SetUnit("Purchase", _PurchaseUnitLookUpEdit);
+            SetUnit("Sales", _SalesUnitLookUpEdit);
             string message;
             GoodsDataSet result;
             using (GoodsServiceClient ws = new GoodsServiceClient())
@@ -106,6 +137,13 @@ namespace Welnelio.Torrarix.UI.Info
             _GoodsDS.AcceptChanges();
             _DocEditMode = DocEditMode.Edit;
             return true;
+        }
+
+        private void SetUnit(string use, LookUpEdit unitLookUpEdit)
+        {
+            HeaderRow[use + "UnitName"] = unitLookUpEdit.Text;
+            HeaderRow[use + "UnitType"] = unitLookUpEdit.GetColumnValue("Type") ?? DBNull.Value;
+            HeaderRow[use + "UnitRate"] = unitLookUpEdit.GetColumnValue("UnitRate") ?? DBNull.Value;
         }
 
         protected override void New()

@@ -2,7 +2,9 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Controls;
 using Welnelio.Torrarix.DataEntity;
+using Welnelio.Torrarix.UI.Info.CreditRatingWS;
 using Welnelio.Torrarix.UI.Info.ManufacturerWS;
 using Welnelio.Torrarix.UI.Main;
 
@@ -30,6 +32,7 @@ namespace Welnelio.Torrarix.UI.Info
                     ManufacturerDataSet.ManufacturerRow row = _ManufacturerDS.Manufacturer.NewManufacturerRow();
                     row["ManufacturerNumber"] = ws.GetNextNumber();
                     row["IsActive"] = true;
+                    row["CreditedUserName"] = Context.UserName;
                     _ManufacturerDS.Manufacturer.AddManufacturerRow(row);
                 }
                 else
@@ -38,6 +41,33 @@ namespace Welnelio.Torrarix.UI.Info
                 }
             }
             _ManufacturerBindingSource.DataSource = _ManufacturerDS.Manufacturer;
+        }
+
+        private void ManufacturerDocForm_Load(object sender, EventArgs e)
+        {
+            RefreshLookupData();
+        }
+
+        protected override void RefreshLookupData()
+        {
+            _ManufacturerCategoryLookUpEdit.DataBind();
+            _PayMethodLookUpEdit.DataBind();
+            _BankLookUpEdit.DataBind();
+            using (CreditRatingServiceClient ws = new CreditRatingServiceClient())
+            {
+                _CreditRatingLookUpEdit.Properties.DataSource = ws.GetCreditRating();
+            }
+        }
+
+        private void _RegionButtonEdit_ButtonClick(object sender, ButtonPressedEventArgs e)
+        {
+            RegionSelectForm form = new RegionSelectForm();
+            if (form.ShowDialog() == DialogResult.OK && form.CurrentRow != null)
+            {
+                HeaderRow["RegionID"] = form.CurrentRow.RegionID;
+                HeaderRow["RegionName"] = form.CurrentRow.RegionName;
+                _ManufacturerBindingSource.ResetCurrentItem();
+            }
         }
 
         private ManufacturerDataSet.ManufacturerRow HeaderRow
@@ -89,6 +119,10 @@ namespace Welnelio.Torrarix.UI.Info
         protected override bool Save()
         {
             HeaderRow["ModifiedUserName"] = Context.UserName;
+            // The list shows the names of the chosen category, credit level and pay method.
+            HeaderRow["ManufacturerCategoryName"] = _ManufacturerCategoryLookUpEdit.Text;
+            HeaderRow["CreditRatingName"] = _CreditRatingLookUpEdit.Text;
+            HeaderRow["PayMethodName"] = _PayMethodLookUpEdit.Text;
             string message;
             ManufacturerDataSet result;
             using (ManufacaturerServiceClient ws = new ManufacaturerServiceClient())

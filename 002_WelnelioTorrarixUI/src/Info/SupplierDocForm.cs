@@ -2,7 +2,9 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Controls;
 using Welnelio.Torrarix.DataEntity;
+using Welnelio.Torrarix.UI.Info.CreditRatingWS;
 using Welnelio.Torrarix.UI.Info.SupplierWS;
 using Welnelio.Torrarix.UI.Main;
 
@@ -38,6 +40,33 @@ namespace Welnelio.Torrarix.UI.Info
                 }
             }
             _SupplierBindingSource.DataSource = _SupplierDS.Supplier;
+        }
+
+        private void SupplierDocForm_Load(object sender, EventArgs e)
+        {
+            RefreshLookupData();
+        }
+
+        protected override void RefreshLookupData()
+        {
+            _SupplierCategoryLookUpEdit.DataBind();
+            _PayMethodLookUpEdit.DataBind();
+            _BankLookUpEdit.DataBind();
+            using (CreditRatingServiceClient ws = new CreditRatingServiceClient())
+            {
+                _CreditRatingLookUpEdit.Properties.DataSource = ws.GetCreditRating();
+            }
+        }
+
+        private void _RegionButtonEdit_ButtonClick(object sender, ButtonPressedEventArgs e)
+        {
+            RegionSelectForm form = new RegionSelectForm();
+            if (form.ShowDialog() == DialogResult.OK && form.CurrentRow != null)
+            {
+                HeaderRow["RegionID"] = form.CurrentRow.RegionID;
+                HeaderRow["RegionName"] = form.CurrentRow.RegionName;
+                _SupplierBindingSource.ResetCurrentItem();
+            }
         }
 
         private SupplierDataSet.SupplierRow HeaderRow
@@ -90,6 +119,9 @@ namespace Welnelio.Torrarix.UI.Info
         {
             HeaderRow["ModifiedDate"] = DateTime.Now;
             HeaderRow["ModifiedUserName"] = Context.UserName;
+            // The list shows the names of the chosen category and credit level.
+            HeaderRow["SupplierCategoryName"] = _SupplierCategoryLookUpEdit.Text;
+            HeaderRow["CreditRatingName"] = _CreditRatingLookUpEdit.Text;
             string message;
             SupplierDataSet result;
             using (SupplierServiceClient ws = new SupplierServiceClient())

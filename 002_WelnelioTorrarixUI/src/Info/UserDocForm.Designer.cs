@@ -21,6 +21,8 @@ namespace Welnelio.Torrarix.UI.Info
             this._NumberTextEdit = new DevExpress.XtraEditors.TextEdit();
             this._NameLabel = new DevExpress.XtraEditors.LabelControl();
             this._NameTextEdit = new DevExpress.XtraEditors.TextEdit();
+            this._BranchLabel = new DevExpress.XtraEditors.LabelControl();
+            this._BranchLookUpEdit = new Welnelio.Torrarix.UI.ControlEx.BranchLookUpEdit();
             this._IsActiveCheckEdit = new DevExpress.XtraEditors.CheckEdit();
             ((System.ComponentModel.ISupportInitialize)(this._UserBindingSource)).BeginInit();
             this.SuspendLayout();
@@ -56,10 +58,22 @@ namespace Welnelio.Torrarix.UI.Info
             this._MainPanel.Controls.Add(this._NameLabel);
             this._MainPanel.Controls.Add(this._NameTextEdit);
             // 
+            // _BranchLookUpEdit
+            // 
+            this._BranchLabel.Location = new System.Drawing.Point(20, 83);
+            this._BranchLabel.Name = "_BranchLabel";
+            this._BranchLabel.Text = "门店";
+            this._BranchLookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this._UserBindingSource, "BranchID", true));
+            this._BranchLookUpEdit.Location = new System.Drawing.Point(90, 80);
+            this._BranchLookUpEdit.Name = "_BranchLookUpEdit";
+            this._BranchLookUpEdit.Size = new System.Drawing.Size(280, 21);
+            this._MainPanel.Controls.Add(this._BranchLabel);
+            this._MainPanel.Controls.Add(this._BranchLookUpEdit);
+            // 
             // _IsActiveCheckEdit
             // 
             this._IsActiveCheckEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this._UserBindingSource, "IsActive", true));
-            this._IsActiveCheckEdit.Location = new System.Drawing.Point(90, 80);
+            this._IsActiveCheckEdit.Location = new System.Drawing.Point(90, 112);
             this._IsActiveCheckEdit.Name = "_IsActiveCheckEdit";
             this._IsActiveCheckEdit.Properties.Caption = "激活";
             this._IsActiveCheckEdit.Size = new System.Drawing.Size(100, 19);
@@ -71,9 +85,10 @@ namespace Welnelio.Torrarix.UI.Info
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 14F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(420, 160);
+            this.ClientSize = new System.Drawing.Size(420, 192);
             this.Name = "UserDocForm";
             this.Text = "用户资料";
+            this.Load += new System.EventHandler(this.UserDocForm_Load);
             ((System.ComponentModel.ISupportInitialize)(this._UserBindingSource)).EndInit();
             this.ResumeLayout(false);
         }
@@ -83,6 +98,8 @@ namespace Welnelio.Torrarix.UI.Info
         private DevExpress.XtraEditors.TextEdit _NumberTextEdit;
         private DevExpress.XtraEditors.LabelControl _NameLabel;
         private DevExpress.XtraEditors.TextEdit _NameTextEdit;
+        private DevExpress.XtraEditors.LabelControl _BranchLabel;
+        private Welnelio.Torrarix.UI.ControlEx.BranchLookUpEdit _BranchLookUpEdit;
         private DevExpress.XtraEditors.CheckEdit _IsActiveCheckEdit;
     }
 }

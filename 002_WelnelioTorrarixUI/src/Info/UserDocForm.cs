@@ -39,6 +39,16 @@ namespace Welnelio.Torrarix.UI.Info
             _UserBindingSource.DataSource = _UserDS.User;
         }
 
+        private void UserDocForm_Load(object sender, EventArgs e)
+        {
+            RefreshLookupData();
+        }
+
+        protected override void RefreshLookupData()
+        {
+            _BranchLookUpEdit.DataBind();
+        }
+
         private UserDataSet.UserRow HeaderRow
         {
             get { return _UserDS.User[0]; }
@@ -87,6 +97,9 @@ namespace Welnelio.Torrarix.UI.Info
 
         protected override bool Save()
         {
+            // The login and the list read the user's branch number and name.
+            HeaderRow["BranchNumber"] = _BranchLookUpEdit.GetColumnValue("BranchNumber") ?? DBNull.Value;
+            HeaderRow["BranchName"] = _BranchLookUpEdit.Text;
             string message;
             UserDataSet result;
             using (UserServiceClient ws = new UserServiceClient())

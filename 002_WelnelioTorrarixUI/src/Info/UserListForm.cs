@@ -49,7 +49,7 @@ namespace Welnelio.Torrarix.UI.Info {
         private void UserListForm_Load(object sender, EventArgs e)
         {
             _BranchLookUpEdit.DataBind();
-            if (_ListEditMode == ListEditMode.List)
+            if (_ListEditMode == ListEditMode.List || _ListEditMode == ListEditMode.General)
             {
                 _ExportToXlsBarButtonItem.Visibility = BarItemVisibility.Always;
                 _RefreshBarButtonItem.Visibility = BarItemVisibility.Always;
@@ -62,7 +62,8 @@ namespace Welnelio.Torrarix.UI.Info {
                         break;
                     }
                 }
-                // Added only in List mode, before Close, with a separator.
+                // Added in the List mode and the General mode the menu opens, before Close, with a
+                // separator.
                 BarButtonItem changePasswordBarButtonItem = new BarButtonItem(_ListBar.Manager, "修改密码");
                 changePasswordBarButtonItem.Glyph = Resources.EditPassword;
                 changePasswordBarButtonItem.PaintStyle = BarItemPaintStyle.CaptionGlyph;
