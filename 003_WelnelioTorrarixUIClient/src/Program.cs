@@ -18,6 +18,7 @@ namespace Welnelio.Torrarix.UI.Client
             // Under Mono a WCF call made on the UI thread waits forever for a continuation that
             // its HttpWebRequest posts to the WinForms synchronization context: install none.
             WindowsFormsSynchronizationContext.AutoInstall = false;
+            Application.ThreadException += Application_ThreadException;
             Context.ApplicationTitle = UtilityMode.productName;
             using (LoginForm login = new LoginForm())
             {
@@ -27,6 +28,19 @@ namespace Welnelio.Torrarix.UI.Client
                 }
             }
             Application.Run(new MainForm());
+        }
+
+        /// <summary>
+        /// A form that the user's roles may not open throws NoPermissionException from its constructor (a menu item's
+        /// click): its message is shown over the main window and the program goes on. Any other exception gets the
+        /// dialog that Mono shows without a handler.
+        /// </summary>
+        static void Application_ThreadException(object sender, System.Threading.ThreadExceptionEventArgs e)
+        {
+            if (e.Exception is Welnelio.Torrarix.UI.Permission.NoPermissionException)
+                DevExpress.XtraEditors.XtraMessageBox.Show(e.Exception.Message, MainForm.Instance.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            else
+                new ThreadExceptionDialog(e.Exception).ShowDialog();
         }
     }
 }

@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
@@ -80,9 +81,6 @@ namespace Welnelio.Tests.Torrarix
                     Focus((ListForm)f, "UserNumber", "clerk");
                     FormDriver.Click(f, "_SelectBarButtonItem");
                 });
-                // Saved with the seeded role (no permission rows) focused: the tree stand-in rereads its focused row after the save
-                // has cleared the rows (stubs/DevExpress/Editors/TreeList.cs:102).
-                FormDriver.Field<GridView>(form, "_RoleGridView").FocusedRowHandle = 0;
                 Assert.Equal(new[] { "保存成功。" }, Dialogs.Answer(DialogResult.OK, () => FormDriver.Click(form, "_SaveBarButtonItem")));
             }
             Assert.Empty(Login.Torrarix("clerk", "s3cret", fresh: false));
@@ -92,8 +90,19 @@ namespace Welnelio.Tests.Torrarix
                 var items = FormDriver.Field<BarManager>(main, "barManager1").Items.OfType<BarButtonItem>().ToList();
                 items.Single(i => i.Caption == "客户管理").PerformClick();
                 Assert.Contains(main.MdiChildren, f => f is CustomerListForm);
-                var refused = Assert.Throws<NoPermissionException>(() => items.Single(i => i.Caption == "供应商管理").PerformClick());
-                Assert.Equal("您没有权限执行此操作！", refused.Message);
+                // the message loop hands what the click throws to the program's handler, which shows its message
+                var handler = (System.Threading.ThreadExceptionEventHandler)Delegate.CreateDelegate(typeof(System.Threading.ThreadExceptionEventHandler),
+                    main.GetType().Assembly.GetType("Welnelio.Torrarix.UI.Client.Program").GetMethod("Application_ThreadException", BindingFlags.Static | BindingFlags.NonPublic));
+                Application.ThreadException += handler;
+                try
+                {
+                    Assert.Equal(new[] { "您没有权限执行此操作！" }, Dialogs.Answer(DialogResult.OK, () =>
+                    {
+                        try { items.Single(i => i.Caption == "供应商管理").PerformClick(); }
+                        catch (Exception e) { Application.OnThreadException(e); }
+                    }));
+                }
+                finally { Application.ThreadException -= handler; }
                 Assert.DoesNotContain(main.MdiChildren, f => f is SupplierListForm);
                 foreach (var child in main.MdiChildren) child.Dispose();
             }
