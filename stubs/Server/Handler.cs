@@ -92,6 +92,8 @@ namespace Welnelio.Server
                 mainTable = main.Tables[n.Contains("RollValue") || n.Contains("QtyStore") ? "GoodsQtyInventory" : "GoodsInventory"];
                 if (criteria != null) criteria = criteria.Where(p => p == null || !"StoreRollQty".Equals(p[0])).ToArray();
             }
+            // Numbers are made by GetNext… and, on the entering order services, Get<Kind>NextNumber.
+            bool next = n.StartsWith("GetNext") || n.EndsWith("NextNumber");
             var report = product == "SyreRex" && setType != null && rt == typeof(DataTable) ? SyreRexReport(setType, n, args, criteria) : null;
             if (report != null) return report;
             object member;
@@ -251,6 +253,28 @@ namespace Welnelio.Server
                     }
                 case "IsFirstDailySettlement":
                     return LastSettlement(main, args[0]) == null;
+                case "SetSentFlag":
+                case "SetMultiSendFlag":
+                case "SetSentFlagSMS":
+                case "SetMultiSendFlagSMS":
+                case "SetMultiIsSendNull":
+                case "SetIsSentNullSMS":
+                case "SetSentToSMS":
+                case "SetNotSentToSMS":
+                    {
+                        // The messages given (one id or several) are marked sent now, or not sent ("…Null"); "…ToSMS" marks them submitted to the SMS platform or not.
+                        var ids = args[0] as Guid[] ?? new[] { (Guid)args[0] };
+                        bool on = !n.Contains("Null") && !n.Contains("Not");
+                        foreach (var r in mainTable.Rows.Cast<DataRow>().Where(r => ids.Contains((Guid)r["MessageID"])))
+                            if (n.EndsWith("ToSMS")) r["IsSubmit"] = on;
+                            else Set(r, "IsSent", on ? (object)true : null, "SentDate", on ? (object)DateTime.Now : null);
+                        store.Save(main);
+                        return null;
+                    }
+                case "GetUnHandleAppointment":
+                    // Unhandled appointments wait for dispatch: state "confirm", named 等待调度 in the appointment list (which the notice opens so).
+                    criteria = new[] { new object[] { "AppointmentState", "confirm" } };
+                    break;
                 case "GetPurchasePayment":
                 case "GetSalesPayment":
                     {
@@ -279,7 +303,7 @@ namespace Welnelio.Server
                         foreach (DataColumn c in s.Table.Columns)
                             if (c.ColumnName.StartsWith("Status") && items.Columns.Contains(c.ColumnName) && !(s[c] is DBNull)) item[c.ColumnName] = s[c];
             }
-            if (ps.Length == 0 && n.StartsWith("Get") && !n.StartsWith("GetNext") && !n.EndsWith("Count") && DataSetOf(rt) == null && rt != typeof(DataTable))
+            if (ps.Length == 0 && n.StartsWith("Get") && !next && !n.EndsWith("Count") && DataSetOf(rt) == null && rt != typeof(DataTable))
                 return store.GetSetting(product, n.Substring(3));
             if (data >= 0)
                 return DataSetOf(args[data].GetType()) == null ? null : Update(args[data], rt);
@@ -298,7 +322,8 @@ namespace Welnelio.Server
                 {
                     var table = ds.Tables.Cast<DataTable>().First(t => t.GetType() == rt);
                     var rows = Copy(table, Find(table, ps, args, n, criteria));
-                    if (product == "Torrarix") Join(rows, resultSet.Assembly, false);
+                    // (A material picked on a SyreRex entering order shows its unit's name.)
+                    if (product == "Torrarix" || n == "GetGoodsMaterialByID") Join(rows, resultSet.Assembly, false);
                     return rows;
                 }
                 var answer = Select(ds, ps, args, n, criteria);
@@ -339,13 +364,13 @@ namespace Welnelio.Server
                     foreach (var c in new[] { table.TableName + "ContactName", "Phone" }) if (plain.Columns.Contains(c)) plain.Columns.Remove(c);
                 return header == null ? plain : Copy(plain, Find(plain, ps, args, n, criteria));
             }
-            if (n.StartsWith("GetNext") && rt == typeof(string))
+            if (next && rt == typeof(string))
             {
-                string prefix = args.OfType<string>().FirstOrDefault() ?? new string(contract.Name.Substring(1).Replace("Service", "").Where(char.IsUpper).ToArray());
-                string counter = contract.Name + "." + n + "." + prefix;
-                int next = Convert.ToInt32(store.GetSetting(product, counter) ?? 0) + 1;
-                store.SetSetting(product, counter, next);
-                return prefix + DateTime.Now.ToString("yyyyMMdd") + next.ToString("0000");
+                // The kind named in Get<Kind>NextNumber takes the place of "Entering" in the document's name (EnteringOrder -> OutgoingOrder).
+                string doc = contract.Name.Substring(1).Replace("Service", "");
+                if (!n.StartsWith("GetNext")) doc = doc.Replace("Entering", n.Substring(3, n.Length - 13));
+                string prefix = args.OfType<string>().FirstOrDefault() ?? new string(doc.Where(char.IsUpper).ToArray());
+                return Next(product, contract.Name + "." + n + "." + prefix, prefix);
             }
             if (mainTable == null) return null;
             bool approve = n.StartsWith("Approve"), unApprove = n.StartsWith("UnApprove");
@@ -405,6 +430,13 @@ namespace Welnelio.Server
                 if (Nullable.GetUnderlyingType(rt) != null || rt == typeof(Guid)) return found[0][Key(hit)];
             }
             return null;
+        }
+
+        string Next(string product, string counter, string prefix)
+        {
+            int next = Convert.ToInt32(store.GetSetting(product, counter) ?? 0) + 1;
+            store.SetSetting(product, counter, next);
+            return prefix + DateTime.Now.ToString("yyyyMMdd") + next.ToString("0000");
         }
 
         static decimal Dec(object v) { return v == null || v is DBNull ? 0m : Convert.ToDecimal(v); }
@@ -533,6 +565,8 @@ namespace Welnelio.Server
         {
             var filters = new List<Func<DataRow, bool>>();
             int by = op.IndexOf("By", StringComparison.Ordinal);
+            // A By<Column> of the table that another argument names is that argument's alone (GetLocationByBranchId(Number, branchId)).
+            if (by >= 0 && ps.Length > 1 && t.Columns.Contains(op.Substring(by + 2)) && ps.Any(p => string.Equals(p.Name, op.Substring(by + 2), StringComparison.OrdinalIgnoreCase))) by = -1;
             for (int i = 0; i < ps.Length; i++)
             {
                 if (ps[i].ParameterType.IsByRef || args[i] is object[][] || args[i] == null) continue;
@@ -678,6 +712,9 @@ namespace Welnelio.Server
                         store.SetSetting("SyreRex", "BarCode", next);
                         r["BarCode"] = next.ToString("00000000");
                     }
+                    // A new lottery activity without a number typed in gets the next one.
+                    if (target.RowState == DataRowState.Detached && st.TableName == "Lottery" && r["LotteryNumber"] + "" == "")
+                        r["LotteryNumber"] = Next("SyreRex", "ILotteryService.LotteryNumber", "L");
                     foreach (DataColumn c in t.Columns)
                         if (st.Columns.Contains(c.ColumnName) && string.IsNullOrEmpty(st.Columns[c.ColumnName].Expression)) target[c.ColumnName] = r[c];
                     if (target.RowState == DataRowState.Detached) st.Rows.Add(target);

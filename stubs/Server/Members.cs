@@ -220,13 +220,9 @@ namespace Welnelio.Server
             }
             if (n != "GetSalesGoodsNumber") return false;
             {
-                // Stock of a sales goods at a branch: entered less taken out (OrderType …Out…) less sold on sales orders.
-                var head = Table(near, "SalesGoodsEnteringOrder");
-                var sales = Table(near, "SalesOrder");
-                Func<DataRow, bool> mine = r => Same(r["SalesGoodsID"], args[0]) && Same(r["BranchID"], args[1]);
-                result = Lines(near, head.DataSet.Tables["SalesGoodsEnteringOrderDetail"], head).Rows.Cast<DataRow>().Where(mine)
-                        .Sum(r => (r["OrderType"] + "").Contains("Out") ? -Dec(r["Qty"]) : Dec(r["Qty"]))
-                    - Lines(near, sales.DataSet.Tables["SalesItem"], sales).Rows.Cast<DataRow>().Where(mine).Sum(r => Dec(r["Qty"]));
+                // Stock of a sales goods at a branch, as the goods stock total (商品库存汇总) counts it.
+                var stock = (DataTable)SyreRexReport(near, "SalesGoodsEnteringOrderTotal", null, new[] { new object[] { "SalesGoodsID", args[0] }, new object[] { "BranchID", args[1] } });
+                result = stock.Rows.Cast<DataRow>().Sum(r => (decimal)r["Qty"]);
                 return true;
             }
         }

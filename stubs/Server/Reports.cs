@@ -251,18 +251,24 @@ namespace Welnelio.Server
         }
 
         // CheckTime: the employee's first clock-in of a day makes the day's Attendance row (on duty), a later one sets its off-duty time.
+        // With a shift scheduled that day (EmployeeClassNumber), the row takes its name and the minutes late after its on-duty time
+        // at the first clock-in, and early before its off-duty time at the later one.
         string ClockIn(DataSet main, DataTable t, object[] args)
         {
             DateTime at = (DateTime)args[1];
             var row = t.Rows.Cast<DataRow>().FirstOrDefault(r => !(Get(r, "EmployeeID") is DBNull) && Same(r["EmployeeID"], args[0]) && r["AttendanceDate"] is DateTime && ((DateTime)r["AttendanceDate"]).Date == at.Date);
+            var day = Table(main.GetType(), "EmployeeClassNumber").Rows.Cast<DataRow>().FirstOrDefault(r => Same(r["EmployeeID"], args[0]) && r["ClassDate"] is DateTime && ((DateTime)r["ClassDate"]).Date == at.Date);
+            var shift = day == null ? null : Row(main.GetType(), "ClassNumber", day["ClassNumberID"]);
+            Func<string, int> minutes = c => shift == null || !(shift[c] is DateTime) ? 0
+                : Math.Max(0, (int)Math.Round((at.TimeOfDay - ((DateTime)shift[c]).TimeOfDay).TotalMinutes * (c == "OnDutyTime" ? 1 : -1)));
             if (row != null)
-                Set(row, "OffDutyTime", at, "ModifiedUserID", args[3], "ModifiedDate", DateTime.Now);
+                Set(row, "OffDutyTime", at, "ModifiedUserID", args[3], "ModifiedDate", DateTime.Now, "EarlyTime", minutes("OffDutyTime"));
             else
             {
                 row = t.NewRow();
                 var employee = Row(main.GetType(), "Employee", args[0]);
                 Set(row, "AttendanceID", Guid.NewGuid(), "EmployeeID", args[0], "AttendanceDate", at, "OnDutyTime", at, "Type", args[2], "CreatedUserID", args[3], "CreatedDate", DateTime.Now,
-                    "BranchID", employee == null ? null : employee["BranchID"], "Remind", false, "EarlyTime", 0, "LateTime", 0);
+                    "BranchID", employee == null ? null : employee["BranchID"], "Remind", false, "EarlyTime", 0, "LateTime", minutes("OnDutyTime"), "ClassName", shift == null ? null : shift["ClassName"]);
                 t.Rows.Add(row);
             }
             store.Save(main);

@@ -183,13 +183,17 @@ namespace Welnelio.Server
                 case "EnteringOrderTotal":
                 case "SalesGoodsEnteringOrderTotal":
                     {
-                        // Stock: entered lines in, outgoing lines (OrderType …Out…) out, per branch, location and material or goods.
+                        // Stock: entered lines in, outgoing lines (OrderType …Out…) and, of goods, sold lines (SalesDate as OrderDate) out,
+                        // per branch, location and material or goods.
                         bool goods = n.StartsWith("SalesGoods");
                         string doc = goods ? "SalesGoodsEnteringOrder" : "EnteringOrder";
                         var header = Table(near, doc);
                         var lines = Lines(near, header.DataSet.Tables[doc + "Detail"], header);
-                        Func<DataRow, string, decimal> signed = (r, c) => (Get(r, "OrderType") + "").Contains("Out") ? -Dec(Get(r, c)) : Dec(Get(r, c));
-                        var rows = Find(lines, none, new object[0], n, criteria);
+                        var sales = Table(near, "SalesOrder");
+                        var sold = Lines(near, sales.DataSet.Tables["SalesItem"], sales);
+                        sold.Columns["SalesDate"].ColumnName = "OrderDate";
+                        Func<DataRow, string, decimal> signed = (r, c) => (Get(r, "OrderType") + "").Contains("Out") || r.Table == sold ? -Dec(Get(r, c)) : Dec(Get(r, c));
+                        var rows = Find(lines, none, new object[0], n, criteria).Concat(goods ? Find(sold, none, new object[0], n, criteria) : new DataRow[0]);
                         return goods ? Group(n, "BranchName MaterialLocationName SalesGoodsName UnitName", "Qty LineTotal", rows, signed)
                             : Group(n, "MaterialLocationName GoodsMaterialNumber GoodsMaterialName GoodsMaterialSpec UnitName", "Qty", rows, signed);
                     }

@@ -11,7 +11,8 @@ namespace Welnelio.Tests.SyreRex
     [Trait("Product", "SyreRex")]
     public class ClockInTests
     {
-        // The clock-in program: an employee's number and attendance password record the clock-in on the server.
+        // The clock-in program: an employee's number and attendance password record the clock-in on the server
+        // (with no shift scheduled that day: no shift, no minutes late).
         [Fact]
         public void EmployeeClocksInAndAWrongPasswordIsRefused()
         {
@@ -37,7 +38,11 @@ namespace Welnelio.Tests.SyreRex
                 Assert.Equal(new[] { "签卡成功" }, Dialogs.Answer(DialogResult.OK, () => ok.PerformClick()));
             }
             using (var client = new Welnelio.SyreRex.UI.Attendance.AttendanceServiceWS.AttendanceServiceClient())
-                Assert.Contains(client.Search(new object[0][]).Rows.Cast<System.Data.DataRow>(), r => Equals(r["EmployeeID"], row.EmployeeID));
+            {
+                var record = client.Search(new object[0][]).Rows.Cast<System.Data.DataRow>().Single(r => Equals(r["EmployeeID"], row.EmployeeID));
+                Assert.Equal(0, record["LateTime"]);
+                Assert.Equal(System.DBNull.Value, record["ClassName"]);
+            }
         }
     }
 }

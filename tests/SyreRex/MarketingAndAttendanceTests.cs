@@ -86,27 +86,39 @@ namespace Welnelio.Tests.SyreRex
             }
         }
 
-        // A lottery is set up with its prizes through the list's New; a member's draw shows in the lottery record report.
+        // Two lotteries are set up with their prizes through the list's New, each numbered on saving; one is deleted from the list;
+        // a member's draw shows in the lottery record report.
         [Fact]
         public void LotteryIsSetUpAndItsDrawsAreReported()
         {
             Login.SyreRex();
             using (var list = FormDriver.Open(new LotteryListForm()))
             {
-                FormDriver.Click(list, "_New_BarButtonItem");
-                using (var doc = StockAndSalesTests.Opened<LotteryDocForm>())
+                var numbers = new List<string>();
+                foreach (var name in new[] { "Spring wheel", "Summer wheel" })
                 {
-                    Assert.Equal(new[] { "验证不能通过：要求输入活动名称。" }, Save(doc));
-                    StockAndSalesTests.Type(doc, "LotteryName", "Spring wheel");
-                    StockAndSalesTests.Type(doc, "UsedPoint", 5m);
-                    Append(doc, "LotteryItemName", "Free wash", "Probability", 0.1m, "Qty", 3m);
-                    Assert.Empty(Save(doc));
+                    FormDriver.Click(list, "_New_BarButtonItem");
+                    using (var doc = StockAndSalesTests.Opened<LotteryDocForm>())
+                    {
+                        Assert.Equal(new[] { "验证不能通过：要求输入活动名称。" }, Save(doc));
+                        StockAndSalesTests.Type(doc, "LotteryName", name);
+                        StockAndSalesTests.Type(doc, "UsedPoint", 5m);
+                        Append(doc, "LotteryItemName", "Free wash", "Probability", 0.1m, "Qty", 3m);
+                        Assert.Empty(Save(doc));
+                        numbers.Add(StockAndSalesTests.Editor(doc, "LotteryNumber").Text);
+                    }
                 }
+                Assert.All(numbers, x => Assert.StartsWith("L" + DateTime.Today.ToString("yyyyMMdd"), x));
+                Assert.NotEqual(numbers[0], numbers[1]);
                 FormDriver.Field<SimpleButton>(list, "_SearchSimpleButton").PerformClick();
                 var view = ListView(list);
-                Assert.Equal(1, view.DataRowCount);
-                Assert.Equal("Spring wheel", view.GetRowCellValue(0, "LotteryName"));
+                Assert.Equal(2, view.DataRowCount);
+                view.FocusedRowHandle = Enumerable.Range(0, 2).First(i => "Summer wheel".Equals(view.GetRowCellValue(i, "LotteryName")));
+                FormDriver.Click(list, "_Delete_BarButtonItem");
+                Assert.Equal(new object[] { "Spring wheel" }, Enumerable.Range(0, view.DataRowCount).Select(i => view.GetRowCellValue(i, "LotteryName")));
             }
+            using (var list = FormDriver.Open(new LotteryListForm()))
+                Assert.Equal(new object[] { "Spring wheel" }, Enumerable.Range(0, ListView(list).DataRowCount).Select(i => ListView(list).GetRowCellValue(i, "LotteryName")));
             // a member's draw, as the WeChat side records it
             var draws = new LotteryRecordDataSet.LotteryRecordDataTable();
             var draw = draws.NewLotteryRecordRow();
@@ -145,7 +157,17 @@ namespace Welnelio.Tests.SyreRex
             finally { timer.Dispose(); }
         }
 
+        // The appointments the main window's notices count: new ones (等待审核), and unhandled ones, waiting for dispatch (等待调度),
+        // which the unhandled notice's list (RemindForm) shows.
+        static void Notices(int fresh, int waiting)
+        {
+            Assert.Equal(fresh, AppointmentMode.GetNewAppointment().Rows.Count);
+            using (var form = FormDriver.Open(new Welnelio.SyreRex.UI.Info.RemindForm()))
+                Assert.Equal(waiting, ((GridView)FormDriver.Field<GridControl>(form, "_ListGridControlEx").MainView).DataRowCount);
+        }
+
         // An appointment is made for a member found by mobile, then a collector and a deliverer are assigned; it needs its member.
+        // Made, it is a new one in the notices; confirmed (审核), an unhandled one.
         [Fact]
         public void AppointmentIsMadeAndAssigned()
         {
@@ -176,6 +198,9 @@ namespace Welnelio.Tests.SyreRex
                     });
                     Assert.Equal("Zhao", StockAndSalesTests.Editor(doc, "CollectUserName").Text);
                     Assert.Equal("Qian", StockAndSalesTests.Editor(doc, "DeliverUserName").Text);
+                    Notices(1, 0);
+                    Assert.Equal(new[] { "确定审核该单据吗？" }, Dialogs.Answer(DialogResult.OK, () => FormDriver.Click(doc, "_ConfirmBarButtonItem")));
+                    Notices(0, 1);
                 }
                 FormDriver.Field<SimpleButton>(list, "_SearchSimpleButton").PerformClick();
                 var view = ListView(list);
@@ -185,15 +210,17 @@ namespace Welnelio.Tests.SyreRex
             }
         }
 
-        // A shift is set up and an employee scheduled on it; the employee's shifts and clock-ins are listed.
+        // A shift is set up and an employee scheduled on it today; the employee's shifts and clock-ins are listed: clocking in
+        // 60 minutes after the shift's start and out 30 minutes before its end is 60 minutes late and 30 early, on that shift.
         [Fact]
         public void EmployeeShiftsAndClockInsAreListed()
         {
             Login.SyreRex();
             Guid employee = Employee("Li Na", "E01");
+            DateTime start = DateTime.Now.AddMinutes(-60), end = DateTime.Now.AddMinutes(30);
             using (var form = FormDriver.Open(new ClassNumberListForm()))
             {
-                Append(form, "ClassName", "Morning", "OnDutyTime", DateTime.Today.AddHours(8), "OffDutyTime", DateTime.Today.AddHours(16));
+                Append(form, "ClassName", "Morning", "OnDutyTime", start, "OffDutyTime", end);
                 Saved(form);
             }
             using (var form = FormDriver.Open(new EmployeeClassNumberListForm()))
@@ -214,17 +241,45 @@ namespace Welnelio.Tests.SyreRex
                 Assert.Equal(1, view.DataRowCount);
                 Assert.Equal("Morning", view.GetRowCellValue(0, "ClassName"));
             }
-            using (var form = FormDriver.Open(new QianKa2Form()))
-            {
-                FormDriver.Field<TextEdit>(form, "_EmployeeNumberTextEdit").Text = "E01";
-                FormDriver.Field<TextEdit>(form, "_PassWordTextEdit").Text = "1234";
-                Assert.Equal(new[] { "签卡成功" }, Dialogs.Answer(DialogResult.OK, () => FormDriver.Field<SimpleButton>(form, "_OKSimpleButton").PerformClick()));
-            }
+            for (int punch = 0; punch < 2; punch++)
+                using (var form = FormDriver.Open(new QianKa2Form()))
+                {
+                    FormDriver.Field<TextEdit>(form, "_EmployeeNumberTextEdit").Text = "E01";
+                    FormDriver.Field<TextEdit>(form, "_PassWordTextEdit").Text = "1234";
+                    Assert.Equal(new[] { "签卡成功" }, Dialogs.Answer(DialogResult.OK, () => FormDriver.Field<SimpleButton>(form, "_OKSimpleButton").PerformClick()));
+                }
             using (var form = FormDriver.Open(new AttendanceListForm(ListEditMode.BrowseEdit)))
             {
                 var view = ListView(form);
                 Assert.Equal(1, view.DataRowCount);
                 Assert.Equal("Li Na", view.GetRowCellValue(0, "EmployeeName"));
+                Assert.Equal("Morning", view.GetRowCellValue(0, "ClassName"));
+                // (a shift that crosses midnight starts or ends on another day: no minutes)
+                Assert.Equal(start.Date == DateTime.Today ? 60 : 0, view.GetRowCellValue(0, "LateTime"));
+                Assert.Equal(end.Date == DateTime.Today ? 30 : 0, view.GetRowCellValue(0, "EarlyTime"));
+            }
+        }
+
+        // A message queued for sending, marked sent (标记已经发送) in the message list, is listed with its date in 已发送短信记录.
+        [Fact]
+        public void MessageMarkedSentIsListedAsSent()
+        {
+            Login.SyreRex();
+            Welnelio.SyreRex.UI.Info.CustomerMode.SaveMessageToQueue("13800000600", "Your coat is ready", "ReceivingOrder");
+            using (var form = FormDriver.Open(new Welnelio.SyreRex.UI.Info.MessageListIsSentForm(ListEditMode.Select)))
+                Assert.Equal(0, FormDriver.Field<GridView>(form, "_Message_GridView").DataRowCount);
+            using (var form = FormDriver.Open(new Welnelio.SyreRex.UI.Info.MessageListForm(ListEditMode.Select)))
+            {
+                var view = FormDriver.Field<GridView>(form, "_Message_GridView");
+                view.SelectRow(0);
+                Assert.Equal(new[] { "确定标记选中短信为已经发送状态？" }, Dialogs.Answer(DialogResult.OK, () => FormDriver.Click(form, "_SetSent_BarButtonItem")));
+                Assert.Equal(true, view.GetRowCellValue(0, "IsSent"));
+            }
+            using (var form = FormDriver.Open(new Welnelio.SyreRex.UI.Info.MessageListIsSentForm(ListEditMode.Select)))
+            {
+                var view = FormDriver.Field<GridView>(form, "_Message_GridView");
+                Assert.Equal(new object[] { "Your coat is ready" }, Enumerable.Range(0, view.DataRowCount).Select(i => view.GetRowCellValue(i, "Content")));
+                Assert.Equal(DateTime.Today, ((DateTime)view.GetRowCellValue(0, "SentDate")).Date);
             }
         }
     }

@@ -67,8 +67,9 @@ namespace Welnelio.Tests.SyreRex
             return Dialogs.Answer(DialogResult.OK, () => FormDriver.Click(doc, "_Save_BarButtonItem"));
         }
 
-        // An entry or issue order of one material made through the list the ribbon opens (its New button).
-        static void StockOrder(EnteringOrderListForm form, int material, decimal qty)
+        // An entry or issue order of one material made through the list the ribbon opens (its New button):
+        // the picked material brings its unit, the order is numbered with the prefix of its kind.
+        static void StockOrder(EnteringOrderListForm form, int material, decimal qty, string prefix)
         {
             using (var list = FormDriver.Open(form))
             {
@@ -76,10 +77,13 @@ namespace Welnelio.Tests.SyreRex
                 using (var doc = Opened<EnteringOrderDocForm>())
                 {
                     AddLine(doc, "GoodsMaterialID", material, "Qty", qty);
+                    Assert.Equal("L", Grid(doc).GetRowCellValue(0, "UnitName"));
                     Assert.Empty(Save(doc));
                 }
                 FormDriver.Field<SimpleButton>(list, "_SearchSimpleButton").PerformClick();
-                Assert.Equal(1, ((GridView)FormDriver.Field<GridControl>(list, "_ListGridControlEx").MainView).DataRowCount);
+                var view = (GridView)FormDriver.Field<GridControl>(list, "_ListGridControlEx").MainView;
+                Assert.Equal(1, view.DataRowCount);
+                Assert.StartsWith(prefix + DateTime.Today.ToString("yyyyMMdd"), view.GetRowCellValue(0, "EnteringOrderNumber") + "");
             }
         }
 
@@ -88,17 +92,25 @@ namespace Welnelio.Tests.SyreRex
         public void MaterialsEnterAndLeaveStockAndTheStockShowsIt()
         {
             Login.SyreRex();
-            var materials = new GoodsMaterialDataSet.GoodsMaterialDataTable();
-            var m = materials.NewGoodsMaterialRow();
-            m.GoodsMaterialID = 1;
-            m.GoodsMaterialNumber = "M01";
-            m.GoodsMaterialName = "Detergent";
-            m.UnitName = "L";
-            materials.AddGoodsMaterialRow(m);
-            using (var ws = new Welnelio.SyreRex.UI.GoodsMaterial.GoodsMaterialWS.GoodsMaterialServiceClient())
-                m = ws.Upate(materials)[0];
-            StockOrder(new EnteringOrderListForm("EnteringOrder"), m.GoodsMaterialID, 10m);
-            StockOrder(new OutgoingOrderListForm("OutgoingOrder"), m.GoodsMaterialID, 3m);
+            // the unit (单位) and the material of that unit (物料资料), through their lists
+            Guid unit;
+            using (var form = FormDriver.Open(new UnitForm()))
+            {
+                var units = FormDriver.Field<GridView>(form, "_GridView");
+                AdminTests.Append(FormDriver.Field<GridControl>(form, "_GridControlEx"));
+                AdminTests.Set(units, "UnitName", "L", "UnitNumber", "U01");
+                Assert.Equal(new[] { "成功保存！" }, Save(form));
+                unit = (Guid)units.GetRowCellValue(0, "UnitID");
+            }
+            int material;
+            using (var form = FormDriver.Open(new GoodsMaterialForm()))
+            {
+                AddLine(form, "GoodsMaterialName", "Detergent", "UnitID", unit);
+                Assert.Equal(new[] { "成功保存！" }, Save(form));
+                material = (int)Grid(form).GetRowCellValue(0, "GoodsMaterialID");
+            }
+            StockOrder(new EnteringOrderListForm("EnteringOrder"), material, 10m, "EO");
+            StockOrder(new OutgoingOrderListForm("OutgoingOrder"), material, 3m, "OO");
             using (var form = FormDriver.Open(new MaterialLocationTotalForm(ListEditMode.ReadOnly)))
             {
                 var view = FormDriver.Field<GridView>(form, "gridView1");
@@ -144,8 +156,8 @@ namespace Welnelio.Tests.SyreRex
             }
         }
 
-        // An entry or issue order of retail goods made through the list the ribbon opens (its New button).
-        static void GoodsOrder(SalesGoodsEnteringOrderListForm form, Guid goodsID, decimal qty)
+        // An entry or issue order of retail goods made through the list the ribbon opens (its New button), numbered with its kind's prefix.
+        static void GoodsOrder(SalesGoodsEnteringOrderListForm form, Guid goodsID, decimal qty, string prefix)
         {
             using (var list = FormDriver.Open(form))
             {
@@ -156,25 +168,56 @@ namespace Welnelio.Tests.SyreRex
                     Assert.Empty(Save(doc));
                 }
                 FormDriver.Field<SimpleButton>(list, "_SearchSimpleButton").PerformClick();
-                Assert.Equal(1, ((GridView)FormDriver.Field<GridControl>(list, "_ListGridControlEx").MainView).DataRowCount);
+                var view = (GridView)FormDriver.Field<GridControl>(list, "_ListGridControlEx").MainView;
+                Assert.Equal(1, view.DataRowCount);
+                Assert.StartsWith(prefix + DateTime.Today.ToString("yyyyMMdd"), view.GetRowCellValue(0, "SalesGoodsEnteringOrderNumber") + "");
             }
         }
 
-        // Retail goods enter and leave the branch's stock through the lists the ribbon opens; the goods stock total nets them.
+        // Retail goods enter and leave the branch's stock through the lists the ribbon opens, and one is sold; the goods stock total
+        // nets them, and the sale form's stock of the goods agrees.
         [Fact]
         public void RetailGoodsEnterAndLeaveStockAndTheTotalShowsIt()
         {
             Login.SyreRex();
+            CustomerTests.NewCustomer("Sun Li", "C300", "13800000300");
             Guid goodsID = NewGoods("Shoe polish", 12m);
-            GoodsOrder(new SalesGoodsEnteringOrderListForm("SalesGoodsEnteringOrder"), goodsID, 5m);
-            GoodsOrder(new SalesGoodsOutOrderListForm("SalesGoodsOutOrder"), goodsID, 2m);
+            GoodsOrder(new SalesGoodsEnteringOrderListForm("SalesGoodsEnteringOrder"), goodsID, 5m, "SGEO");
+            GoodsOrder(new SalesGoodsOutOrderListForm("SalesGoodsOutOrder"), goodsID, 2m, "SGOO");
+            using (var doc = FormDriver.Open(new SalesOrderDocForm(Guid.NewGuid(), DocEditMode.Add)))
+            {
+                Type(doc, "Mobile", "13800000300");
+                AddLine(doc, "SalesGoodsID", goodsID, "Qty", 1m);
+                Assert.Equal(3m, Grid(doc).GetRowCellValue(0, "StockQty"));
+                Assert.Empty(Save(doc));
+            }
             using (var form = FormDriver.Open(new SalesGoodsTotalForm(ListEditMode.ReadOnly)))
             {
                 var view = FormDriver.Field<GridView>(form, "gridView1");
                 Assert.Equal(1, view.DataRowCount);
                 Assert.Equal("Shoe polish", view.GetRowCellValue(0, "SalesGoodsName"));
-                Assert.Equal(3m, view.GetRowCellValue(0, "Qty"));
+                Assert.Equal(2m, view.GetRowCellValue(0, "Qty"));
             }
+            using (var doc = FormDriver.Open(new SalesOrderDocForm(Guid.NewGuid(), DocEditMode.Add)))
+            {
+                AddLine(doc, "SalesGoodsID", goodsID);
+                Assert.Equal(2m, Grid(doc).GetRowCellValue(0, "StockQty"));
+            }
+        }
+
+        // A hanger number (挂衣号) typed into its list is there when the list is opened again.
+        [Fact]
+        public void HangerNumberIsKeptAfterReopening()
+        {
+            Login.SyreRex();
+            using (var form = FormDriver.Open(new LocationForm()))
+            {
+                AdminTests.Append(FormDriver.Field<GridControl>(form, "_GridControlEx"));
+                AdminTests.Set(FormDriver.Field<GridView>(form, "_GridView"), "LocationName", "A-01");
+                Assert.Equal(new[] { "成功保存！" }, Save(form));
+            }
+            using (var form = FormDriver.Open(new LocationForm()))
+                Assert.Equal(new[] { "A-01" }, AdminTests.Column(FormDriver.Field<GridView>(form, "_GridView"), "LocationName"));
         }
 
         // A retail good is entered; a sale of it to a member is saved and paid in cash through the pay window.
