@@ -271,6 +271,13 @@ namespace Welnelio.Server
                         store.Save(main);
                         return null;
                     }
+                case "Search" when contract.Name == "IMessageService" && criteria != null && criteria.Any(p => p != null && "Unsend".Equals(p[0])):
+                    {
+                        // The unsent list (未发送短信记录) asks {"Unsend", false}: of the messages the other criteria pick, those not sent.
+                        var unsent = (DataTable)Handle(contract, m, ps, new object[] { criteria.Where(p => p == null || !"Unsend".Equals(p[0])).ToArray() });
+                        foreach (var r in unsent.Rows.Cast<DataRow>().Where(r => true.Equals(r["IsSent"])).ToList()) unsent.Rows.Remove(r);
+                        return unsent;
+                    }
                 case "GetUnHandleAppointment":
                     // Unhandled appointments wait for dispatch: state "confirm", named 等待调度 in the appointment list (which the notice opens so).
                     criteria = new[] { new object[] { "AppointmentState", "confirm" } };

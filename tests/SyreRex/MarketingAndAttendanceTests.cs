@@ -260,7 +260,7 @@ namespace Welnelio.Tests.SyreRex
             }
         }
 
-        // A message queued for sending, marked sent (标记已经发送) in the message list, is listed with its date in 已发送短信记录.
+        // A message queued for sending, marked sent (标记已经发送) in the unsent list (未发送短信记录), leaves it for 已发送短信记录, with its date.
         [Fact]
         public void MessageMarkedSentIsListedAsSent()
         {
@@ -273,7 +273,7 @@ namespace Welnelio.Tests.SyreRex
                 var view = FormDriver.Field<GridView>(form, "_Message_GridView");
                 view.SelectRow(0);
                 Assert.Equal(new[] { "确定标记选中短信为已经发送状态？" }, Dialogs.Answer(DialogResult.OK, () => FormDriver.Click(form, "_SetSent_BarButtonItem")));
-                Assert.Equal(true, view.GetRowCellValue(0, "IsSent"));
+                Assert.Equal(0, view.DataRowCount);
             }
             using (var form = FormDriver.Open(new Welnelio.SyreRex.UI.Info.MessageListIsSentForm(ListEditMode.Select)))
             {
