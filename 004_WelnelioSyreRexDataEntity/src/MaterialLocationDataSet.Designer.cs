@@ -96,6 +96,9 @@ namespace Welnelio.SyreRex.DataEntity {
                 base.Columns.Add(this.columnDescription);
                 this.columnMaterialLocationID = new global::System.Data.DataColumn("MaterialLocationID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnMaterialLocationID);
+                this.columnMaterialLocationID.AutoIncrement = true;
+                this.columnMaterialLocationID.AutoIncrementSeed = -1;
+                this.columnMaterialLocationID.AutoIncrementStep = -1;
                 this.columnMaterialLocationName = new global::System.Data.DataColumn("MaterialLocationName", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnMaterialLocationName);
             }

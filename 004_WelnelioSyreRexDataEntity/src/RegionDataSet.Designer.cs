@@ -91,6 +91,9 @@ namespace Welnelio.SyreRex.DataEntity {
                 base.Columns.Add(this.columnParentID);
                 this.columnRegionID = new global::System.Data.DataColumn("RegionID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnRegionID);
+                this.columnRegionID.AutoIncrement = true;
+                this.columnRegionID.AutoIncrementSeed = -1;
+                this.columnRegionID.AutoIncrementStep = -1;
                 this.columnRegionName = new global::System.Data.DataColumn("RegionName", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnRegionName);
             }

@@ -692,6 +692,10 @@ namespace Welnelio.Server
                     if (fresh == null) continue;
                     if (tk.ReadOnly) tk.ReadOnly = false;
                     r[tk] = fresh;
+                    // a tree's new node under a new node (ParentID holds the parent's temporary key)
+                    if (old is int && (int)old < 0 && t.Columns.Contains("ParentID"))
+                        foreach (var c in t.Rows.Cast<DataRow>().Where(c => c.RowState == DataRowState.Added && Equals(c["ParentID"], old)))
+                            c["ParentID"] = fresh;
                     foreach (DataRelation rel in t.ChildRelations)
                         if (rel.ParentColumns.Length == 1 && rel.ParentColumns[0] == tk)
                             foreach (var c in rel.ChildTable.Rows.Cast<DataRow>().Where(c => c.RowState != DataRowState.Deleted && Equals(c[rel.ChildColumns[0]], old)))

@@ -33,7 +33,8 @@ namespace Welnelio.Tests.SyreRex
             {
                 FormDriver.Click(main, "_USBPhonebarButtonItem");
                 var panel = USBPhoneControl.GetInstance();
-                Assert.Same(main, panel.FindForm());
+                // in the dock panel's container, which covers the panel (not beside it)
+                Assert.Same(FormDriver.Field<DevExpress.XtraBars.Docking.ControlContainer>(main, "dockPanel1_Container"), panel.Parent);
                 Assert.True(panel.Visible);
             }
         }

@@ -294,7 +294,7 @@ namespace Welnelio.Tests.SyreRex
             }
         }
 
-        // 地区: a region, saved, and under it a sub-region added with 增加下级, named in the tree.
+        // 地区: a region and under it a sub-region added with 增加下级, named in the tree and saved together.
         [Fact]
         public void RegionAndSubRegionAreNamedInTheTree()
         {
@@ -304,7 +304,6 @@ namespace Welnelio.Tests.SyreRex
                 var tree = FormDriver.Field<TreeList>(form, "treeListEx1");
                 FormDriver.Click(form, "_NewNextBarButtonItem");
                 TreeEditingTests.Name(tree, tree.Nodes[0], "East");
-                Assert.Equal(new[] { "成功保存！" }, Save(form));
                 tree.FocusedNode = tree.Nodes[0];
                 FormDriver.Click(form, "_NewChildBarButtonItem");
                 TreeEditingTests.Name(tree, tree.Nodes[0].Nodes[0], "Harbour");
@@ -315,22 +314,6 @@ namespace Welnelio.Tests.SyreRex
                 var tree = FormDriver.Field<TreeList>(form, "treeListEx1");
                 Assert.Equal("East", tree.Nodes[0].GetDisplayText("RegionName"));
                 Assert.Equal("Harbour", tree.Nodes[0].Nodes[0].GetDisplayText("RegionName"));
-            }
-        }
-
-        // 电话录音 (专业版): the panel shows the phone control, which finds no phone.
-        [Fact]
-        public void PhonePanelShowsThePhoneControl()
-        {
-            Login.SyreRex(edition: "pro");
-            Welnelio.SyreRex.UI.Client.MainForm main = null;
-            Dialogs.Answer(DialogResult.OK, () => main = FormDriver.Open(new Welnelio.SyreRex.UI.Client.MainForm()));
-            using (main)
-            {
-                FormDriver.Click(main, "_USBPhonebarButtonItem");
-                var phone = USBPhoneControl.GetInstance();
-                Assert.Same(FormDriver.Field<ControlContainer>(main, "dockPanel1_Container"), phone.Parent);
-                Assert.Equal("未检测到电话设备", FormDriver.Field<LabelControl>(phone, "_StateLabelControl").Text);
             }
         }
     }

@@ -63,7 +63,7 @@ namespace Welnelio.Tests.Torrarix
             }
         }
 
-        // 地区管理: a region, saved, and under it a sub-region added with 增加下级, named in the tree.
+        // 地区管理: a region and under it a sub-region added with 增加下级, named in the tree and saved together.
         [Fact]
         public void RegionAndSubRegionAreNamedInTheTree()
         {
@@ -74,7 +74,6 @@ namespace Welnelio.Tests.Torrarix
                 var bar = FormDriver.Field<Bar>(form, "_SystemInfoBar").ItemLinks;
                 Click(bar, "增加同级");
                 Name(tree, tree.Nodes[0], "East");
-                Assert.Equal(new[] { "成功保存！" }, Save(form));
                 tree.FocusedNode = tree.Nodes[0];
                 Click(bar, "增加下级");
                 Name(tree, tree.Nodes[0].Nodes[0], "Harbour");
