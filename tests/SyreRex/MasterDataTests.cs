@@ -235,21 +235,16 @@ namespace Welnelio.Tests.SyreRex
             }
         }
 
-        // 服务折扣: the rule's 服务类型 (a lookup column) shows its name when the list opens again.
+        // 服务折扣: a service type made in 服务类型 is the rule's 服务类型 (a lookup column), which shows its name when the list opens again.
         [Fact]
         public void ServiceTypeDiscountShowsItsServiceTypeAgain()
         {
             Login.SyreRex();
-            using (var ws = new Welnelio.SyreRex.UI.Info.ServiceTypeWS.ServiceTypeServiceClient())
+            using (var form = FormDriver.Open(new ServiceTypeForm()))
             {
-                var table = new ServiceTypeDataSet.ServiceTypeDataTable();
-                var row = table.NewServiceTypeRow();
-                row.ServiceTypeID = Guid.NewGuid();
-                row["ServiceTypeName"] = "Dry clean";
-                row["IsAdditional"] = false;
-                table.AddServiceTypeRow(row);
-                string message;
-                ws.Update(out message, table);
+                Append(FormDriver.Field<GridControl>(form, "_GridControlEx"));
+                Set(FormDriver.Field<GridView>(form, "_GridView"), "ServiceTypeName", "Dry clean", "ServiceTypeNumber", "DC");
+                Assert.Equal(new[] { "成功保存！" }, Save(form));
             }
             using (var form = FormDriver.Open(new CustomerLevelForm()))
             {

@@ -36,11 +36,18 @@ namespace Welnelio.SyreRex.UI.Info
             }
         }
 
+        // A new service type is a main service, not an additional one: the lookups filter on the flag (ServiceTypeRepositoryItemLookUpEdit).
+        protected override void InitNewRow(DataRow row)
+        {
+            row["IsAdditional"] = false;
+        }
+
         private void InitializeComponent()
         {
             AddColumn("ServiceTypeName", "服务类型");
             AddColumn("ServiceTypeNumber", "编码");
             AddColumn("UnitPrice", "价格");
+            AddColumn("IsAdditional", "附加服务");
             this.Name = "ServiceTypeForm";
             this.Text = "服务类型";
         }
