@@ -192,22 +192,25 @@ namespace Welnelio.Tests.SyreRex
             Assert.Contains("Towel", texts);
         }
 
-        // An appointment made in its form: the main window's two reminder timers each show their notice (playing the
-        // program's Sent.wav) and the program goes on; 提醒 lists the appointment with its mobile.
+        // Two appointments made in their form, one of them confirmed (审核): the main window's two reminder timers each show
+        // their notice, of the new one and of the unhandled one (playing the program's Sent.wav), and the program goes on;
+        // 提醒 lists the unhandled appointment with its mobile.
         [Fact]
         public void AppointmentRemindersShowTheirNoticesAndTheMobile()
         {
             Login.SyreRex();
             CustomerTests.NewCustomer("Wu Lei", "C500", "13800000500");
-            using (var doc = FormDriver.Open(new AppointmentDocForm(Guid.NewGuid(), DocEditMode.New, null)))
-            {
-                Type(doc, "CustomerMobile", "13800000500");
-                typeof(Control).GetMethod("OnValidated", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
-                    .Invoke(FormDriver.Field<TextEdit>(doc, "_CustomerMobileTextEdit"), new object[] { EventArgs.Empty });
-                Type(doc, "AppointmentDate", DateTime.Today.AddDays(1));
-                Type(doc, "AppointmentTime", "上午");
-                Assert.Equal(new[] { "保存成功！" }, CustomerTests.Save(doc));
-            }
+            foreach (bool confirm in new[] { false, true })
+                using (var doc = FormDriver.Open(new AppointmentDocForm(Guid.NewGuid(), DocEditMode.New, null)))
+                {
+                    Type(doc, "CustomerMobile", "13800000500");
+                    typeof(Control).GetMethod("OnValidated", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                        .Invoke(FormDriver.Field<TextEdit>(doc, "_CustomerMobileTextEdit"), new object[] { EventArgs.Empty });
+                    Type(doc, "AppointmentDate", DateTime.Today.AddDays(1));
+                    Type(doc, "AppointmentTime", "上午");
+                    Assert.Equal(new[] { "保存成功！" }, CustomerTests.Save(doc));
+                    if (confirm) Assert.Equal(new[] { "确定审核该单据吗？" }, Dialogs.Answer(DialogResult.OK, () => FormDriver.Click(doc, "_ConfirmBarButtonItem")));
+                }
             // The program's folder is, under the test runner, the runner's: the sound the build puts beside the client goes there.
             string sound = Path.Combine(Application.StartupPath, "Sent.wav");
             bool placed = !File.Exists(sound);
