@@ -43,13 +43,6 @@ namespace Welnelio.Tests.Torrarix
         public void EveryMenuItemAndNavigatorLinkOpensItsForm()
         {
             Login.Torrarix();
-            // The goods category lookups of the order lists read the first stored category.
-            var categories = new Welnelio.Torrarix.DataEntity.GoodsCategoryDataSet.GoodsCategoryDataTable();
-            categories.AddGoodsCategoryRow(categories.NewGoodsCategoryRow());
-            categories[0]["GoodsCategoryName"] = "Cotton";
-            string message;
-            using (var client = new Welnelio.Torrarix.UI.Info.GoodsCategoryWS.GoodsCategoryServiceClient())
-                client.Update(out message, categories);
             var failures = new List<string>();
             string current = null;
             ThreadExceptionEventHandler caught = (s, e) => failures.Add(current + ": " + e.Exception.GetBaseException().Message);

@@ -198,7 +198,7 @@ namespace Welnelio.Tests.Torrarix
         public void PurchaseReceivingPrintedRightAfterSavingShowsItsSupplierGoodsAndColour()
         {
             Login.Torrarix();
-            int supplier = Supplier("Loom Co"), goods = ReportFormTests.Fabric("Poplin"), navy = Color("Navy");
+            int supplier = Supplier("Loom Co"), goods = GoodsByLength("Poplin"), navy = Color("Navy");
             StockTests.Location("Main store");
             int cash = ReportFormTests.Category(() => new Welnelio.Torrarix.UI.Info.PayMethodForm(), "PayMethod", "Cash");
             using (var doc = FormDriver.Open(new Welnelio.Torrarix.UI.Purchase.PurchaseReceivingDocForm(0, DocEditMode.New)))

@@ -266,37 +266,6 @@ namespace Welnelio.Tests.Torrarix
             }
         }
 
-        // Setup: the local units (米, 匹, 公斤, ids 1-3) and goods sold and bought by length in 米 at rate 1 (GoodsByLength, with its units'
-        // rates), as the delivery, receiving and transfer forms read them. The program reads the units once (UtilityMode): that copy is
-        // dropped as at a restart of the program.
-        internal static int Fabric(string name)
-        {
-            string message;
-            using (var ws = new Welnelio.Torrarix.UI.Info.UnitWS.UnitServiceClient())
-            {
-                var units = new UnitDataSet().Unit;
-                foreach (var unit in new[] { "米 Length", "匹 Roll", "公斤 Weight" })
-                {
-                    var row = units.NewRow();
-                    row["UnitName"] = unit.Split(' ')[0];
-                    row["Type"] = unit.Split(' ')[1];
-                    row["IsLocal"] = true;
-                    row["UnitRate"] = 1m;
-                    units.Rows.Add(row);
-                }
-                ws.UpdateUnit(out message, (UnitDataSet.UnitDataTable)units.Copy());
-            }
-            typeof(Welnelio.Torrarix.UI.UtilityMode).GetField("_UnitDT", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).SetValue(null, null);
-            int id = GoodsByLength(name);
-            using (var ws = new Welnelio.Torrarix.UI.Info.GoodsWS.GoodsServiceClient())
-            {
-                var ds = ws.GetGoodsDataSet(id);
-                ds.Goods[0].SalesUnitRate = ds.Goods[0].PurchaseUnitRate = 1m;
-                ws.Update(out message, ds);
-            }
-            return id;
-        }
-
         // Runs the action; each modal window (not a message box) that opens meanwhile, nested ones too, goes to the next handler.
         internal static void Modal(Action action, params Action<Form>[] handlers)
         {
@@ -360,7 +329,7 @@ namespace Welnelio.Tests.Torrarix
         // lists' category lookups read the first one).
         static void NavyTwillInStock()
         {
-            int twill = Fabric("Twill"), navy = PrintTests.Color("Navy"), store = StockTests.Location("Main store");
+            int twill = GoodsByLength("Twill"), navy = PrintTests.Color("Navy"), store = StockTests.Location("Main store");
             Category(() => new Welnelio.Torrarix.UI.Info.GoodsCategoryForm(), "GoodsCategory", "Cotton");
             Stock(new EnteringOrderDocForm(0, DocEditMode.New), twill, store, 3, "ColorID", navy);
         }
@@ -485,7 +454,7 @@ namespace Welnelio.Tests.Torrarix
         public void TransferOrderDetailReportShowsBothWarehouses()
         {
             Login.Torrarix();
-            int twill = Fabric("Twill"), from = StockTests.Location("Main store"), to = StockTests.Location("Shop");
+            int twill = GoodsByLength("Twill"), from = StockTests.Location("Main store"), to = StockTests.Location("Shop");
             Category(() => new Welnelio.Torrarix.UI.Info.GoodsCategoryForm(), "GoodsCategory", "Cotton");
             string number;
             using (var doc = FormDriver.Open(new TransferOrderDocForm(0, DocEditMode.New)))

@@ -39,27 +39,9 @@ namespace Welnelio.Tests.Torrarix
             return 0;
         }
 
-        // Setup: the local units (米, 匹, 公斤) that GoodsByLength gives its goods, and such goods. The program reads the units once
-        // (UtilityMode), so that copy is dropped as at a restart of the program.
+        // Setup: goods sold by length in the seed's base units (米, 匹, 公斤).
         static int Twill()
         {
-            using (var ws = new Welnelio.Torrarix.UI.Info.UnitWS.UnitServiceClient())
-            {
-                var table = new UnitDataSet().Unit;
-                foreach (var unit in new[] { new object[] { "米", "Length" }, new object[] { "匹", "Roll" }, new object[] { "公斤", "Weight" } })
-                {
-                    var row = table.NewRow();
-                    row["UnitName"] = unit[0];
-                    row["Type"] = unit[1];
-                    row["IsLocal"] = true;
-                    row["UnitRate"] = 1m;
-                    table.Rows.Add(row);
-                }
-                string message;
-                ws.UpdateUnit(out message, (UnitDataSet.UnitDataTable)table.Copy());
-                Assert.Equal("", message);
-            }
-            typeof(Welnelio.Torrarix.UI.UtilityMode).GetField("_UnitDT", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).SetValue(null, null);
             return GoodsByLength("Twill");
         }
 
