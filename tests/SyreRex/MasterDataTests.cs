@@ -316,5 +316,27 @@ namespace Welnelio.Tests.SyreRex
                 Assert.Equal("Harbour", tree.Nodes[0].Nodes[0].GetDisplayText("RegionName"));
             }
         }
+    
+
+
+        // 配送时间: after 保存 (the form clears its table and merges the saved one in) its grid still shows both rows.
+        [Fact]
+        public void DeliveryTimesStayShownAfterSave()
+        {
+            Login.SyreRex();
+            using (var form = FormDriver.Open(new DeliveryTimeForm()))
+            {
+                var view = FormDriver.Field<GridView>(form, "gridView1");
+                for (int i = 0; i < 2; i++)
+                {
+                    Append(FormDriver.Field<GridControl>(form, "gridControlEx1"));
+                    view.CloseEditor();
+                    view.SetRowCellValue(i, "DeliveryTimeName", "T" + i);
+                }
+                Assert.Equal(new[] { "成功保存！" }, Save(form));
+                var grid = StockAndSalesTests.All(view.GridControl).OfType<DataGridView>().First();
+                Assert.Equal(new object[] { "T0", "T1" }, grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => r.Cells[0].Value));
+            }
+        }
     }
 }

@@ -88,8 +88,9 @@ namespace DevExpress.XtraGrid.Views.Grid
                 CurrencyManager cm = Manager;
                 if (cm != null && cm.Position >= cm.Count && cm.Position >= 0) return false;
                 // Reaching the new-item line ends the row being added or edited, as leaving a row does; the list moves to its
-                // last row first, as Mono would move it there on the way (and the current cell with it).
-                if (cm != null && rowIndex >= 0 && rowIndex == NewRowIndex) { cm.EndCurrentEdit(); if (cm.Count > 0) cm.Position = cm.Count - 1; }
+                // last row first, as Mono would move it there on the way (and the current cell with it). A line that the list
+                // already has a row for is a row not shown yet (a reset moves to the new position before the rows come): skipped.
+                if (cm != null && rowIndex >= 0 && rowIndex == NewRowIndex) { if (rowIndex < cm.Count) return false; cm.EndCurrentEdit(); if (cm.Count > 0) cm.Position = cm.Count - 1; }
                 return base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCellAddress, throughMouseClick);
             }
             // ... and leaves a current cell whose row or column is already gone.
