@@ -338,5 +338,35 @@ namespace Welnelio.Tests.SyreRex
                 Assert.Equal(new object[] { "T0", "T1" }, grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => r.Cells[0].Value));
             }
         }
+
+        // 微活动列表: 删除 while the editor of a clicked cell is open removes the row and the editor; the other row keeps its name.
+        [Fact]
+        public void DeleteWithACellEditorOpenRemovesTheRow()
+        {
+            Login.SyreRex();
+            using (var list = FormDriver.Open(new Welnelio.SyreRex.UI.Wechat.LotteryListForm()))
+            {
+                foreach (var name in new[] { "Spring wheel", "Summer wheel" })
+                {
+                    FormDriver.Click(list, "_New_BarButtonItem");
+                    using (var doc = StockAndSalesTests.Opened<Welnelio.SyreRex.UI.Wechat.LotteryDocForm>())
+                    {
+                        StockAndSalesTests.Type(doc, "LotteryName", name);
+                        StockAndSalesTests.AddLine(doc, "LotteryItemName", "Free wash", "Probability", 0.1m, "Qty", 3m);
+                        Assert.Empty(Save(doc));
+                    }
+                }
+                FormDriver.Field<SimpleButton>(list, "_SearchSimpleButton").PerformClick();
+                var view = (GridView)FormDriver.Field<GridControl>(list, "_ListGridControlEx").MainView;
+                object other = view.GetRowCellValue(1, "LotteryName");
+                view.FocusedRowHandle = 0;
+                view.FocusedColumn = view.Columns["LotteryName"];
+                view.ShowEditor();
+                view.EditingValue = "Typed";
+                Assert.Empty(Dialogs.Answer(DialogResult.OK, () => FormDriver.Click(list, "_Delete_BarButtonItem")));
+                Assert.False(view.IsEditing);
+                Assert.Equal(new[] { other }, Enumerable.Range(0, view.DataRowCount).Select(i => view.GetRowCellValue(i, "LotteryName")));
+            }
+        }
     }
 }

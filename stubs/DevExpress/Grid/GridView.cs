@@ -91,6 +91,8 @@ namespace DevExpress.XtraGrid.Views.Grid
                 // last row first, as Mono would move it there on the way (and the current cell with it). A line that the list
                 // already has a row for is a row not shown yet (a reset moves to the new position before the rows come): skipped.
                 if (cm != null && rowIndex >= 0 && rowIndex == NewRowIndex) { if (rowIndex < cm.Count) return false; cm.EndCurrentEdit(); if (cm.Count > 0) cm.Position = cm.Count - 1; }
+                // Moving off a row that the list has just removed (still shown while it goes) drops its edit: there is no row to commit it to.
+                if (cm != null && IsCurrentCellInEditMode && Rows.Count - (NewRowIndex >= 0 ? 1 : 0) > cm.Count) CancelEdit();
                 return base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCellAddress, throughMouseClick);
             }
             // ... and leaves a current cell whose row or column is already gone.
@@ -212,6 +214,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                     if (grid.IsHandleCreated) grid.BeginInvoke((MethodInvoker)Rebuild); else Rebuild();
                 }
             }
+            if (e.ListChangedType == ListChangedType.ItemDeleted) HideEditor(false);
             footer.Invalidate();
             if (expandedRow >= RowCount) CollapseAllDetails();
             CheckFocus();
