@@ -896,7 +896,6 @@ namespace DevExpress.XtraGrid.Views.Grid
                 if (e.RowIndex < 0) return;
                 int h = IsValidRowHandle(e.RowIndex) ? e.RowIndex : GridControl.NewItemRowHandle;
                 MouseEventArgs m = new MouseEventArgs(e.Button, e.Clicks, e.X, e.Y, e.Delta);
-                if (e.ColumnIndex < 0 && HasDetails && h >= 0) { if (h == expandedRow) CollapseAllDetails(); else ExpandMasterRow(h); }
                 if (RowClick != null) RowClick(this, new RowClickEventArgs(m, h));
                 GridColumn c = ColumnAt(e.ColumnIndex);
                 if (c != null && RowCellClick != null) RowCellClick(this, new RowCellClickEventArgs(m, h, c));
@@ -910,6 +909,16 @@ namespace DevExpress.XtraGrid.Views.Grid
                 e.Graphics.DrawRectangle(SystemPens.ControlDark, r);
                 e.Graphics.DrawLine(SystemPens.ControlText, r.Left + 2, r.Top + 4, r.Right - 2, r.Top + 4);
                 if (e.RowIndex != expandedRow) e.Graphics.DrawLine(SystemPens.ControlText, r.Left + 4, r.Top + 2, r.Left + 4, r.Bottom - 2);
+            };
+            // A click on a row's header (where its expand mark is; Mono raises no cell event there) or Ctrl+NumPad +/- opens or closes a master row.
+            grid.MouseClick += delegate(object s, MouseEventArgs e)
+            {
+                DataGridView.HitTestInfo hit = grid.HitTest(e.X, e.Y);
+                if (hit.Type == DataGridViewHitTestType.RowHeader && HasDetails && IsValidRowHandle(hit.RowIndex)) SetMasterRowExpanded(hit.RowIndex, hit.RowIndex != expandedRow);
+            };
+            grid.KeyDown += delegate(object s, KeyEventArgs e)
+            {
+                if (e.Control && (e.KeyCode == Keys.Add || e.KeyCode == Keys.Subtract) && HasDetails && IsValidRowHandle(FocusedRowHandle)) SetMasterRowExpanded(FocusedRowHandle, e.KeyCode == Keys.Add);
             };
             grid.MouseDown += delegate(object s, MouseEventArgs e) { RaiseMouseDown(e); };
             grid.MouseUp += delegate(object s, MouseEventArgs e) { RaiseMouseUp(e); };
