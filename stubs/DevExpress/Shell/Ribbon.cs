@@ -109,14 +109,15 @@ namespace DevExpress.XtraBars.Ribbon
         internal IEnumerable<BarItem> All { get { foreach (BarItem i in List) yield return i; } }
     }
 
-    // A row of page tabs over the selected page's groups; each group is a tool strip of large buttons with its caption under it.
+    // A row of page tabs over the selected page's groups (scrolled sideways where they pass the ribbon's edge); each group is a
+    // tool strip of large buttons with its caption under it, above the room the scroll bar takes.
     public partial class RibbonControl : Control, ISupportInitialize, IDXMenuManager
     {
         private readonly RibbonPageCollection pages;
         private readonly RibbonPageCategoryCollection pageCategories;
         private readonly RibbonBarItems items = new RibbonBarItems();
         private readonly ToolStrip tabs = new ToolStrip { GripStyle = ToolStripGripStyle.Hidden, Dock = DockStyle.Top, CanOverflow = false };
-        private readonly FlowLayoutPanel body = new FlowLayoutPanel { Dock = DockStyle.Fill, WrapContents = false, AutoScroll = false };
+        private readonly FlowLayoutPanel body = new FlowLayoutPanel { Dock = DockStyle.Fill, WrapContents = false, AutoScroll = true };
         private RibbonPage selectedPage, selectedBeforeMerge;
         private RibbonControl merged, mergedInto;
         private int initCount;
@@ -248,7 +249,7 @@ namespace DevExpress.XtraBars.Ribbon
             EventHandler fit = delegate
             {
                 int w = Math.Max(ts.PreferredSize.Width, caption.PreferredWidth + 8);
-                int h = Math.Max(ts.PreferredSize.Height, body.ClientSize.Height - 20);
+                int h = Math.Max(ts.PreferredSize.Height, body.ClientSize.Height - 20 - SystemInformation.HorizontalScrollBarHeight);
                 ts.Height = h;
                 caption.SetBounds(0, h, w, 16);
                 panel.Size = new Size(w + 4, h + 16);
