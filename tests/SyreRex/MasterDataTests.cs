@@ -311,5 +311,57 @@ namespace Welnelio.Tests.SyreRex
                 Assert.Equal("Harbour", tree.Nodes[0].Nodes[0].GetDisplayText("RegionName"));
             }
         }
+    
+
+
+        // 配送时间: after 保存 (the form clears its table and merges the saved one in) its grid still shows both rows.
+        [Fact]
+        public void DeliveryTimesStayShownAfterSave()
+        {
+            Login.SyreRex();
+            using (var form = FormDriver.Open(new DeliveryTimeForm()))
+            {
+                var view = FormDriver.Field<GridView>(form, "gridView1");
+                for (int i = 0; i < 2; i++)
+                {
+                    Append(FormDriver.Field<GridControl>(form, "gridControlEx1"));
+                    view.CloseEditor();
+                    view.SetRowCellValue(i, "DeliveryTimeName", "T" + i);
+                }
+                Assert.Equal(new[] { "成功保存！" }, Save(form));
+                var grid = StockAndSalesTests.All(view.GridControl).OfType<DataGridView>().First();
+                Assert.Equal(new object[] { "T0", "T1" }, grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => r.Cells[0].Value));
+            }
+        }
+
+        // 微活动列表: 删除 while the editor of a clicked cell is open removes the row and the editor; the other row keeps its name.
+        [Fact]
+        public void DeleteWithACellEditorOpenRemovesTheRow()
+        {
+            Login.SyreRex();
+            using (var list = FormDriver.Open(new Welnelio.SyreRex.UI.Wechat.LotteryListForm()))
+            {
+                foreach (var name in new[] { "Spring wheel", "Summer wheel" })
+                {
+                    FormDriver.Click(list, "_New_BarButtonItem");
+                    using (var doc = StockAndSalesTests.Opened<Welnelio.SyreRex.UI.Wechat.LotteryDocForm>())
+                    {
+                        StockAndSalesTests.Type(doc, "LotteryName", name);
+                        StockAndSalesTests.AddLine(doc, "LotteryItemName", "Free wash", "Probability", 0.1m, "Qty", 3m);
+                        Assert.Empty(Save(doc));
+                    }
+                }
+                FormDriver.Field<SimpleButton>(list, "_SearchSimpleButton").PerformClick();
+                var view = (GridView)FormDriver.Field<GridControl>(list, "_ListGridControlEx").MainView;
+                object other = view.GetRowCellValue(1, "LotteryName");
+                view.FocusedRowHandle = 0;
+                view.FocusedColumn = view.Columns["LotteryName"];
+                view.ShowEditor();
+                view.EditingValue = "Typed";
+                Assert.Empty(Dialogs.Answer(DialogResult.OK, () => FormDriver.Click(list, "_Delete_BarButtonItem")));
+                Assert.False(view.IsEditing);
+                Assert.Equal(new[] { other }, Enumerable.Range(0, view.DataRowCount).Select(i => view.GetRowCellValue(i, "LotteryName")));
+            }
+        }
     }
 }

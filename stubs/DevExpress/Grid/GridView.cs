@@ -88,8 +88,11 @@ namespace DevExpress.XtraGrid.Views.Grid
                 CurrencyManager cm = Manager;
                 if (cm != null && cm.Position >= cm.Count && cm.Position >= 0) return false;
                 // Reaching the new-item line ends the row being added or edited, as leaving a row does; the list moves to its
-                // last row first, as Mono would move it there on the way (and the current cell with it).
-                if (cm != null && rowIndex >= 0 && rowIndex == NewRowIndex) { cm.EndCurrentEdit(); if (cm.Count > 0) cm.Position = cm.Count - 1; }
+                // last row first, as Mono would move it there on the way (and the current cell with it). A line that the list
+                // already has a row for is a row not shown yet (a reset moves to the new position before the rows come): skipped.
+                if (cm != null && rowIndex >= 0 && rowIndex == NewRowIndex) { if (rowIndex < cm.Count) return false; cm.EndCurrentEdit(); if (cm.Count > 0) cm.Position = cm.Count - 1; }
+                // Moving off a row that the list has just removed (still shown while it goes) drops its edit: there is no row to commit it to.
+                if (cm != null && IsCurrentCellInEditMode && Rows.Count - (NewRowIndex >= 0 ? 1 : 0) > cm.Count) CancelEdit();
                 return base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCellAddress, throughMouseClick);
             }
             // ... and leaves a current cell whose row or column is already gone.
@@ -211,6 +214,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                     if (grid.IsHandleCreated) grid.BeginInvoke((MethodInvoker)Rebuild); else Rebuild();
                 }
             }
+            if (e.ListChangedType == ListChangedType.ItemDeleted) HideEditor(false);
             footer.Invalidate();
             if (expandedRow >= RowCount) CollapseAllDetails();
             CheckFocus();
@@ -892,7 +896,6 @@ namespace DevExpress.XtraGrid.Views.Grid
                 if (e.RowIndex < 0) return;
                 int h = IsValidRowHandle(e.RowIndex) ? e.RowIndex : GridControl.NewItemRowHandle;
                 MouseEventArgs m = new MouseEventArgs(e.Button, e.Clicks, e.X, e.Y, e.Delta);
-                if (e.ColumnIndex < 0 && HasDetails && h >= 0) { if (h == expandedRow) CollapseAllDetails(); else ExpandMasterRow(h); }
                 if (RowClick != null) RowClick(this, new RowClickEventArgs(m, h));
                 GridColumn c = ColumnAt(e.ColumnIndex);
                 if (c != null && RowCellClick != null) RowCellClick(this, new RowCellClickEventArgs(m, h, c));
@@ -906,6 +909,16 @@ namespace DevExpress.XtraGrid.Views.Grid
                 e.Graphics.DrawRectangle(SystemPens.ControlDark, r);
                 e.Graphics.DrawLine(SystemPens.ControlText, r.Left + 2, r.Top + 4, r.Right - 2, r.Top + 4);
                 if (e.RowIndex != expandedRow) e.Graphics.DrawLine(SystemPens.ControlText, r.Left + 4, r.Top + 2, r.Left + 4, r.Bottom - 2);
+            };
+            // A click on a row's header (where its expand mark is; Mono raises no cell event there) or Ctrl+NumPad +/- opens or closes a master row.
+            grid.MouseClick += delegate(object s, MouseEventArgs e)
+            {
+                DataGridView.HitTestInfo hit = grid.HitTest(e.X, e.Y);
+                if (hit.Type == DataGridViewHitTestType.RowHeader && HasDetails && IsValidRowHandle(hit.RowIndex)) SetMasterRowExpanded(hit.RowIndex, hit.RowIndex != expandedRow);
+            };
+            grid.KeyDown += delegate(object s, KeyEventArgs e)
+            {
+                if (e.Control && (e.KeyCode == Keys.Add || e.KeyCode == Keys.Subtract) && HasDetails && IsValidRowHandle(FocusedRowHandle)) SetMasterRowExpanded(FocusedRowHandle, e.KeyCode == Keys.Add);
             };
             grid.MouseDown += delegate(object s, MouseEventArgs e) { RaiseMouseDown(e); };
             grid.MouseUp += delegate(object s, MouseEventArgs e) { RaiseMouseUp(e); };
