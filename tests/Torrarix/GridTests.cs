@@ -22,7 +22,7 @@ namespace Welnelio.Tests.Torrarix
         {
             Login.Torrarix();
             Category(() => new Welnelio.Torrarix.UI.Info.GoodsCategoryForm(), "GoodsCategory", "Cotton");
-            Stock(new EnteringOrderDocForm(0, DocEditMode.New), Fabric("Twill"), StockTests.Location("Main store"), 3, "ColorID", PrintTests.Color("Navy"));
+            Stock(new EnteringOrderDocForm(0, DocEditMode.New), CustomerAndDocumentTests.GoodsByLength("Twill"), StockTests.Location("Main store"), 3, "ColorID", PrintTests.Color("Navy"));
             using (var doc = FormDriver.Open(new SalesDeliveryDocForm(0, DocEditMode.New)))
             {
                 var append = FormDriver.Field<GridControl>(doc, "gridControlEx1").EmbeddedNavigator.Buttons.Append;
