@@ -39,6 +39,8 @@ namespace DevExpress.XtraEditors.Repository
             {
                 if (popupGrid != null) return popupGrid;
                 popupGrid = new GridControl { Dock = DockStyle.None };
+                // Rows are picked in it, not edited.
+                View.OptionsBehavior.Editable = false;
                 popupGrid.MainView = View;
                 View.RowClick += (s, e) => { if (OpenForm != null && e.Button == MouseButtons.Left) OpenForm.AcceptRow(e.RowHandle); };
                 View.KeyDown += (s, e) => { if (OpenForm != null && e.KeyCode == Keys.Enter) OpenForm.AcceptRow(View.FocusedRowHandle); };

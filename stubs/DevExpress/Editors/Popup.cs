@@ -63,7 +63,9 @@ namespace DevExpress.XtraEditors
             if (e.KeyData == (Keys.Alt | Keys.Down) || e.KeyData == Keys.F4) { ShowPopup(); e.Handled = true; }
             base.OnKeyDown(e);
         }
-        protected override void Dispose(bool disposing) { if (disposing && popupForm != null) popupForm.Dispose(); base.Dispose(disposing); }
+        // An editor going away (an in-place editor left while its popup is open) closes its popup first, which gives back what the popup
+        // shows but does not own (a lookup's grid, shared by the editors of its column).
+        protected override void Dispose(bool disposing) { if (disposing && popupForm != null) { CancelPopup(); popupForm.Dispose(); } base.Dispose(disposing); }
     }
 
     public partial class DateEdit : PopupBaseEdit

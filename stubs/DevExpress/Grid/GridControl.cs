@@ -280,8 +280,10 @@ namespace DevExpress.XtraGrid
         internal void OnButtonClick(NavigatorButton button)
         {
             NavigatorButtonClickEventArgs e = new NavigatorButtonClickEventArgs(button);
-            if (ButtonClick != null) ButtonClick(grid, e);
             GridView v = grid.MainView as GridView;
+            // A click on the navigator focuses its grid (the tool strip takes none), so typing goes to the row the button leaves focused.
+            if (v != null) v.grid.Focus();
+            if (ButtonClick != null) ButtonClick(grid, e);
             if (e.Handled || v == null) return;
             switch (button.ButtonType)
             {

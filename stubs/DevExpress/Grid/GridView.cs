@@ -35,7 +35,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         private int lastFocused = GridControl.InvalidRowHandle, fallbackFocus, pendingFocus = -1, expandedRow = GridControl.InvalidRowHandle;
         private GridView[] detailViews;
         private GridColumn focusedColumn;
-        private bool building, settingValue;
+        private bool building, settingValue, opening;
+        private string typed;
         private BaseEdit editor;
         private GridColumn editColumn;
         private int editRow;
@@ -67,6 +68,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             bandHeader.Paint += delegate(object s, PaintEventArgs e) { PaintBands(e.Graphics); };
             HookGrid();
             ((BoundGrid)grid).AddRow = AddNewRow;
+            ((BoundGrid)grid).CloseEditor = CloseEditor;
             if (ownerGrid != null) GridControl = ownerGrid;
         }
 
@@ -87,6 +89,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             {
                 CurrencyManager cm = Manager;
                 if (cm != null && cm.Position >= cm.Count && cm.Position >= 0) return false;
+                int from = CurrentCell != null ? CurrentCell.RowIndex : -1;
+                if (from >= 0 && rowIndex != from && DropUntouched() && rowIndex > from) rowIndex--;
                 // Reaching the new-item line ends the row being added or edited, as leaving a row does; the list moves to its
                 // last row first, as Mono would move it there on the way (and the current cell with it). A line that the list
                 // already has a row for is a row not shown yet (a reset moves to the new position before the rows come): skipped.
@@ -119,8 +123,12 @@ namespace DevExpress.XtraGrid.Views.Grid
                 if (CurrentCell != null && CurrentCell.RowIndex == NewRowIndex && heard.Position >= 0 && heard.Position < NewRowIndex) CurrentCell = this[CurrentCell.ColumnIndex, heard.Position];
             }
             // Mono's DataGridView adds a record each time the current cell reaches its new-item line; here that line
-            // gets one only when an edit begins in it (typing, F2, ShowEditor), through the view's AddNewRow.
+            // gets one only when an edit begins in it (typing, F2, ShowEditor), through the view's AddNewRow. Left with
+            // no value changed, that row is dropped again (as the real control cancels it) when the current cell leaves
+            // its row or the grid loses focus.
             internal Action AddRow;
+            private DataRowView begun;
+            private object[] begunValues;
             protected override void OnUserAddedRow(DataGridViewRowEventArgs e) { }
             public override bool BeginEdit(bool selectAll)
             {
@@ -130,8 +138,28 @@ namespace DevExpress.XtraGrid.Views.Grid
                     AddRow();
                     if (CurrentCell == null || CurrentCell.RowIndex == NewRowIndex) return false;
                     CurrentCell = this[column, CurrentCell.RowIndex];
+                    begun = Manager == null ? null : Manager.Current as DataRowView;
+                    if (begun != null) begunValues = begun.Row.ItemArray;
                 }
                 return base.BeginEdit(selectAll);
+            }
+            internal bool DropUntouched()
+            {
+                DataRowView r = begun;
+                begun = null;
+                if (r == null || !r.IsNew || IsCurrentCellDirty || !r.Row.ItemArray.SequenceEqual(begunValues)) return false;
+                r.CancelEdit();
+                return true;
+            }
+            protected override void OnLeave(EventArgs e) { DropUntouched(); base.OnLeave(e); }
+            // Tab, Shift+Tab and Enter in the view's in-place editor (a child that is not the grid's own editing control) end
+            // its edit; the grid then moves the current cell as it does for its own cells.
+            internal Action CloseEditor;
+            protected override bool ProcessDialogKey(Keys keyData)
+            {
+                Keys k = keyData & ~Keys.Shift;
+                if ((k == Keys.Tab || k == Keys.Enter) && ContainsFocus && !Focused && EditingControl == null && CloseEditor != null) { CloseEditor(); Focus(); }
+                return base.ProcessDialogKey(keyData);
             }
         }
 
@@ -359,7 +387,9 @@ namespace DevExpress.XtraGrid.Views.Grid
             SortedSet<int> rows = new SortedSet<int>();
             foreach (DataGridViewRow r in grid.SelectedRows) if (IsValidRowHandle(r.Index)) rows.Add(r.Index);
             foreach (DataGridViewCell c in grid.SelectedCells) if (IsValidRowHandle(c.RowIndex)) rows.Add(c.RowIndex);
-            if (rows.Count == 0 && IsValidRowHandle(FocusedRowHandle)) rows.Add(FocusedRowHandle);
+            // else the row the grid shows current: none on its new-item line (the list's position is then its last row)
+            int current = grid.CurrentCell != null ? grid.CurrentCell.RowIndex : FocusedRowHandle;
+            if (rows.Count == 0 && IsValidRowHandle(current)) rows.Add(current);
             return rows.ToArray();
         }
         public int SelectedRowsCount { get { return GetSelectedRows().Length; } }
@@ -637,10 +667,21 @@ namespace DevExpress.XtraGrid.Views.Grid
                 if (e.KeyCode == Keys.Enter || e.KeyCode == Keys.Tab) { e.Handled = true; CloseEditor(); grid.Focus(); }
                 else if (e.KeyCode == Keys.Escape) { e.Handled = true; HideEditor(false); grid.Focus(); }
             };
-            ed.Leave += delegate { if (editor == ed) CloseEditor(); };
+            // Leaving the editor for a control outside the grid is the grid losing focus: Mono sets the container's active control
+            // before it raises Leave, and once the editor is gone the grid hears no Leave of its own.
+            ed.Leave += delegate
+            {
+                if (editor != ed) return;
+                CloseEditor();
+                Control a = grid.FindForm();
+                while (a is ContainerControl && ((ContainerControl)a).ActiveControl != null) a = ((ContainerControl)a).ActiveControl;
+                if (a != grid && !grid.Contains(a)) ((BoundGrid)grid).DropUntouched();
+            };
             editor = ed;
             grid.Controls.Add(ed);
             ed.Focus();
+            TextBox box = ed.Controls.OfType<TextBox>().FirstOrDefault();
+            if (typed != null && box != null && !box.ReadOnly) { box.Text = typed; box.SelectionStart = box.TextLength; }
             if (ShownEditor != null) ShownEditor(this, EventArgs.Empty);
         }
 
@@ -858,9 +899,12 @@ namespace DevExpress.XtraGrid.Views.Grid
                 {
                     e.Cancel = true;
                     int row = e.RowIndex;
-                    grid.BeginInvoke((MethodInvoker)delegate { if (row < grid.Rows.Count) ShowInplaceEditor(row, c); });
+                    if (!opening) grid.BeginInvoke((MethodInvoker)delegate { opening = false; if (row < grid.Rows.Count) ShowInplaceEditor(row, c); typed = null; });
+                    opening = true;
                 }
             };
+            // A key typed to begin the edit goes into the in-place editor that opens for it (Mono hands it to the grid first).
+            grid.KeyPress += delegate(object s, KeyPressEventArgs e) { if (opening && !char.IsControl(e.KeyChar)) { typed += e.KeyChar; e.Handled = true; } };
             grid.EditingControlShowing += delegate(object s, DataGridViewEditingControlShowingEventArgs e)
             {
                 e.Control.TextChanged -= OnEditingTextChanged;
