@@ -31,5 +31,41 @@ namespace Welnelio.Tests.Support
             finally { timer.Stop(); timer.Dispose(); }
             return texts;
         }
+
+        // Runs the action; each modal window (not a message box) that opens meanwhile, nested ones too, goes to the next handler.
+        public static void Modal(Action action, params Action<Form>[] handlers)
+        {
+            var seen = new List<Form>();
+            using (var timer = new Timer { Interval = 50 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    var f = Application.OpenForms.Cast<Form>().LastOrDefault(x => x.Modal && x.Visible && x.GetType().Name != "MessageBoxForm" && !seen.Contains(x));
+                    if (f == null || seen.Count >= handlers.Length) return;
+                    seen.Add(f);
+                    Application.DoEvents();
+                    handlers[seen.Count - 1](f);
+                };
+                timer.Start();
+                action();
+            }
+            seen.ForEach(f => f.Dispose());
+        }
+
+        // Runs the action; the window of type T that it opens is handed to drive, which closes it.
+        public static void Modal<T>(Action<T> drive, Action action) where T : Form
+        {
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                var form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                if (form == null) return;
+                timer.Stop();
+                drive(form);
+            };
+            timer.Start();
+            try { action(); }
+            finally { timer.Stop(); timer.Dispose(); }
+        }
     }
 }

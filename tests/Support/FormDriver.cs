@@ -3,6 +3,7 @@ using System;
 using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
+using DevExpress.XtraEditors;
 
 namespace Welnelio.Tests.Support
 {
@@ -21,6 +22,13 @@ namespace Welnelio.Tests.Support
         public static void Click(object form, string barItem)
         {
             Field<BarItem>(form, barItem).PerformClick();
+        }
+
+        // A button of a grid's navigator (+, −, …), as the user clicks it.
+        public static void Press(NavigatorButton button)
+        {
+            Field<ToolStripItem>(button, "Item").PerformClick();
+            Application.DoEvents();
         }
 
         // Shows the form (its Load runs) and lets it paint.

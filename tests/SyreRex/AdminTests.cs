@@ -16,15 +16,9 @@ namespace Welnelio.Tests.SyreRex
     [Trait("Product", "SyreRex")]
     public class AdminTests
     {
-        // A button of the grid's navigator (Append, Remove), as the user clicks it.
-        internal static void Press(NavigatorButton button)
-        {
-            ((ToolStripItem)typeof(NavigatorButton).GetField("Item", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(button)).PerformClick();
-        }
-
         internal static void Append(GridControl grid)
         {
-            Press(grid.EmbeddedNavigator.Buttons.Append);
+            FormDriver.Press(grid.EmbeddedNavigator.Buttons.Append);
         }
 
         // The user leaves the cell the navigator opened and fills the row.

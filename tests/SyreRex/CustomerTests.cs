@@ -55,22 +55,6 @@ namespace Welnelio.Tests.SyreRex
             }
         }
 
-        // Runs the action; the modal window of type T that it opens is handed to drive, which closes it.
-        static void Modal<T>(Action<T> drive, Action action) where T : Form
-        {
-            var timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                var form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
-                if (form == null) return;
-                timer.Stop();
-                drive(form);
-            };
-            timer.Start();
-            try { action(); }
-            finally { timer.Stop(); timer.Dispose(); }
-        }
-
         [Fact]
         public void CustomerIsNumberedFoundByCardAndMobileAndEdited()
         {
@@ -184,7 +168,7 @@ namespace Welnelio.Tests.SyreRex
             using (var ws = new Welnelio.SyreRex.UI.Business.ReceivingOrderWS.ReceivingOrderServiceClient())
                 id = ws.GetReceivingOrderByNumber(number)[0].ReceivingOrderID;
             using (var doc = FormDriver.Open(new TSReceivingOrderDocForm(id, DocEditMode.Edit, null, null)))
-                Modal<PaymentGridForm>(pay => FormDriver.Field<SimpleButton>(pay, "_PayBtn_CustomerCard").PerformClick(),
+                Dialogs.Modal<PaymentGridForm>(pay => FormDriver.Field<SimpleButton>(pay, "_PayBtn_CustomerCard").PerformClick(),
                     () => Assert.Equal(new[] { "结算成功！" }, Dialogs.Answer(DialogResult.OK, () => FormDriver.Click(doc, "_Pay_BarButtonItem"))));
             Previews.TakeTexts();
             using (var info = MemberBox("W13800000011"))
@@ -350,7 +334,7 @@ namespace Welnelio.Tests.SyreRex
                 var view = FormDriver.Field<GridView>(doc, "_ReceivingItem_GridView");
                 view.AddNewRow();
                 view.SetRowCellValue(view.FocusedRowHandle, "GoodsName", "Coat");
-                Modal<ServiceTypeSelectedForm>(f =>
+                Dialogs.Modal<ServiceTypeSelectedForm>(f =>
                 {
                     var offered = FormDriver.Field<GridView>(f, "gv_ServicePrice");
                     for (int i = 0; i < offered.RowCount; i++) offered.SetRowCellValue(i, "Selected", "干洗".Equals(offered.GetRowCellValue(i, "ServiceTypeName")));

@@ -144,22 +144,6 @@ namespace Welnelio.Tests.SyreRex
             }
         }
 
-        // Runs the action; the modal window of type T that it opens is handed to drive, which closes it.
-        static void Modal<T>(Action<T> drive, Action action) where T : Form
-        {
-            var timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                var form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
-                if (form == null) return;
-                timer.Stop();
-                drive(form);
-            };
-            timer.Start();
-            try { action(); }
-            finally { timer.Stop(); timer.Dispose(); }
-        }
-
         // The intake form as the ribbon's 收衣 item opens it.
         static TSReceivingOrderDocForm IntakeForm()
         {
@@ -190,7 +174,7 @@ namespace Welnelio.Tests.SyreRex
             var view = FormDriver.Field<GridView>(doc, "_ReceivingItem_GridView");
             view.AddNewRow();
             view.SetRowCellValue(view.FocusedRowHandle, "GoodsName", goods);
-            Modal<ServiceTypeSelectedForm>(f =>
+            Dialogs.Modal<ServiceTypeSelectedForm>(f =>
             {
                 var services = FormDriver.Field<GridView>(f, "gv_ServicePrice");
                 for (int i = 0; i < services.RowCount; i++) services.SetRowCellValue(i, "Selected", "干洗".Equals(services.GetRowCellValue(i, "ServiceTypeName")));
@@ -206,7 +190,7 @@ namespace Welnelio.Tests.SyreRex
             Garment(doc, "Coat");
             Garment(doc, "Shirt");
             string amount = null;
-            Modal<PaymentGridForm>(f =>
+            Dialogs.Modal<PaymentGridForm>(f =>
             {
                 amount = FormDriver.Field<LabelControl>(f, "_AmountTxtEdit").Text;
                 FormDriver.Field<SimpleButton>(f, "_But_Cash").PerformClick();

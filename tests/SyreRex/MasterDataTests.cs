@@ -76,7 +76,7 @@ namespace Welnelio.Tests.SyreRex
             {
                 Assert.Equal(new[] { "总部", "East Gate" }, Column(View(form), "BranchName"));
                 View(form).FocusedRowHandle = 1;
-                Press(FormDriver.Field<GridControl>(form, "_GridControlEx").EmbeddedNavigator.Buttons.Remove);
+                FormDriver.Press(FormDriver.Field<GridControl>(form, "_GridControlEx").EmbeddedNavigator.Buttons.Remove);
                 Assert.Equal(new[] { "成功保存！" }, Save(form));
                 Assert.Equal(new[] { "总部" }, Column(View(form), "BranchName"));
             }

@@ -35,7 +35,7 @@ namespace Welnelio.Tests.Torrarix
             using (var doc = FormDriver.Open(new SalesDeliveryDocForm(0, DocEditMode.New)))
             {
                 var append = FormDriver.Field<GridControl>(doc, "gridControlEx1").EmbeddedNavigator.Buttons.Append;
-                Modal(() => FormDriver.Field<ToolStripButton>(append, "Item").PerformClick(), f =>
+                Dialogs.Modal(() => FormDriver.Field<ToolStripButton>(append, "Item").PerformClick(), f =>
                 {
                     var stock = FormDriver.Field<GridView>(f, "bandedGridView1");
                     var grid = FormDriver.Field<DataGridView>(stock, "grid");
@@ -70,12 +70,6 @@ namespace Welnelio.Tests.Torrarix
             Application.DoEvents();
         }
 
-        static void Press(NavigatorButton button)
-        {
-            FormDriver.Field<ToolStripButton>(button, "Item").PerformClick();
-            Application.DoEvents();
-        }
-
         // A 采购入库 with a goods line; the handler drives its line grid, or (if asked) the line's roll dialog (细码, the 数量 button).
         static void Receiving(Action<Form, GridView> handle, bool rolls = false)
         {
@@ -88,7 +82,7 @@ namespace Welnelio.Tests.Torrarix
                 AddRow(lines, "GoodsID", goods);
                 var qty = (RepositoryItemButtonEdit)FormDriver.Field<GridColumn>(doc, "colQty").ColumnEdit;
                 if (!rolls) handle(doc, lines);
-                else Modal(() => qty.RaiseButtonClick(qty, new ButtonPressedEventArgs(new EditorButton())), f => handle(f, FormDriver.Field<GridView>(f, "_DetailQtyGridView")));
+                else Dialogs.Modal(() => qty.RaiseButtonClick(qty, new ButtonPressedEventArgs(new EditorButton())), f => handle(f, FormDriver.Field<GridView>(f, "_DetailQtyGridView")));
                 Dialogs.Answer(DialogResult.OK, doc.Close);
             }
         }
@@ -166,7 +160,7 @@ namespace Welnelio.Tests.Torrarix
             {
                 var length = FormDriver.Field<GridView>(form, "LengthGridView");
                 ClickCell(FormDriver.Field<GridView>(form, "WeightGridView"), "UnitName", 0);
-                Press(length.GridControl.EmbeddedNavigator.Buttons.Append);
+                FormDriver.Press(length.GridControl.EmbeddedNavigator.Buttons.Append);
                 Assert.True(FormDriver.Field<DataGridView>(length, "grid").Focused);
                 Assert.Equal(new[] { 1, 0 }, new[] { length.FocusedRowHandle, length.FocusedColumn.VisibleIndex });
                 Dialogs.Answer(DialogResult.OK, form.Close);
@@ -181,9 +175,9 @@ namespace Welnelio.Tests.Torrarix
             Receiving((doc, lines) =>
             {
                 ClickCell(lines, "UnitPrice", 1);
-                Press(lines.GridControl.EmbeddedNavigator.Buttons.Remove);
+                FormDriver.Press(lines.GridControl.EmbeddedNavigator.Buttons.Remove);
                 Assert.Equal(1, lines.RowCount);
-                Press(lines.GridControl.EmbeddedNavigator.Buttons.Remove);
+                FormDriver.Press(lines.GridControl.EmbeddedNavigator.Buttons.Remove);
                 Assert.Equal(1, lines.RowCount);
             });
         }

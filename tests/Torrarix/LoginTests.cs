@@ -28,23 +28,6 @@ namespace Welnelio.Tests.Torrarix
             Assert.NotEqual("", Context.BranchName);
         }
 
-        // Runs the action; the modal window that it opens is handed to the handler, which closes it.
-        static void Modal(Action action, Action<Form> handle)
-        {
-            using (var timer = new Timer { Interval = 50 })
-            {
-                timer.Tick += (s, e) =>
-                {
-                    var f = Application.OpenForms.Cast<Form>().LastOrDefault(x => x.Modal && x.Visible && x.GetType().Name != "MessageBoxForm");
-                    if (f == null) return;
-                    timer.Stop();
-                    handle(f);
-                };
-                timer.Start();
-                action();
-            }
-        }
-
         // 用户管理 and 角色权限 as admin: a new user in the head office's branch with a password set through 修改密码, in a role that may
         // work with customers only. He logs in; the menu opens 客户管理 for him and refuses 供应商管理.
         [Fact]
@@ -62,7 +45,7 @@ namespace Welnelio.Tests.Torrarix
                 FormDriver.Click(list, "_RefreshBarButtonItem");
                 Focus(list, "UserNumber", "clerk");
                 var password = FormDriver.Field<Bar>(list, "_ListBar").ItemLinks.Cast<BarItemLink>().Single(l => l.Item.Caption == "修改密码").Item;
-                Assert.Equal(new[] { "成功更改密码。" }, Dialogs.Answer(DialogResult.OK, () => Modal(password.PerformClick, f =>
+                Assert.Equal(new[] { "成功更改密码。" }, Dialogs.Answer(DialogResult.OK, () => Dialogs.Modal(password.PerformClick, f =>
                 {
                     FormDriver.Field<TextEdit>(f, "_PasswordTextEdit").Text = "s3cret";
                     FormDriver.Field<TextEdit>(f, "_VerifyPasswordTextEdit").Text = "s3cret";
@@ -76,7 +59,7 @@ namespace Welnelio.Tests.Torrarix
                 permissions.Position = permissions.Find("PermissionName", "Customer");
                 ((DataRowView)permissions.Current)["Allow"] = true;
                 var users = FormDriver.Field<DevExpress.XtraGrid.GridControl>(form, "_UserGridControl");
-                Modal(FormDriver.Field<ToolStripButton>(users.EmbeddedNavigator.Buttons.Append, "Item").PerformClick, f =>
+                Dialogs.Modal(FormDriver.Field<ToolStripButton>(users.EmbeddedNavigator.Buttons.Append, "Item").PerformClick, f =>
                 {
                     Focus((ListForm)f, "UserNumber", "clerk");
                     FormDriver.Click(f, "_SelectBarButtonItem");

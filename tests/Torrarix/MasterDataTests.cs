@@ -65,23 +65,6 @@ namespace Welnelio.Tests.Torrarix
             }
         }
 
-        // Runs the action; the modal window that it opens is handed to the handler, which closes it.
-        static void Modal(Action action, Action<Form> handle)
-        {
-            using (var timer = new Timer { Interval = 50 })
-            {
-                timer.Tick += (s, e) =>
-                {
-                    var f = Application.OpenForms.Cast<Form>().LastOrDefault(x => x.Modal && x.Visible && x.GetType().Name != "MessageBoxForm");
-                    if (f == null) return;
-                    timer.Stop();
-                    handle(f);
-                };
-                timer.Start();
-                action();
-            }
-        }
-
         static void Fill(Form doc, params object[] editorsAndValues)
         {
             for (int i = 0; i < editorsAndValues.Length; i += 2) Type(doc, (string)editorsAndValues[i], editorsAndValues[i + 1]);
@@ -116,7 +99,7 @@ namespace Welnelio.Tests.Torrarix
                 AddRow(lines, "GoodsID", goods, "ColorID", 1, "UnitPrice", 10m);
                 Assert.Equal("Main store", lines.GetRowCellValue(0, "LocationName"));
                 var qty = (RepositoryItemButtonEdit)FormDriver.Field<GridColumn>(doc, "colQty").ColumnEdit;
-                Modal(() => qty.RaiseButtonClick(qty, new ButtonPressedEventArgs(new EditorButton())), f =>
+                Dialogs.Modal(() => qty.RaiseButtonClick(qty, new ButtonPressedEventArgs(new EditorButton())), f =>
                 {
                     AddRow(FormDriver.Field<BandedGridView>(f, "_DetailQtyGridView"), "RollValue", 50m, "Roll", 2);
                     FormDriver.Field<SimpleButton>(f, "_Save").PerformClick();
@@ -156,7 +139,7 @@ namespace Welnelio.Tests.Torrarix
                         if (party != "Customer" || lookup != "_BankLookUpEdit")
                             Type(doc, lookup, 1);
                     var region = FormDriver.Field<ButtonEdit>(doc, "_RegionButtonEdit");
-                    Modal(() => region.PerformClick(region.Properties.Buttons[0]), f => FormDriver.Field<SimpleButton>(f, "_OKSimpleButton").PerformClick());
+                    Dialogs.Modal(() => region.PerformClick(region.Properties.Buttons[0]), f => FormDriver.Field<SimpleButton>(f, "_OKSimpleButton").PerformClick());
                     Assert.Equal("East", region.Text);
                     Assert.Empty(Save(doc));
                     Close(doc);

@@ -207,10 +207,10 @@ namespace Welnelio.Tests.Torrarix
                 Type(doc, "_PayMethodLookUpEdit", cash);
                 AddRow(FormDriver.Field<GridView>(doc, "bandedGridView1"), "GoodsID", goods, "ColorID", navy, "UnitPrice", 5m);
                 var warehouse = FormDriver.Field<RepositoryItemButtonEdit>(doc, "_LocationSelectItemButtonEdit");
-                ReportFormTests.Modal(() => warehouse.RaiseButtonClick(warehouse, new ButtonPressedEventArgs(new EditorButton())),
+                Dialogs.Modal(() => warehouse.RaiseButtonClick(warehouse, new ButtonPressedEventArgs(new EditorButton())),
                     f => FormDriver.Field<DevExpress.XtraEditors.SimpleButton>(f, "_OKSimpleButton").PerformClick());
                 var qty = (RepositoryItemButtonEdit)FormDriver.Field<DevExpress.XtraGrid.Columns.GridColumn>(doc, "colQty").ColumnEdit;
-                ReportFormTests.Modal(() => qty.RaiseButtonClick(qty, new ButtonPressedEventArgs(new EditorButton())), f =>
+                Dialogs.Modal(() => qty.RaiseButtonClick(qty, new ButtonPressedEventArgs(new EditorButton())), f =>
                 {
                     AddRow(FormDriver.Field<GridView>(f, "_DetailQtyGridView"), "RollValue", 50m, "Roll", 2m);
                     FormDriver.Field<DevExpress.XtraEditors.SimpleButton>(f, "_Save").PerformClick();

@@ -266,37 +266,11 @@ namespace Welnelio.Tests.Torrarix
             }
         }
 
-        // Runs the action; each modal window (not a message box) that opens meanwhile, nested ones too, goes to the next handler.
-        internal static void Modal(Action action, params Action<Form>[] handlers)
-        {
-            var seen = new System.Collections.Generic.List<Form>();
-            using (var timer = new Timer { Interval = 50 })
-            {
-                timer.Tick += (s, e) =>
-                {
-                    var f = Application.OpenForms.Cast<Form>().LastOrDefault(x => x.Modal && x.Visible && x.GetType().Name != "MessageBoxForm" && !seen.Contains(x));
-                    if (f == null || seen.Count >= handlers.Length) return;
-                    seen.Add(f);
-                    Application.DoEvents();
-                    handlers[seen.Count - 1](f);
-                };
-                timer.Start();
-                action();
-            }
-            seen.ForEach(f => f.Dispose());
-        }
-
-        // Presses a grid's navigator button (+, −, …) as the user does.
-        static void Press(NavigatorButton button)
-        {
-            ((ToolStripButton)typeof(NavigatorButton).GetField("Item", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(button)).PerformClick();
-        }
-
         // A delivery's + opens the stock picker (GoodsInventoryForm): so many rolls of the first stock row's first roll value are picked
         // (选择匹数), and 加入并关闭 puts them on a line.
         static void Pick(Form doc, int rolls)
         {
-            Modal(() => Press(FormDriver.Field<GridControl>(doc, "gridControlEx1").EmbeddedNavigator.Buttons.Append), f =>
+            Dialogs.Modal(() => FormDriver.Press(FormDriver.Field<GridControl>(doc, "gridControlEx1").EmbeddedNavigator.Buttons.Append), f =>
             {
                 var stock = FormDriver.Field<GridView>(f, "bandedGridView1");
                 stock.ExpandMasterRow(0);
