@@ -192,6 +192,27 @@ namespace Welnelio.Tests.Torrarix
             }
         }
 
+        // 销售发货单 of a customer with no other debt, printed approved and unapproved: 累计欠款 is 本单欠款, the approved delivery
+        // counted once.
+        [Fact]
+        public void ApprovedSalesDeliveryCountsItsAmountOnceInTheTotalDebt()
+        {
+            Login.Torrarix();
+            int id = SalesDelivery("Twill");
+            using (var doc = FormDriver.Open(new Welnelio.Torrarix.UI.Sales.SalesDeliveryDocForm(id, DocEditMode.Edit)))
+            {
+                foreach (var answer in new[] { "确定审核当前单据吗?", "确定弃审当前单据吗？" })
+                {
+                    Assert.Equal(new[] { answer }, Dialogs.Answer(DialogResult.OK, () => FormDriver.Click(doc, "_ApproveBarButtonItem")));
+                    Assert.Empty(Print(doc));
+                    var texts = Previews.TakeTexts();
+                    Assert.Equal(200m.ToString("c2"), texts[texts.IndexOf("本单欠款：") + 1]);
+                    Assert.Equal(200m.ToString("c2"), texts[texts.IndexOf("累计欠款：") + 1]);
+                }
+                Close(doc);
+            }
+        }
+
         // 采购入库单 made through its form and printed right after saving: the print shows the supplier and the line's goods number and
         // colour (the saved document comes back with the names behind its ids).
         [Fact]

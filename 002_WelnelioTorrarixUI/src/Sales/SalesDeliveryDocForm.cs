@@ -561,13 +561,16 @@ namespace Welnelio.Torrarix.UI.Sales
             using (SalesDeliveryServiceClient sc = new SalesDeliveryServiceClient())
             {
                 // Debt is taken as of now, not as of the delivery date. If several rows come back,
-                // the last row's DebtAmount is kept. No rows means 0.
+                // the last row's DebtAmount is kept. No rows means 0. An approved delivery is
+                // already counted in that debt, so its own unpaid amount is left out of it: the
+                // print adds that amount to the debt.
                 DataTable dt = sc.GetCustomerDebtAmount(_SalesDeliveryMode.HeaderRow.CustomerID, DateTime.Now);
                 if (dt.Rows.Count > 0)
                 {
                     foreach (DataRow dr in dt.Rows)
                     {
-                        _SalesDeliveryMode.SalesDeliveryDS.SalesDelivery[0].CustomerDebtAmount = Convert.ToDecimal(dr["DebtAmount"]);
+                        _SalesDeliveryMode.SalesDeliveryDS.SalesDelivery[0].CustomerDebtAmount = Convert.ToDecimal(dr["DebtAmount"])
+                            - (_SalesDeliveryMode.HeaderRow.IsApproved ? Convert.ToDecimal(_SalesDeliveryMode.HeaderRow["UnPaidAmount"]) : 0);
                         dr.EndEdit();
                     }
                 }

@@ -369,8 +369,9 @@ namespace Welnelio.Torrarix.Report.Sales
 
                 var sumAmount = sdDS.SalesDelivery[0].CustomerDebtAmount;
                 var needPayAmount = Convert.ToDecimal(sdDS.SalesDelivery[0]["UnPaidAmount"]);
-                // The statement amount is the customer's existing debt plus this document's unpaid
-                // amount. For example, a debt of 500 plus 120 unpaid shows 620.
+                // The statement amount is the customer's debt without this document (the caller
+                // leaves it out) plus this document's unpaid amount. For example, a debt of 500
+                // plus 120 unpaid shows 620.
                 var billAmount = sumAmount + needPayAmount;
 
                 rpt._SumNeedPayAmountXrLabel.Text = billAmount.ToString("c2");
