@@ -124,7 +124,8 @@ namespace Welnelio.Tests.SyreRex
             return FormDriver.Open(new CustomerInfoForm((Guid)found.Rows[0]["CustomerID"]));
         }
 
-        // 会员充值 (an unknown card is refused), then the status bar's member box and the recharge detail show it.
+        // 会员充值 with a gift (an unknown card is refused), then the status bar's member box and the recharge detail show it; the
+        // detail's print heads the recharged value as 充值金额, as its grid does.
         [Fact]
         public void RechargeIsCreditedAndTheMemberBoxShowsTheNewBalance()
         {
@@ -143,17 +144,22 @@ namespace Welnelio.Tests.SyreRex
                 Assert.Equal(new[] { "没有找到此会员！" }, find("C999"));
                 Assert.Equal(new[] { "请先输入会员卡号或手机号！" }, ok());
                 Assert.Empty(find("C200"));
-                Assert.Equal(new[] { "充值成功！当前余额：" + 100m.ToString("C2") }, ok());
+                Type(form, "_PresentedAmount_SpinEdit", 10m);
+                Assert.Equal(new[] { "充值成功！当前余额：" + 110m.ToString("C2") }, ok());
             }
             using (var info = MemberBox("13800000003"))
-                Assert.Contains("余额：" + 100m.ToString("C2"), FormDriver.Field<LabelControl>(info, "_Info_LabelControl").Text);
+                Assert.Contains("余额：" + 110m.ToString("C2"), FormDriver.Field<LabelControl>(info, "_Info_LabelControl").Text);
             using (var detail = FormDriver.Open(new CustomerRechargeDetailForm(ListEditMode.Report)))
             {
                 FormDriver.Field<SimpleButton>(detail, "_SearchSimpleButton").PerformClick();
                 var view = FormDriver.Field<GridView>(detail, "gridView1");
                 Assert.Equal(1, view.DataRowCount);
                 Assert.Equal("C200", view.GetRowCellValue(0, "CardNumber"));
-                Assert.Equal(100m, view.GetRowCellValue(0, "Amount"));
+                Assert.Equal(new object[] { 100m, 110m }, new[] { "Value", "Amount" }.Select(c => view.GetRowCellValue(0, c)));
+                FormDriver.Click(detail, "_Print_BarButtonItem");
+                var texts = Previews.TakeTexts();
+                Assert.Contains("100.00", texts);
+                Assert.DoesNotContain("110.00", texts);
             }
         }
 

@@ -130,7 +130,9 @@ namespace Welnelio.Tests.SyreRex
                 Assert.Equal(new object[] { Context.UserName }, Column(form, "UserName"));
                 Assert.Equal(40m, View(form).GetRowCellValue(0, "Month" + DateTime.Today.Month));
                 FormDriver.Click(form, "_Print_BarButtonItem");
-                Assert.Contains(Context.UserName, Previews.TakeTexts());
+                var texts = Previews.TakeTexts();
+                Assert.Contains(Context.UserName, texts);
+                Assert.Contains(40m.ToString("n2"), texts);
                 FormDriver.Field<SpinEdit>(form, "_YearSpinEdit").EditValue = DateTime.Today.Year - 1;
                 Search(form);
                 Assert.Equal(0, View(form).DataRowCount);

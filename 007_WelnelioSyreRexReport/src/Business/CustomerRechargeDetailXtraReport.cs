@@ -214,7 +214,7 @@ namespace Welnelio.SyreRex.Report.Business
             xrTableCell14.Name = "xrTableCell14";
             xrTableCell14.Weight = 0.7D;
             xrTableCell15.Dpi = 254F;
-            xrTableCell15.ExpressionBindings.AddRange(new ExpressionBinding[] { new ExpressionBinding("BeforePrint", "Text", "[Amount]") });
+            xrTableCell15.ExpressionBindings.AddRange(new ExpressionBinding[] { new ExpressionBinding("BeforePrint", "Text", "[Value]") });
             xrTableCell15.Name = "xrTableCell15";
             xrTableCell15.TextFormatString = "{0:n2}";
             xrTableCell15.Weight = 0.8D;
@@ -262,7 +262,7 @@ namespace Welnelio.SyreRex.Report.Business
             xrTableCell23.Name = "xrTableCell23";
             xrTableCell23.Weight = 0.7D;
             xrTableCell24.Dpi = 254F;
-            xrTableCell24.ExpressionBindings.AddRange(new ExpressionBinding[] { new ExpressionBinding("BeforePrint", "Text", "sumSum([Amount])") });
+            xrTableCell24.ExpressionBindings.AddRange(new ExpressionBinding[] { new ExpressionBinding("BeforePrint", "Text", "sumSum([Value])") });
             xrTableCell24.Name = "xrTableCell24";
             xrTableCell24.TextFormatString = "{0:n2}";
             xrTableCell24.Weight = 0.8D;
