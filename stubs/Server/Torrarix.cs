@@ -54,12 +54,25 @@ namespace Welnelio.Server
                         result = Copy(lines, Find(lines, new ParameterInfo[0], new object[0], n, criteria));
                         return true;
                     }
+                case "SupplierSurplusDeposit":
+                case "CustomerSurplusDeposit":
+                    {
+                        // The party's approved deposits (a purchase deposit keeps its supplier in CustomerID) less the deposit that the lines
+                        // of its approved payments (receipts) took; the payment on screen counts its own lines.
+                        bool sales = n.StartsWith("Customer");
+                        string pay = sales ? "SalesReceipt" : "PurchasePayment";
+                        result = Docs(near, sales ? "SalesDeposit" : "PurchaseDeposit", null, "CustomerID", args[0]).Sum(d => Dec(d["DepositMoney"]))
+                            - Docs(near, pay, null, sales ? "CustomerID" : "SupplierID", args[0]).SelectMany(h => Children(h, pay + "Detail")).Sum(p => Dec(p["Deposit"]));
+                        return true;
+                    }
             }
             return false;
         }
 
         // Torrarix documents and lists show the names behind their ids (CustomerName, GoodsNumber, ColorName, …), also a document
-        // just saved; purchase deposits keep their supplier in CustomerID. A document read back is unchanged: the names count as stored.
+        // just saved; purchase deposits keep their supplier in CustomerID, transfer lines their two warehouses in From/ToLocationID,
+        // and goods show their roll, length and weight units as one 单位 (FullUnitName). A document read back is unchanged: the names
+        // count as stored.
         void Names(object result, Type near)
         {
             var set = result as DataSet;
@@ -70,6 +83,12 @@ namespace Welnelio.Server
                 if (t.TableName == "PurchaseDeposit" && t.Columns.Contains("SupplierName") && near != null)
                     foreach (var r in t.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted))
                         r["SupplierName"] = Name(Row(near, "Supplier", r["CustomerID"]), "SupplierName");
+                if (t.Columns.Contains("FromLocationName") && t.Columns.Contains("ToLocationName") && near != null)
+                    foreach (var r in t.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted))
+                        Set(r, "FromLocationName", Name(Row(near, "Location", Get(r, "FromLocationID")), "LocationName"), "ToLocationName", Name(Row(near, "Location", Get(r, "ToLocationID")), "LocationName"));
+                if (t.TableName == "Goods" && t.Columns.Contains("FullUnitName") && near != null)
+                    foreach (var r in t.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted))
+                        r["FullUnitName"] = string.Join("/", new[] { "Roll", "Length", "Weight" }.Select(u => Name(Row(near, "Unit", Get(r, u + "UnitID")), "UnitName") + "").Where(u => u != ""));
                 foreach (var r in read) r.AcceptChanges();
             }
         }

@@ -167,6 +167,16 @@ namespace Welnelio.Tests.Torrarix
             NumberedSavedListed<GoodsDocForm>(new GoodsListForm(ListEditMode.General), "Cotton twill");
         }
 
+        // 布品资料's list shows each goods' units (单位): its roll, length and weight units.
+        [Fact]
+        public void GoodsListShowsTheGoodsUnits()
+        {
+            Login.Torrarix();
+            GoodsByLength("Twill");
+            using (var list = FormDriver.Open(new GoodsListForm(ListEditMode.General)))
+                Assert.Equal(new[] { "匹/米/公斤" }, Column(list, "FullUnitName"));
+        }
+
         [Fact]
         public void SupplierIsNumberedSavedListedAndDeleted()
         {

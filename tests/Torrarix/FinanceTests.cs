@@ -356,6 +356,44 @@ namespace Welnelio.Tests.Torrarix
             }
         }
 
+        // A payment taken from a receiving shows the supplier's approved deposit as 定金余额 (150); a line deducting 100 of it
+        // and paying 80 is saved. Approved, the next payment to the supplier shows the 50 left.
+        [Fact]
+        public void PurchasePaymentDeductsPartOfTheSuppliersDeposit()
+        {
+            Login.Torrarix();
+            int supplier = Supplier("North Mill"), receiving = Receiving(supplier);
+            using (var deposit = FormDriver.Open(new PurchaseDepositDocForm(0, DocEditMode.New)))
+            {
+                Type(deposit, "_PartyLookUpEdit", supplier);
+                Type(deposit, "_DepositMoneyTextEditEx", 150m);
+                Save(deposit);
+                Approve(deposit);
+                Close(deposit);
+            }
+            using (var form = FormDriver.Open(new PurchaseReceivingDocForm(receiving, DocEditMode.Edit)))
+            {
+                ClickCaption(form, "付款");
+                using (var doc = Application.OpenForms.OfType<PurchasePaymentDocForm>().Last())
+                {
+                    Assert.Equal(150m, FormDriver.Field<TextEdit>(doc, "_BalanceTextEditEx").EditValue);
+                    var lines = FormDriver.Field<GridView>(doc, "gridView1");
+                    lines.SetRowCellValue(0, "Deposit", 100m);
+                    lines.SetRowCellValue(0, "PayAmount", 80m);
+                    Assert.Equal(new[] { "保存成功。" }, Save(doc));
+                    Approve(doc);
+                    Close(doc);
+                }
+                Close(form);
+            }
+            using (var doc = FormDriver.Open(new PurchasePaymentDocForm(0, DocEditMode.New)))
+            {
+                Type(doc, "_PartyLookUpEdit", supplier);
+                Assert.Equal(50m, FormDriver.Field<TextEdit>(doc, "_BalanceTextEditEx").EditValue);
+                Close(doc);
+            }
+        }
+
         // The payable bills (应付单据, General) list the approved receiving still due; Edit takes a payment against it.
         // The payables detail (Query) prints it.
         [Fact]

@@ -206,14 +206,19 @@ namespace Welnelio.Tests.Torrarix
                 Assert.Contains("Twill", SavedAndListed(list, "_NumberTextEdit", "EnteringOrderNumber", doc => Line(doc, goods, 50m, 1, "LocationID", location), ApproveAndPrint));
         }
 
-        // 调拔单: rolls move from one warehouse to another.
+        // 调拔单: rolls move from one warehouse to another; its print names both.
         [Fact]
         public void TransferOrderIsSavedApprovedPrintedAndListed()
         {
             Login.Torrarix();
             int goods = Twill(), from = Location("Main store"), to = Location("Shop");
             using (var list = FormDriver.Open(new TransferOrderListForm(ListEditMode.General)))
-                Assert.Contains("Twill", SavedAndListed(list, "_NumberTextEdit", "TransferOrderNumber", doc => Line(doc, goods, 50m, 2, "FromLocationID", from, "ToLocationID", to), ApproveAndPrint));
+            {
+                var texts = SavedAndListed(list, "_NumberTextEdit", "TransferOrderNumber", doc => Line(doc, goods, 50m, 2, "FromLocationID", from, "ToLocationID", to), ApproveAndPrint);
+                Assert.Contains("Twill", texts);
+                Assert.Contains("Main store", texts);
+                Assert.Contains("Shop", texts);
+            }
         }
 
         // 盘点单: a stock line is brought in (引入库存, the SingleSelect GoodsInventoryReportForm) with its rolls' book counts (账面);
