@@ -357,10 +357,14 @@ namespace Welnelio.Server
                 var header = n.EndsWith("Detail") ? table.ParentRelations.Cast<DataRelation>().FirstOrDefault() : null;
                 if (header != null)
                     foreach (DataColumn c in header.ParentTable.Columns) if (!plain.Columns.Contains(c.ColumnName)) plain.Columns.Add(c.ColumnName, c.DataType);
+                // The header's <Order>Number is also its OrderNumber, which the detail reports' grids bind.
+                string number = header == null || plain.Columns.Contains("OrderNumber") ? null : header.ParentTable.TableName + "Number";
+                if (number != null) plain.Columns.Add("OrderNumber");
                 foreach (var r in header == null ? Find(table, ps, args, n, criteria) : table.Rows.Cast<DataRow>())
                 {
                     plain.ImportRow(r);
                     Fill(plain.Rows[plain.Rows.Count - 1], plain.Rows[plain.Rows.Count - 1], header == null ? null : r.GetParentRow(header));
+                    if (number != null) plain.Rows[plain.Rows.Count - 1]["OrderNumber"] = Get(r.GetParentRow(header), number);
                 }
                 Join(plain, table.DataSet.GetType().Assembly);
                 if (header != null && plain.Columns.Contains("OrderType"))

@@ -258,7 +258,7 @@ namespace Welnelio.Server
                             var paid = pays.Where(p => Same(p["BranchID"], id)).ToList();
                             var recharges = customers.DataSet.Tables["Recharge"].Rows.Cast<DataRow>().Where(r => Same(r["RechargeBranchID"], id) && Within(r["RechargedDate"], from, to)).ToList();
                             var members = customers.Rows.Cast<DataRow>().Where(c => Same(c["RegisterBranchID"], id)).ToList();
-                            decimal sub = orders.Sum(o => Dec(o["SubTotal"])), amount = paid.Sum(p => Dec(p["Amount"])), recharge = recharges.Sum(r => Dec(r["Amount"]));
+                            decimal sub = orders.Sum(o => Dec(o["SubTotal"])), amount = paid.Sum(p => Dec(p["Amount"])), recharge = recharges.Sum(r => Dec(r["Value"]));
                             t.Rows.Add(b["BranchName"], orders.Sum(o => Dec(o["Qty"])), sub, all == 0 ? 0 : sub / all, amount, recharge, recharges.Sum(r => Dec(r["PresentedAmount"])),
                                 paid.Sum(p => Dec(p["Amount_MemberCard"])), members.Sum(c => Dec(c["BalanceAmount"])), amount - paid.Sum(p => Dec(p["Amount_MemberCard"])) + recharge,
                                 orders.Sum(o => Dec(o["UnPaidAmount"])), members.Count(c => Within(c["CreatedDate"], from, to)), members.Count(c => Dec(c["BalanceAmount"]) > 0));
@@ -308,6 +308,8 @@ namespace Welnelio.Server
                         var sales = Table(near, "SalesOrder");
                         var sold = Lines(near, sales.DataSet.Tables["SalesItem"], sales);
                         sold.Columns["SalesDate"].ColumnName = "OrderDate";
+                        // Sold goods leave stock at the goods' cost (PurchasePrice), as outgoing lines do, not at their sale price.
+                        foreach (DataRow r in sold.Rows) r["LineTotal"] = Dec(r["Qty"]) * Dec(Name(Row(near, "SalesGoods", r["SalesGoodsID"]), "PurchasePrice"));
                         Func<DataRow, string, decimal> signed = (r, c) => (Get(r, "OrderType") + "").Contains("Out") || r.Table == sold ? -Dec(Get(r, c)) : Dec(Get(r, c));
                         var rows = Find(lines, none, new object[0], n, criteria).Concat(goods ? Find(sold, none, new object[0], n, criteria) : new DataRow[0]);
                         return goods ? Group(n, "BranchName MaterialLocationName SalesGoodsName UnitName", "Qty LineTotal", rows, signed)

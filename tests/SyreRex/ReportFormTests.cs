@@ -290,12 +290,22 @@ namespace Welnelio.Tests.SyreRex
             }
         }
 
-        // The branch sales summary gives each branch its orders and payments of the range; its print is the 007 report.
+        // The branch sales summary gives each branch its orders and payments of the range; its print is the 007 report. 营业汇总表 counts
+        // a recharge of 100 with 10 presented as 100 taken (新增充卡金额, and with the payment in 流水金额).
         [Fact]
         public void BranchSalesSummaryShowsEachBranchsOrdersAndPaymentsAndPrintsThem()
         {
             Login.SyreRex();
             Pay(Order("13900000001", "B001", "B002"), 30m);
+            using (var form = FormDriver.Open(new Welnelio.SyreRex.UI.Info.CustomerRecharge2Form()))
+            {
+                var customer = FormDriver.Field<ButtonEdit>(form, "_Customer_ButtonEdit");
+                customer.Text = "13900000001";
+                customer.PerformClick(customer.Properties.Buttons[0]);
+                CustomerTests.Type(form, "_Value_SpinEdit", 100m);
+                CustomerTests.Type(form, "_PresentedAmount_SpinEdit", 10m);
+                Dialogs.Answer(DialogResult.OK, () => FormDriver.Field<SimpleButton>(form, "_OKSimpleButton").PerformClick());
+            }
             using (var form = FormDriver.Open(new MendianFCListForm()))
             {
                 FormDriver.Field<LookUpEdit>(form, "_BranchLookUpEdit").EditValue = Context.BranchID;
@@ -306,6 +316,11 @@ namespace Welnelio.Tests.SyreRex
                 Assert.Equal(30m, View(form).GetRowCellValue(0, "Amount"));
                 FormDriver.Click(form, "_Print_BarButtonItem");
                 Assert.Contains(Previews.TakeTexts(), t => t != null && t.Contains(Context.BranchName));
+            }
+            using (var form = FormDriver.Open(new SalesSummaryForm(ListEditMode.Report)))
+            {
+                int row = Array.IndexOf(Column(form, "BranchName"), Context.BranchName);
+                Assert.Equal(new object[] { 100m, 10m, 130m }, new[] { "RechargeAmount", "PresentedAmount", "JournalAmount" }.Select(c => View(form).GetRowCellValue(row, c)));
             }
         }
 

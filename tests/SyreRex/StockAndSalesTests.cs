@@ -174,14 +174,19 @@ namespace Welnelio.Tests.SyreRex
             }
         }
 
-        // Retail goods enter and leave the branch's stock through the lists the ribbon opens, and one is sold; the goods stock total
-        // nets them, and the sale form's stock of the goods agrees.
+        // Retail goods (cost 8) enter and leave the branch's stock through the lists the ribbon opens, and one is sold; the goods stock
+        // total nets them, valued at cost, and the sale form's stock of the goods agrees; the in/out detail shows each line's order number.
         [Fact]
         public void RetailGoodsEnterAndLeaveStockAndTheTotalShowsIt()
         {
             Login.SyreRex();
             CustomerTests.NewCustomer("Sun Li", "C300", "13800000300");
             Guid goodsID = NewGoods("Shoe polish", 12m);
+            using (var goods = FormDriver.Open(new SalesGoodsForm(goodsID)))
+            {
+                Type(goods, "PurchasePrice", 8m);
+                Assert.Empty(Save(goods));
+            }
             GoodsOrder(new SalesGoodsEnteringOrderListForm("SalesGoodsEnteringOrder"), goodsID, 5m, "SGEO");
             GoodsOrder(new SalesGoodsOutOrderListForm("SalesGoodsOutOrder"), goodsID, 2m, "SGOO");
             using (var doc = FormDriver.Open(new SalesOrderDocForm(Guid.NewGuid(), DocEditMode.Add)))
@@ -197,11 +202,19 @@ namespace Welnelio.Tests.SyreRex
                 Assert.Equal(1, view.DataRowCount);
                 Assert.Equal("Shoe polish", view.GetRowCellValue(0, "SalesGoodsName"));
                 Assert.Equal(2m, view.GetRowCellValue(0, "Qty"));
+                Assert.Equal(16m, view.GetRowCellValue(0, "LineTotal"));
             }
             using (var doc = FormDriver.Open(new SalesOrderDocForm(Guid.NewGuid(), DocEditMode.Add)))
             {
                 AddLine(doc, "SalesGoodsID", goodsID);
                 Assert.Equal(2m, Grid(doc).GetRowCellValue(0, "StockQty"));
+            }
+            using (var form = FormDriver.Open(new SaleGoodsInOutDetailForm(ListEditMode.Report)))
+            {
+                FormDriver.Field<SimpleButton>(form, "_SearchSimpleButton").PerformClick();
+                var view = FormDriver.Field<GridView>(form, "gridView1");
+                Assert.Collection(Enumerable.Range(0, view.DataRowCount).Select(i => view.GetRowCellValue(i, "OrderNumber") + "").OrderBy(s => s),
+                    s => Assert.StartsWith("SGEO", s), s => Assert.StartsWith("SGOO", s));
             }
         }
 
