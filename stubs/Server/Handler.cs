@@ -25,7 +25,11 @@ namespace Welnelio.Server
                     Names(result, MainSet(contract));
                     Settle(result as DataSet, result as DataTable, result is DataTable ? MainSet(contract) : null);
                 }
-                else Paid(result as DataSet, result as DataTable);
+                else
+                {
+                    Paid(result as DataSet, result as DataTable);
+                    Shown(result);
+                }
                 for (int i = 0; i < ps.Length; i++)
                     if (ps[i].ParameterType.IsByRef && args[i] == null) args[i] = Default(ps[i].ParameterType.GetElementType());
                 return Fit(result, m.ReturnType);

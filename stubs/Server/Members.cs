@@ -96,6 +96,28 @@ namespace Welnelio.Server
             }
         }
 
+        // SyreRex answers show the user's name beside each …UserID (…UserName, from User) and an appointment's state as its text
+        // (AppointmentStateText, as Common.GetAppointmentStatusText names it). Rows read back stay unchanged: the names count as stored.
+        void Shown(object result)
+        {
+            var set = result as DataSet;
+            var near = typeof(Welnelio.SyreRex.DataEntity.UserDataSet);
+            foreach (var t in set != null ? set.Tables.Cast<DataTable>() : result is DataTable ? new[] { (DataTable)result } : new DataTable[0])
+            {
+                var names = t.Columns.Cast<DataColumn>().Where(c => c.ColumnName.EndsWith("UserName") && c.DataType == typeof(string) && !c.ReadOnly && c.Expression == ""
+                    && t.Columns.Contains(c.ColumnName.Substring(0, c.ColumnName.Length - 4) + "ID")).ToList();
+                bool state = t.Columns.Contains("AppointmentState") && t.Columns.Contains("AppointmentStateText");
+                if (names.Count == 0 && !state) continue;
+                foreach (var r in t.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted))
+                {
+                    bool unchanged = r.RowState == DataRowState.Unchanged;
+                    foreach (var c in names.Where(c => r[c] is DBNull)) r[c] = Name(Row(near, "User", r[c.ColumnName.Substring(0, c.ColumnName.Length - 4) + "ID"]), "UserName");
+                    if (state) r["AppointmentStateText"] = (object)Welnelio.SyreRex.DataEntity.Common.GetAppointmentStatusText(r["AppointmentState"] as string) ?? DBNull.Value;
+                    if (unchanged) r.AcceptChanges();
+                }
+            }
+        }
+
         bool Member(Type contract, MethodInfo m, ParameterInfo[] ps, object[] args, object[][] criteria, Type near, out object result)
         {
             var none = new ParameterInfo[0];
@@ -132,6 +154,34 @@ namespace Welnelio.Server
                     foreach (var p in ((DataSet)args[0]).Tables["Payment"].Rows.Cast<DataRow>().Where(r => r.RowState == DataRowState.Added))
                         Credit(near, Name(Row(near, "ReceivingOrder", p["OrderID"]) ?? Row(near, "SalesOrder", p["OrderID"]), "CustomerID"), -Dec(p["Amount_MemberCard"]));
                     return false;
+                case "IPaymentService.GetBalance":
+                    {
+                        // The member's balance as of the date (the intake's service card asks it as of its last member-card payment): recharges
+                        // (and used prepaid cards) up to then, less what member-card payments (not voided) took up to then.
+                        DateTime until = (DateTime)args[1];
+                        result = customers.DataSet.Tables["Recharge"].Rows.Cast<DataRow>().Where(r => Same(r["CustomerID"], args[0]) && Within(r["RechargedDate"], DateTime.MinValue, until))
+                                .Sum(r => r["Amount"] is DBNull ? Dec(r["Value"]) + Dec(r["PresentedAmount"]) : Dec(r["Amount"]))
+                            - Payments(near).Rows.Cast<DataRow>().Where(p => Same(p["CustomerID"], args[0]) && !false.Equals(p["IsFlag"]) && Within(p["PaymentDate"], DateTime.MinValue, until))
+                                .Sum(p => Dec(p["Amount_MemberCard"]));
+                        return true;
+                    }
+                case "IClosingAccountService.GetClosingAccountByBranchIDAndOrderDate":
+                    {
+                        // 结帐 asks whether the branch's day is closed: its closings of the date's day.
+                        var closings = Table(near, "ClosingAccount");
+                        result = Copy(closings, closings.Rows.Cast<DataRow>().Where(r => Same(r["ClosingAccountBranchID"], args[0])
+                            && r["ClosingAccountDate"] is DateTime && ((DateTime)r["ClosingAccountDate"]).Date == ((DateTime)args[1]).Date));
+                        return true;
+                    }
+                case "IServiceTypeDiscountService.GetServiceTypeDiscount":
+                    {
+                        // The intake's service dialog matches a discount by its level's name (CustomerLevelName).
+                        var discounts = Table(near, "ServiceTypeDiscount").Copy();
+                        Join(discounts, near.Assembly, false);
+                        discounts.AcceptChanges();
+                        result = discounts;
+                        return true;
+                    }
                 case "ICustomerService.UpdateRecharge":
                 case "IUsingRechargeableCardService.Update":
                     {

@@ -293,7 +293,7 @@ namespace Welnelio.Tests.SyreRex
                 Assert.Equal("0", day.Controls["_CashTextEdit"].Text);
         }
 
-        // 打印服务单 of a customer who was presented 15 with a recharge (会员充值): the card's 赠送余额 shows it.
+        // 打印服务单 of a customer who was presented 15 with a recharge (会员充值) of 100: the card's 赠送余额 shows it, its 充值余额 the balance.
         [Fact]
         public void ServiceCardShowsThePresentedAmount()
         {
@@ -313,7 +313,9 @@ namespace Welnelio.Tests.SyreRex
                 TakeIn(doc, "13900000001");
                 Previews.TakeTexts();
                 Print(doc, "打印服务单");
-                Assert.Contains(15m.ToString("C2"), Previews.TakeTexts());
+                var card = Previews.TakeTexts();
+                Assert.Contains(15m.ToString("C2"), card);
+                Assert.Contains(115m.ToString("C2"), card);
             }
         }
     }

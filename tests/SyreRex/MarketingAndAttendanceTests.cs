@@ -167,7 +167,7 @@ namespace Welnelio.Tests.SyreRex
         }
 
         // An appointment is made for a member found by mobile, then a collector and a deliverer are assigned; it needs its member.
-        // Made, it is a new one in the notices; confirmed (审核), an unhandled one.
+        // Made, it is a new one in the notices; confirmed (审核), an unhandled one, 已审核 in the form and the list.
         [Fact]
         public void AppointmentIsMadeAndAssigned()
         {
@@ -201,12 +201,14 @@ namespace Welnelio.Tests.SyreRex
                     Notices(1, 0);
                     Assert.Equal(new[] { "确定审核该单据吗？" }, Dialogs.Answer(DialogResult.OK, () => FormDriver.Click(doc, "_ConfirmBarButtonItem")));
                     Notices(0, 1);
+                    Assert.Equal("已审核", StockAndSalesTests.Editor(doc, "AppointmentStateText").Text);
                 }
                 FormDriver.Field<SimpleButton>(list, "_SearchSimpleButton").PerformClick();
                 var view = ListView(list);
                 Assert.Equal(1, view.DataRowCount);
                 Assert.Equal("Wu Lei", view.GetRowCellValue(0, "CustomerName"));
                 Assert.Equal("Qian", view.GetRowCellValue(0, "DeliverUserName"));
+                Assert.Equal("已审核", view.GetRowCellValue(0, "AppointmentStateText"));
             }
         }
 

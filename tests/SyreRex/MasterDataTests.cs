@@ -267,6 +267,47 @@ namespace Welnelio.Tests.SyreRex
                 Assert.Equal("Dry clean", FormDriver.Field<GridView>(form, "gridView1").GetRowCellDisplayText(0, "ServiceTypeID"));
         }
 
+        // 服务折扣 at intake: a 金卡 member (level discount 0.8) has 干洗 (20) priced by its own rule of 0.9 in the service dialog,
+        // opened as the intake form opens it for the member's level.
+        [Fact]
+        public void ServiceTypeDiscountPricesTheServiceOfTheLevel()
+        {
+            Login.SyreRex();
+            using (var form = FormDriver.Open(new ServiceTypeForm()))
+            {
+                Append(FormDriver.Field<GridControl>(form, "_GridControlEx"));
+                Set(FormDriver.Field<GridView>(form, "_GridView"), "ServiceTypeName", "干洗", "ServiceTypeNumber", "GX", "UnitPrice", 20m);
+                Assert.Equal(new[] { "成功保存！" }, Save(form));
+            }
+            using (var form = FormDriver.Open(new CustomerLevelForm()))
+            {
+                var view = FormDriver.Field<GridView>(form, "gridView1");
+                view.AddNewRow();
+                view.SetFocusedRowCellValue("CustomerLevelName", "金卡");
+                view.SetFocusedRowCellValue("Discount", 0.8m);
+                view.UpdateCurrentRow();
+                Assert.Equal(new[] { "成功保存！" }, Save(form));
+            }
+            using (var form = FormDriver.Open(new ServiceTypeDiscountForm()))
+            {
+                var view = FormDriver.Field<GridView>(form, "gridView1");
+                Append(FormDriver.Field<GridControl>(form, "gridControlEx1"));
+                Set(view, "ServiceTypeID", ((DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit)view.Columns["ServiceTypeID"].ColumnEdit).GetKeyValue(0),
+                    "CustomerLevelID", ((DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit)view.Columns["CustomerLevelID"].ColumnEdit).GetKeyValue(0), "Discount", 0.9m);
+                Assert.Equal(new[] { "成功保存！" }, Save(form));
+            }
+            // The program reads its service types once; this run's are read again, as at its start (干洗 at 20 is also what the
+            // intake tests pick from what stays read).
+            Welnelio.SyreRex.UI.CacheData.GetServiceTypeDS();
+            object price = null;
+            Dialogs.Modal<ServiceTypeSelectedForm>(f =>
+            {
+                price = FormDriver.Field<GridView>(f, "gv_ServicePrice").GetRowCellValue(0, "UnitPrice");
+                f.Close();
+            }, () => new ServiceTypeSelectedForm().ShowDialog(new System.Data.DataRow[0], "Coat", "金卡", 0.8m));
+            Assert.Equal(18m, price);
+        }
+
         // 店面库位 / 仓库信息: two warehouses added with 增加同级 and named in the tree are there when it opens again.
         [Fact]
         public void TwoWarehousesAreNamedInTheTree()

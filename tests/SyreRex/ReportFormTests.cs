@@ -63,8 +63,8 @@ namespace Welnelio.Tests.SyreRex
             Assert.Equal("", mode.Update(0));
         }
 
-        // The order summary searches by date range and branch, each order with its pieces and what was paid (as the 洗衣单 list
-        // shows them); its print is the 007 report in a preview.
+        // The order summary searches by date range and branch, each order with its pieces, what was paid (as the 洗衣单 list
+        // shows them) and the user who took it in (收衣员); its print is the 007 report in a preview.
         [Fact]
         public void OrderSummaryShowsTheOrdersOfTheRangeAndBranchAndPrintsThem()
         {
@@ -88,6 +88,7 @@ namespace Welnelio.Tests.SyreRex
                 Assert.Equal(new[] { first, second }, Enumerable.Range(0, 2).Select(i => view.GetRowCellValue(i, "ReceivingOrderNumber")).OrderBy(n => n));
                 int paid = first.Equals(view.GetRowCellValue(0, "ReceivingOrderNumber")) ? 0 : 1;
                 Assert.Equal(new object[] { 2m, 30m, 10m }, new[] { "Qty", "PaidAmount", "UnPaidAmount" }.Select(c => view.GetRowCellValue(paid, c)));
+                Assert.Equal("admin", view.GetRowCellValue(paid, "CreatedUserName"));
                 FormDriver.Click(form, "_Print_BarButtonItem");
                 var texts = Previews.TakeTexts();
                 Assert.Contains(texts, t => t != null && t.Contains(first));
@@ -311,7 +312,7 @@ namespace Welnelio.Tests.SyreRex
 
         // The day's figures: a member pays an order in cash (20), another recharged 100 in cash pays one from the balance (15). 结帐 (as
         // the main window's item shows it), 营业额结算表 and 营业记录 show the cash, balance payment and recharge; 结帐明细 each payment's
-        // order and customer.
+        // order and customer. The day closed once, 结帐 refuses it again.
         [Fact]
         public void DayFiguresShowTheDaysCashBalancePaymentAndRecharge()
         {
@@ -327,6 +328,9 @@ namespace Welnelio.Tests.SyreRex
                 string day = Dialogs.Answer(DialogResult.Cancel, () => FormDriver.Click(main, "_ClosingAccountBarButtonItem")).Single();
                 Assert.Contains("合计收入：" + 120m.ToString("C2") + "(其中充卡：" + 100m.ToString("C2") + ",现金消费：" + 20m.ToString("C2"), day);
                 Assert.Contains("卡内消费：" + 15m.ToString("C2"), day);
+                Dialogs.Answer(DialogResult.OK, () => FormDriver.Click(main, "_ClosingAccountBarButtonItem"));
+                Assert.Equal(new[] { Context.BranchName + DateTime.Today.ToString("yyyy-MM-dd") + "已结帐！" },
+                    Dialogs.Answer(DialogResult.OK, () => FormDriver.Click(main, "_ClosingAccountBarButtonItem")));
             }
             using (var form = FormDriver.Open(new SalesSummaryByDateForm(ListEditMode.Report)))
             {
