@@ -274,6 +274,22 @@ namespace Welnelio.Tests.SyreRex
             }
         }
 
+        // 保存 refused for want of a mobile: the mobile typed then still shows its member, and a garment the total.
+        [Fact]
+        public void IntakeFormShowsTheMemberAfterRefusingNoMobile()
+        {
+            Login.SyreRex();
+            Customer("13900000001");
+            using (var doc = IntakeForm())
+            {
+                Assert.Equal(new[] { "验证不通过：要求提供电话号码" }, Save(doc));
+                CustomerTests.Type(doc, "_MobileTextEdit", "13900000001");
+                Garment(doc, "Coat");
+                Assert.Equal("Wu Lei", FormDriver.Field<TextEdit>(doc, "_CustomerNameTextEdit").Text);
+                Assert.Equal("20", FormDriver.Field<TextEdit>(doc, "textEdit22").Text);
+            }
+        }
+
         // The day's takings since the last settlement: the cash paid on an intake order, settled once.
         [Fact]
         public void DayIsSettledWithTheDaysTakings()
