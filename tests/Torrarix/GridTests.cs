@@ -181,5 +181,37 @@ namespace Welnelio.Tests.Torrarix
                 Assert.Equal(1, lines.RowCount);
             });
         }
+
+        // 采购付款: the supplier picked (its lookup keeps the focus), 导入应付单据 brings in the supplier's receiving; a click
+        // into the lines leaves the unchanged supplier unwritten, so the line stays (a supplier written again clears the lines).
+        [Fact]
+        public void PaymentKeepsItsImportedLineWhenTheLinesAreClicked()
+        {
+            Login.Torrarix();
+            int supplier = Supplier("North Mill");
+            using (var ws = new Welnelio.Torrarix.UI.Purchase.PurchaseReceivingWS.PurchaseReceivingServiceClient())
+            {
+                var ds = new Welnelio.Torrarix.DataEntity.PurchaseReceivingDataSet();
+                ds.PurchaseReceiving.AddPurchaseReceivingRow(ds.PurchaseReceiving.NewPurchaseReceivingRow());
+                foreach (var p in new object[][] { new object[] { "PurchaseReceivingNumber", ws.GetNextNumber("PurchaseReceiving") }, new object[] { "OrderType", "PurchaseReceiving" },
+                    new object[] { "SupplierID", supplier }, new object[] { "OrderDate", DateTime.Now }, new object[] { "SubTotal", 200m }, new object[] { "RealityTotal", 200m } }) ds.PurchaseReceiving[0][(string)p[0]] = p[1];
+                ws.Approve(Welnelio.Torrarix.DataEntity.Context.UserID, (int)ws.Update(ds).PurchaseReceiving.Rows[0]["PurchaseReceivingID"], "PurchaseReceiving");
+            }
+            using (var doc = FormDriver.Open(new Welnelio.Torrarix.UI.Accounting.PurchasePaymentDocForm(0, DocEditMode.New)))
+            {
+                var party = FormDriver.Field<BaseEdit>(doc, "_PartyLookUpEdit");
+                party.Focus();
+                party.EditValue = supplier;
+                Dialogs.Modal<Welnelio.Torrarix.UI.Accounting.PurchasePayableListForm>(bills =>
+                {
+                    ((GridView)FormDriver.Field<GridControl>(bills, "_ListGridControlEx").MainView).SelectRow(0);
+                    FormDriver.Click(bills, "_SelectBarButtonItem");
+                }, () => TreeEditingTests.Click(FormDriver.Field<DevExpress.XtraBars.Bar>(doc, "_DocBar").ItemLinks, "导入应付单据"));
+                var lines = FormDriver.Field<GridView>(doc, "gridView1");
+                ClickCell(lines, "PayAmount", 0);
+                Assert.Equal(1, lines.RowCount);
+                Assert.Equal(new[] { "保存成功。" }, Save(doc));
+            }
+        }
     }
 }

@@ -78,7 +78,7 @@ namespace Welnelio.Torrarix.UI.Main
         /// <summary>
         /// Mono's CurrencyManager hands a changed row to its bound editors only while an edit of the row is open, so the
         /// totals that a Mode computes while lines are entered and the approval columns that 审核 writes kept their old
-        /// text (and closing wrote it back). Each bound editor shows its row again when the row changes.
+        /// text. Each bound editor shows its row again when the row changes.
         /// </summary>
         private void ShowChangedRows(Control control)
         {
@@ -101,17 +101,6 @@ namespace Welnelio.Torrarix.UI.Main
             {
                 ShowChangedRows(child);
             }
-        }
-
-        /// <summary>
-        /// Closing validates the focused editor only (the focus leaves it, as on saving), as on .NET. Mono validates every
-        /// editor, and each binding writes its value back: a Mode takes that for an edit (a supplier written again resets
-        /// the pay method), and a saved document would count as changed.
-        /// </summary>
-        public override bool ValidateChildren()
-        {
-            this._FocusedTextEdit.Focus();
-            return true;
         }
 
         /// <summary>

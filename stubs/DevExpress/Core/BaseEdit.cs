@@ -1,5 +1,6 @@
 // Stand-in for DevExpress.XtraEditors base controls: BaseControl, BaseEdit (EditValue, Properties), XtraForm, XtraUserControl.
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
@@ -53,6 +54,36 @@ namespace DevExpress.XtraEditors
             RepositoryItem item = EditorRegistrationInfo.Default.CreateRepositoryItem(EditorTypeName);
             AttachProperties(item ?? new RepositoryItem());
             SetStyle(ControlStyles.Selectable, true);
+            DataBindings.CollectionChanged += OnBindingsChanged;
+        }
+
+        // Mono's Binding writes EditValue back to its row each time the editor validates (leaving it, closing its form),
+        // changed or not, and the row raises ColumnChanged for it. As on .NET, a binding writes back only a value changed
+        // since it last read it from the row (Format) or wrote it there (Parse).
+        private readonly Dictionary<Binding, object> boundValues = new Dictionary<Binding, object>();
+        private void OnBindingsChanged(object sender, CollectionChangeEventArgs e)
+        {
+            Binding binding = e.Element as Binding;
+            if (binding == null || binding.PropertyName != "EditValue") return;
+            binding.Format -= OnBindingFormat;
+            binding.Format += OnBindingFormat;
+            binding.Parse -= OnBindingParse;
+            binding.Parse += OnBindingParse;
+        }
+        // The row's value becomes EditValue as it is (a null as DBNull).
+        private void OnBindingFormat(object sender, ConvertEventArgs e) { boundValues[(Binding)sender] = e.Value ?? DBNull.Value; }
+        private void OnBindingParse(object sender, ConvertEventArgs e) { boundValues[(Binding)sender] = EditValue; }
+        protected override void OnValidating(CancelEventArgs e)
+        {
+            List<Binding> unchanged = new List<Binding>();
+            object value;
+            foreach (Binding b in DataBindings)
+                if (b.DataSourceUpdateMode == DataSourceUpdateMode.OnValidation && boundValues.TryGetValue(b, out value) && Equals(value, EditValue)) unchanged.Add(b);
+            foreach (Binding b in unchanged) b.DataSourceUpdateMode = DataSourceUpdateMode.Never;
+            try { base.OnValidating(e); }
+            finally { foreach (Binding b in unchanged) b.DataSourceUpdateMode = DataSourceUpdateMode.OnValidation; }
+            // A value that the row refused is written again.
+            if (e.Cancel) foreach (Binding b in DataBindings) if (!unchanged.Contains(b)) boundValues.Remove(b);
         }
 
         public virtual string EditorTypeName { get { return "BaseEdit"; } }
