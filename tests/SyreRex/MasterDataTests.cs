@@ -334,6 +334,27 @@ namespace Welnelio.Tests.SyreRex
             }
         }
 
+        // 配送时间: a name typed into the new-item line of its one-column grid, then Tab: the row is added (it was taken for an
+        // untouched one and dropped, and the grid moved to a row no longer there), the new-item line is current, the name saved.
+        [Fact]
+        public void TabInTheOneColumnNewItemLineAddsTheRow()
+        {
+            Login.SyreRex();
+            using (var form = FormDriver.Open(new DeliveryTimeForm()))
+            {
+                var grid = StockAndSalesTests.All(FormDriver.Field<GridControl>(form, "gridControlEx1")).OfType<DataGridView>().First();
+                grid.Focus();
+                grid.CurrentCell = grid[0, grid.NewRowIndex];
+                grid.BeginEdit(true);
+                grid.EditingControl.Text = "Morning";
+                var tab = Message.Create(grid.EditingControl.Handle, 0x100, (IntPtr)Keys.Tab, IntPtr.Zero);
+                grid.EditingControl.PreProcessMessage(ref tab);
+                Assert.Equal(new object[] { "Morning" }, grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => r.Cells[0].Value));
+                Assert.Equal(grid.NewRowIndex, grid.CurrentCell.RowIndex);
+                Assert.Equal(new[] { "成功保存！" }, Save(form));
+            }
+        }
+
         // 微活动列表: 删除 while the editor of a clicked cell is open removes the row and the editor; the other row keeps its name.
         [Fact]
         public void DeleteWithACellEditorOpenRemovesTheRow()

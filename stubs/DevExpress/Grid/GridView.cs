@@ -147,10 +147,13 @@ namespace DevExpress.XtraGrid.Views.Grid
             {
                 DataRowView r = begun;
                 begun = null;
-                if (r == null || !r.IsNew || IsCurrentCellDirty || !r.Row.ItemArray.SequenceEqual(begunValues)) return false;
+                if (r == null || !r.IsNew || IsCurrentCellDirty || Typed || !r.Row.ItemArray.SequenceEqual(begunValues)) return false;
                 r.CancelEdit();
                 return true;
             }
+            // Mono never marks the current cell dirty: text typed into the grid's own editor, not yet in the row, is told by the
+            // editor's text differing from the cell's.
+            private bool Typed { get { return EditingControl != null && CurrentCell != null && EditingControl.Text != Convert.ToString(CurrentCell.FormattedValue); } }
             protected override void OnLeave(EventArgs e) { DropUntouched(); base.OnLeave(e); }
             // Tab, Shift+Tab and Enter in the view's in-place editor (a child that is not the grid's own editing control) end
             // its edit; the grid then moves the current cell as it does for its own cells.
