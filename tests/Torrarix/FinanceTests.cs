@@ -223,7 +223,7 @@ namespace Welnelio.Tests.Torrarix
         }
 
         // Setup: an approved purchase receiving (total 200) through its service; returns its id.
-        static int Receiving(int supplier)
+        internal static int Receiving(int supplier)
         {
             using (var ws = new Welnelio.Torrarix.UI.Purchase.PurchaseReceivingWS.PurchaseReceivingServiceClient())
             {

@@ -189,14 +189,7 @@ namespace Welnelio.Tests.Torrarix
         {
             Login.Torrarix();
             int supplier = Supplier("North Mill");
-            using (var ws = new Welnelio.Torrarix.UI.Purchase.PurchaseReceivingWS.PurchaseReceivingServiceClient())
-            {
-                var ds = new Welnelio.Torrarix.DataEntity.PurchaseReceivingDataSet();
-                ds.PurchaseReceiving.AddPurchaseReceivingRow(ds.PurchaseReceiving.NewPurchaseReceivingRow());
-                foreach (var p in new object[][] { new object[] { "PurchaseReceivingNumber", ws.GetNextNumber("PurchaseReceiving") }, new object[] { "OrderType", "PurchaseReceiving" },
-                    new object[] { "SupplierID", supplier }, new object[] { "OrderDate", DateTime.Now }, new object[] { "SubTotal", 200m }, new object[] { "RealityTotal", 200m } }) ds.PurchaseReceiving[0][(string)p[0]] = p[1];
-                ws.Approve(Welnelio.Torrarix.DataEntity.Context.UserID, (int)ws.Update(ds).PurchaseReceiving.Rows[0]["PurchaseReceivingID"], "PurchaseReceiving");
-            }
+            FinanceTests.Receiving(supplier);
             using (var doc = FormDriver.Open(new Welnelio.Torrarix.UI.Accounting.PurchasePaymentDocForm(0, DocEditMode.New)))
             {
                 var party = FormDriver.Field<BaseEdit>(doc, "_PartyLookUpEdit");
