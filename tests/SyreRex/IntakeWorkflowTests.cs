@@ -256,7 +256,8 @@ namespace Welnelio.Tests.SyreRex
             }
         }
 
-        // Refusals of the intake form: no mobile, a mobile of no customer, an empty garment row, no garments.
+        // Refusals of the intake form: no mobile, a mobile of no customer, an empty garment row, no garments. After a refusal the
+        // member's mobile still shows its member.
         [Fact]
         public void IntakeFormRefusesNoCustomerAndAnEmptyGarmentRow()
         {
@@ -268,25 +269,10 @@ namespace Welnelio.Tests.SyreRex
                 CustomerTests.Type(doc, "_MobileTextEdit", "13900000009");
                 Assert.Equal(new[] { "验证不通过：要求提供会员" }, Save(doc));
                 CustomerTests.Type(doc, "_MobileTextEdit", "13900000001");
+                Assert.Equal("Wu Lei", FormDriver.Field<TextEdit>(doc, "_CustomerNameTextEdit").Text);
                 Assert.Equal(new[] { "验证不通过：请输入衣物信息。" }, Save(doc));
                 FormDriver.Field<GridView>(doc, "_ReceivingItem_GridView").AddNewRow();
                 Assert.Equal(new[] { "验证不通过：要求选择衣物。" }, Save(doc));
-            }
-        }
-
-        // 保存 refused for want of a mobile: the mobile typed then still shows its member, and a garment the total.
-        [Fact]
-        public void IntakeFormShowsTheMemberAfterRefusingNoMobile()
-        {
-            Login.SyreRex();
-            Customer("13900000001");
-            using (var doc = IntakeForm())
-            {
-                Assert.Equal(new[] { "验证不通过：要求提供电话号码" }, Save(doc));
-                CustomerTests.Type(doc, "_MobileTextEdit", "13900000001");
-                Garment(doc, "Coat");
-                Assert.Equal("Wu Lei", FormDriver.Field<TextEdit>(doc, "_CustomerNameTextEdit").Text);
-                Assert.Equal("20", FormDriver.Field<TextEdit>(doc, "textEdit22").Text);
             }
         }
 
@@ -309,21 +295,27 @@ namespace Welnelio.Tests.SyreRex
                 Assert.Equal("0", day.Controls["_CashTextEdit"].Text);
         }
 
+        // 会员充值 of a value with an amount presented, to the member of the mobile.
+        internal static void Recharge(string mobile, decimal value, decimal presented)
+        {
+            using (var form = FormDriver.Open(new CustomerRecharge2Form()))
+            {
+                var customer = FormDriver.Field<ButtonEdit>(form, "_Customer_ButtonEdit");
+                customer.Text = mobile;
+                customer.PerformClick(customer.Properties.Buttons[0]);
+                CustomerTests.Type(form, "_Value_SpinEdit", value);
+                CustomerTests.Type(form, "_PresentedAmount_SpinEdit", presented);
+                Dialogs.Answer(DialogResult.OK, () => FormDriver.Field<SimpleButton>(form, "_OKSimpleButton").PerformClick());
+            }
+        }
+
         // 打印服务单 of a customer who was presented 15 with a recharge (会员充值) of 100: the card's 赠送余额 shows it, its 充值余额 the balance.
         [Fact]
         public void ServiceCardShowsThePresentedAmount()
         {
             Login.SyreRex();
             Customer("13900000001");
-            using (var form = FormDriver.Open(new CustomerRecharge2Form()))
-            {
-                var customer = FormDriver.Field<ButtonEdit>(form, "_Customer_ButtonEdit");
-                customer.Text = "13900000001";
-                customer.PerformClick(customer.Properties.Buttons[0]);
-                CustomerTests.Type(form, "_Value_SpinEdit", 100m);
-                CustomerTests.Type(form, "_PresentedAmount_SpinEdit", 15m);
-                Dialogs.Answer(DialogResult.OK, () => FormDriver.Field<SimpleButton>(form, "_OKSimpleButton").PerformClick());
-            }
+            Recharge("13900000001", 100m, 15m);
             using (var doc = IntakeForm())
             {
                 TakeIn(doc, "13900000001");

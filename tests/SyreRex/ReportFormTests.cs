@@ -300,15 +300,7 @@ namespace Welnelio.Tests.SyreRex
         {
             Login.SyreRex();
             Pay(Order("13900000001", "B001", "B002"), 30m);
-            using (var form = FormDriver.Open(new Welnelio.SyreRex.UI.Info.CustomerRecharge2Form()))
-            {
-                var customer = FormDriver.Field<ButtonEdit>(form, "_Customer_ButtonEdit");
-                customer.Text = "13900000001";
-                customer.PerformClick(customer.Properties.Buttons[0]);
-                CustomerTests.Type(form, "_Value_SpinEdit", 100m);
-                CustomerTests.Type(form, "_PresentedAmount_SpinEdit", 10m);
-                Dialogs.Answer(DialogResult.OK, () => FormDriver.Field<SimpleButton>(form, "_OKSimpleButton").PerformClick());
-            }
+            IntakeWorkflowTests.Recharge("13900000001", 100m, 10m);
             using (var form = FormDriver.Open(new MendianFCListForm()))
             {
                 FormDriver.Field<LookUpEdit>(form, "_BranchLookUpEdit").EditValue = Context.BranchID;
