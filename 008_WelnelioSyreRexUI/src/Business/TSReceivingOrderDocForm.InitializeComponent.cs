@@ -423,8 +423,8 @@ namespace Welnelio.SyreRex.UI.Business
         }
 
         // Mono's CurrencyManager hands a changed row to its editors only while an edit of the row is open, and saving
-        // closes it: after a refused save, the member that a typed mobile brings and the totals stayed out of the editors
-        // (and an editor left wrote its old value back). Each editor shows its row again when the row changes.
+        // closes it: after a refused save, the member that a typed mobile brings and the totals stayed out of the editors.
+        // Each editor shows its row again when the row changes.
         private void Edit(BaseEdit edit, string name, string dataMember, bool readOnly)
         {
             edit.Name = name;
