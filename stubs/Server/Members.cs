@@ -207,7 +207,6 @@ namespace Welnelio.Server
                         foreach (DataRow r in plain.Rows)
                         {
                             Fill(r, Row(near, "Customer", r["CustomerID"]));
-                            if (r["RechargedUserName"] is DBNull) r["RechargedUserName"] = Name(Row(near, "User", r["RechargedUserID"]), "UserName");
                             if (r["RechargeBranchName"] is DBNull) r["RechargeBranchName"] = Name(Row(near, "Branch", r["RechargeBranchID"]), "BranchName");
                         }
                         result = plain;
