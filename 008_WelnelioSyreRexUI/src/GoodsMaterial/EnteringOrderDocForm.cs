@@ -100,7 +100,8 @@ namespace Welnelio.SyreRex.UI.GoodsMaterial
 
         protected override bool IsDataChanged()
         {
-            return _EnteringOrderMode.EnteringOrderDS.HasChanges();
+            _HeadBindingSource.EndEdit();
+            return Common.HasChangesReally(_EnteringOrderMode.EnteringOrderDS);
         }
 
         protected override bool ValidateData()

@@ -46,7 +46,8 @@ namespace Welnelio.SyreRex.UI.GoodsMaterial
 
         protected override bool IsDataChanged()
         {
-            return _OrderMode.SalesGoodsEnteringOrderDS.HasChanges();
+            _HeadBindingSource.EndEdit();
+            return Common.HasChangesReally(_OrderMode.SalesGoodsEnteringOrderDS);
         }
 
         protected override bool ValidateData()
