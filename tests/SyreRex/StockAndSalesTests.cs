@@ -327,5 +327,33 @@ namespace Welnelio.Tests.SyreRex
                 Assert.Equal("Main store", box.Text);
             }
         }
+
+        // A saved entry order reopened from its list with only its date changed: closing asks first, 保存 keeps the new date.
+        [Fact]
+        public void StockOrderDateChangeIsSaved()
+        {
+            Login.SyreRex();
+            DateTime date = DateTime.Today.AddDays(-3);
+            using (var list = FormDriver.Open(new EnteringOrderListForm("EnteringOrder")))
+            {
+                FormDriver.Click(list, "_New_BarButtonItem");
+                using (var doc = Opened<EnteringOrderDocForm>())
+                {
+                    AddLine(doc, "GoodsMaterialID", 1, "Qty", 2m);
+                    Assert.Empty(Save(doc));
+                }
+                FormDriver.Field<SimpleButton>(list, "_SearchSimpleButton").PerformClick();
+                FormDriver.Click(list, "_Edit_BarButtonItem");
+                using (var doc = Opened<EnteringOrderDocForm>())
+                {
+                    Type(doc, "CreatedDate", date);
+                    Assert.Equal(new[] { "当前数据已经被更改，确定不保存关闭吗？" }, Dialogs.Answer(DialogResult.Cancel, doc.Close));
+                    Assert.Empty(Save(doc));
+                }
+                FormDriver.Field<SimpleButton>(list, "_SearchSimpleButton").PerformClick();
+                var view = (GridView)FormDriver.Field<GridControl>(list, "_ListGridControlEx").MainView;
+                Assert.Equal(date, view.GetRowCellValue(0, "CreatedDate"));
+            }
+        }
     }
 }
