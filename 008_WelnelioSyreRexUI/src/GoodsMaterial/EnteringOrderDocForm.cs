@@ -34,7 +34,7 @@ namespace Welnelio.SyreRex.UI.GoodsMaterial
                 _EnteringOrderMode.GetDataByID(enteringOrderID);
             _HeadBindingSource.DataSource = _EnteringOrderMode.EnteringOrderDS.EnteringOrder;
             _DetailBindingSource.DataSource = _EnteringOrderMode.EnteringOrderDS.EnteringOrderDetail;
-            AddEditors(_MainPanel, _HeadBindingSource, "单号", "EnteringOrderNumber", true, "日期", "CreatedDate", true);
+            AddEditors(_MainPanel, _HeadBindingSource, "单号", "EnteringOrderNumber", true, "日期", "CreatedDate", false);
             GridView view = NewEditGrid(_DetailXtraTabControl.TabPages.Add("物料"), _DetailBindingSource,
                 delegate { _EnteringOrderMode.EnteringOrderDS.EnteringOrderDetail.AddEnteringOrderDetailRow(_EnteringOrderMode.EnteringOrderDS.EnteringOrderDetail.NewEnteringOrderDetailRow()); },
                 "GoodsMaterialID", "物料", "GoodsMaterialNumber", "物料编号", "GoodsMaterialSpec", "规格", "UnitName", "单位", "Qty", "数量");
