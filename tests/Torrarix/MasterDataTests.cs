@@ -242,5 +242,25 @@ namespace Welnelio.Tests.Torrarix
                 Assert.Equal("版本：" + Application.ProductVersion, FormDriver.Field<LabelControl>(form, "_VersionLabelControl").Text);
             }
         }
+
+        // 颜色: a name typed into a cell and left there by 关闭 asks before it is lost; once saved, 关闭 asks nothing.
+        [Fact]
+        public void TypedCellAsksBeforeClose()
+        {
+            Login.Torrarix();
+            Add(new ColorForm(), "ColorName", "Indigo");
+            using (var form = FormDriver.Open(new ColorForm()))
+            {
+                var view = FormDriver.Field<GridView>(form, "gridView1");
+                FormDriver.Field<DataGridView>(view, "grid").Focus();
+                view.ShowEditor();
+                Application.DoEvents();
+                view.ActiveEditor.Controls.OfType<TextBox>().Single().Text = "Navy";
+                Assert.Equal(new[] { "当前数据已经被更改，确定不保存关闭吗？" }, Dialogs.Answer(DialogResult.Cancel, () => FormDriver.Click(form, "_CloseBarButtonItem")));
+                Assert.Equal(new[] { "成功保存！" }, Dialogs.Answer(DialogResult.OK, () => FormDriver.Click(form, "_SaveBarButtonItem")));
+                Assert.Empty(Dialogs.Answer(DialogResult.Cancel, () => FormDriver.Click(form, "_CloseBarButtonItem")));
+                Assert.True(form.IsDisposed);
+            }
+        }
     }
 }

@@ -2,6 +2,8 @@ using System;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraBars;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
 using Welnelio.Torrarix.UI.Permission;
 
 namespace Welnelio.Torrarix.UI.Main
@@ -86,6 +88,9 @@ namespace Welnelio.Torrarix.UI.Main
         private void SystemInfoForm_FormClosing(object sender, FormClosingEventArgs e)
         {
             _FocusTextEdit.Focus();
+            // The focus move posts a typed cell; its row's edit is ended here too (IsValidated ends it before a save), or the check misses it.
+            foreach (Control control in Controls)
+                if (control is GridControl) ((GridView)((GridControl)control).MainView).UpdateCurrentRow();
             if (IsDataChanged())
             {
                 DialogResult result = XtraMessageBox.Show("当前数据已经被更改，确定不保存关闭吗？",
