@@ -238,5 +238,23 @@ namespace Welnelio.Tests.SyreRex
             }
             finally { if (placed) File.Delete(sound); }
         }
+
+        // 保存 refused for want of a member: the mobile typed then (and Tab) shows its member's name.
+        [Fact]
+        public void AppointmentFormShowsTheMemberAfterRefusingNoMember()
+        {
+            Login.SyreRex();
+            CustomerTests.NewCustomer("Wu Lei", "C501", "13800000501");
+            using (var doc = FormDriver.Open(new AppointmentDocForm(Guid.NewGuid(), DocEditMode.New, null)))
+            {
+                Assert.Equal(new[] { "要求输入会员." }, CustomerTests.Save(doc));
+                var box = FormDriver.Field<TextEdit>(doc, "_CustomerMobileTextEdit").Controls.OfType<TextBox>().Single();
+                box.Focus();
+                box.Text = "13800000501";
+                var tab = Message.Create(box.Handle, 0x100, (IntPtr)Keys.Tab, IntPtr.Zero);
+                Assert.True(box.PreProcessMessage(ref tab));
+                Assert.Equal("Wu Lei", FormDriver.Field<TextEdit>(doc, "textEdit13").Text);
+            }
+        }
     }
 }

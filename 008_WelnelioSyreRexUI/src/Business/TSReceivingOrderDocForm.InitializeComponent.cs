@@ -422,18 +422,10 @@ namespace Welnelio.SyreRex.UI.Business
             item.ItemClick += click;
         }
 
-        // Mono's CurrencyManager hands a changed row to its editors only while an edit of the row is open, and saving
-        // closes it: after a refused save, the member that a typed mobile brings and the totals stayed out of the editors.
-        // Each editor shows its row again when the row changes.
         private void Edit(BaseEdit edit, string name, string dataMember, bool readOnly)
         {
             edit.Name = name;
-            Binding binding = new Binding("EditValue", this._ReceivingOrderBindingSource, dataMember, true);
-            edit.DataBindings.Add(binding);
-            this._ReceivingOrderBindingSource.ListChanged += delegate(object sender, System.ComponentModel.ListChangedEventArgs e)
-            {
-                if (e.ListChangedType == System.ComponentModel.ListChangedType.ItemChanged && e.NewIndex == this._ReceivingOrderBindingSource.Position) binding.ReadValue();
-            };
+            edit.DataBindings.Add(new Binding("EditValue", this._ReceivingOrderBindingSource, dataMember, true));
             edit.Properties.ReadOnly = readOnly;
         }
 

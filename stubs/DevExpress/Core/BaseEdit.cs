@@ -69,6 +69,14 @@ namespace DevExpress.XtraEditors
             binding.Format += OnBindingFormat;
             binding.Parse -= OnBindingParse;
             binding.Parse += OnBindingParse;
+            // Mono's CurrencyManager hands a changed row to its editors only while an edit of the row is open, which saving
+            // closes: as on .NET, the editor shows its row again each time the row changes.
+            IBindingList list = binding.DataSource as IBindingList;
+            if (list != null && e.Action == CollectionChangeAction.Add)
+                list.ListChanged += delegate(object s, ListChangedEventArgs le)
+                {
+                    if (le.ListChangedType == ListChangedType.ItemChanged && binding.BindingManagerBase != null && le.NewIndex == binding.BindingManagerBase.Position) binding.ReadValue();
+                };
         }
         // The row's value becomes EditValue as it is (a null as DBNull).
         private void OnBindingFormat(object sender, ConvertEventArgs e) { boundValues[(Binding)sender] = e.Value ?? DBNull.Value; }
