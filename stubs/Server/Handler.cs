@@ -25,11 +25,8 @@ namespace Welnelio.Server
                     Names(result, MainSet(contract));
                     Settle(result as DataSet, result as DataTable, result is DataTable ? MainSet(contract) : null);
                 }
-                else
-                {
-                    Paid(result as DataSet, result as DataTable);
-                    Shown(result);
-                }
+                else Paid(result as DataSet, result as DataTable);
+                Shown(result, Product(contract) == "Torrarix" ? typeof(Welnelio.Torrarix.DataEntity.UserDataSet) : typeof(Welnelio.SyreRex.DataEntity.UserDataSet));
                 for (int i = 0; i < ps.Length; i++)
                     if (ps[i].ParameterType.IsByRef && args[i] == null) args[i] = Default(ps[i].ParameterType.GetElementType());
                 return Fit(result, m.ReturnType);

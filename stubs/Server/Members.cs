@@ -96,12 +96,12 @@ namespace Welnelio.Server
             }
         }
 
-        // SyreRex answers show the user's name beside each …UserID (…UserName, from User) and an appointment's state as its text
-        // (AppointmentStateText, as Common.GetAppointmentStatusText names it). Rows read back stay unchanged: the names count as stored.
-        void Shown(object result)
+        // Answers show the user's name beside each …UserID (…UserName, from the product's User, near); SyreRex answers also an
+        // appointment's state as its text (AppointmentStateText, as Common.GetAppointmentStatusText names it). Rows read back stay
+        // unchanged: the names count as stored.
+        void Shown(object result, Type near)
         {
             var set = result as DataSet;
-            var near = typeof(Welnelio.SyreRex.DataEntity.UserDataSet);
             foreach (var t in set != null ? set.Tables.Cast<DataTable>() : result is DataTable ? new[] { (DataTable)result } : new DataTable[0])
             {
                 var names = t.Columns.Cast<DataColumn>().Where(c => c.ColumnName.EndsWith("UserName") && c.DataType == typeof(string) && !c.ReadOnly && c.Expression == ""
