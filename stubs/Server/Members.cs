@@ -97,8 +97,8 @@ namespace Welnelio.Server
         }
 
         // Answers show the user's name beside each …UserID (…UserName, from the product's User, near); SyreRex answers also an
-        // appointment's state as its text (AppointmentStateText, as Common.GetAppointmentStatusText names it). Rows read back stay
-        // unchanged: the names count as stored.
+        // appointment's state as its text (AppointmentStateText, as Common.GetAppointmentStatusText names it) and a garment's stage and
+        // branch by name (StatusTypeName by its Status, BranchName). Rows read back stay unchanged: the names count as stored.
         void Shown(object result, Type near)
         {
             var set = result as DataSet;
@@ -107,12 +107,15 @@ namespace Welnelio.Server
                 var names = t.Columns.Cast<DataColumn>().Where(c => c.ColumnName.EndsWith("UserName") && c.DataType == typeof(string) && !c.ReadOnly && c.Expression == ""
                     && t.Columns.Contains(c.ColumnName.Substring(0, c.ColumnName.Length - 4) + "ID")).ToList();
                 bool state = t.Columns.Contains("AppointmentState") && t.Columns.Contains("AppointmentStateText");
-                if (names.Count == 0 && !state) continue;
+                bool item = t.TableName == "ReceivingItem" && t.Columns.Contains("StatusTypeName") && t.Columns.Contains("BranchName");
+                if (names.Count == 0 && !state && !item) continue;
                 foreach (var r in t.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted))
                 {
                     bool unchanged = r.RowState == DataRowState.Unchanged;
                     foreach (var c in names.Where(c => r[c] is DBNull)) r[c] = Name(Row(near, "User", r[c.ColumnName.Substring(0, c.ColumnName.Length - 4) + "ID"]), "UserName");
                     if (state) r["AppointmentStateText"] = (object)Welnelio.SyreRex.DataEntity.Common.GetAppointmentStatusText(r["AppointmentState"] as string) ?? DBNull.Value;
+                    if (item) Set(r, "StatusTypeName", Name(Table(near, "StatusType").Rows.Cast<DataRow>().FirstOrDefault(s => Same(s["StatusTypeCode"], r["Status"])), "StatusTypeName"),
+                        "BranchName", r["BranchName"] is DBNull ? Name(Row(near, "Branch", r["BranchID"]), "BranchName") : r["BranchName"]);
                     if (unchanged) r.AcceptChanges();
                 }
             }

@@ -100,7 +100,7 @@ namespace Welnelio.Tests.SyreRex
             }
         }
 
-        // The garment detail lists each garment of the range's orders; its print is the grid's preview.
+        // The garment detail lists each garment of the range's orders with its stage (状态); its print is the grid's preview.
         [Fact]
         public void GarmentDetailShowsTheGarmentsOfTheRangeAndPrintsThem()
         {
@@ -111,6 +111,7 @@ namespace Welnelio.Tests.SyreRex
                 FormDriver.Field<LookUpEdit>(form, "_BranchLookUpEdit").EditValue = Context.BranchID;
                 Search(form);
                 Assert.Equal(new object[] { "B001", "B002" }, Column(form, "BarCode").OrderBy(b => b).ToArray());
+                Assert.Equal(new object[] { "寄存", "寄存" }, Column(form, "StatusTypeName"));
                 FormDriver.Click(form, "_Print_BarButtonItem");
                 Assert.Contains("B002", Previews.TakeTexts());
                 FormDriver.Field<DateEdit>(form, "_DateTo_DateEdit").EditValue = DateTime.Today.AddDays(-1);
