@@ -733,6 +733,9 @@ namespace Welnelio.Server
                     // A new lottery activity without a number typed in gets the next one.
                     if (target.RowState == DataRowState.Detached && st.TableName == "Lottery" && r["LotteryNumber"] + "" == "")
                         r["LotteryNumber"] = Next("SyreRex", "ILotteryService.LotteryNumber", "L");
+                    // ... and so does a new recharge (会员充值 sends none; 充值明细 prints it as 单号).
+                    if (target.RowState == DataRowState.Detached && st.TableName == "Recharge" && r["RechargeNumber"] + "" == "")
+                        r["RechargeNumber"] = Next("SyreRex", "ICustomerService.RechargeNumber", "R");
                     foreach (DataColumn c in t.Columns)
                         if (st.Columns.Contains(c.ColumnName) && string.IsNullOrEmpty(st.Columns[c.ColumnName].Expression)) target[c.ColumnName] = r[c];
                     if (target.RowState == DataRowState.Detached) st.Rows.Add(target);

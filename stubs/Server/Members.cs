@@ -196,7 +196,7 @@ namespace Welnelio.Server
                             {
                                 var recharge = recharges.NewRow();
                                 Set(recharge, "RechargeID", Guid.NewGuid(), "CustomerID", r["CustomerID"], "Amount", r["Amount"], "Value", r["Amount"], "RechargedDate", r["UsedDate"],
-                                    "RechargedUserID", r["CreatedUserID"], "RechargeBranchID", r["BranchID"]);
+                                    "RechargedUserID", r["CreatedUserID"], "RechargeBranchID", r["BranchID"], "RechargeNumber", Next("SyreRex", "ICustomerService.RechargeNumber", "R"));
                                 recharges.Rows.Add(recharge);
                                 Credit(near, recharge);
                             }

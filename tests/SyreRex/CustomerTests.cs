@@ -125,7 +125,7 @@ namespace Welnelio.Tests.SyreRex
         }
 
         // 会员充值 with a gift (an unknown card is refused), then the status bar's member box and the recharge detail show it; the
-        // detail's print heads the recharged value as 充值金额, as its grid does.
+        // detail's print heads the recharged value as 充值金额, as its grid does, and shows the recharge's 单号.
         [Fact]
         public void RechargeIsCreditedAndTheMemberBoxShowsTheNewBalance()
         {
@@ -159,6 +159,7 @@ namespace Welnelio.Tests.SyreRex
                 FormDriver.Click(detail, "_Print_BarButtonItem");
                 var texts = Previews.TakeTexts();
                 Assert.Contains("100.00", texts);
+                Assert.Contains(texts, t => t != null && t.StartsWith("R" + DateTime.Today.ToString("yyyyMMdd")));
                 Assert.DoesNotContain("110.00", texts);
             }
         }
