@@ -25,11 +25,8 @@ namespace Welnelio.Server
                     Names(result, MainSet(contract));
                     Settle(result as DataSet, result as DataTable, result is DataTable ? MainSet(contract) : null);
                 }
-                else
-                {
-                    Paid(result as DataSet, result as DataTable);
-                    Shown(result);
-                }
+                else Paid(result as DataSet, result as DataTable);
+                Shown(result, Product(contract) == "Torrarix" ? typeof(Welnelio.Torrarix.DataEntity.UserDataSet) : typeof(Welnelio.SyreRex.DataEntity.UserDataSet));
                 for (int i = 0; i < ps.Length; i++)
                     if (ps[i].ParameterType.IsByRef && args[i] == null) args[i] = Default(ps[i].ParameterType.GetElementType());
                 return Fit(result, m.ReturnType);
@@ -736,6 +733,9 @@ namespace Welnelio.Server
                     // A new lottery activity without a number typed in gets the next one.
                     if (target.RowState == DataRowState.Detached && st.TableName == "Lottery" && r["LotteryNumber"] + "" == "")
                         r["LotteryNumber"] = Next("SyreRex", "ILotteryService.LotteryNumber", "L");
+                    // ... and so does a new recharge (会员充值 sends none; 充值明细 prints it as 单号).
+                    if (target.RowState == DataRowState.Detached && st.TableName == "Recharge" && r["RechargeNumber"] + "" == "")
+                        r["RechargeNumber"] = Next("SyreRex", "ICustomerService.RechargeNumber", "R");
                     foreach (DataColumn c in t.Columns)
                         if (st.Columns.Contains(c.ColumnName) && string.IsNullOrEmpty(st.Columns[c.ColumnName].Expression)) target[c.ColumnName] = r[c];
                     if (target.RowState == DataRowState.Detached) st.Rows.Add(target);
