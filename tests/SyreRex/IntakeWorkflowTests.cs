@@ -224,6 +224,8 @@ namespace Welnelio.Tests.SyreRex
                 Assert.Contains("East", branches.Rows.Cast<System.Data.DataRow>().Select(r => r["BranchName"]));
                 Assert.Equal(40m.ToString("C2"), TakeIn(doc, "13900000001"));
                 Assert.Equal("Wu Lei", FormDriver.Field<TextEdit>(doc, "_CustomerNameTextEdit").Text);
+                Assert.Equal("2", FormDriver.Field<TextEdit>(doc, "textEdit19").Text);
+                Assert.Equal("40", FormDriver.Field<TextEdit>(doc, "textEdit20").Text);
                 Assert.Equal("40", FormDriver.Field<TextEdit>(doc, "textEdit23").Text);
                 Assert.Equal("0", FormDriver.Field<TextEdit>(doc, "textEdit24").Text);
                 string number = doc.Text.Substring("收衣单-".Length);

@@ -42,6 +42,7 @@ namespace Welnelio.SyreRex.UI.Business
             row.DeliverBranchName = Context.BranchName;
             row.SubTotal = 0;
             row.Qty = 0;
+            row.OriginalAmount = 0;
             row.IsReimburse = false;
             row.CreatedUserID = Context.UserID;
             row.CreatedDate = DateTime.Now;
@@ -115,9 +116,11 @@ namespace Welnelio.SyreRex.UI.Business
         private bool _Busy;
 
         // A typed mobile brings its customer (none found: no customer, which the form refuses); a new garment gets its key
-        // and the order's; its prices sum into the header.
+        // and the order's; its count and prices sum into the header (its Qty, which the data set
+        // marks read-only as the server works it out, too).
         private void RegisterEventHandler()
         {
+            _ReceivingOrderDS.ReceivingOrder.QtyColumn.ReadOnly = false;
             _ReceivingOrderDS.ReceivingOrder.ColumnChanged += ReceivingOrder_ColumnChanged;
             _ReceivingOrderDS.ReceivingItem.TableNewRow += ReceivingItem_TableNewRow;
             _ReceivingOrderDS.ReceivingItem.ColumnChanged += delegate(object s, DataColumnChangeEventArgs e) { CalcSubTotal(); };
@@ -184,17 +187,22 @@ namespace Welnelio.SyreRex.UI.Business
             _Busy = true;
             try
             {
-                decimal subTotal = 0;
+                decimal subTotal = 0, qty = 0, originalAmount = 0;
                 foreach (ReceivingOrderDataSet.ReceivingItemRow item in _ReceivingOrderDS.ReceivingItem)
                 {
                     if (item.RowState == DataRowState.Deleted) continue;
                     decimal lineTotal = (item.IsUnitPriceNull() ? 0 : item.UnitPrice) * (item.IsQtyNull() ? 0 : item.Qty);
                     if (item.IsLineTotalNull() || item.LineTotal != lineTotal) item.LineTotal = lineTotal;
                     subTotal += lineTotal;
+                    qty += item.IsQtyNull() ? 0 : item.Qty;
+                    originalAmount += (item.IsOriginalPriceNull() ? 0 : item.OriginalPrice) * (item.IsQtyNull() ? 0 : item.Qty);
                 }
-                if (HeaderRow.IsSubTotalNull() || HeaderRow.SubTotal != subTotal)
+                if (HeaderRow.IsSubTotalNull() || HeaderRow.SubTotal != subTotal || HeaderRow.IsQtyNull() || HeaderRow.Qty != qty
+                    || HeaderRow.IsOriginalAmountNull() || HeaderRow.OriginalAmount != originalAmount)
                 {
                     HeaderRow.SubTotal = subTotal;
+                    HeaderRow.Qty = qty;
+                    HeaderRow.OriginalAmount = originalAmount;
                     HeaderRow.UnPaidAmount = subTotal - (HeaderRow.IsPaidAmountNull() ? 0 : HeaderRow.PaidAmount);
                     HeaderRow.EndEdit();
                 }
