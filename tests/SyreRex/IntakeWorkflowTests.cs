@@ -328,5 +328,30 @@ namespace Welnelio.Tests.SyreRex
                 Assert.Contains(115m.ToString("C2"), card);
             }
         }
+
+        // A garment typed before the member's mobile, as after the refusal for no mobile: its 件数 and 原价合计 show at once,
+        // the mobile makes it the member's garment too, and 取衣 of the paid order picks it up with the others.
+        [Fact]
+        public void GarmentTypedBeforeTheMobileIsPickedUp()
+        {
+            Login.SyreRex();
+            Customer("13900000001");
+            using (var doc = IntakeForm())
+            {
+                Garment(doc, "Scarf");
+                Assert.Equal("1", FormDriver.Field<TextEdit>(doc, "textEdit19").Text);
+                Assert.Equal("20", FormDriver.Field<TextEdit>(doc, "textEdit20").Text);
+                Assert.Equal(new[] { "验证不通过：要求提供电话号码" }, Save(doc));
+                Assert.Equal(60m.ToString("C2"), TakeIn(doc, "13900000001"));
+                Previews.TakeTexts();
+                FormDriver.Click(doc, "_Delivery_BarButtonItem");
+            }
+            using (var pickup = Application.OpenForms.OfType<DeliverOrderDocForm>().Single())
+            {
+                Assert.Equal(3, FormDriver.Field<BindingSource>(pickup, "_ItemBindingSource").Count);
+                Assert.Equal(new[] { "取衣成功！" }, Save(pickup));
+            }
+            Assert.Equal("Signed", Status("00000001"));
+        }
     }
 }

@@ -115,8 +115,8 @@ namespace Welnelio.SyreRex.UI.Business
 
         private bool _Busy;
 
-        // A typed mobile brings its customer (none found: no customer, which the form refuses); a new garment gets its key
-        // and the order's; its count and prices sum into the header (its Qty, which the data set
+        // A typed mobile brings its customer to the order and its garments (none found: no customer, which the form refuses);
+        // a new garment gets its key and the order's; its count and prices sum into the header (its Qty, which the data set
         // marks read-only as the server works it out, too).
         private void RegisterEventHandler()
         {
@@ -144,6 +144,8 @@ namespace Welnelio.SyreRex.UI.Business
                         customerDT = client.GetDataByMobile(mobile);
                     }
                 }
+                foreach (ReceivingOrderDataSet.ReceivingItemRow item in _ReceivingOrderDS.ReceivingItem)
+                    if (item.RowState != DataRowState.Deleted) item["CustomerID"] = customerDT.Count == 0 ? (object)DBNull.Value : customerDT[0].CustomerID;
                 if (customerDT.Count == 0)
                 {
                     row.SetCustomerIDNull();
