@@ -224,6 +224,8 @@ namespace Welnelio.Tests.SyreRex
                 Assert.Contains("East", branches.Rows.Cast<System.Data.DataRow>().Select(r => r["BranchName"]));
                 Assert.Equal(40m.ToString("C2"), TakeIn(doc, "13900000001"));
                 Assert.Equal("Wu Lei", FormDriver.Field<TextEdit>(doc, "_CustomerNameTextEdit").Text);
+                Assert.Equal("2", FormDriver.Field<TextEdit>(doc, "textEdit19").Text);
+                Assert.Equal("40", FormDriver.Field<TextEdit>(doc, "textEdit20").Text);
                 Assert.Equal("40", FormDriver.Field<TextEdit>(doc, "textEdit23").Text);
                 Assert.Equal("0", FormDriver.Field<TextEdit>(doc, "textEdit24").Text);
                 string number = doc.Text.Substring("收衣单-".Length);
@@ -325,6 +327,31 @@ namespace Welnelio.Tests.SyreRex
                 Assert.Contains(15m.ToString("C2"), card);
                 Assert.Contains(115m.ToString("C2"), card);
             }
+        }
+
+        // A garment typed before the member's mobile, as after the refusal for no mobile: its 件数 and 原价合计 show at once,
+        // the mobile makes it the member's garment too, and 取衣 of the paid order picks it up with the others.
+        [Fact]
+        public void GarmentTypedBeforeTheMobileIsPickedUp()
+        {
+            Login.SyreRex();
+            Customer("13900000001");
+            using (var doc = IntakeForm())
+            {
+                Garment(doc, "Scarf");
+                Assert.Equal("1", FormDriver.Field<TextEdit>(doc, "textEdit19").Text);
+                Assert.Equal("20", FormDriver.Field<TextEdit>(doc, "textEdit20").Text);
+                Assert.Equal(new[] { "验证不通过：要求提供电话号码" }, Save(doc));
+                Assert.Equal(60m.ToString("C2"), TakeIn(doc, "13900000001"));
+                Previews.TakeTexts();
+                FormDriver.Click(doc, "_Delivery_BarButtonItem");
+            }
+            using (var pickup = Application.OpenForms.OfType<DeliverOrderDocForm>().Single())
+            {
+                Assert.Equal(3, FormDriver.Field<BindingSource>(pickup, "_ItemBindingSource").Count);
+                Assert.Equal(new[] { "取衣成功！" }, Save(pickup));
+            }
+            Assert.Equal("Signed", Status("00000001"));
         }
     }
 }
