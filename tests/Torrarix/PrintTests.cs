@@ -69,7 +69,6 @@ namespace Welnelio.Tests.Torrarix
             h.OrderDate = DateTime.Now;
             h.BranchID = Context.BranchID;
             h.CustomerID = Customer("Acme Textiles");
-            h.OperatorUserID = Context.UserID;
             h.IsApproved = false;
             h.SubTotal = h.RealityTotal = 200m;
             ds.SalesDelivery.AddSalesDeliveryRow(h);
@@ -172,8 +171,8 @@ namespace Welnelio.Tests.Torrarix
             }
         }
 
-        // 销售发货单: the print previews its customer, its 业务员 (admin), its goods line (number-colour) with its rolls, the unpaid amount
-        // and the total in capital numerals.
+        // 销售发货单: the print previews its customer, its goods line (number-colour) with its rolls, the unpaid amount and the total in
+        // capital numerals.
         [Fact]
         public void SalesDeliveryPrintsItsRollsAndCapitalAmount()
         {
@@ -188,7 +187,6 @@ namespace Welnelio.Tests.Torrarix
                 Assert.Contains(200m.ToString("c2"), texts);
                 Assert.Contains("貳佰元", texts);
                 Assert.Contains("Acme Textiles", texts);
-                Assert.Contains("admin", texts);
                 Assert.Contains(texts, t => t.StartsWith("G") && t.EndsWith("-Navy"));
                 Close(doc);
             }

@@ -400,8 +400,8 @@ namespace Welnelio.Tests.Torrarix
             }
         }
 
-        // 采购定金 list and 供应商定金流水: purchase deposits (which keep their supplier as the party) show their suppliers, and a
-        // supplier criterion finds that supplier's deposits.
+        // 采购定金 list and 供应商定金流水: purchase deposits (which keep their supplier as the party) show their suppliers and their
+        // 业务员/经办人 (admin, the form's default), and a supplier criterion finds that supplier's deposits.
         [Fact]
         public void PurchaseDepositsShowTheirSuppliers()
         {
@@ -411,12 +411,14 @@ namespace Welnelio.Tests.Torrarix
             using (var list = FormDriver.Open(new PurchaseDepositListForm(ListEditMode.Edit)))
             {
                 Assert.Equal(new[] { first + "|North Mill", second + "|Loom Co" }, Column(list, "DepositNumber").Zip(Column(list, "SupplierName"), (n, p) => n + "|" + p));
+                Assert.Equal(new[] { "admin", "admin" }, Column(list, "OperatorUserName"));
                 Search(list, "_PartyLookUpEdit", loom);
                 Assert.Equal(new[] { second }, Column(list, "DepositNumber"));
             }
             using (var form = FormDriver.Open(new PurchaseDepositReportForm(ListEditMode.Query)))
             {
                 Assert.Equal(new[] { "North Mill", "Loom Co" }, Column(form, "SupplierName"));
+                Assert.Equal(new[] { "admin", "admin" }, Column(form, "OperatorUserName"));
                 Search(form, "_SupplierLookUpEdit", mill);
                 Assert.Equal(new[] { first + "|North Mill|300.00" }, Column(form, "DepositNumber").Zip(Column(form, "SupplierName"), (n, p) => n + "|" + p).Zip(Money(form, "DepositMoney"), (a, m) => a + "|" + m));
                 Assert.Contains("North Mill", Print(form));
