@@ -1,5 +1,4 @@
 using System;
-using System.ComponentModel;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using Welnelio.Torrarix.UI.Permission;
@@ -72,35 +71,6 @@ namespace Welnelio.Torrarix.UI.Main
             }
             this._InitCaption = this.Text;
             this.SetCaption();
-            this.ShowChangedRows(this);
-        }
-
-        /// <summary>
-        /// Mono's CurrencyManager hands a changed row to its bound editors only while an edit of the row is open, so the
-        /// totals that a Mode computes while lines are entered and the approval columns that 审核 writes kept their old
-        /// text. Each bound editor shows its row again when the row changes.
-        /// </summary>
-        private void ShowChangedRows(Control control)
-        {
-            foreach (Binding binding in control.DataBindings)
-            {
-                Binding bound = binding;
-                BindingSource source = bound.DataSource as BindingSource;
-                if (source != null)
-                {
-                    source.ListChanged += delegate(object sender, ListChangedEventArgs e)
-                    {
-                        if (e.ListChangedType == ListChangedType.ItemChanged && e.NewIndex == source.Position)
-                        {
-                            bound.ReadValue();
-                        }
-                    };
-                }
-            }
-            foreach (Control child in control.Controls)
-            {
-                ShowChangedRows(child);
-            }
         }
 
         /// <summary>
