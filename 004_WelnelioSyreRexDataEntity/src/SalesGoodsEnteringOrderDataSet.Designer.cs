@@ -186,6 +186,8 @@ namespace Welnelio.SyreRex.DataEntity {
             private global::System.Data.DataColumn columnLineTotal;
             private global::System.Data.DataColumn columnSalesGoodsEnteringOrderDetailID;
             private global::System.Data.DataColumn columnSalesGoodsEnteringOrderID;
+            private global::System.Data.DataColumn columnMaterialLocationID;
+            private global::System.Data.DataColumn columnMaterialLocationName;
             public SalesGoodsEnteringOrderDetailDataTable() {
                 this.TableName = "SalesGoodsEnteringOrderDetail";
                 this.BeginInit();
@@ -204,6 +206,8 @@ namespace Welnelio.SyreRex.DataEntity {
             public global::System.Data.DataColumn LineTotalColumn { get { return this.columnLineTotal; } }
             public global::System.Data.DataColumn SalesGoodsEnteringOrderDetailIDColumn { get { return this.columnSalesGoodsEnteringOrderDetailID; } }
             public global::System.Data.DataColumn SalesGoodsEnteringOrderIDColumn { get { return this.columnSalesGoodsEnteringOrderID; } }
+            public global::System.Data.DataColumn MaterialLocationIDColumn { get { return this.columnMaterialLocationID; } }
+            public global::System.Data.DataColumn MaterialLocationNameColumn { get { return this.columnMaterialLocationName; } }
             [global::System.ComponentModel.Browsable(false)]
             public int Count { get { return this.Rows.Count; } }
             public SalesGoodsEnteringOrderDetailRow this[int index] { get { return ((SalesGoodsEnteringOrderDetailRow)(this.Rows[index])); } }
@@ -226,6 +230,8 @@ namespace Welnelio.SyreRex.DataEntity {
                 this.columnLineTotal = base.Columns["LineTotal"];
                 this.columnSalesGoodsEnteringOrderDetailID = base.Columns["SalesGoodsEnteringOrderDetailID"];
                 this.columnSalesGoodsEnteringOrderID = base.Columns["SalesGoodsEnteringOrderID"];
+                this.columnMaterialLocationID = base.Columns["MaterialLocationID"];
+                this.columnMaterialLocationName = base.Columns["MaterialLocationName"];
             }
             private void InitClass() {
                 this.columnSalesGoodsID = new global::System.Data.DataColumn("SalesGoodsID", typeof(global::System.Guid), null, global::System.Data.MappingType.Element);
@@ -246,6 +252,10 @@ namespace Welnelio.SyreRex.DataEntity {
                 base.Columns.Add(this.columnSalesGoodsEnteringOrderDetailID);
                 this.columnSalesGoodsEnteringOrderID = new global::System.Data.DataColumn("SalesGoodsEnteringOrderID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnSalesGoodsEnteringOrderID);
+                this.columnMaterialLocationID = new global::System.Data.DataColumn("MaterialLocationID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMaterialLocationID);
+                this.columnMaterialLocationName = new global::System.Data.DataColumn("MaterialLocationName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMaterialLocationName);
                 this.columnSalesGoodsEnteringOrderDetailID.AutoIncrement = true;
                 this.columnSalesGoodsEnteringOrderDetailID.AutoIncrementSeed = -1;
                 this.columnSalesGoodsEnteringOrderDetailID.AutoIncrementStep = -1;

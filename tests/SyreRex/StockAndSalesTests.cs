@@ -309,23 +309,33 @@ namespace Welnelio.Tests.SyreRex
                 Assert.Equal(new object[] { "S13800000402" }, Enumerable.Range(0, view.DataRowCount).Select(i => view.GetRowCellValue(i, "ShoppingOrderNumber")).ToArray());
             }
         }
+        // A warehouse (店面库位) stored as the location tree saves it.
+        static void Warehouse(string name)
+        {
+            var locations = new MaterialLocationDataSet();
+            locations.MaterialLocation.AddMaterialLocationRow(locations.MaterialLocation.NewMaterialLocationRow());
+            locations.MaterialLocation[0].MaterialLocationID = 1;
+            locations.MaterialLocation[0].MaterialLocationName = name;
+            using (var ws = new Welnelio.SyreRex.UI.GoodsMaterial.MaterialLocationWS.MaterialLocationServiceClient()) ws.Upate(locations);
+        }
+
+        // The goods in/out detail's warehouse box: the warehouse chosen in the dialog it opens.
+        static ButtonEdit ChooseWarehouse(Form form)
+        {
+            var box = FormDriver.Field<ButtonEdit>(form, "_LocationButtonEdit1");
+            MarketingAndAttendanceTests.WithDialog<MaterialLocationSelectForm>(() => box.PerformClick(box.Properties.Buttons[0]),
+                d => FormDriver.Field<SimpleButton>(d, "_OKSimpleButton").PerformClick());
+            return box;
+        }
+
         // The goods in/out detail's warehouse box opens the warehouse choice; the chosen one fills the box.
         [Fact]
         public void WarehouseIsChosenFromTheWarehouseList()
         {
             Login.SyreRex();
-            var locations = new MaterialLocationDataSet();
-            locations.MaterialLocation.AddMaterialLocationRow(locations.MaterialLocation.NewMaterialLocationRow());
-            locations.MaterialLocation[0].MaterialLocationID = 1;
-            locations.MaterialLocation[0].MaterialLocationName = "Main store";
-            using (var ws = new Welnelio.SyreRex.UI.GoodsMaterial.MaterialLocationWS.MaterialLocationServiceClient()) ws.Upate(locations);
+            Warehouse("Main store");
             using (var form = FormDriver.Open(new SaleGoodsInOutDetailForm(ListEditMode.Report)))
-            {
-                var box = FormDriver.Field<ButtonEdit>(form, "_LocationButtonEdit1");
-                MarketingAndAttendanceTests.WithDialog<MaterialLocationSelectForm>(() => box.PerformClick(box.Properties.Buttons[0]),
-                    d => FormDriver.Field<SimpleButton>(d, "_OKSimpleButton").PerformClick());
-                Assert.Equal("Main store", box.Text);
-            }
+                Assert.Equal("Main store", ChooseWarehouse(form).Text);
         }
 
         // A saved entry order reopened from its list with only its date changed: closing asks first, 保存 keeps the new date.
@@ -353,6 +363,62 @@ namespace Welnelio.Tests.SyreRex
                 FormDriver.Field<SimpleButton>(list, "_SearchSimpleButton").PerformClick();
                 var view = (GridView)FormDriver.Field<GridControl>(list, "_ListGridControlEx").MainView;
                 Assert.Equal(date, view.GetRowCellValue(0, "CreatedDate"));
+            }
+        }
+
+        // The 库位 a line grid's 库位 lookup offers first (the 店面库位 stored).
+        static object FirstLocation(Form doc)
+        {
+            return ((DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit)Grid(doc).Columns["MaterialLocationID"].ColumnEdit).GetKeyValue(0);
+        }
+
+        // An entry order's line given a 库位 in its grid shows it by name there and is counted under it in 店面库位统计表.
+        [Fact]
+        public void StockLineIsCountedUnderItsLocation()
+        {
+            Login.SyreRex();
+            Warehouse("Back room");
+            using (var list = FormDriver.Open(new EnteringOrderListForm("EnteringOrder")))
+            {
+                FormDriver.Click(list, "_New_BarButtonItem");
+                using (var doc = Opened<EnteringOrderDocForm>())
+                {
+                    AddLine(doc, "GoodsMaterialID", 1, "Qty", 4m, "MaterialLocationID", FirstLocation(doc));
+                    Assert.Equal("Back room", Grid(doc).GetRowCellDisplayText(0, "MaterialLocationID"));
+                    Assert.Empty(Save(doc));
+                }
+            }
+            using (var form = FormDriver.Open(new MaterialLocationTotalForm(ListEditMode.ReadOnly)))
+            {
+                var view = FormDriver.Field<GridView>(form, "gridView1");
+                Assert.Equal(new object[] { "Back room", 4m }, new[] { view.GetRowCellValue(0, "MaterialLocationName"), view.GetRowCellValue(0, "Qty") });
+            }
+        }
+
+        // Of a goods entry order's two lines, the one given a 库位 is the one the in/out detail shows under that warehouse chosen in its box.
+        [Fact]
+        public void RetailLineLocationFiltersTheInOutDetail()
+        {
+            Login.SyreRex();
+            Warehouse("Front shelf");
+            Guid goodsID = NewGoods("Shoe polish", 12m);
+            using (var list = FormDriver.Open(new SalesGoodsEnteringOrderListForm("SalesGoodsEnteringOrder")))
+            {
+                FormDriver.Click(list, "_New_BarButtonItem");
+                using (var doc = Opened<SalesGoodsEnteringOrderDocForm>())
+                {
+                    AddLine(doc, "SalesGoodsID", goodsID, "Qty", 5m, "MaterialLocationID", FirstLocation(doc));
+                    AddLine(doc, "SalesGoodsID", goodsID, "Qty", 2m);
+                    Assert.Empty(Save(doc));
+                }
+            }
+            using (var form = FormDriver.Open(new SaleGoodsInOutDetailForm(ListEditMode.Report)))
+            {
+                ChooseWarehouse(form);
+                FormDriver.Field<SimpleButton>(form, "_SearchSimpleButton").PerformClick();
+                var view = FormDriver.Field<GridView>(form, "gridView1");
+                Assert.Equal(1, view.DataRowCount);
+                Assert.Equal(new object[] { "Front shelf", 5m }, new[] { view.GetRowCellValue(0, "MaterialLocationName"), view.GetRowCellValue(0, "Qty") });
             }
         }
     }

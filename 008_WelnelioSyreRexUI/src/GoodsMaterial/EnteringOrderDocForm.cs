@@ -37,10 +37,14 @@ namespace Welnelio.SyreRex.UI.GoodsMaterial
             AddEditors(_MainPanel, _HeadBindingSource, "单号", "EnteringOrderNumber", true, "日期", "CreatedDate", false);
             GridView view = NewEditGrid(_DetailXtraTabControl.TabPages.Add("物料"), _DetailBindingSource,
                 delegate { _EnteringOrderMode.EnteringOrderDS.EnteringOrderDetail.AddEnteringOrderDetailRow(_EnteringOrderMode.EnteringOrderDS.EnteringOrderDetail.NewEnteringOrderDetailRow()); },
-                "GoodsMaterialID", "物料", "GoodsMaterialNumber", "物料编号", "GoodsMaterialSpec", "规格", "UnitName", "单位", "Qty", "数量");
+                "GoodsMaterialID", "物料", "GoodsMaterialNumber", "物料编号", "GoodsMaterialSpec", "规格", "UnitName", "单位", "Qty", "数量", "MaterialLocationID", "库位");
             using (GoodsMaterialServiceClient client = new GoodsMaterialServiceClient())
             {
                 SetLookUp(view, "GoodsMaterialID", client.GetDate(), "GoodsMaterialName", "GoodsMaterialID");
+            }
+            using (MaterialLocationWS.MaterialLocationServiceClient client = new MaterialLocationWS.MaterialLocationServiceClient())
+            {
+                SetLookUp(view, "MaterialLocationID", client.GetDate().MaterialLocation, "MaterialLocationName", "MaterialLocationID");
             }
         }
 

@@ -32,10 +32,14 @@ namespace Welnelio.SyreRex.UI.GoodsMaterial
             EnteringOrderDocForm.AddEditors(_MainPanel, _HeadBindingSource, "单号", "SalesGoodsEnteringOrderNumber", true, "金额", "Total", true);
             GridView view = EnteringOrderDocForm.NewEditGrid(_DetailXtraTabControl.TabPages.Add("商品"), _DetailBindingSource,
                 delegate { ds.SalesGoodsEnteringOrderDetail.AddSalesGoodsEnteringOrderDetailRow(ds.SalesGoodsEnteringOrderDetail.NewSalesGoodsEnteringOrderDetailRow()); },
-                "SalesGoodsID", "商品", "UnitName", "单位", "StockQty", "库存", "Qty", "数量", "UnitPrice", "单价", "LineTotal", "金额");
+                "SalesGoodsID", "商品", "UnitName", "单位", "StockQty", "库存", "Qty", "数量", "UnitPrice", "单价", "LineTotal", "金额", "MaterialLocationID", "库位");
             using (Info.SalesGoodsWS.SalesGoodsServiceClient client = new Info.SalesGoodsWS.SalesGoodsServiceClient())
             {
                 EnteringOrderDocForm.SetLookUp(view, "SalesGoodsID", client.GetLookUpSalesGoods(), "SalesGoodsName", "SalesGoodsID");
+            }
+            using (MaterialLocationWS.MaterialLocationServiceClient client = new MaterialLocationWS.MaterialLocationServiceClient())
+            {
+                EnteringOrderDocForm.SetLookUp(view, "MaterialLocationID", client.GetDate().MaterialLocation, "MaterialLocationName", "MaterialLocationID");
             }
         }
 
