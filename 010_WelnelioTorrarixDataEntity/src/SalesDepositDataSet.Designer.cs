@@ -90,6 +90,7 @@ namespace Welnelio.Torrarix.DataEntity {
             private DataColumn columnModifiedUserID;
             private DataColumn columnModifiedUserName;
             private DataColumn columnOperatorUserID;
+            private DataColumn columnOperatorUserName;
             private DataColumn columnOrderDate;
             private DataColumn columnOrderID;
             private DataColumn columnOrderType;
@@ -123,6 +124,7 @@ namespace Welnelio.Torrarix.DataEntity {
             public DataColumn ModifiedUserIDColumn { get { return this.columnModifiedUserID; } }
             public DataColumn ModifiedUserNameColumn { get { return this.columnModifiedUserName; } }
             public DataColumn OperatorUserIDColumn { get { return this.columnOperatorUserID; } }
+            public DataColumn OperatorUserNameColumn { get { return this.columnOperatorUserName; } }
             public DataColumn OrderDateColumn { get { return this.columnOrderDate; } }
             public DataColumn OrderIDColumn { get { return this.columnOrderID; } }
             public DataColumn OrderTypeColumn { get { return this.columnOrderType; } }
@@ -159,6 +161,7 @@ namespace Welnelio.Torrarix.DataEntity {
                 this.columnModifiedUserID = base.Columns["ModifiedUserID"];
                 this.columnModifiedUserName = base.Columns["ModifiedUserName"];
                 this.columnOperatorUserID = base.Columns["OperatorUserID"];
+                this.columnOperatorUserName = base.Columns["OperatorUserName"];
                 this.columnOrderDate = base.Columns["OrderDate"];
                 this.columnOrderID = base.Columns["OrderID"];
                 this.columnOrderType = base.Columns["OrderType"];
@@ -204,6 +207,8 @@ namespace Welnelio.Torrarix.DataEntity {
                 base.Columns.Add(this.columnModifiedUserName);
                 this.columnOperatorUserID = new DataColumn("OperatorUserID", typeof(int), null, MappingType.Element);
                 base.Columns.Add(this.columnOperatorUserID);
+                this.columnOperatorUserName = new DataColumn("OperatorUserName", typeof(string), null, MappingType.Element);
+                base.Columns.Add(this.columnOperatorUserName);
                 this.columnOrderDate = new DataColumn("OrderDate", typeof(DateTime), null, MappingType.Element);
                 base.Columns.Add(this.columnOrderDate);
                 this.columnOrderID = new DataColumn("OrderID", typeof(int), null, MappingType.Element);
@@ -323,6 +328,8 @@ namespace Welnelio.Torrarix.DataEntity {
                 get { try { return ((int)(this[this.tableSalesDeposit.OperatorUserIDColumn])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'OperatorUserID\' in table \'SalesDeposit\' is DBNull.", e); } }
                 set { this[this.tableSalesDeposit.OperatorUserIDColumn] = value; }
             }
+            public bool IsOperatorUserNameNull() { return this.IsNull(this.tableSalesDeposit.OperatorUserNameColumn); }
+            public void SetOperatorUserNameNull() { this[this.tableSalesDeposit.OperatorUserNameColumn] = Convert.DBNull; }
             public DateTime OrderDate {
                 get { try { return ((DateTime)(this[this.tableSalesDeposit.OrderDateColumn])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'OrderDate\' in table \'SalesDeposit\' is DBNull.", e); } }
                 set { this[this.tableSalesDeposit.OrderDateColumn] = value; }

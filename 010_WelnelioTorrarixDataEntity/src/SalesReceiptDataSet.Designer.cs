@@ -94,6 +94,7 @@ namespace Welnelio.Torrarix.DataEntity {
             private DataColumn columnModifiedUserID;
             private DataColumn columnModifiedUserName;
             private DataColumn columnOperatorUserID;
+            private DataColumn columnOperatorUserName;
             private DataColumn columnOrderDate;
             private DataColumn columnPayAmount;
             private DataColumn columnPayMethodID;
@@ -124,6 +125,7 @@ namespace Welnelio.Torrarix.DataEntity {
             public DataColumn ModifiedUserIDColumn { get { return this.columnModifiedUserID; } }
             public DataColumn ModifiedUserNameColumn { get { return this.columnModifiedUserName; } }
             public DataColumn OperatorUserIDColumn { get { return this.columnOperatorUserID; } }
+            public DataColumn OperatorUserNameColumn { get { return this.columnOperatorUserName; } }
             public DataColumn OrderDateColumn { get { return this.columnOrderDate; } }
             public DataColumn PayAmountColumn { get { return this.columnPayAmount; } }
             public DataColumn PayMethodIDColumn { get { return this.columnPayMethodID; } }
@@ -157,6 +159,7 @@ namespace Welnelio.Torrarix.DataEntity {
                 this.columnModifiedUserID = base.Columns["ModifiedUserID"];
                 this.columnModifiedUserName = base.Columns["ModifiedUserName"];
                 this.columnOperatorUserID = base.Columns["OperatorUserID"];
+                this.columnOperatorUserName = base.Columns["OperatorUserName"];
                 this.columnOrderDate = base.Columns["OrderDate"];
                 this.columnPayAmount = base.Columns["PayAmount"];
                 this.columnPayMethodID = base.Columns["PayMethodID"];
@@ -196,6 +199,8 @@ namespace Welnelio.Torrarix.DataEntity {
                 base.Columns.Add(this.columnModifiedUserName);
                 this.columnOperatorUserID = new DataColumn("OperatorUserID", typeof(int), null, MappingType.Element);
                 base.Columns.Add(this.columnOperatorUserID);
+                this.columnOperatorUserName = new DataColumn("OperatorUserName", typeof(string), null, MappingType.Element);
+                base.Columns.Add(this.columnOperatorUserName);
                 this.columnOrderDate = new DataColumn("OrderDate", typeof(DateTime), null, MappingType.Element);
                 base.Columns.Add(this.columnOrderDate);
                 this.columnPayAmount = new DataColumn("PayAmount", typeof(decimal), null, MappingType.Element);
@@ -295,6 +300,8 @@ namespace Welnelio.Torrarix.DataEntity {
                 get { try { return ((int)(this[this.tableSalesReceipt.OperatorUserIDColumn])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'OperatorUserID\' in table \'SalesReceipt\' is DBNull.", e); } }
                 set { this[this.tableSalesReceipt.OperatorUserIDColumn] = value; }
             }
+            public bool IsOperatorUserNameNull() { return this.IsNull(this.tableSalesReceipt.OperatorUserNameColumn); }
+            public void SetOperatorUserNameNull() { this[this.tableSalesReceipt.OperatorUserNameColumn] = Convert.DBNull; }
             public DateTime OrderDate {
                 get { try { return ((DateTime)(this[this.tableSalesReceipt.OrderDateColumn])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'OrderDate\' in table \'SalesReceipt\' is DBNull.", e); } }
                 set { this[this.tableSalesReceipt.OrderDateColumn] = value; }

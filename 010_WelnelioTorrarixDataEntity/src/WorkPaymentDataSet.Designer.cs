@@ -91,6 +91,7 @@ namespace Welnelio.Torrarix.DataEntity {
             private DataColumn columnModifiedUserID;
             private DataColumn columnModifiedUserName;
             private DataColumn columnOperatorUserID;
+            private DataColumn columnOperatorUserName;
             private DataColumn columnOrderDate;
             private DataColumn columnPayAmount;
             private DataColumn columnPayMethodID;
@@ -118,6 +119,7 @@ namespace Welnelio.Torrarix.DataEntity {
             public DataColumn ModifiedUserIDColumn { get { return this.columnModifiedUserID; } }
             public DataColumn ModifiedUserNameColumn { get { return this.columnModifiedUserName; } }
             public DataColumn OperatorUserIDColumn { get { return this.columnOperatorUserID; } }
+            public DataColumn OperatorUserNameColumn { get { return this.columnOperatorUserName; } }
             public DataColumn OrderDateColumn { get { return this.columnOrderDate; } }
             public DataColumn PayAmountColumn { get { return this.columnPayAmount; } }
             public DataColumn PayMethodIDColumn { get { return this.columnPayMethodID; } }
@@ -148,6 +150,7 @@ namespace Welnelio.Torrarix.DataEntity {
                 this.columnModifiedUserID = base.Columns["ModifiedUserID"];
                 this.columnModifiedUserName = base.Columns["ModifiedUserName"];
                 this.columnOperatorUserID = base.Columns["OperatorUserID"];
+                this.columnOperatorUserName = base.Columns["OperatorUserName"];
                 this.columnOrderDate = base.Columns["OrderDate"];
                 this.columnPayAmount = base.Columns["PayAmount"];
                 this.columnPayMethodID = base.Columns["PayMethodID"];
@@ -181,6 +184,8 @@ namespace Welnelio.Torrarix.DataEntity {
                 base.Columns.Add(this.columnModifiedUserName);
                 this.columnOperatorUserID = new DataColumn("OperatorUserID", typeof(int), null, MappingType.Element);
                 base.Columns.Add(this.columnOperatorUserID);
+                this.columnOperatorUserName = new DataColumn("OperatorUserName", typeof(string), null, MappingType.Element);
+                base.Columns.Add(this.columnOperatorUserName);
                 this.columnOrderDate = new DataColumn("OrderDate", typeof(DateTime), null, MappingType.Element);
                 base.Columns.Add(this.columnOrderDate);
                 this.columnPayAmount = new DataColumn("PayAmount", typeof(decimal), null, MappingType.Element);
@@ -266,6 +271,8 @@ namespace Welnelio.Torrarix.DataEntity {
                 get { try { return ((int)(this[this.tableWorkPayment.OperatorUserIDColumn])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'OperatorUserID\' in table \'WorkPayment\' is DBNull.", e); } }
                 set { this[this.tableWorkPayment.OperatorUserIDColumn] = value; }
             }
+            public bool IsOperatorUserNameNull() { return this.IsNull(this.tableWorkPayment.OperatorUserNameColumn); }
+            public void SetOperatorUserNameNull() { this[this.tableWorkPayment.OperatorUserNameColumn] = Convert.DBNull; }
             public DateTime OrderDate {
                 get { try { return ((DateTime)(this[this.tableWorkPayment.OrderDateColumn])); } catch (InvalidCastException e) { throw new StrongTypingException("The value for column \'OrderDate\' in table \'WorkPayment\' is DBNull.", e); } }
                 set { this[this.tableWorkPayment.OrderDateColumn] = value; }

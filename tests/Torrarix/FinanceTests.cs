@@ -74,6 +74,22 @@ namespace Welnelio.Tests.Torrarix
             });
         }
 
+        // 销售定金 list: a deposit made through its form shows its 业务员 (admin, the form's default).
+        [Fact]
+        public void SalesDepositListShowsItsOperator()
+        {
+            Login.Torrarix();
+            int customer = Customer("Acme");
+            using (var doc = FormDriver.Open(new SalesDepositDocForm(0, DocEditMode.New)))
+            {
+                Type(doc, "_PartyLookUpEdit", customer);
+                Type(doc, "_DepositMoneyTextEditEx", 500m);
+                Assert.Equal(new[] { "保存成功。" }, Save(doc));
+            }
+            using (var list = FormDriver.Open(new SalesDepositListForm(ListEditMode.Edit)))
+                Assert.Equal(new[] { "admin" }, Column(list, "OperatorUserName"));
+        }
+
         [Fact]
         public void PurchaseDepositIsNumberedSavedApprovedPrintedAndListed()
         {

@@ -232,6 +232,25 @@ namespace Welnelio.Tests.Torrarix
             }
         }
 
+        // 角色权限: with Bank selected in the tree, a click on Customer's check box ticks Customer's children and leaves Bank's alone.
+        [Fact]
+        public void TickedNodeGivesItsOwnChildrenTheRight()
+        {
+            Login.Torrarix();
+            using (var form = FormDriver.Open(new PermissionForm()))
+            {
+                AddRow(FormDriver.Field<GridView>(form, "_RoleGridView"), "RoleName", "Sales");
+                var tree = FormDriver.Field<DevExpress.XtraTreeList.TreeList>(form, "_PermissionTreeList");
+                var view = tree.Controls.OfType<TreeView>().Single();
+                tree.FocusedNode = tree.FindNodeByKeyID(1);
+                var box = view.Nodes.Cast<TreeNode>().Single(n => n.Text == "Customer").Bounds;
+                typeof(Control).GetMethod("OnMouseDown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                    .Invoke(view, new object[] { new MouseEventArgs(MouseButtons.Left, 1, box.Left - 9, box.Top + box.Height / 2, 0) });
+                Assert.Equal(new[] { true, true, true, true }, tree.FindNodeByKeyID(5).Nodes.Cast<DevExpress.XtraTreeList.Nodes.TreeListNode>().Select(n => n.Checked));
+                Assert.Equal(new[] { false }, tree.FindNodeByKeyID(1).Nodes.Cast<DevExpress.XtraTreeList.Nodes.TreeListNode>().Select(n => n.Checked));
+            }
+        }
+
         // 关于: the product and the program's version.
         [Fact]
         public void AboutShowsProductAndVersion()

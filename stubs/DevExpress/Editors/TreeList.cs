@@ -155,6 +155,7 @@ namespace DevExpress.XtraTreeList
             TreeListColumn check = CheckColumn;
             TreeListNode n = e.Node.Tag as TreeListNode;
             if (building || check == null || n == null) return;
+            FocusedNode = n; // a click on a node's check box focuses that node first, as DevExpress does
             if (check.OptionsColumn.ReadOnly || !check.OptionsColumn.AllowEdit || check.ColumnEdit.ReadOnly) { UpdateNode(n); return; }
             PropertyDescriptor pd = TypeDescriptor.GetProperties(n.Row).Find(check.FieldName, true);
             if (pd != null && !pd.IsReadOnly) pd.SetValue(n.Row, ((RepositoryItemCheckEdit)check.ColumnEdit).GetValue(e.Node.Checked ? CheckState.Checked : CheckState.Unchecked));
