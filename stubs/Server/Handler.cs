@@ -368,6 +368,8 @@ namespace Welnelio.Server
                     if (number != null) plain.Rows[plain.Rows.Count - 1]["OrderNumber"] = Get(r.GetParentRow(header), number);
                 }
                 Join(plain, table.DataSet.GetType().Assembly);
+                // 送货单's list shows the member's card number (卡号).
+                if (plain.TableName == "DeliverOrder") foreach (DataRow r in plain.Rows) r["CardNumber"] = Name(Row(setType, "Customer", r["CustomerID"]), "CardNumber");
                 if (header != null && plain.Columns.Contains("OrderType"))
                 {
                     if (!plain.Columns.Contains("OrderTypeName")) plain.Columns.Add("OrderTypeName");
@@ -539,7 +541,7 @@ namespace Welnelio.Server
             return Equals(stored, arg) || Convert.ToString(stored) == Convert.ToString(arg);
         }
 
-        // Report/search grids show the names behind the ids: for each <X>ID column add (or, for typed tables, only fill) the <X>… columns of the stored X table.
+        // Report/search grids show the names behind the ids: for each <X>ID column add (or, for typed tables, only set) the <X>… columns that the stored X row holds.
         void Join(DataTable plain, Assembly entities, bool add = true)
         {
             foreach (var id in plain.Columns.Cast<DataColumn>().Where(c => c.ColumnName.EndsWith("ID")).ToList())
@@ -554,7 +556,7 @@ namespace Welnelio.Server
                 foreach (DataRow r in plain.Rows)
                 {
                     var match = source.Rows.Cast<DataRow>().FirstOrDefault(s => Same(s[Key(source)], r[id]));
-                    if (match != null) foreach (var c in extra.Where(c => r[c.ColumnName] is DBNull)) r[c.ColumnName] = match[c];
+                    if (match != null) foreach (var c in extra.Where(c => !(match[c] is DBNull) && !Equals(r[c.ColumnName], match[c]))) r[c.ColumnName] = match[c];
                 }
             }
         }

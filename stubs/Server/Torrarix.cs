@@ -45,12 +45,14 @@ namespace Welnelio.Server
                     }
                 case "SearchTransferOrderDetail":
                     {
-                        // 布品调拔明细表 reads the warehouses as FormLocationName (sic) and ToLocationName.
+                        // 布品调拔明细表 reads the warehouses as FormLocationName (sic) and ToLocationName, and the goods' spec as GoodsSpace.
                         var head = Table(near, "TransferOrder");
                         var lines = Lines(near, head.DataSet.Tables["TransferOrderDetail"], head);
                         lines.Columns.Add("FormLocationName");
+                        lines.Columns.Add("GoodsSpace");
                         foreach (DataRow r in lines.Rows)
-                            Set(r, "FormLocationName", Name(Row(near, "Location", r["FromLocationID"]), "LocationName"), "ToLocationName", Name(Row(near, "Location", r["ToLocationID"]), "LocationName"));
+                            Set(r, "FormLocationName", Name(Row(near, "Location", r["FromLocationID"]), "LocationName"), "ToLocationName", Name(Row(near, "Location", r["ToLocationID"]), "LocationName"),
+                                "GoodsSpace", Name(Row(near, "Goods", r["GoodsID"]), "GoodsSpec"));
                         result = Copy(lines, Find(lines, new ParameterInfo[0], new object[0], n, criteria));
                         return true;
                     }

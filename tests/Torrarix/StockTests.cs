@@ -155,6 +155,34 @@ namespace Welnelio.Tests.Torrarix
             }
         }
 
+        // 其它入库: a line moved off its goods' default warehouse prints that warehouse when reopened.
+        [Fact]
+        public void ReopenedEnteringOrderPrintsTheWarehousePicked()
+        {
+            Login.Torrarix();
+            int goods = Twill(), shop = Location("Shop");
+            using (var ws = new Welnelio.Torrarix.UI.Info.GoodsWS.GoodsServiceClient())
+            {
+                var ds = ws.GetGoodsDataSet(goods);
+                ds.Goods[0].DefaultLocationID = Location("Main store");
+                ds.Goods[0].DefaultLocationName = "Main store";
+                string message;
+                ws.Update(out message, ds);
+            }
+            using (var list = FormDriver.Open(new EnteringOrderListForm(ListEditMode.General)))
+            {
+                SavedAndListed(list, "_NumberTextEdit", "EnteringOrderNumber", doc => Line(doc, goods, 50m, 1, "LocationID", shop));
+                FormDriver.Click(list, "_EditBarButtonItem");
+                Application.DoEvents();
+                using (var doc = Application.OpenForms.OfType<EnteringOrderDocForm>().Last())
+                {
+                    var texts = Print(doc);
+                    Assert.Contains("Shop", texts);
+                    Assert.DoesNotContain("Main store", texts);
+                }
+            }
+        }
+
         [Fact]
         public void StockDocumentsRefuseAnEmptySave()
         {
