@@ -71,6 +71,14 @@ namespace Welnelio.Server
         // member's balance as it is now (the intake form takes it again from the member on reading the order back).
         void Paid(DataSet ds, DataTable list = null)
         {
+            // Appointments read back or listed show their address (Address, of the member's CustomerAddress that AddressID names).
+            if (list != null && list.TableName == "Appointment" && list.Columns.Contains("Address"))
+                foreach (var r in list.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted))
+                {
+                    var addresses = Table(typeof(Welnelio.SyreRex.DataEntity.CustomerDataSet), "Customer").DataSet.Tables["CustomerAddress"];
+                    r["Address"] = Name(addresses.Rows.Cast<DataRow>().FirstOrDefault(a => Same(a["CustomerAddressID"], r["AddressID"])), "Address");
+                    r.AcceptChanges();
+                }
             // Sales orders read back or listed carry what their payments settled (PayAmount/UnPayAmount).
             var sold = ds == null ? list : ds.Tables["SalesOrder"];
             if (sold != null && sold.TableName == "SalesOrder" && sold.Columns.Contains("PayAmount"))
@@ -278,6 +286,11 @@ namespace Welnelio.Server
                         store.Save(row.Table.DataSet);
                         return true;
                     }
+                case "IAppointmentService.GetLastestAddress":
+                    // The address of the member's latest appointment (by CreatedDate) that has one.
+                    result = Table(near, "Appointment").Rows.Cast<DataRow>().Where(r => Same(r["CustomerID"], args[0]) && !(r["AddressID"] is DBNull))
+                        .OrderBy(r => Get(r, "CreatedDate") as DateTime? ?? DateTime.MinValue).Select(r => r["AddressID"]).LastOrDefault();
+                    return true;
                 case "IReportAnchorService.GetReportName":
                     // The names of the stored anchors' reports and of 007's reports.
                     result = Table(near, "ReportAnchor").Rows.Cast<DataRow>().Select(r => r["ReportName"] + "")

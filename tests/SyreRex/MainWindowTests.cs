@@ -256,5 +256,32 @@ namespace Welnelio.Tests.SyreRex
                 Assert.Equal("Wu Lei", FormDriver.Field<TextEdit>(doc, "textEdit13").Text);
             }
         }
+
+        // An address added with 新建地址 stays through the next fields and is saved with the appointment (the list's 地址 shows it);
+        // the member's next appointment gets it in 详细地址.
+        [Fact]
+        public void AppointmentKeepsTheNewAddressAndTheMembersNextGetsIt()
+        {
+            Login.SyreRex();
+            CustomerTests.NewCustomer("Wu Lei", "C502", "13800000502");
+            for (int i = 0; i < 2; i++)
+                using (var doc = FormDriver.Open(new AppointmentDocForm(Guid.NewGuid(), DocEditMode.New, null)))
+                {
+                    Type(doc, "CustomerMobile", "13800000502");
+                    typeof(Control).GetMethod("OnValidated", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                        .Invoke(FormDriver.Field<TextEdit>(doc, "_CustomerMobileTextEdit"), new object[] { EventArgs.Empty });
+                    if (i == 0) Dialogs.Modal<NewCustomerAddressForm>(f =>
+                    {
+                        FormDriver.Field<MemoEdit>(f, "_Address_MemoEdit").Text = "1 Garden Road";
+                        FormDriver.Field<SimpleButton>(f, "_OKSimpleButton").PerformClick();
+                    }, () => FormDriver.Field<SimpleButton>(doc, "_AddAddressSimpleButton").PerformClick());
+                    Type(doc, "AppointmentDate", DateTime.Today.AddDays(1));
+                    Type(doc, "AppointmentTime", "上午");
+                    Assert.Equal("1 Garden Road", FormDriver.Field<BaseEdit>(doc, "_CustomerAddressLookUpEdit").Text);
+                    Assert.Equal(new[] { "保存成功！" }, CustomerTests.Save(doc));
+                }
+            using (var list = FormDriver.Open(new AppointmentListForm()))
+                Assert.Equal(new[] { "1 Garden Road", "1 Garden Road" }, AdminTests.Column(Grid(list), "Address"));
+        }
     }
 }

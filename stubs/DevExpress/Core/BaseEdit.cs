@@ -3,6 +3,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.LookAndFeel;
 using DevExpress.Utils;
@@ -48,6 +49,7 @@ namespace DevExpress.XtraEditors
         private RepositoryItem properties;
         private object editValue;
         private bool updating;
+        private static int showingRow;
 
         public BaseEdit()
         {
@@ -123,7 +125,16 @@ namespace DevExpress.XtraEditors
                 editValue = value;
                 if (EditValueChanging != null) EditValueChanging(this, EventArgs.Empty);
                 if (!updating) UpdateDisplayText();
-                OnEditValueChanged();
+                // On .NET the binding manager hands a value set from code to the row as the row's edit ends, and before it shows the
+                // row again; Mono's does neither: the value is written now. Not so one set while an editor shows its row (the manager
+                // shows the whole row).
+                object bound;
+                bool shown = DataBindings.Cast<Binding>().Any(b => boundValues.TryGetValue(b, out bound) && Equals(bound, value));
+                if (shown) showingRow++;
+                try { OnEditValueChanged(); } finally { if (shown) showingRow--; }
+                if (!updating && showingRow == 0)
+                    foreach (Binding b in DataBindings)
+                        if (b.PropertyName == "EditValue" && b.IsBinding && b.DataSourceUpdateMode != DataSourceUpdateMode.Never && !(boundValues.TryGetValue(b, out bound) && Equals(bound, editValue))) b.WriteValue();
             }
         }
 
