@@ -71,14 +71,6 @@ namespace Welnelio.Server
         // member's balance as it is now (the intake form takes it again from the member on reading the order back).
         void Paid(DataSet ds, DataTable list = null)
         {
-            // Appointments read back or listed show their address (Address, of the member's CustomerAddress that AddressID names).
-            if (list != null && list.TableName == "Appointment" && list.Columns.Contains("Address"))
-                foreach (var r in list.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted))
-                {
-                    var addresses = Table(typeof(Welnelio.SyreRex.DataEntity.CustomerDataSet), "Customer").DataSet.Tables["CustomerAddress"];
-                    r["Address"] = Name(addresses.Rows.Cast<DataRow>().FirstOrDefault(a => Same(a["CustomerAddressID"], r["AddressID"])), "Address");
-                    r.AcceptChanges();
-                }
             // Sales orders read back or listed carry what their payments settled (PayAmount/UnPayAmount).
             var sold = ds == null ? list : ds.Tables["SalesOrder"];
             if (sold != null && sold.TableName == "SalesOrder" && sold.Columns.Contains("PayAmount"))
@@ -105,7 +97,8 @@ namespace Welnelio.Server
         }
 
         // Answers show the user's name beside each …UserID (…UserName, from the product's User, near); SyreRex answers also an
-        // appointment's state as its text (AppointmentStateText, as Common.GetAppointmentStatusText names it) and a garment's stage and
+        // appointment's state as its text (AppointmentStateText, as Common.GetAppointmentStatusText names it) and its address (Address,
+        // of the member's CustomerAddress that AddressID names), and a garment's stage and
         // branch by name (StatusTypeName by its Status, BranchName). Rows read back stay unchanged: the names count as stored.
         void Shown(object result, Type near)
         {
@@ -115,6 +108,7 @@ namespace Welnelio.Server
                 var names = t.Columns.Cast<DataColumn>().Where(c => c.ColumnName.EndsWith("UserName") && c.DataType == typeof(string) && !c.ReadOnly && c.Expression == ""
                     && t.Columns.Contains(c.ColumnName.Substring(0, c.ColumnName.Length - 4) + "ID")).ToList();
                 bool state = t.Columns.Contains("AppointmentState") && t.Columns.Contains("AppointmentStateText");
+                bool address = state && t.Columns.Contains("Address") && t.Columns.Contains("AddressID");
                 bool item = t.TableName == "ReceivingItem" && t.Columns.Contains("StatusTypeName") && t.Columns.Contains("BranchName");
                 if (names.Count == 0 && !state && !item) continue;
                 foreach (var r in t.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted))
@@ -122,6 +116,7 @@ namespace Welnelio.Server
                     bool unchanged = r.RowState == DataRowState.Unchanged;
                     foreach (var c in names.Where(c => r[c] is DBNull)) r[c] = Name(Row(near, "User", r[c.ColumnName.Substring(0, c.ColumnName.Length - 4) + "ID"]), "UserName");
                     if (state) r["AppointmentStateText"] = (object)Welnelio.SyreRex.DataEntity.Common.GetAppointmentStatusText(r["AppointmentState"] as string) ?? DBNull.Value;
+                    if (address) r["Address"] = Name(Table(near, "Customer").DataSet.Tables["CustomerAddress"].Rows.Cast<DataRow>().FirstOrDefault(a => Same(a["CustomerAddressID"], r["AddressID"])), "Address");
                     if (item) Set(r, "StatusTypeName", Name(Table(near, "StatusType").Rows.Cast<DataRow>().FirstOrDefault(s => Same(s["StatusTypeCode"], r["Status"])), "StatusTypeName"),
                         "BranchName", r["BranchName"] is DBNull ? Name(Row(near, "Branch", r["BranchID"]), "BranchName") : r["BranchName"]);
                     if (unchanged) r.AcceptChanges();
