@@ -183,6 +183,22 @@ namespace Welnelio.Tests.Torrarix
             }
         }
 
+        // 其它入库: rolls entered after the line's 单价 give its 金额 and the order's 合计.
+        [Fact]
+        public void RollsEnteredAfterThePriceGiveTheAmount()
+        {
+            Login.Torrarix();
+            int goods = Twill(), location = Location("Main store");
+            using (var list = FormDriver.Open(new EnteringOrderListForm(ListEditMode.General)))
+            {
+                var doc = NewFromList<EnteringOrderDocForm>(list);
+                Line(doc, goods, 50m, 2, "LocationID", location, "UnitPrice", 20m);
+                Assert.Equal(2000m, FormDriver.Field<GridView>(doc, "gridView1").GetRowCellValue(0, "LineTotal"));
+                Assert.Equal(2000m, Convert.ToDecimal(FormDriver.Field<TextEdit>(doc, "_SubTotalTextEditEx").EditValue));
+                Close(doc);
+            }
+        }
+
         [Fact]
         public void StockDocumentsRefuseAnEmptySave()
         {

@@ -104,7 +104,7 @@ namespace Welnelio.Torrarix.UI.Inventory
         }
 
         /// <summary>
-        /// 细码变动后重算该行布品的匹数、长度、重量和数量
+        /// 细码变动后重算该行布品的匹数、长度、重量、数量和金额，及单据合计
         /// </summary>
         private void EnteringOrderQty_RowChanged(object sender, DataRowChangeEventArgs e)
         {
@@ -112,6 +112,8 @@ namespace Welnelio.Torrarix.UI.Inventory
             if (e.Action != DataRowAction.Commit && qtyRow.RowState != DataRowState.Deleted && qtyRow.EnteringOrderDetailRow != null)
             {
                 _EnteringOrderMode.ComputeDetailRow(qtyRow.EnteringOrderDetailRow);
+                EnteringOrderMode.ComputeLineTotal(qtyRow.EnteringOrderDetailRow);
+                _EnteringOrderMode.ComputeSubTotal();
             }
         }
 

@@ -452,7 +452,7 @@ namespace Welnelio.Torrarix.UI.Inventory
         /// LineTotal is UnitPrice times Qty, with nulls counted as 0. For example, 12.5 times 40
         /// gives 500.
         /// </summary>
-        private static void ComputeLineTotal(EnteringOrderDataSet.EnteringOrderDetailRow detailRow)
+        internal static void ComputeLineTotal(EnteringOrderDataSet.EnteringOrderDetailRow detailRow)
         {
             decimal unitPrice = detailRow.IsUnitPriceNull() ? 0 : detailRow.UnitPrice;
             decimal qty = detailRow.IsQtyNull() ? 0 : detailRow.Qty;
