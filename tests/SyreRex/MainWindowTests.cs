@@ -283,5 +283,39 @@ namespace Welnelio.Tests.SyreRex
             using (var list = FormDriver.Open(new AppointmentListForm()))
                 Assert.Equal(new[] { "1 Garden Road", "1 Garden Road" }, AdminTests.Column(Grid(list), "Address"));
         }
+
+        // A member's appointment reopened after one with a newer address keeps its own address, and closing it untouched asks nothing.
+        [Fact]
+        public void ReopenedAppointmentKeepsItsOlderAddressAndClosesWithoutThePrompt()
+        {
+            Login.SyreRex();
+            CustomerTests.NewCustomer("Wu Lei", "C503", "13800000503");
+            foreach (string address in new[] { "1 Garden Road", "2 Hill Street" })
+                using (var doc = FormDriver.Open(new AppointmentDocForm(Guid.NewGuid(), DocEditMode.New, null)))
+                {
+                    Type(doc, "CustomerMobile", "13800000503");
+                    typeof(Control).GetMethod("OnValidated", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                        .Invoke(FormDriver.Field<TextEdit>(doc, "_CustomerMobileTextEdit"), new object[] { EventArgs.Empty });
+                    Dialogs.Modal<NewCustomerAddressForm>(f =>
+                    {
+                        FormDriver.Field<MemoEdit>(f, "_Address_MemoEdit").Text = address;
+                        FormDriver.Field<SimpleButton>(f, "_OKSimpleButton").PerformClick();
+                    }, () => FormDriver.Field<SimpleButton>(doc, "_AddAddressSimpleButton").PerformClick());
+                    Type(doc, "AppointmentDate", DateTime.Today.AddDays(1));
+                    Type(doc, "AppointmentTime", "上午");
+                    Assert.Equal(new[] { "保存成功！" }, CustomerTests.Save(doc));
+                }
+            using (var list = FormDriver.Open(new AppointmentListForm()))
+            {
+                FormDriver.Field<BindingSource>(list, "_AppointmentBindingSource").Position = Array.IndexOf(AdminTests.Column(Grid(list), "Address"), "1 Garden Road");
+                FormDriver.Click(list, "_Edit_BarButtonItem");
+                using (var doc = Opened<AppointmentDocForm>())
+                {
+                    var asked = Dialogs.Answer(DialogResult.Cancel, doc.Close);
+                    Assert.Equal("1 Garden Road", FormDriver.Field<BaseEdit>(doc, "_CustomerAddressLookUpEdit").Text);
+                    Assert.Empty(asked);
+                }
+            }
+        }
     }
 }

@@ -299,5 +299,23 @@ namespace Welnelio.Tests.Torrarix
                 foreach (var child in main.MdiChildren) child.Dispose();
             }
         }
+
+        // 销售发货单: a customer picked after 保存 was refused for want of one stays picked and reaches the delivery (保存 then asks
+        // for its lines).
+        [Fact]
+        public void DeliveryKeepsTheCustomerPickedAfterARefusedSave()
+        {
+            Login.Torrarix();
+            int customer = Customer("Acme Textiles");
+            using (var doc = FormDriver.Open(new Welnelio.Torrarix.UI.Sales.SalesDeliveryDocForm(0, DocEditMode.New)))
+            {
+                Assert.Equal(new[] { "要求提供客户" }, Save(doc));
+                var edit = FormDriver.Field<BaseEdit>(doc, "_CustomerLookUpEdit");
+                edit.EditValue = customer;
+                Assert.Equal(customer, edit.EditValue);
+                Assert.Equal(new[] { "布品明细不能为空。" }, Save(doc));
+                Close(doc);
+            }
+        }
     }
 }

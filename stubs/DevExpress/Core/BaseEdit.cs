@@ -50,6 +50,8 @@ namespace DevExpress.XtraEditors
         private object editValue;
         private bool updating;
         private static int showingRow;
+        private int settingValue;
+        private bool entered, unentered;
 
         public BaseEdit()
         {
@@ -57,6 +59,7 @@ namespace DevExpress.XtraEditors
             AttachProperties(item ?? new RepositoryItem());
             SetStyle(ControlStyles.Selectable, true);
             DataBindings.CollectionChanged += OnBindingsChanged;
+            Enter += delegate { entered = true; };
         }
 
         // Mono's Binding writes EditValue back to its row each time the editor validates (leaving it, closing its form),
@@ -72,19 +75,24 @@ namespace DevExpress.XtraEditors
             binding.Parse -= OnBindingParse;
             binding.Parse += OnBindingParse;
             // Mono's CurrencyManager hands a changed row to its editors only while an edit of the row is open, which saving
-            // closes: as on .NET, the editor shows its row again each time the row changes.
+            // closes: as on .NET, the editor shows its row again each time the row changes (not while its value is being set:
+            // its EditValueChanged handlers run before that value reaches the row).
             IBindingList list = binding.DataSource as IBindingList;
             if (list != null && e.Action == CollectionChangeAction.Add)
                 list.ListChanged += delegate(object s, ListChangedEventArgs le)
                 {
-                    if (le.ListChangedType == ListChangedType.ItemChanged && binding.BindingManagerBase != null && le.NewIndex == binding.BindingManagerBase.Position) binding.ReadValue();
+                    if (le.ListChangedType == ListChangedType.ItemChanged && settingValue == 0 && binding.BindingManagerBase != null && le.NewIndex == binding.BindingManagerBase.Position) binding.ReadValue();
                 };
         }
         // The row's value becomes EditValue as it is (a null as DBNull).
         private void OnBindingFormat(object sender, ConvertEventArgs e) { boundValues[(Binding)sender] = e.Value ?? DBNull.Value; }
         private void OnBindingParse(object sender, ConvertEventArgs e) { boundValues[(Binding)sender] = EditValue; }
+        // Mono's closing form validates each of its controls; .NET only the one entered. An editor validates (raises Validating
+        // and Validated, writes to its row) only when entered since it last validated.
         protected override void OnValidating(CancelEventArgs e)
         {
+            unentered = !entered;
+            if (unentered) return;
             List<Binding> unchanged = new List<Binding>();
             object value;
             foreach (Binding b in DataBindings)
@@ -94,6 +102,12 @@ namespace DevExpress.XtraEditors
             finally { foreach (Binding b in unchanged) b.DataSourceUpdateMode = DataSourceUpdateMode.OnValidation; }
             // A value that the row refused is written again.
             if (e.Cancel) foreach (Binding b in DataBindings) if (!unchanged.Contains(b)) boundValues.Remove(b);
+        }
+        protected override void OnValidated(EventArgs e)
+        {
+            if (unentered) { unentered = false; return; }
+            entered = false;
+            base.OnValidated(e);
         }
 
         public virtual string EditorTypeName { get { return "BaseEdit"; } }
@@ -131,7 +145,8 @@ namespace DevExpress.XtraEditors
                 object bound;
                 bool shown = DataBindings.Cast<Binding>().Any(b => boundValues.TryGetValue(b, out bound) && Equals(bound, value));
                 if (shown) showingRow++;
-                try { OnEditValueChanged(); } finally { if (shown) showingRow--; }
+                settingValue++;
+                try { OnEditValueChanged(); } finally { settingValue--; if (shown) showingRow--; }
                 if (!updating && showingRow == 0)
                     foreach (Binding b in DataBindings)
                         if (b.PropertyName == "EditValue" && b.IsBinding && b.DataSourceUpdateMode != DataSourceUpdateMode.Never && !(boundValues.TryGetValue(b, out bound) && Equals(bound, editValue))) b.WriteValue();
