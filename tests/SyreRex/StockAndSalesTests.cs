@@ -421,5 +421,31 @@ namespace Welnelio.Tests.SyreRex
                 Assert.Equal(new object[] { "Front shelf", 5m }, new[] { view.GetRowCellValue(0, "MaterialLocationName"), view.GetRowCellValue(0, "Qty") });
             }
         }
+
+        // A sale paid in cash through 销售开单's 收款 with 收费后打印 left ticked prints the sale, with its number and amount.
+        [Fact]
+        public void RetailSalePaidWithPrintTickedIsPrinted()
+        {
+            Login.SyreRex();
+            CustomerTests.NewCustomer("Sun Li", "C300", "13800000300");
+            Guid goodsID = NewGoods("Shoe polish", 12m);
+            using (var doc = FormDriver.Open(new SalesOrderDocForm(Guid.NewGuid(), DocEditMode.Add)))
+            {
+                Type(doc, "Mobile", "13800000300");
+                AddLine(doc, "SalesGoodsID", goodsID, "Qty", 2m);
+                Assert.Empty(Save(doc));
+                Dialogs.Modal<SalesPayForm>(pay =>
+                {
+                    Assert.True(pay.PrintAfterPay);
+                    FormDriver.Field<TextEdit>(pay, "_ChargeCashTextEdit").EditValue = 24m;
+                    FormDriver.Field<TextEdit>(pay, "_CrashTextEdit").EditValue = 24m;
+                    FormDriver.Field<SimpleButton>(pay, "_OkSimpleButton").PerformClick();
+                }, () => FormDriver.Field<DevExpress.XtraBars.Ribbon.RibbonPageGroup>(doc, "_BasicRibbonPageGroup")
+                    .ItemLinks.Cast<DevExpress.XtraBars.BarItemLink>().Select(l => l.Item).First(i => i.Caption == "收款").PerformClick());
+                var texts = Previews.TakeTexts();
+                Assert.Contains(Editor(doc, "SalesOrderNumber").Text, string.Join("\n", texts));
+                Assert.Contains(24m.ToString("C2"), texts);
+            }
+        }
     }
 }

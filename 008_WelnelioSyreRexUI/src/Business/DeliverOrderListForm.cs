@@ -3,6 +3,7 @@ using System.Collections;
 using System.Data;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
+using Welnelio.SyreRex.Report.Business;
 using Welnelio.SyreRex.UI.Main;
 using Welnelio.SyreRex.UI.Business.DeliverOrderWS;
 
@@ -53,6 +54,18 @@ namespace Welnelio.SyreRex.UI.Business
             if (drv != null)
             {
                 new DeliverOrderDocForm((Guid)drv["DeliverOrderID"], DocEditMode.Browse, null) { MdiParent = MdiParent }.Show();
+            }
+        }
+
+        protected override void Print()
+        {
+            DataRowView drv = _DeliverOrderBindingSource.Current as DataRowView;
+            if (drv != null)
+            {
+                using (DeliverOrderServiceClient client = new DeliverOrderServiceClient())
+                {
+                    new BusinessReportPrint().PrintDeliveryOrder(client.GetDeliverOrderSet((Guid)drv["DeliverOrderID"]));
+                }
             }
         }
 

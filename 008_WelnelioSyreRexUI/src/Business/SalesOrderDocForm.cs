@@ -3,6 +3,7 @@ using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraGrid.Views.Grid;
 using Welnelio.SyreRex.DataEntity;
+using Welnelio.SyreRex.Report.Business;
 using Welnelio.SyreRex.UI.Main;
 using Welnelio.SyreRex.UI.GoodsMaterial;
 
@@ -101,6 +102,30 @@ namespace Welnelio.SyreRex.UI.Business
                 _SalesOrderMode.GetSaleOrderByID(header.SalesOrderID);
                 _HeadBindingSource.DataSource = _SalesOrderMode.SalesOrderDs.SalesOrder;
                 _ItemBindingSource.DataSource = _SalesOrderMode.SalesOrderDs.SalesItem;
+                // 收费后打印：已付、未付、付款、余额与赠送余额照服务单的打印取
+                if (!payForm.PrintAfterPay)
+                    return;
+                System.Data.DataTable dt;
+                using (SalesOrderWS.SalesOrderServiceClient svc = new SalesOrderWS.SalesOrderServiceClient())
+                    dt = svc.GetSalePayDetail(header.SalesOrderID);
+                PaymentDataSet.PaymentDataTable pt;
+                DateTime orderTime = _SalesOrderMode.HeaderRow.SalesDate;
+                decimal balance;
+                using (PaymentWS.PaymentServiceClient svc = new PaymentWS.PaymentServiceClient())
+                {
+                    pt = svc.GetDataByOrderID(header.SalesOrderID);
+                    foreach (PaymentDataSet.PaymentRow v in pt)
+                        if (!v.IsAmount_MemberCardNull() && v.CreatedDate > orderTime)
+                            orderTime = v.CreatedDate;
+                    balance = svc.GetBalance(header.CustomerID, orderTime);
+                }
+                object presented;
+                using (Info.CustomerWS.CustomerServiceClient svc = new Info.CustomerWS.CustomerServiceClient())
+                    presented = svc.GetCustomerRechargeDetail(new object[][] { new object[] { "CustomerID", header.CustomerID },
+                        new object[] { "RechargedDateTo", orderTime } }).Compute("sum(PresentedAmount)", "");
+                bool paid = dt.Rows.Count > 0;
+                new BusinessReportPrint().PrintSalesOrderReport(_SalesOrderMode.SalesOrderDs, pt, paid ? Convert.ToDecimal(dt.Rows[0]["PaidAmount"]) : 0m,
+                    paid ? Convert.ToDecimal(dt.Rows[0]["UnPaidAmount"]) : 0m, balance, presented is DBNull ? 0m : Convert.ToDecimal(presented), _SalesOrderMode.HeaderRow.SubTotal);
             }
         }
     }
