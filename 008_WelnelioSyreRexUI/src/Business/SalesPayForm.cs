@@ -445,6 +445,8 @@ namespace Welnelio.SyreRex.UI.Business
             payRow.ModifiedUserID = Context.UserID;
             payRow.OrderType = this.OrderType;
             payRow.IsFlag = true;
+            payRow.PaymentDate = payRow.CreatedDate = DateTime.Now;
+            payRow["Amount_PresentedAmount"] = payRow.Amount_WeiXin = payRow.Amount_ZhiFuBao = 0;
 
             // A coupon number is stored only when a coupon is chosen and a positive coupon amount
             // is charged.
