@@ -20,11 +20,8 @@ namespace Welnelio.Server
             lock (store)
             {
                 var result = Handle(contract, m, ps, args);
-                if (Product(contract) == "Torrarix")
-                {
-                    Names(result, MainSet(contract));
-                    Settle(result as DataSet, result as DataTable, result is DataTable ? MainSet(contract) : null);
-                }
+                Names(result, Product(contract) == "Torrarix" ? MainSet(contract) : null);
+                if (Product(contract) == "Torrarix") Settle(result as DataSet, result as DataTable, result is DataTable ? MainSet(contract) : null);
                 else Paid(result as DataSet, result as DataTable);
                 Shown(result, Product(contract) == "Torrarix" ? typeof(Welnelio.Torrarix.DataEntity.UserDataSet) : typeof(Welnelio.SyreRex.DataEntity.UserDataSet));
                 for (int i = 0; i < ps.Length; i++)
@@ -141,9 +138,10 @@ namespace Welnelio.Server
                         var users = store.Get(DataSetOf(rt)).Tables["User"];
                         var row = users.Rows.Cast<DataRow>().FirstOrDefault(r => Equals(r["UserNumber"], args[0]) && Equals(store.GetSetting(product, "Password:" + r["UserID"]), args[1]));
                         if (row == null) return null;
-                        // The login reads the branch's number, name and flags from the user row: empty ones come from the user's Branch row.
+                        // The login reads the branch's number, name and flags from the user row: the number and name, and empty flags, come from the user's Branch row.
                         var user = Copy(users, new[] { row });
                         Fill(user.Rows[0], Row(users.DataSet.GetType(), "Branch", row["BranchID"]));
+                        Join(user, users.DataSet.GetType().Assembly, false);
                         return user;
                     }
                 case "GetSingleUser" when product == "SyreRex":
@@ -342,8 +340,9 @@ namespace Welnelio.Server
                 {
                     var table = ds.Tables.Cast<DataTable>().First(t => t.GetType() == rt);
                     var rows = Copy(table, Find(table, ps, args, n, criteria));
-                    // (A material picked on a SyreRex entering order shows its unit's name.)
-                    if (product == "Torrarix" || n == "GetGoodsMaterialByID") Join(rows, resultSet.Assembly, false);
+                    // (A material picked on a SyreRex entering order shows its unit's name, a reopened 预约单 its member's.) The rows stay unchanged.
+                    Join(rows, resultSet.Assembly, false);
+                    rows.AcceptChanges();
                     return rows;
                 }
                 return Select(ds, ps, args, n, criteria);
@@ -368,8 +367,6 @@ namespace Welnelio.Server
                     if (number != null) plain.Rows[plain.Rows.Count - 1]["OrderNumber"] = Get(r.GetParentRow(header), number);
                 }
                 Join(plain, table.DataSet.GetType().Assembly);
-                // 送货单's list shows the member's card number (卡号).
-                if (plain.TableName == "DeliverOrder") foreach (DataRow r in plain.Rows) r["CardNumber"] = Name(Row(setType, "Customer", r["CustomerID"]), "CardNumber");
                 if (header != null && plain.Columns.Contains("OrderType"))
                 {
                     if (!plain.Columns.Contains("OrderTypeName")) plain.Columns.Add("OrderTypeName");
@@ -541,10 +538,11 @@ namespace Welnelio.Server
             return Equals(stored, arg) || Convert.ToString(stored) == Convert.ToString(arg);
         }
 
-        // Report/search grids show the names behind the ids: for each <X>ID column add (or, for typed tables, only set) the <X>… columns that the stored X row holds.
+        // Report/search grids show the names behind the ids: for each <X>ID column add (or, for typed tables, only set) the <X>… columns that the stored X row holds,
+        // the longer <X> last (GoodsCategoryName from the GoodsCategory row, not from the Goods row that holds it).
         void Join(DataTable plain, Assembly entities, bool add = true)
         {
-            foreach (var id in plain.Columns.Cast<DataColumn>().Where(c => c.ColumnName.EndsWith("ID")).ToList())
+            foreach (var id in plain.Columns.Cast<DataColumn>().Where(c => c.ColumnName.EndsWith("ID")).OrderBy(c => c.ColumnName.Length).ToList())
             {
                 string x = id.ColumnName.Substring(0, id.ColumnName.Length - 2);
                 var type = entities.GetType(entities.GetName().Name + "." + x + "DataSet");

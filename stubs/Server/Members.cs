@@ -96,7 +96,8 @@ namespace Welnelio.Server
             }
         }
 
-        // Answers show the user's name beside each …UserID (…UserName, from the product's User, near); SyreRex answers also an
+        // Answers show the user's name beside each …UserID (…UserName, from the product's User, near) and the member's card number beside
+        // its CustomerID (CardNumber, from its Customer row); SyreRex answers also an
         // appointment's state as its text (AppointmentStateText, as Common.GetAppointmentStatusText names it) and its address (Address,
         // of the member's CustomerAddress that AddressID names), and a garment's stage and
         // branch by name (StatusTypeName by its Status, BranchName). Rows read back stay unchanged: the names count as stored.
@@ -110,11 +111,13 @@ namespace Welnelio.Server
                 bool state = t.Columns.Contains("AppointmentState") && t.Columns.Contains("AppointmentStateText");
                 bool address = state && t.Columns.Contains("Address") && t.Columns.Contains("AddressID");
                 bool item = t.TableName == "ReceivingItem" && t.Columns.Contains("StatusTypeName") && t.Columns.Contains("BranchName");
-                if (names.Count == 0 && !state && !item) continue;
+                bool card = t.Columns.Contains("CardNumber") && t.Columns.Contains("CustomerID");
+                if (names.Count == 0 && !state && !item && !card) continue;
                 foreach (var r in t.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted))
                 {
                     bool unchanged = r.RowState == DataRowState.Unchanged;
-                    foreach (var c in names.Where(c => r[c] is DBNull)) r[c] = Name(Row(near, "User", r[c.ColumnName.Substring(0, c.ColumnName.Length - 4) + "ID"]), "UserName");
+                    foreach (var c in names) r[c] = Name(Row(near, "User", r[c.ColumnName.Substring(0, c.ColumnName.Length - 4) + "ID"]), "UserName") as string ?? r[c];
+                    if (card) r["CardNumber"] = Name(Row(near, "Customer", r["CustomerID"]), "CardNumber") as string ?? r["CardNumber"];
                     if (state) r["AppointmentStateText"] = (object)Welnelio.SyreRex.DataEntity.Common.GetAppointmentStatusText(r["AppointmentState"] as string) ?? DBNull.Value;
                     if (address) r["Address"] = Name(Table(near, "Customer").DataSet.Tables["CustomerAddress"].Rows.Cast<DataRow>().FirstOrDefault(a => Same(a["CustomerAddressID"], r["AddressID"])), "Address");
                     if (item) Set(r, "StatusTypeName", Name(Table(near, "StatusType").Rows.Cast<DataRow>().FirstOrDefault(s => Same(s["StatusTypeCode"], r["Status"])), "StatusTypeName"),

@@ -71,10 +71,10 @@ namespace Welnelio.Server
             return false;
         }
 
-        // Torrarix documents and lists show the names behind their ids (CustomerName, GoodsNumber, ColorName, …), also a document
-        // just saved; purchase deposits keep their supplier in CustomerID, transfer lines their two warehouses in From/ToLocationID,
-        // and goods show their roll, length and weight units as one 单位 (FullUnitName). A document read back is unchanged: the names
-        // count as stored.
+        // Documents and lists show the names behind their ids (CustomerName, GoodsNumber, ColorName, …), also a document just saved;
+        // of Torrarix (near): purchase deposits keep their supplier in CustomerID, transfer lines their two warehouses in From/ToLocationID,
+        // goods their 默认仓库 in DefaultLocationID, and goods show their roll, length and weight units as one 单位 (FullUnitName).
+        // A document read back is unchanged: the names count as stored.
         void Names(object result, Type near)
         {
             var set = result as DataSet;
@@ -85,9 +85,10 @@ namespace Welnelio.Server
                 if (t.TableName == "PurchaseDeposit" && t.Columns.Contains("SupplierName") && near != null)
                     foreach (var r in t.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted))
                         r["SupplierName"] = Name(Row(near, "Supplier", r["CustomerID"]), "SupplierName");
-                if (t.Columns.Contains("FromLocationName") && t.Columns.Contains("ToLocationName") && near != null)
+                if ((t.Columns.Contains("FromLocationName") && t.Columns.Contains("ToLocationName") || t.Columns.Contains("DefaultLocationName")) && near != null)
                     foreach (var r in t.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted))
-                        Set(r, "FromLocationName", Name(Row(near, "Location", Get(r, "FromLocationID")), "LocationName"), "ToLocationName", Name(Row(near, "Location", Get(r, "ToLocationID")), "LocationName"));
+                        Set(r, "FromLocationName", Name(Row(near, "Location", Get(r, "FromLocationID")), "LocationName"), "ToLocationName", Name(Row(near, "Location", Get(r, "ToLocationID")), "LocationName"),
+                            "DefaultLocationName", Name(Row(near, "Location", Get(r, "DefaultLocationID")), "LocationName"));
                 if (t.TableName == "Goods" && t.Columns.Contains("FullUnitName") && near != null)
                     foreach (var r in t.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted))
                         r["FullUnitName"] = string.Join("/", new[] { "Roll", "Length", "Weight" }.Select(u => Name(Row(near, "Unit", Get(r, u + "UnitID")), "UnitName") + "").Where(u => u != ""));

@@ -353,5 +353,34 @@ namespace Welnelio.Tests.SyreRex
             }
             Assert.Equal("Signed", Status("00000001"));
         }
+
+        // A member renamed in 会员 after an intake order: the order reopened from its list shows the new name, and so does its 打印小票.
+        [Fact]
+        public void ReopenedOrderShowsTheRenamedMember()
+        {
+            Login.SyreRex();
+            Order("13900000001", "B001");
+            using (var list = FormDriver.Open(new CustomerListForm()))
+            {
+                FormDriver.Field<TextEdit>(list, "_Mobile_TextEdit").Text = "13900000001";
+                FormDriver.Field<SimpleButton>(list, "_SearchSimpleButton").PerformClick();
+                FormDriver.Click(list, "_Edit_BarButtonItem");
+                Application.DoEvents();
+                using (var doc = Application.OpenForms.OfType<CustomerDocForm>().Last())
+                {
+                    CustomerTests.Type(doc, "_CustomerName_TextEdit", "Wu Ming");
+                    Assert.Empty(Save(doc));
+                }
+            }
+            using (var list = FormDriver.Open(new ReceivingOrderListForm()))
+                FormDriver.Click(list, "_Edit_BarButtonItem");
+            using (var doc = Application.OpenForms.OfType<TSReceivingOrderDocForm>().Single())
+            {
+                Application.DoEvents();
+                Assert.Equal("Wu Ming", FormDriver.Field<TextEdit>(doc, "_CustomerNameTextEdit").Text);
+                Assert.Empty(Dialogs.Answer(DialogResult.OK, () => Print(doc, "打印小票")));
+                Assert.Contains("顾客：Wu Ming", Previews.TakeTexts());
+            }
+        }
     }
 }

@@ -281,5 +281,36 @@ namespace Welnelio.Tests.Torrarix
                 Assert.True(form.IsDisposed);
             }
         }
+
+        // 布品类型 and 仓库管理: a goods' category and warehouse renamed in their forms show in 布品管理 by their new names.
+        [Fact]
+        public void GoodsListShowsTheRenamedCategoryAndWarehouse()
+        {
+            Login.Torrarix();
+            Add(new GoodsCategoryForm(), "GoodsCategoryName", "Cotton");
+            int location = StockTests.Location("Main store");
+            using (var list = FormDriver.Open(new GoodsListForm(ListEditMode.General)))
+            {
+                var doc = NewFromList<GoodsDocForm>(list);
+                Fill(doc, "_NameTextEdit", "Twill", "_GoodsCategoryLookUpEdit", 1, "_RollUnitLookUpEdit", 2, "_LengthUnitLookUpEdit", 1, "_WeightUnitLookUpEdit", 3,
+                    "_IsByLengthCheckEdit", true, "_PurchaseUnitLookUpEdit", 1, "_SalesUnitLookUpEdit", 1, "_DefaultLocationLookUpEdit", location);
+                Assert.Empty(Save(doc));
+                Close(doc);
+                using (var form = FormDriver.Open(new GoodsCategoryForm()))
+                {
+                    FormDriver.Field<GridView>(form, "gridView1").SetRowCellValue(0, "GoodsCategoryName", "Linen");
+                    Assert.Equal(new[] { "成功保存！" }, Dialogs.Answer(DialogResult.OK, () => FormDriver.Click(form, "_SaveBarButtonItem")));
+                }
+                using (var form = FormDriver.Open(new LocationForm()))
+                {
+                    var tree = FormDriver.Field<DevExpress.XtraTreeList.TreeList>(form, "locationTreeList");
+                    TreeEditingTests.Name(tree, tree.Nodes[0], "Back store");
+                    Assert.Equal(new[] { "成功保存！" }, Dialogs.Answer(DialogResult.OK, () => FormDriver.Click(form, "_SaveBarButtonItem")));
+                }
+                FormDriver.Click(list, "_RefreshBarButtonItem");
+                Assert.Equal(new[] { "Linen" }, Column(list, "GoodsCategoryName"));
+                Assert.Equal(new[] { "Back store" }, Column(list, "DefaultLocationName"));
+            }
+        }
     }
 }
