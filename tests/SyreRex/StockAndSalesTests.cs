@@ -233,7 +233,8 @@ namespace Welnelio.Tests.SyreRex
                 Assert.Equal(new[] { "A-01" }, AdminTests.Column(FormDriver.Field<GridView>(form, "_GridView"), "LocationName"));
         }
 
-        // A retail good is entered; a sale of it to a member is saved and paid in cash through the pay window.
+        // A retail good is entered; a sale of it to a member is saved and paid in cash through the pay window, which prints the sale
+        // (收费后打印 is ticked by default).
         [Fact]
         public void RetailSaleIsSavedAndPaid()
         {
@@ -263,6 +264,9 @@ namespace Welnelio.Tests.SyreRex
                 timer.Dispose();
                 Assert.Empty(shown);
                 Assert.Equal(24m, Convert.ToDecimal(Editor(doc, "PayAmount").EditValue));
+                var texts = Previews.TakeTexts();
+                Assert.Contains(Editor(doc, "SalesOrderNumber").Text, string.Join("\n", texts));
+                Assert.Contains(24m.ToString("C2"), texts);
             }
             using (var list = FormDriver.Open(new SalesOrderListForm()))
             {
@@ -419,32 +423,6 @@ namespace Welnelio.Tests.SyreRex
                 var view = FormDriver.Field<GridView>(form, "gridView1");
                 Assert.Equal(1, view.DataRowCount);
                 Assert.Equal(new object[] { "Front shelf", 5m }, new[] { view.GetRowCellValue(0, "MaterialLocationName"), view.GetRowCellValue(0, "Qty") });
-            }
-        }
-
-        // A sale paid in cash through 销售开单's 收款 with 收费后打印 left ticked prints the sale, with its number and amount.
-        [Fact]
-        public void RetailSalePaidWithPrintTickedIsPrinted()
-        {
-            Login.SyreRex();
-            CustomerTests.NewCustomer("Sun Li", "C300", "13800000300");
-            Guid goodsID = NewGoods("Shoe polish", 12m);
-            using (var doc = FormDriver.Open(new SalesOrderDocForm(Guid.NewGuid(), DocEditMode.Add)))
-            {
-                Type(doc, "Mobile", "13800000300");
-                AddLine(doc, "SalesGoodsID", goodsID, "Qty", 2m);
-                Assert.Empty(Save(doc));
-                Dialogs.Modal<SalesPayForm>(pay =>
-                {
-                    Assert.True(pay.PrintAfterPay);
-                    FormDriver.Field<TextEdit>(pay, "_ChargeCashTextEdit").EditValue = 24m;
-                    FormDriver.Field<TextEdit>(pay, "_CrashTextEdit").EditValue = 24m;
-                    FormDriver.Field<SimpleButton>(pay, "_OkSimpleButton").PerformClick();
-                }, () => FormDriver.Field<DevExpress.XtraBars.Ribbon.RibbonPageGroup>(doc, "_BasicRibbonPageGroup")
-                    .ItemLinks.Cast<DevExpress.XtraBars.BarItemLink>().Select(l => l.Item).First(i => i.Caption == "收款").PerformClick());
-                var texts = Previews.TakeTexts();
-                Assert.Contains(Editor(doc, "SalesOrderNumber").Text, string.Join("\n", texts));
-                Assert.Contains(24m.ToString("C2"), texts);
             }
         }
     }
