@@ -111,6 +111,7 @@ namespace Welnelio.Torrarix.UI.Info
         protected override bool Save()
         {
             HeaderRow["ModifiedDate"] = DateTime.Now;
+            HeaderRow["ModifiedUserID"] = Context.UserID;
             HeaderRow["ModifiedUserName"] = Context.UserName;
             // The list and the documents read the names, types and rates of the chosen items.
             HeaderRow["GoodsCategoryName"] = _GoodsCategoryLookUpEdit.Text;

@@ -118,6 +118,7 @@ namespace Welnelio.Torrarix.UI.Info
 
         protected override bool Save()
         {
+            HeaderRow["ModifiedUserID"] = Context.UserID;
             HeaderRow["ModifiedUserName"] = Context.UserName;
             // The list shows the names of the chosen category, credit level and pay method.
             HeaderRow["ManufacturerCategoryName"] = _ManufacturerCategoryLookUpEdit.Text;

@@ -118,6 +118,7 @@ namespace Welnelio.Torrarix.UI.Info
         protected override bool Save()
         {
             HeaderRow["ModifiedDate"] = DateTime.Now;
+            HeaderRow["ModifiedUserID"] = Context.UserID;
             HeaderRow["ModifiedUserName"] = Context.UserName;
             // The list shows the names of the chosen category and credit level.
             HeaderRow["SupplierCategoryName"] = _SupplierCategoryLookUpEdit.Text;
