@@ -107,6 +107,7 @@ namespace Welnelio.Torrarix.DataEntity {
                 base.Columns.Add(new DataColumn("BankID", typeof(int), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("CreditRatingID", typeof(int), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("CreditRatingName", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("CreditedUserID", typeof(int), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("CreditedUserName", typeof(string), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("IsActive", typeof(bool), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("ManufacturerCategoryID", typeof(int), null, MappingType.Element));

@@ -32,6 +32,7 @@ namespace Welnelio.Torrarix.UI.Info
                     ManufacturerDataSet.ManufacturerRow row = _ManufacturerDS.Manufacturer.NewManufacturerRow();
                     row["ManufacturerNumber"] = ws.GetNextNumber();
                     row["IsActive"] = true;
+                    row["CreditedUserID"] = Context.UserID;
                     row["CreditedUserName"] = Context.UserName;
                     _ManufacturerDS.Manufacturer.AddManufacturerRow(row);
                 }
