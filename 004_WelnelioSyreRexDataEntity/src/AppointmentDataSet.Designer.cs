@@ -196,6 +196,7 @@ namespace Welnelio.SyreRex.DataEntity {
                 base.Columns.Add(this.columnCancelUserName);
                 this.columnCollectUserName = new global::System.Data.DataColumn("CollectUserName", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCollectUserName);
+                base.Columns.Add(new global::System.Data.DataColumn("CollectUserID", typeof(global::System.Guid), null, global::System.Data.MappingType.Element));
                 this.columnCompleteDate = new global::System.Data.DataColumn("CompleteDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCompleteDate);
                 this.columnCompleteUserName = new global::System.Data.DataColumn("CompleteUserName", typeof(string), null, global::System.Data.MappingType.Element);
@@ -212,6 +213,7 @@ namespace Welnelio.SyreRex.DataEntity {
                 base.Columns.Add(this.columnCustomerName);
                 this.columnDeliverUserName = new global::System.Data.DataColumn("DeliverUserName", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnDeliverUserName);
+                base.Columns.Add(new global::System.Data.DataColumn("DeliverUserID", typeof(global::System.Guid), null, global::System.Data.MappingType.Element));
                 this.columnDispatchDate = new global::System.Data.DataColumn("DispatchDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnDispatchDate);
                 this.columnDispatchUserName = new global::System.Data.DataColumn("DispatchUserName", typeof(string), null, global::System.Data.MappingType.Element);

@@ -96,7 +96,7 @@ namespace Welnelio.Server
             }
         }
 
-        // Answers show the user's name beside each …UserID (…UserName, from the product's User, near) and the member's card number beside
+        // Answers show the user's name beside each …UserID (…UserName, from the product's User, near, or else its Employee) and the member's card number beside
         // its CustomerID (CardNumber, from its Customer row); SyreRex answers also an
         // appointment's state as its text (AppointmentStateText, as Common.GetAppointmentStatusText names it) and its address (Address,
         // of the member's CustomerAddress that AddressID names), and a garment's stage and
@@ -116,7 +116,8 @@ namespace Welnelio.Server
                 foreach (var r in t.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted))
                 {
                     bool unchanged = r.RowState == DataRowState.Unchanged;
-                    foreach (var c in names) r[c] = Name(Row(near, "User", r[c.ColumnName.Substring(0, c.ColumnName.Length - 4) + "ID"]), "UserName") as string ?? r[c];
+                    foreach (var c in names) r[c] = Name(Row(near, "User", r[c.ColumnName.Substring(0, c.ColumnName.Length - 4) + "ID"]), "UserName") as string
+                        ?? Name(Row(near, "Employee", r[c.ColumnName.Substring(0, c.ColumnName.Length - 4) + "ID"]), "EmployeeName") as string ?? r[c];
                     if (card) r["CardNumber"] = Name(Row(near, "Customer", r["CustomerID"]), "CardNumber") as string ?? r["CardNumber"];
                     if (state) r["AppointmentStateText"] = (object)Welnelio.SyreRex.DataEntity.Common.GetAppointmentStatusText(r["AppointmentState"] as string) ?? DBNull.Value;
                     if (address) r["Address"] = Name(Table(near, "Customer").DataSet.Tables["CustomerAddress"].Rows.Cast<DataRow>().FirstOrDefault(a => Same(a["CustomerAddressID"], r["AddressID"])), "Address");
@@ -276,11 +277,11 @@ namespace Welnelio.Server
                 case "IAppointmentService.UpdateCollectUserID":
                 case "IAppointmentService.UpdateDeliverUserID":
                     {
-                        // The appointment shows the assigned employee's name (CollectUserName / DeliverUserName).
+                        // The appointment keeps the assigned employee (CollectUserID / DeliverUserID) and shows its name (…UserName).
                         var row = Row(near, "Appointment", args[0]);
                         var employee = args[1] == null ? null : Row(near, "Employee", args[1]);
                         if (row == null) return true;
-                        Set(row, n.Substring(6, n.Length - 8) + "Name", employee == null ? null : employee["EmployeeName"]);
+                        Set(row, n.Substring(6), args[1], n.Substring(6, n.Length - 8) + "Name", employee == null ? null : employee["EmployeeName"]);
                         store.Save(row.Table.DataSet);
                         return true;
                     }
