@@ -79,7 +79,7 @@ namespace DevExpress.XtraEditors
 
         protected override void OnUpdateDisplayText(string text)
         {
-            if (box.Focused) ShowEditText(); else SetBoxText(text);
+            if (box.Focused && !IsTextReadOnly) ShowEditText(); else SetBoxText(text);
         }
         private void ShowEditText() { RepositoryItemTextEdit p = base.Properties as RepositoryItemTextEdit; if (p != null && !IsTextReadOnly) SetBoxText(p.GetEditText(EditValue)); }
         protected void SetBoxText(string text)
