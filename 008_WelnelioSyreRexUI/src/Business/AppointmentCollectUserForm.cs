@@ -20,7 +20,6 @@ namespace Welnelio.SyreRex.UI.Business
             Text = "收件人";
             Panel panel = new Panel() { Dock = DockStyle.Fill };
             Controls.Add(panel);
-            panel.BringToFront();
             ReceivingOrderListForm.AddCriteria(panel, "员工", _EmployeeLookUpEdit);
             Load += delegate { _EmployeeLookUpEdit.DataBind(); };
         }
