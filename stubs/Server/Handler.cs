@@ -538,17 +538,21 @@ namespace Welnelio.Server
             return Equals(stored, arg) || Convert.ToString(stored) == Convert.ToString(arg);
         }
 
-        // Report/search grids show the names behind the ids: for each <X>ID column add (or, for typed tables, only set) the <X>… columns that the stored X row holds,
-        // the longer <X> last (GoodsCategoryName from the GoodsCategory row, not from the Goods row that holds it).
+        // Report/search grids show the names behind the ids: for each <X>ID column, also one that a shorter <X> adds (GoodsCategoryID from Goods), add (or, for typed
+        // tables, only set) the <X>… columns that the stored X row holds, the longer <X> last (GoodsCategoryName from the GoodsCategory row, not from the Goods row that holds it).
+        // A typed table takes such an added id only while joining: it keeps its columns, and a row that was unchanged stays so unless a name changed.
         void Join(DataTable plain, Assembly entities, bool add = true)
         {
-            foreach (var id in plain.Columns.Cast<DataColumn>().Where(c => c.ColumnName.EndsWith("ID")).OrderBy(c => c.ColumnName.Length).ToList())
+            var done = new List<DataColumn>();
+            var own = plain.Columns.Cast<DataColumn>().ToList();
+            var unchanged = plain.Rows.Cast<DataRow>().Where(r => r.RowState == DataRowState.Unchanged).ToList();
+            for (DataColumn id; (id = plain.Columns.Cast<DataColumn>().Where(c => c.ColumnName.EndsWith("ID") && !done.Contains(c)).OrderBy(c => c.ColumnName.Length).FirstOrDefault()) != null; done.Add(id))
             {
                 string x = id.ColumnName.Substring(0, id.ColumnName.Length - 2);
                 var type = entities.GetType(entities.GetName().Name + "." + x + "DataSet");
                 var source = type == null ? null : store.Get(type).Tables[x];
                 if (source == null || source.Columns.Count == 0 || Key(source).ColumnName != id.ColumnName) continue;
-                var extra = source.Columns.Cast<DataColumn>().Where(c => c.ColumnName.StartsWith(x) && c.ColumnName != id.ColumnName && (add || plain.Columns.Contains(c.ColumnName)
+                var extra = source.Columns.Cast<DataColumn>().Where(c => c.ColumnName.StartsWith(x) && c.ColumnName != id.ColumnName && (add || c.ColumnName.EndsWith("ID") && !plain.Columns.Contains(c.ColumnName) || plain.Columns.Contains(c.ColumnName)
                     && plain.Columns[c.ColumnName].DataType == c.DataType && !plain.Columns[c.ColumnName].ReadOnly && plain.Columns[c.ColumnName].Expression == "")).ToList();
                 foreach (var c in extra.Where(c => !plain.Columns.Contains(c.ColumnName))) plain.Columns.Add(c.ColumnName, c.DataType);
                 foreach (DataRow r in plain.Rows)
@@ -557,6 +561,9 @@ namespace Welnelio.Server
                     if (match != null) foreach (var c in extra.Where(c => !(match[c] is DBNull) && !Equals(r[c.ColumnName], match[c]))) r[c.ColumnName] = match[c];
                 }
             }
+            if (add) return;
+            foreach (var c in plain.Columns.Cast<DataColumn>().Except(own).ToList()) plain.Columns.Remove(c);
+            foreach (var r in unchanged.Where(r => plain.Columns.Cast<DataColumn>().All(c => Equals(r[c, DataRowVersion.Original], r[c])))) r.AcceptChanges();
         }
 
         // The Torrarix order types as the detail reports show them (OrderTypeLookUpEdit's names).

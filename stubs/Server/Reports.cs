@@ -215,7 +215,8 @@ namespace Welnelio.Server
                 var values = g.GroupBy(r => Dec(r["RollValue"])).Select(v => new[] { v.Key, v.Sum(r => Dec(r["StoreRoll"])), v.Sum(r => Dec(r["StoreLength"])), v.Sum(r => Dec(r["StoreWeight"])) })
                     .Where(v => v[1] != 0 || v[2] != 0 || v[3] != 0).ToList();
                 if (values.Count == 0) continue;
-                var sources = new[] { g.First(), Row(setType, "Goods", g.Key.Item1), Row(setType, "Color", g.Key.Item2), Row(setType, "Location", g.Key.Item3) };
+                var goods = Row(setType, "Goods", g.Key.Item1);
+                var sources = new[] { g.First(), goods == null ? null : Row(setType, "GoodsCategory", goods["GoodsCategoryID"]), goods, Row(setType, "Color", g.Key.Item2), Row(setType, "Location", g.Key.Item3) };
                 var head = inv.NewRow();
                 Set(head, "GoodsInventoryID", inv.Rows.Count + 1, "StoreRollQty", values.Sum(v => v[1]), "StoreLength", values.Sum(v => v[2]), "StoreWeight", values.Sum(v => v[3]));
                 Fill(head, sources);

@@ -282,7 +282,8 @@ namespace Welnelio.Tests.Torrarix
             }
         }
 
-        // 布品类型 and 仓库管理: a goods' category and warehouse renamed in their forms show in 布品管理 by their new names.
+        // 布品类型 and 仓库管理: a goods' category and warehouse renamed in their forms show in 布品管理 by their new names, and 布品库存汇总表
+        // finds the goods' stock by the new category name.
         [Fact]
         public void GoodsListShowsTheRenamedCategoryAndWarehouse()
         {
@@ -310,6 +311,13 @@ namespace Welnelio.Tests.Torrarix
                 FormDriver.Click(list, "_RefreshBarButtonItem");
                 Assert.Equal(new[] { "Linen" }, Column(list, "GoodsCategoryName"));
                 Assert.Equal(new[] { "Back store" }, Column(list, "DefaultLocationName"));
+                ReportFormTests.Stock(new Welnelio.Torrarix.UI.Inventory.EnteringOrderDocForm(0, DocEditMode.New), int.Parse(Column(list, "GoodsID")[0]), location, 1);
+            }
+            using (var form = FormDriver.Open(new Welnelio.Torrarix.UI.Report.GoodsInventorySummaryReportForm(ListEditMode.Report)))
+            {
+                FormDriver.Field<BaseEdit>(form, "goodsCategoryNameLookUpEdit1").EditValue = 1;
+                FormDriver.Field<SimpleButton>(form, "_SearchSimpleButton").PerformClick();
+                Assert.Equal(new[] { "Twill" }, Column(form, "GoodsName"));
             }
         }
     }
