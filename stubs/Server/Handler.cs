@@ -540,12 +540,11 @@ namespace Welnelio.Server
 
         // Report/search grids show the names behind the ids: for each <X>ID column, also one that a shorter <X> adds (GoodsCategoryID from Goods), add (or, for typed
         // tables, only set) the <X>… columns that the stored X row holds, the longer <X> last (GoodsCategoryName from the GoodsCategory row, not from the Goods row that holds it).
-        // A typed table takes such an added id only while joining: it keeps its columns, and a row that was unchanged stays so unless a name changed.
+        // A typed table takes such an added id only while joining: it keeps its columns (the callers accept rows read back).
         void Join(DataTable plain, Assembly entities, bool add = true)
         {
             var done = new List<DataColumn>();
             var own = plain.Columns.Cast<DataColumn>().ToList();
-            var unchanged = plain.Rows.Cast<DataRow>().Where(r => r.RowState == DataRowState.Unchanged).ToList();
             for (DataColumn id; (id = plain.Columns.Cast<DataColumn>().Where(c => c.ColumnName.EndsWith("ID") && !done.Contains(c)).OrderBy(c => c.ColumnName.Length).FirstOrDefault()) != null; done.Add(id))
             {
                 string x = id.ColumnName.Substring(0, id.ColumnName.Length - 2);
@@ -561,9 +560,7 @@ namespace Welnelio.Server
                     if (match != null) foreach (var c in extra.Where(c => !(match[c] is DBNull) && !Equals(r[c.ColumnName], match[c]))) r[c.ColumnName] = match[c];
                 }
             }
-            if (add) return;
-            foreach (var c in plain.Columns.Cast<DataColumn>().Except(own).ToList()) plain.Columns.Remove(c);
-            foreach (var r in unchanged.Where(r => plain.Columns.Cast<DataColumn>().All(c => Equals(r[c, DataRowVersion.Original], r[c])))) r.AcceptChanges();
+            if (!add) foreach (var c in plain.Columns.Cast<DataColumn>().Except(own).ToList()) plain.Columns.Remove(c);
         }
 
         // The Torrarix order types as the detail reports show them (OrderTypeLookUpEdit's names).
