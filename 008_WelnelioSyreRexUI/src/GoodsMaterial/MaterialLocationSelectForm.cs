@@ -21,7 +21,6 @@ namespace Welnelio.SyreRex.UI.GoodsMaterial
             Text = "选择仓库";
             Panel panel = new Panel() { Dock = DockStyle.Fill };
             Controls.Add(panel);
-            panel.BringToFront();
             ReceivingOrderListForm.NewGrid(panel, _MaterialLocationBindingSource, "MaterialLocationName", "仓库名称", "Description", "备注").DoubleClick += delegate { OK(); };
             Load += delegate
             {
