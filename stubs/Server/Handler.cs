@@ -490,8 +490,8 @@ namespace Welnelio.Server
             }
         }
 
-        // Payable/receivable bills: the receiving (purchase) or delivery (sales) documents picked, each with its total (RealityTotal),
-        // what the stored payment details settle (pay + discount + deposit) and what is still due.
+        // Payable/receivable bills: the receiving (purchase) or delivery (sales) documents picked, each with its total (RealityTotal, a return's
+        // negative), what the stored payment details settle (pay + discount + deposit) and what is still due.
         void Bills(bool sales, Type near, DataTable into, Func<DataRow, bool> pick)
         {
             var docs = Table(near, sales ? "SalesDelivery" : "PurchaseReceiving");
@@ -499,7 +499,7 @@ namespace Welnelio.Server
             foreach (var d in docs.Rows.Cast<DataRow>().Where(pick))
             {
                 var id = d[Key(docs)];
-                decimal amount = Dec(d["RealityTotal"]);
+                decimal amount = (Same(d["OrderType"], sales ? "SalesReturn" : "PurchaseReturn") ? -1 : 1) * Dec(d["RealityTotal"]);
                 decimal paid = pays.Rows.Cast<DataRow>().Where(p => Same(p["OrderID"], id) && Same(p["OrderType"], d["OrderType"]))
                     .Sum(p => Dec(p["PayAmount"]) + Dec(p["DiscountAmount"]) + Dec(p["Deposit"]));
                 var r = into.NewRow();

@@ -221,14 +221,14 @@ namespace Welnelio.Tests.Torrarix
             }
         }
 
-        // Setup: an approved sales delivery (total 300) through its service; returns its id.
-        static int Delivery(int customer)
+        // Setup: an approved sales delivery (or return, of that type; total 300) through its service; returns its id.
+        static int Delivery(int customer, string type = "SalesDelivery")
         {
             using (var ws = new Welnelio.Torrarix.UI.Sales.SalesDeliveryWS.SalesDeliveryServiceClient())
             {
                 var ds = new SalesDeliveryDataSet();
                 var h = ds.SalesDelivery.NewSalesDeliveryRow();
-                foreach (var p in new object[][] { new object[] { "SalesDeliveryNumber", ws.GetNextNumber("SalesDelivery") }, new object[] { "OrderType", "SalesDelivery" }, new object[] { "CustomerID", customer },
+                foreach (var p in new object[][] { new object[] { "SalesDeliveryNumber", ws.GetNextNumber(type) }, new object[] { "OrderType", type }, new object[] { "CustomerID", customer },
                     new object[] { "OrderDate", DateTime.Now }, new object[] { "SubTotal", 300m }, new object[] { "RealityTotal", 300m } }) h[(string)p[0]] = p[1];
                 ds.SalesDelivery.AddSalesDeliveryRow(h);
                 string message;
@@ -317,17 +317,19 @@ namespace Welnelio.Tests.Torrarix
             }
         }
 
-        // The receivable bills (应收单据, General) list the approved delivery still due; Edit takes a receipt against it.
-        // The receivables detail (Query) prints it.
+        // The receivable bills (应收单据, General) list the approved delivery still due and the customer's approved return as
+        // due negative; Edit takes a receipt against the delivery. The receivables detail (Query) prints it.
         [Fact]
         public void ReceivableBillsListWhatIsDueTakeAReceiptAndPrint()
         {
             Login.Torrarix();
-            Delivery(Customer("Acme"));
+            int customer = Customer("Acme");
+            Delivery(customer);
+            Delivery(customer, "SalesReturn");
             using (var bills = FormDriver.Open(new SalesReceivablesListForm(ListEditMode.General)))
             {
-                Assert.Equal(new[] { "Acme" }, Column(bills, "CustomerName"));
-                Assert.Equal(new[] { "300" }, Money(bills, "NeedPayAmount"));
+                Assert.Equal(new[] { "Acme", "Acme" }, Column(bills, "CustomerName"));
+                Assert.Equal(new[] { "300", "-300" }, Money(bills, "NeedPayAmount"));
                 FormDriver.Click(bills, "_EditBarButtonItem");
                 using (var doc = Application.OpenForms.OfType<SalesReceiptDocForm>().Last())
                 {
