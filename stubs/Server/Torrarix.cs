@@ -73,7 +73,7 @@ namespace Welnelio.Server
 
         // Documents and lists show the names behind their ids (CustomerName, GoodsNumber, ColorName, …), also a document just saved;
         // of Torrarix (near): purchase deposits keep their supplier in CustomerID, transfer lines their two warehouses in From/ToLocationID,
-        // goods their 默认仓库 in DefaultLocationID, and goods show their roll, length and weight units as one 单位 (FullUnitName).
+        // goods their 默认仓库 and 默认供应商 in DefaultLocationID and DefaultSupplierID, and goods show their roll, length and weight units as one 单位 (FullUnitName).
         // A document read back is unchanged: the names count as stored.
         void Names(object result, Type near)
         {
@@ -88,7 +88,7 @@ namespace Welnelio.Server
                 if ((t.Columns.Contains("FromLocationName") && t.Columns.Contains("ToLocationName") || t.Columns.Contains("DefaultLocationName")) && near != null)
                     foreach (var r in t.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted))
                         Set(r, "FromLocationName", Name(Row(near, "Location", Get(r, "FromLocationID")), "LocationName"), "ToLocationName", Name(Row(near, "Location", Get(r, "ToLocationID")), "LocationName"),
-                            "DefaultLocationName", Name(Row(near, "Location", Get(r, "DefaultLocationID")), "LocationName"));
+                            "DefaultLocationName", Name(Row(near, "Location", Get(r, "DefaultLocationID")), "LocationName"), "DefaultSupplierName", Name(Row(near, "Supplier", Get(r, "DefaultSupplierID")), "SupplierName"));
                 if (t.TableName == "Goods" && t.Columns.Contains("FullUnitName") && near != null)
                     foreach (var r in t.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted))
                         r["FullUnitName"] = string.Join("/", new[] { "Roll", "Length", "Weight" }.Select(u => Name(Row(near, "Unit", Get(r, u + "UnitID")), "UnitName") + "").Where(u => u != ""));

@@ -69,7 +69,7 @@ namespace Welnelio.Torrarix.UI.Report
         {
             //布品类型: GoodsCategoryName
             //布品编号: GoodsNumber
-            //布品名称: GoodsID
+            //布品名称: GoodsName
             //颜色: ColorID
             //布品规格: GoodsSpec
             //库存单位: UnitID
@@ -85,12 +85,12 @@ namespace Welnelio.Torrarix.UI.Report
                 values[1] = strGoodsNumber;
                 parametersList.Add(values);
             }
-            if (string.Concat(this._GoodsNameTextEdit.EditValue) != "")
+            String strGoodsName = this._GoodsNameTextEdit.Text.Trim();
+            if (strGoodsName != "")
             {
-                int GoodsID = (int)this._GoodsNameTextEdit.EditValue;
                 values = new object[2];
-                values[0] = "GoodsID";
-                values[1] = GoodsID;
+                values[0] = "GoodsName";
+                values[1] = strGoodsName;
                 parametersList.Add(values);
             }
             if (string.Concat(this._ColorLookUpEdit.EditValue) != "")

@@ -70,9 +70,10 @@ namespace Welnelio.Torrarix.UI.Report
                 arrayList.Add(parameters);
             }
 
-            if (_GoodsNameTextEdit.EditValue + "" != "")
+            string _GoodsNameTextEditText = _GoodsNameTextEdit.Text.Trim();
+            if (_GoodsNameTextEditText != "")
             {
-                parameters = new object[] { "GoodsID", (int)_GoodsNameTextEdit.EditValue };
+                parameters = new object[] { "GoodsName", _GoodsNameTextEditText };
                 arrayList.Add(parameters);
             }
             string _GoodsNumberTextEditText = _GoodsNumberTextEdit.Text.Trim();
