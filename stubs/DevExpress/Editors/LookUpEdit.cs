@@ -138,7 +138,7 @@ namespace DevExpress.XtraEditors.Popup
         {
             ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false, AllowUserToResizeRows = false, RowHeadersVisible = false,
             SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, AutoGenerateColumns = false, BackgroundColor = SystemColors.Window,
-            BorderStyle = System.Windows.Forms.BorderStyle.None, StandardTab = true
+            BorderStyle = System.Windows.Forms.BorderStyle.None, StandardTab = true, ScrollBars = ScrollBars.Vertical
         };
         public PopupLookUpEditForm(LookUpEdit ownerEdit) : base(ownerEdit)
         {
