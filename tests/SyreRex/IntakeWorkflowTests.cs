@@ -154,13 +154,18 @@ namespace Welnelio.Tests.SyreRex
         static void Customer(string mobile)
         {
             CustomerTests.NewCustomer("Wu Lei", "W" + mobile, mobile);
+            Service("干洗", 20m);
+        }
+
+        static void Service(string name, decimal price)
+        {
             using (var ws = new Welnelio.SyreRex.UI.Info.ServiceTypeWS.ServiceTypeServiceClient())
             {
                 var table = new Welnelio.SyreRex.DataEntity.ServiceTypeDataSet.ServiceTypeDataTable();
                 var row = table.NewServiceTypeRow();
                 row.ServiceTypeID = Guid.NewGuid();
-                row["ServiceTypeName"] = "干洗";
-                row.UnitPrice = 20m;
+                row["ServiceTypeName"] = name;
+                row.UnitPrice = price;
                 row["IsAdditional"] = false;
                 table.AddServiceTypeRow(row);
                 string message;
@@ -168,8 +173,9 @@ namespace Welnelio.Tests.SyreRex
             }
         }
 
-        // A garment row typed in the intake form, its service picked in the service dialog.
-        static void Garment(Form doc, string goods)
+        // A garment row typed in the intake form, its service picked in the service dialog: 干洗, or the service of the row whose
+        // check box is clicked (the grid takes the focus, then down, up, click); 确定 takes the focus as a click on it does.
+        static void Garment(Form doc, string goods, int click = -1)
         {
             var view = FormDriver.Field<GridView>(doc, "_ReceivingItem_GridView");
             view.AddNewRow();
@@ -177,8 +183,19 @@ namespace Welnelio.Tests.SyreRex
             Dialogs.Modal<ServiceTypeSelectedForm>(f =>
             {
                 var services = FormDriver.Field<GridView>(f, "gv_ServicePrice");
-                for (int i = 0; i < services.RowCount; i++) services.SetRowCellValue(i, "Selected", "干洗".Equals(services.GetRowCellValue(i, "ServiceTypeName")));
-                FormDriver.Field<SimpleButton>(f, "_OKSimpleButton").PerformClick();
+                for (int i = 0; i < services.RowCount && click < 0; i++) services.SetRowCellValue(i, "Selected", "干洗".Equals(services.GetRowCellValue(i, "ServiceTypeName")));
+                if (click >= 0)
+                {
+                    var grid = FormDriver.Field<DataGridView>(services, "grid");
+                    var r = grid.GetCellDisplayRectangle(grid.Columns["colSelected"].Index, click, false);
+                    grid.Focus();
+                    foreach (var m in new[] { "OnMouseDown", "OnMouseUp", "OnMouseClick" })
+                        typeof(Control).GetMethod(m, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                            .Invoke(grid, new object[] { new MouseEventArgs(MouseButtons.Left, 1, r.X + r.Width / 2, r.Y + r.Height / 2, 0) });
+                }
+                var ok = FormDriver.Field<SimpleButton>(f, "_OKSimpleButton");
+                ok.Focus();
+                ok.PerformClick();
             }, () => FormDriver.Field<DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit>(doc, "_ServiceTypeNameButtonEdit").RaiseButtonClick(null, null));
         }
 
@@ -352,6 +369,22 @@ namespace Welnelio.Tests.SyreRex
                 Assert.Equal(new[] { "取衣成功！" }, Save(pickup));
             }
             Assert.Equal("Signed", Status("00000001"));
+        }
+
+        // 服务项目 sorts the ticked services first: a click on the second service's check box (水洗) ticks it alone, though the
+        // ticked row moves to the top; the garment is saved and charged with 水洗 only (15, beside two garments of 干洗 at 20).
+        [Fact]
+        public void ClickedServiceIsTheGarmentsOnlyService()
+        {
+            Login.SyreRex();
+            Customer("13900000001");
+            Service("水洗", 15m);
+            using (var doc = IntakeForm())
+            {
+                Garment(doc, "Coat", 1);
+                Assert.Equal("水洗", FormDriver.Field<GridView>(doc, "_ReceivingItem_GridView").GetRowCellValue(0, "ServiceTypeChildName"));
+                Assert.Equal(55m.ToString("C2"), TakeIn(doc, "13900000001"));
+            }
         }
 
         // A member renamed in 会员 after an intake order: the order reopened from its list shows the new name, and so does its 打印小票.

@@ -95,8 +95,9 @@ namespace DevExpress.XtraGrid.Views.Grid
                 // last row first, as Mono would move it there on the way (and the current cell with it). A line that the list
                 // already has a row for is a row not shown yet (a reset moves to the new position before the rows come): skipped.
                 if (cm != null && rowIndex >= 0 && rowIndex == NewRowIndex) { if (rowIndex < cm.Count) return false; cm.EndCurrentEdit(); if (cm.Count > 0) cm.Position = cm.Count - 1; }
-                // Moving off a row that the list has just removed (still shown while it goes) drops its edit: there is no row to commit it to.
-                if (cm != null && IsCurrentCellInEditMode && Rows.Count - (NewRowIndex >= 0 ? 1 : 0) > cm.Count) CancelEdit();
+                // Moving off a row that the list has just removed or moved (still shown while it goes) drops its edit: no row, or another
+                // one, is at its place (a sorted list moves the row whose value is being committed; the value is in that row already).
+                if (cm != null && IsCurrentCellInEditMode && (Rows.Count - (NewRowIndex >= 0 ? 1 : 0) > cm.Count || from < cm.Count && !Equals(cm.List[from], editing))) CancelEdit();
                 return base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCellAddress, throughMouseClick);
             }
             // ... and leaves a current cell whose row or column is already gone.
@@ -129,6 +130,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             internal Action AddRow;
             private DataRowView begun;
             private object[] begunValues;
+            private object editing;
             protected override void OnUserAddedRow(DataGridViewRowEventArgs e) { }
             public override bool BeginEdit(bool selectAll)
             {
@@ -141,6 +143,8 @@ namespace DevExpress.XtraGrid.Views.Grid
                     begun = Manager == null ? null : Manager.Current as DataRowView;
                     if (begun != null) begunValues = begun.Row.ItemArray;
                 }
+                CurrencyManager cm = Manager;
+                editing = CurrentCell != null && cm != null && CurrentCell.RowIndex < cm.Count ? cm.List[CurrentCell.RowIndex] : null;
                 return base.BeginEdit(selectAll);
             }
             internal bool DropUntouched()
@@ -156,13 +160,20 @@ namespace DevExpress.XtraGrid.Views.Grid
             private bool Typed { get { return EditingControl != null && CurrentCell != null && EditingControl.Text != Convert.ToString(CurrentCell.FormattedValue); } }
             protected override void OnLeave(EventArgs e) { DropUntouched(); base.OnLeave(e); }
             // Tab, Shift+Tab and Enter in the view's in-place editor (a child that is not the grid's own editing control) end
-            // its edit; the grid then moves the current cell as it does for its own cells.
+            // its edit; the grid then moves the current cell on Tab as it does for its own cells.
             internal Action CloseEditor;
             protected override bool ProcessDialogKey(Keys keyData)
             {
                 Keys k = keyData & ~Keys.Shift;
                 if ((k == Keys.Tab || k == Keys.Enter) && ContainsFocus && !Focused && EditingControl == null && CloseEditor != null) { CloseEditor(); Focus(); }
                 return base.ProcessDialogKey(keyData);
+            }
+            // Enter ends the edit and the current cell stays, as in XtraGrid (no grid sets EnterMoveNextColumn). A Space that the
+            // view's KeyDown handled (it toggled the focused check box itself) is not toggled again.
+            protected override bool ProcessDataGridViewKey(KeyEventArgs e)
+            {
+                if (e.KeyData == Keys.Enter) { EndEdit(); return true; }
+                return e.KeyData == Keys.Space && e.Handled || base.ProcessDataGridViewKey(e);
             }
         }
 
@@ -246,6 +257,8 @@ namespace DevExpress.XtraGrid.Views.Grid
                 }
             }
             if (e.ListChangedType == ListChangedType.ItemDeleted) HideEditor(false);
+            // A row that a change moves in the sorted list keeps the focus, as XtraGrid keeps it on the same data row.
+            if (e.ListChangedType == ListChangedType.ItemMoved && e.OldIndex == FocusedRowHandle) FocusedRowHandle = e.NewIndex;
             footer.Invalidate();
             if (expandedRow >= RowCount) CollapseAllDetails();
             CheckFocus();
@@ -969,7 +982,15 @@ namespace DevExpress.XtraGrid.Views.Grid
             };
             grid.MouseDown += delegate(object s, MouseEventArgs e) { RaiseMouseDown(e); };
             grid.MouseUp += delegate(object s, MouseEventArgs e) { RaiseMouseUp(e); };
-            grid.KeyDown += delegate(object s, KeyEventArgs e) { RaiseKeyDown(e); };
+            // Space toggles a check box once: when the view's KeyDown handler has already changed the focused row's check (a form's
+            // own Space), the key is handled and the grid does not toggle it too.
+            grid.KeyDown += delegate(object s, KeyEventArgs e)
+            {
+                GridColumn c = grid.CurrentCell is DataGridViewCheckBoxCell ? FocusedColumn : null;
+                object row = GetFocusedRow(), was = GetRowCellValue(FocusedRowHandle, c);
+                RaiseKeyDown(e);
+                if (c != null && row != null && e.KeyData == Keys.Space && !Equals(was, Prop(c.FieldName).GetValue(row))) e.Handled = true;
+            };
             grid.KeyUp += delegate(object s, KeyEventArgs e) { RaiseKeyUp(e); };
             grid.KeyPress += delegate(object s, KeyPressEventArgs e) { RaiseKeyPress(e); };
             grid.Click += delegate(object s, EventArgs e) { RaiseClick(e); };
