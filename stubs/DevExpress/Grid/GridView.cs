@@ -14,6 +14,7 @@ using DevExpress.Data;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
@@ -656,11 +657,20 @@ namespace DevExpress.XtraGrid.Views.Grid
             PropertyDescriptor p = Prop(c.FieldName);
             return p == null || !p.IsReadOnly;
         }
+        // A read-only column's in-place editor (only AllowEdit = false keeps it shut) opens read-only, as in XtraGrid: its buttons
+        // work, its value is never written.
+        private bool OpensReadOnly(GridColumn c)
+        {
+            int i = DgvIndex(c);
+            return i >= 0 && OptionsBehavior.Editable && c.OptionsColumn.AllowEdit && c.ColumnEdit != null && !(grid.Columns[i] is DataGridViewCheckBoxColumn) && !CanEdit(c);
+        }
 
         public void ShowEditor()
         {
             if (grid.CurrentCell == null || editor != null || grid.IsCurrentCellInEditMode) return;
-            try { grid.BeginEdit(true); } catch (InvalidOperationException) { }
+            GridColumn c = ColumnAt(grid.CurrentCell.ColumnIndex);
+            if (OpensReadOnly(c)) ShowInplaceEditor(grid.CurrentCell.RowIndex, c);
+            else try { grid.BeginEdit(true); } catch (InvalidOperationException) { }
         }
 
         private void ShowInplaceEditor(int row, GridColumn column)
@@ -669,7 +679,9 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (ShowingEditor != null) ShowingEditor(this, ce);
             if (ce.Cancel) return;
             HideEditor(true);
-            BaseEdit ed = column.ColumnEdit.CreateEditor();
+            RepositoryItem item = column.ColumnEdit;
+            if (!CanEdit(column)) { item = item.Clone(); item.ReadOnly = true; }
+            BaseEdit ed = item.CreateEditor();
             int ci = DgvIndex(column);
             if (ed == null || ci < 0) return;
             editColumn = column; editRow = row;
@@ -707,7 +719,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (editor != null)
             {
                 object v = editor.EditValue;
-                if (!Equals(v, editOriginal)) { editOriginal = v; SetRowCellValue(editRow, editColumn, v); }
+                if (!Equals(v, editOriginal) && CanEdit(editColumn)) { editOriginal = v; SetRowCellValue(editRow, editColumn, v); }
                 return true;
             }
             if (grid.IsCurrentCellInEditMode && grid.IsCurrentCellDirty) return grid.CommitEdit(DataGridViewDataErrorContexts.Commit);
@@ -960,7 +972,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 GridColumn c = ColumnAt(e.ColumnIndex);
                 if (c != null && RowCellClick != null) RowCellClick(this, new RowCellClickEventArgs(m, h, c));
                 if (c != null && e.Button == MouseButtons.Left && grid.CurrentCell != null && grid.CurrentCell.RowIndex == e.RowIndex
-                    && grid.CurrentCell.ColumnIndex == e.ColumnIndex && !grid.IsCurrentCellInEditMode && editor == null && CanEdit(c)) ShowEditor();
+                    && grid.CurrentCell.ColumnIndex == e.ColumnIndex && !grid.IsCurrentCellInEditMode && editor == null && (CanEdit(c) || OpensReadOnly(c))) ShowEditor();
             };
             grid.RowPostPaint += delegate(object s, DataGridViewRowPostPaintEventArgs e)
             {
