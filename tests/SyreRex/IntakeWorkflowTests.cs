@@ -173,9 +173,10 @@ namespace Welnelio.Tests.SyreRex
             }
         }
 
-        // A garment row typed in the intake form, its service picked in the service dialog: 干洗, or the service of the row whose
-        // check box is clicked (the grid takes the focus, then down, up, click); 确定 takes the focus as a click on it does.
-        static void Garment(Form doc, string goods, int click = -1)
+        // A garment row typed in the intake form, its service picked in the service dialog: 干洗, or by a click on a row's check box
+        // (the grid takes the focus, then down, up, click) or on another cell, then the given keys; 确定 takes the focus as a click
+        // on it does.
+        static void Garment(Form doc, string goods, int click = -1, string column = "colSelected", params Keys[] keys)
         {
             var view = FormDriver.Field<GridView>(doc, "_ReceivingItem_GridView");
             view.AddNewRow();
@@ -187,11 +188,14 @@ namespace Welnelio.Tests.SyreRex
                 if (click >= 0)
                 {
                     var grid = FormDriver.Field<DataGridView>(services, "grid");
-                    var r = grid.GetCellDisplayRectangle(grid.Columns["colSelected"].Index, click, false);
+                    var r = grid.GetCellDisplayRectangle(grid.Columns[column].Index, click, false);
                     grid.Focus();
                     foreach (var m in new[] { "OnMouseDown", "OnMouseUp", "OnMouseClick" })
                         typeof(Control).GetMethod(m, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
                             .Invoke(grid, new object[] { new MouseEventArgs(MouseButtons.Left, 1, r.X + r.Width / 2, r.Y + r.Height / 2, 0) });
+                    foreach (var k in keys)
+                        typeof(Control).GetMethod("OnKeyDown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                            .Invoke(grid, new object[] { new KeyEventArgs(k) });
                 }
                 var ok = FormDriver.Field<SimpleButton>(f, "_OKSimpleButton");
                 ok.Focus();
@@ -372,7 +376,8 @@ namespace Welnelio.Tests.SyreRex
         }
 
         // 服务项目 sorts the ticked services first: a click on the second service's check box (水洗) ticks it alone, though the
-        // ticked row moves to the top; the garment is saved and charged with 水洗 only (15, beside two garments of 干洗 at 20).
+        // ticked row moves to the top, and so does Space on its 编码 cell, reached by Down; the garments are saved and charged
+        // with 水洗 only (15 each, beside two garments of 干洗 at 20).
         [Fact]
         public void ClickedServiceIsTheGarmentsOnlyService()
         {
@@ -382,8 +387,10 @@ namespace Welnelio.Tests.SyreRex
             using (var doc = IntakeForm())
             {
                 Garment(doc, "Coat", 1);
+                Garment(doc, "Hat", 0, "colServiceTypeNumber", Keys.Down, Keys.Space);
                 Assert.Equal("水洗", FormDriver.Field<GridView>(doc, "_ReceivingItem_GridView").GetRowCellValue(0, "ServiceTypeChildName"));
-                Assert.Equal(55m.ToString("C2"), TakeIn(doc, "13900000001"));
+                Assert.Equal("水洗", FormDriver.Field<GridView>(doc, "_ReceivingItem_GridView").GetRowCellValue(1, "ServiceTypeChildName"));
+                Assert.Equal(70m.ToString("C2"), TakeIn(doc, "13900000001"));
             }
         }
 

@@ -86,8 +86,12 @@ namespace DevExpress.XtraGrid.Views.Grid
                     return cm;
                 }
             }
+            // The column of the current cell that Mono last cleared: its reset of the rows (a sorted list moving a row) brings the
+            // current cell back in the first column.
+            internal int ClearedColumn = -1;
             protected override bool SetCurrentCellAddressCore(int columnIndex, int rowIndex, bool setAnchorCellAddress, bool validateCurrentCellAddress, bool throughMouseClick)
             {
+                if (columnIndex < 0 && CurrentCell != null) ClearedColumn = CurrentCell.ColumnIndex;
                 CurrencyManager cm = Manager;
                 if (cm != null && cm.Position >= cm.Count && cm.Position >= 0) return false;
                 int from = CurrentCell != null ? CurrentCell.RowIndex : -1;
@@ -258,8 +262,13 @@ namespace DevExpress.XtraGrid.Views.Grid
                 }
             }
             if (e.ListChangedType == ListChangedType.ItemDeleted) HideEditor(false);
-            // A row that a change moves in the sorted list keeps the focus, as XtraGrid keeps it on the same data row.
-            if (e.ListChangedType == ListChangedType.ItemMoved && e.OldIndex == FocusedRowHandle) FocusedRowHandle = e.NewIndex;
+            // A row that a change moves in the sorted list keeps the focus, in its column, as XtraGrid keeps it on the same data row.
+            if (e.ListChangedType == ListChangedType.ItemMoved && e.OldIndex == FocusedRowHandle)
+            {
+                int c = ((BoundGrid)grid).ClearedColumn;
+                if (c >= 0 && c < grid.ColumnCount && e.NewIndex < grid.Rows.Count) try { grid.CurrentCell = grid[c, e.NewIndex]; } catch (InvalidOperationException) { }
+                FocusedRowHandle = e.NewIndex;
+            }
             footer.Invalidate();
             if (expandedRow >= RowCount) CollapseAllDetails();
             CheckFocus();
