@@ -390,18 +390,33 @@ namespace Welnelio.Tests.Torrarix
                 });
         }
 
-        // 加工入库单: processed goods come back into a warehouse picked in the warehouse dialog (LocationSelectForm).
+        // 加工入库单: the processor and the goods lines come from an approved 加工单 (引入单据); the line goes into a warehouse picked
+        // in the warehouse dialog (LocationSelectForm).
         [Fact]
         public void WorkEnteringOrderIsSavedAndListed()
         {
             Login.Torrarix();
             int goods = Twill(), color = Color("Indigo"), manufacturer = Manufacturer("Dye Works");
             Location("Main store");
+            using (var order = FormDriver.Open(new WorkOrderDocForm(0, DocEditMode.New)))
+            {
+                Type(order, "_ManufacturerLookUpEdit", manufacturer);
+                AddRow(FormDriver.Field<GridView>(order, "gridView1"), "GoodsID", goods, "Qty", 100m, "UnitPrice", 2m);
+                Assert.Equal(new[] { "保存成功。" }, Save(order));
+                Approve(order);
+                Close(order);
+            }
             using (var list = FormDriver.Open(new WorkEnteringOrderListForm(ListEditMode.Edit)))
                 SavedAndListed(list, "textEdit1", "WorkEnteringOrderNumber", doc =>
                 {
-                    Type(doc, "_ManufacturerLookUpEdit", manufacturer);
-                    AddRow(FormDriver.Field<GridView>(doc, "bandedGridView1"), "GoodsID", goods, "ColorID", color, "RollQty", 2m, "Length", 100m);
+                    Pick(() => FormDriver.Field<Bar>(doc, "_DocBar").ItemLinks.Cast<BarItemLink>().First(l => l.Item.Caption == "引入单据").Item.PerformClick(),
+                        f => FormDriver.Click(f, "_SelectBarButtonItem"));
+                    var lines = FormDriver.Field<GridView>(doc, "bandedGridView1");
+                    Assert.Equal(new object[] { "Twill", "米" }, new[] { lines.GetRowCellValue(0, "GoodsName"), lines.GetRowCellValue(0, "LengthUnitName") });
+                    // set in code: a work order holds no colour, and WorkEnteringOrderQty has no roll columns for the roll dialog
+                    lines.SetRowCellValue(0, "ColorID", color);
+                    lines.SetRowCellValue(0, "RollQty", 2m);
+                    lines.SetRowCellValue(0, "Length", 100m);
                     var warehouse = FormDriver.Field<RepositoryItemButtonEdit>(doc, "_RepositoryItemButtonEdit");
                     Pick(() => warehouse.RaiseButtonClick(warehouse, new ButtonPressedEventArgs(new EditorButton())), f => FormDriver.Field<SimpleButton>(f, "_OKSimpleButton").PerformClick());
                 });

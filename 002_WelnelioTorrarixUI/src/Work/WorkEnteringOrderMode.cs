@@ -187,6 +187,17 @@ namespace Welnelio.Torrarix.UI.Work
             if (!row.IsManufacturerIDNull())
                 HeaderRow["ManufacturerID"] = row.ManufacturerID;
             HeaderRow.EndEdit();
+
+            // One line per work order line; its GoodsID brings the goods' name, spec, measures and units through
+            // ColumnChanged, and the user enters the warehouse and the rolls.
+            foreach (WorkOrderDataSet.WorkOrderDetailRow woDetail in woDS.WorkOrderDetail)
+            {
+                WorkEnteringOrderDataSet.WorkEnteringOrderDetailRow detail = _WorkEnteringOrderDS.WorkEnteringOrderDetail.NewWorkEnteringOrderDetailRow();
+                detail["WorkEnteringOrderID"] = HeaderRow.WorkEnteringOrderID;
+                detail.GoodsID = woDetail.GoodsID;
+                detail["Qty"] = woDetail["Qty"];
+                _WorkEnteringOrderDS.WorkEnteringOrderDetail.AddWorkEnteringOrderDetailRow(detail);
+            }
         }
     }
 }
