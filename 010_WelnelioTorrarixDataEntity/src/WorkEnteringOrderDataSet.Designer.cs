@@ -331,6 +331,7 @@ namespace Welnelio.Torrarix.DataEntity {
                 base.Columns.Add(this.columnIsByWeight);
                 this.columnLength = new DataColumn("Length", typeof(decimal), null, MappingType.Element);
                 base.Columns.Add(this.columnLength);
+                base.Columns.Add(new DataColumn("LengthUnitID", typeof(int), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("LengthUnitName", typeof(string), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("LocalLength", typeof(decimal), null, MappingType.Element));
                 this.columnLocationID = new DataColumn("LocationID", typeof(int), null, MappingType.Element);
@@ -345,6 +346,7 @@ namespace Welnelio.Torrarix.DataEntity {
                 base.Columns.Add(new DataColumn("RollUnitName", typeof(string), null, MappingType.Element));
                 this.columnWeight = new DataColumn("Weight", typeof(decimal), null, MappingType.Element);
                 base.Columns.Add(this.columnWeight);
+                base.Columns.Add(new DataColumn("WeightUnitID", typeof(int), null, MappingType.Element));
                 base.Columns.Add(new DataColumn("WeightUnitName", typeof(string), null, MappingType.Element));
                 this.columnWorkEnteringOrderDetailID = new DataColumn("WorkEnteringOrderDetailID", typeof(int), null, MappingType.Element);
                 base.Columns.Add(this.columnWorkEnteringOrderDetailID);
@@ -452,6 +454,13 @@ namespace Welnelio.Torrarix.DataEntity {
                 this.columnWorkEnteringOrderQtyID = base.Columns["WorkEnteringOrderQtyID"];
             }
             private void InitClass() {
+                base.Columns.Add(new DataColumn("Length", typeof(decimal), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("LengthUnitName", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("Roll", typeof(decimal), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("RollUnitName", typeof(string), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("RollValue", typeof(decimal), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("Weight", typeof(decimal), null, MappingType.Element));
+                base.Columns.Add(new DataColumn("WeightUnitName", typeof(string), null, MappingType.Element));
                 this.columnWorkEnteringOrderDetailID = new DataColumn("WorkEnteringOrderDetailID", typeof(int), null, MappingType.Element);
                 base.Columns.Add(this.columnWorkEnteringOrderDetailID);
                 this.columnWorkEnteringOrderQtyID = new DataColumn("WorkEnteringOrderQtyID", typeof(int), null, MappingType.Element);

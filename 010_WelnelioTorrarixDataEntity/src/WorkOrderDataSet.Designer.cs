@@ -339,6 +339,7 @@ namespace Welnelio.Torrarix.DataEntity {
                 this.columnWorkOrderID = base.Columns["WorkOrderID"];
             }
             private void InitClass() {
+                base.Columns.Add(new DataColumn("ColorID", typeof(int), null, MappingType.Element));
                 this.columnGoodsID = new DataColumn("GoodsID", typeof(int), null, MappingType.Element);
                 base.Columns.Add(this.columnGoodsID);
                 this.columnGoodsName = new DataColumn("GoodsName", typeof(string), null, MappingType.Element);
@@ -349,6 +350,7 @@ namespace Welnelio.Torrarix.DataEntity {
                 base.Columns.Add(this.columnLineTotal);
                 this.columnQty = new DataColumn("Qty", typeof(decimal), null, MappingType.Element);
                 base.Columns.Add(this.columnQty);
+                base.Columns.Add(new DataColumn("Requirement", typeof(string), null, MappingType.Element));
                 this.columnUnitID = new DataColumn("UnitID", typeof(int), null, MappingType.Element);
                 base.Columns.Add(this.columnUnitID);
                 this.columnUnitName = new DataColumn("UnitName", typeof(string), null, MappingType.Element);

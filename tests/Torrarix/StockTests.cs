@@ -390,8 +390,8 @@ namespace Welnelio.Tests.Torrarix
                 });
         }
 
-        // 加工入库单: the processor and the goods lines come from an approved 加工单 (引入单据); the line goes into a warehouse picked
-        // in the warehouse dialog (LocationSelectForm).
+        // 加工入库单: the processor and the goods lines (colour, 工艺要求) come from an approved 加工单 (引入单据, twice: the lines are
+        // replaced); the line goes into a warehouse picked in the warehouse dialog (LocationSelectForm); its rolls in the roll dialog.
         [Fact]
         public void WorkEnteringOrderIsSavedAndListed()
         {
@@ -401,7 +401,7 @@ namespace Welnelio.Tests.Torrarix
             using (var order = FormDriver.Open(new WorkOrderDocForm(0, DocEditMode.New)))
             {
                 Type(order, "_ManufacturerLookUpEdit", manufacturer);
-                AddRow(FormDriver.Field<GridView>(order, "gridView1"), "GoodsID", goods, "Qty", 100m, "UnitPrice", 2m);
+                AddRow(FormDriver.Field<GridView>(order, "gridView1"), "GoodsID", goods, "ColorID", color, "Qty", 100m, "UnitPrice", 2m, "Requirement", "Soft");
                 Assert.Equal(new[] { "保存成功。" }, Save(order));
                 Approve(order);
                 Close(order);
@@ -409,16 +409,16 @@ namespace Welnelio.Tests.Torrarix
             using (var list = FormDriver.Open(new WorkEnteringOrderListForm(ListEditMode.Edit)))
                 SavedAndListed(list, "textEdit1", "WorkEnteringOrderNumber", doc =>
                 {
-                    Pick(() => FormDriver.Field<Bar>(doc, "_DocBar").ItemLinks.Cast<BarItemLink>().First(l => l.Item.Caption == "引入单据").Item.PerformClick(),
-                        f => FormDriver.Click(f, "_SelectBarButtonItem"));
+                    for (int i = 0; i < 2; i++)
+                        Pick(() => FormDriver.Field<Bar>(doc, "_DocBar").ItemLinks.Cast<BarItemLink>().First(l => l.Item.Caption == "引入单据").Item.PerformClick(),
+                            f => FormDriver.Click(f, "_SelectBarButtonItem"));
                     var lines = FormDriver.Field<GridView>(doc, "bandedGridView1");
-                    Assert.Equal(new object[] { "Twill", "米" }, new[] { lines.GetRowCellValue(0, "GoodsName"), lines.GetRowCellValue(0, "LengthUnitName") });
-                    // set in code: a work order holds no colour, and WorkEnteringOrderQty has no roll columns for the roll dialog
-                    lines.SetRowCellValue(0, "ColorID", color);
-                    lines.SetRowCellValue(0, "RollQty", 2m);
-                    lines.SetRowCellValue(0, "Length", 100m);
+                    Assert.Equal(1, lines.RowCount);
+                    Assert.Equal(new object[] { "Twill", "米", color, "Soft" }, new[] { "GoodsName", "LengthUnitName", "ColorID", "Requirement" }.Select(c => lines.GetRowCellValue(0, c)));
                     var warehouse = FormDriver.Field<RepositoryItemButtonEdit>(doc, "_RepositoryItemButtonEdit");
                     Pick(() => warehouse.RaiseButtonClick(warehouse, new ButtonPressedEventArgs(new EditorButton())), f => FormDriver.Field<SimpleButton>(f, "_OKSimpleButton").PerformClick());
+                    RollDialog(doc, f => AddRow(FormDriver.Field<GridView>(f, "_DetailQtyGridView"), "RollValue", 50m, "Roll", 2m), "colRollValue");
+                    Assert.Equal(100m, lines.GetRowCellValue(0, "Length"));
                 });
         }
 
@@ -454,10 +454,10 @@ namespace Welnelio.Tests.Torrarix
             RollDialog(doc, rolls);
         }
 
-        // The line's roll dialog (its 数量 button) opens; the rolls are entered there and confirmed.
-        static void RollDialog(Form doc, Action<Form> rolls)
+        // The line's roll dialog (its 数量 button, or the column named) opens; the rolls are entered there and confirmed.
+        static void RollDialog(Form doc, Action<Form> rolls, string column = "colQty")
         {
-            var qty = (RepositoryItemButtonEdit)FormDriver.Field<DevExpress.XtraGrid.Columns.GridColumn>(doc, "colQty").ColumnEdit;
+            var qty = (RepositoryItemButtonEdit)FormDriver.Field<DevExpress.XtraGrid.Columns.GridColumn>(doc, column).ColumnEdit;
             Assert.Equal(new[] { "RollValueForm" }, Pick(() => qty.RaiseButtonClick(qty, new ButtonPressedEventArgs(new EditorButton())), f =>
             {
                 rolls(f);

@@ -46,6 +46,7 @@ namespace Welnelio.Torrarix.UI.Work
             }
             _WorkEnteringOrderDS.WorkEnteringOrder.AddWorkEnteringOrderRow(row);
             _WorkEnteringOrderDS.WorkEnteringOrderDetail.ColumnChanged += WorkEnteringOrderDetail_ColumnChanged;
+            _WorkEnteringOrderDS.WorkEnteringOrderQty.ColumnChanged += WorkEnteringOrderQty_ColumnChanged;
             return _WorkEnteringOrderDS;
         }
 
@@ -56,6 +57,7 @@ namespace Welnelio.Torrarix.UI.Work
                 _WorkEnteringOrderDS = client.GetWorkEnteringOrderDataSet(workEnteringOrderID);
             }
             _WorkEnteringOrderDS.WorkEnteringOrderDetail.ColumnChanged += WorkEnteringOrderDetail_ColumnChanged;
+            _WorkEnteringOrderDS.WorkEnteringOrderQty.ColumnChanged += WorkEnteringOrderQty_ColumnChanged;
             return _WorkEnteringOrderDS;
         }
 
@@ -73,10 +75,26 @@ namespace Welnelio.Torrarix.UI.Work
             {
                 goodsDS = client.GetGoodsDataSet((int)e.Row["GoodsID"]);
             }
-            foreach (string column in new string[] { "GoodsName", "GoodsSpec", "IsByLength", "IsByWeight", "RollUnitName", "LengthUnitName", "WeightUnitName" })
+            foreach (string column in new string[] { "GoodsName", "GoodsSpec", "IsByLength", "IsByWeight", "RollUnitName", "LengthUnitID", "LengthUnitName", "WeightUnitID", "WeightUnitName" })
             {
                 e.Row[column] = goodsDS.Goods[0][column];
             }
+        }
+
+        /// <summary>
+        /// 细码×匹数为长度（按长度计量时）或重量，换算成明细的单位
+        /// </summary>
+        private void WorkEnteringOrderQty_ColumnChanged(object sender, DataColumnChangeEventArgs e)
+        {
+            if (e.Column.ColumnName != "RollValue" && e.Column.ColumnName != "Roll")
+            {
+                return;
+            }
+            DataRow detailRow = e.Row.GetParentRow("FK_WorkEnteringOrderDetail_WorkEnteringOrderQty");
+            string measure = Convert.ToBoolean(detailRow["IsByLength"]) ? "Length" : "Weight";
+            decimal rollValue = (e.Row["RollValue"] + "") == "" ? 0 : Convert.ToDecimal(e.Row["RollValue"]);
+            decimal roll = (e.Row["Roll"] + "") == "" ? 0 : Convert.ToDecimal(e.Row["Roll"]);
+            e.Row[measure] = rollValue * roll / Utility.GetUnitRate(detailRow[measure + "UnitID"] as int?);
         }
 
         /// <summary>
@@ -188,6 +206,13 @@ namespace Welnelio.Torrarix.UI.Work
                 HeaderRow["ManufacturerID"] = row.ManufacturerID;
             HeaderRow.EndEdit();
 
+            // 如果有明细先删除以前的明细
+            DataView dv = new DataView(_WorkEnteringOrderDS.WorkEnteringOrderDetail);
+            foreach (DataRowView drv in dv)
+            {
+                drv.Delete();
+            }
+
             // One line per work order line; its GoodsID brings the goods' name, spec, measures and units through
             // ColumnChanged, and the user enters the warehouse and the rolls.
             foreach (WorkOrderDataSet.WorkOrderDetailRow woDetail in woDS.WorkOrderDetail)
@@ -196,6 +221,8 @@ namespace Welnelio.Torrarix.UI.Work
                 detail["WorkEnteringOrderID"] = HeaderRow.WorkEnteringOrderID;
                 detail.GoodsID = woDetail.GoodsID;
                 detail["Qty"] = woDetail["Qty"];
+                detail["ColorID"] = woDetail["ColorID"];
+                detail["Requirement"] = woDetail["Requirement"];
                 _WorkEnteringOrderDS.WorkEnteringOrderDetail.AddWorkEnteringOrderDetailRow(detail);
             }
         }

@@ -33,6 +33,7 @@ namespace Welnelio.Torrarix.UI.Work
             this._DetailGridControlEx = new Welnelio.Torrarix.UI.ControlEx.GridControlEx();
             this.gridView1 = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.colGoodsID = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colColorID = new DevExpress.XtraGrid.Columns.GridColumn();
             this.xtraTabPage1 = new DevExpress.XtraTab.XtraTabPage();
             this.SuspendLayout();
             this._NumberTextEdit.Name = "_NumberTextEdit";
@@ -109,14 +110,21 @@ namespace Welnelio.Torrarix.UI.Work
             this.colGoodsID.Name = "colGoodsID";
             this.colGoodsID.Visible = true;
             this.colGoodsID.VisibleIndex = 0;
+            this.colColorID.Caption = "颜色";
+            this.colColorID.FieldName = "ColorID";
+            this.colColorID.Name = "colColorID";
+            this.colColorID.Visible = true;
+            this.colColorID.VisibleIndex = 3;
             this.gridView1.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
                 this.colGoodsID,
                 new DevExpress.XtraGrid.Columns.GridColumn { Caption = "布品名称", FieldName = "GoodsName", Visible = true, VisibleIndex = 1, OptionsColumn = { AllowEdit = false } },
                 new DevExpress.XtraGrid.Columns.GridColumn { Caption = "布品规格", FieldName = "GoodsSpec", Visible = true, VisibleIndex = 2, OptionsColumn = { AllowEdit = false } },
-                new DevExpress.XtraGrid.Columns.GridColumn { Caption = "单位", FieldName = "UnitName", Visible = true, VisibleIndex = 3, OptionsColumn = { AllowEdit = false } },
-                new DevExpress.XtraGrid.Columns.GridColumn { Caption = "数量", FieldName = "Qty", Visible = true, VisibleIndex = 4 },
-                new DevExpress.XtraGrid.Columns.GridColumn { Caption = "单价", FieldName = "UnitPrice", Visible = true, VisibleIndex = 5 },
-                new DevExpress.XtraGrid.Columns.GridColumn { Caption = "金额", FieldName = "LineTotal", Visible = true, VisibleIndex = 6, OptionsColumn = { AllowEdit = false } } });
+                this.colColorID,
+                new DevExpress.XtraGrid.Columns.GridColumn { Caption = "单位", FieldName = "UnitName", Visible = true, VisibleIndex = 4, OptionsColumn = { AllowEdit = false } },
+                new DevExpress.XtraGrid.Columns.GridColumn { Caption = "数量", FieldName = "Qty", Visible = true, VisibleIndex = 5 },
+                new DevExpress.XtraGrid.Columns.GridColumn { Caption = "单价", FieldName = "UnitPrice", Visible = true, VisibleIndex = 6 },
+                new DevExpress.XtraGrid.Columns.GridColumn { Caption = "金额", FieldName = "LineTotal", Visible = true, VisibleIndex = 7, OptionsColumn = { AllowEdit = false } },
+                new DevExpress.XtraGrid.Columns.GridColumn { Caption = "工艺要求", FieldName = "Requirement", Visible = true, VisibleIndex = 8 } });
             this.xtraTabPage1.Controls.Add(this._DetailGridControlEx);
             this.xtraTabPage1.Name = "xtraTabPage1";
             this.xtraTabPage1.Text = "加工明细";
@@ -147,6 +155,7 @@ namespace Welnelio.Torrarix.UI.Work
         private Welnelio.Torrarix.UI.ControlEx.GridControlEx _DetailGridControlEx;
         private DevExpress.XtraGrid.Views.Grid.GridView gridView1;
         private DevExpress.XtraGrid.Columns.GridColumn colGoodsID;
+        private DevExpress.XtraGrid.Columns.GridColumn colColorID;
         private DevExpress.XtraTab.XtraTabPage xtraTabPage1;
     }
 }

@@ -63,6 +63,7 @@ namespace Welnelio.Torrarix.UI.Work
             GoodsLookUpEdit.GoodsRepositoryItemGridLookUpEdit goodsRepository = new GoodsLookUpEdit.GoodsRepositoryItemGridLookUpEdit();
             goodsRepository.DataBind();
             colGoodsID.ColumnEdit = goodsRepository;
+            colColorID.ColumnEdit = ColorLookUpEdit.GetColorRepository();
             BindData();
         }
 
