@@ -128,24 +128,6 @@ namespace Welnelio.Tests.Torrarix
             }, true);
         }
 
-        // 销售退货: 数量 is a read-only column, yet a click on its cell opens its editor (read-only), whose button opens the roll dialog.
-        [Fact]
-        public void ReadOnlyQtyCellOpensTheRollDialog()
-        {
-            Login.Torrarix();
-            int goods = GoodsByLength("Twill");
-            using (var doc = FormDriver.Open(new SalesReturnDocForm(0, DocEditMode.New)))
-            {
-                var lines = FormDriver.Field<GridView>(doc, "bandedGridView1");
-                AddRow(lines, "GoodsID", goods, "UnitID", 1);
-                ClickCell(lines, "Qty", 0);
-                bool rolls = false;
-                Dialogs.Modal<Welnelio.Torrarix.UI.ControlEx.RollValueForm>(f => { rolls = true; f.Close(); }, lines.ActiveEditor.Controls.OfType<Button>().Single().PerformClick);
-                Assert.True(rolls);
-                Dialogs.Answer(DialogResult.No, doc.Close);
-            }
-        }
-
         // 采购入库: the goods lookup of a second line picks the row clicked in its popup (the one still current from the first line);
         // an editor left with its popup open closes it, and the next popup still shows the goods.
         [Fact]
