@@ -384,6 +384,7 @@ namespace Welnelio.Tests.SyreRex
             Login.SyreRex();
             Customer("13900000001");
             Service("水洗", 15m);
+            Welnelio.SyreRex.UI.CacheData.GetServiceTypeDS(); // the program reads its services once, at its start
             using (var doc = IntakeForm())
             {
                 Garment(doc, "Coat", 1);
