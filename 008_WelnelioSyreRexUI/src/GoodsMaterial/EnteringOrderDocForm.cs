@@ -92,7 +92,7 @@ namespace Welnelio.SyreRex.UI.GoodsMaterial
             edit.DataSource = dataSource;
             edit.DisplayMember = displayMember;
             edit.ValueMember = valueMember;
-            edit.Columns.Add(new DevExpress.XtraEditors.Controls.LookUpColumnInfo(displayMember));
+            edit.Columns.Add(new DevExpress.XtraEditors.Controls.LookUpColumnInfo(displayMember, view.Columns[fieldName].Caption));
             view.GridControl.RepositoryItems.Add(edit);
             view.Columns[fieldName].ColumnEdit = edit;
         }
