@@ -103,7 +103,18 @@ namespace DevExpress.XtraGrid.Views.Grid
                 // Moving off a row that the list has just removed or moved (still shown while it goes) drops its edit: no row, or another
                 // one, is at its place (a sorted list moves the row whose value is being committed; the value is in that row already).
                 if (cm != null && IsCurrentCellInEditMode && (Rows.Count - (NewRowIndex >= 0 ? 1 : 0) > cm.Count || from < cm.Count && !Equals(cm.List[from], editing))) CancelEdit();
-                return base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCellAddress, throughMouseClick);
+                // Mono's click makes the clicked cell current before a Ctrl+click toggles its row; the list's position moves with it,
+                // and Mono follows a move of the list's position as a plain move: the new current row alone is selected (and the
+                // toggle then took it out again). The rows selected before a Ctrl+click stay selected, so that the toggle adds the
+                // row to them or takes it out, as XtraGrid's Ctrl+click does.
+                DataGridViewRow[] kept = throughMouseClick && MultiSelect && (ModifierKeys & Keys.Control) != 0 ? SelectedRows.Cast<DataGridViewRow>().ToArray() : null;
+                bool moved = base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCellAddress, throughMouseClick);
+                if (kept != null)
+                {
+                    foreach (DataGridViewRow r in SelectedRows.Cast<DataGridViewRow>().Except(kept).ToArray()) r.Selected = false;
+                    foreach (DataGridViewRow r in kept) if (r.DataGridView == this && r.Index >= 0 && !r.Selected) r.Selected = true;
+                }
+                return moved;
             }
             // ... and leaves a current cell whose row or column is already gone.
             protected override void OnCellLeave(DataGridViewCellEventArgs e)
