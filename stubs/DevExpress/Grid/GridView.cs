@@ -256,6 +256,14 @@ namespace DevExpress.XtraGrid.Views.Grid
                 || e.ListChangedType == ListChangedType.PropertyDescriptorChanged || e.ListChangedType == ListChangedType.PropertyDescriptorDeleted)
             {
                 props = null;
+                // Mono resets the rows on each of these and brings the current cell back in the first column (a line list bound
+                // through its header's relation gets a changed property descriptor and a reset when a line's change makes the header
+                // change): the focused row stays, and keeps its column, as XtraGrid keeps the focused cell.
+                int c = ((BoundGrid)grid).ClearedColumn;
+                ((BoundGrid)grid).ClearedColumn = -1;
+                DataGridViewCell cell = grid.CurrentCell;
+                if (cell != null && cell.RowIndex == FocusedRowHandle && cell.ColumnIndex == 0 && c > 0 && c < grid.ColumnCount)
+                    try { grid.CurrentCell = grid[c, cell.RowIndex]; } catch (InvalidOperationException) { }
                 if (schema != Schema())
                 {
                     if (grid.IsHandleCreated) grid.BeginInvoke((MethodInvoker)Rebuild); else Rebuild();
