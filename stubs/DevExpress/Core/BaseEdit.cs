@@ -88,7 +88,9 @@ namespace DevExpress.XtraEditors
         private void OnBindingFormat(object sender, ConvertEventArgs e) { boundValues[(Binding)sender] = e.Value ?? DBNull.Value; }
         private void OnBindingParse(object sender, ConvertEventArgs e) { boundValues[(Binding)sender] = EditValue; }
         // Mono's closing form validates each of its controls; .NET only the one entered. An editor validates (raises Validating
-        // and Validated, writes to its row) only when entered since it last validated.
+        // and Validated, writes to its row) only when entered, or changed by the user, since it last validated: Mono also raises
+        // Leave, Validating and Validated, with no new Enter, on an editor whose box keeps the focus (e.g. as its MDI child form
+        // is activated), and what is typed after that is still written when the editor is left.
         protected override void OnValidating(CancelEventArgs e)
         {
             unentered = !entered;
@@ -153,9 +155,10 @@ namespace DevExpress.XtraEditors
             }
         }
 
-        // Sets the value from what the user typed, without rewriting the text being typed.
+        // Sets the value from what the user typed, without rewriting the text being typed; it counts as entering the editor.
         protected void SetEditValueFromUser(object value)
         {
+            entered = true;
             updating = true;
             try { EditValue = value; } finally { updating = false; }
         }
