@@ -122,7 +122,7 @@ namespace DevExpress.XtraBars.Ribbon
         private RibbonControl merged, mergedInto;
         private int initCount;
         private bool shortcutsHooked;
-        private Form mdiParent;
+        private Form mdiParent, activeChild;
         private readonly List<RibbonPage> shown = new List<RibbonPage>();
         // Group panels taken off the body (one may be mid-click): disposed with the ribbon.
         private readonly List<Control> dropped = new List<Control>();
@@ -280,10 +280,18 @@ namespace DevExpress.XtraBars.Ribbon
             }
         }
 
-        // The ribbon of the active MDI child joins this one while the child is active.
+        // The ribbon of the active MDI child joins this one while the child is active. When the active child closes, Mono's
+        // MdiClient disposes it and activates the next child (on the child's Closed event, before FormClosed), raising
+        // MdiChildActivate only if the focus was in the closed child, so the active child's FormClosed looks again.
         private void MergeActiveChild()
         {
             Form child = mdiParent.ActiveMdiChild;
+            if (child != activeChild)
+            {
+                if (activeChild != null) activeChild.FormClosed -= ActiveChildClosed;
+                activeChild = child;
+                if (child != null) child.FormClosed += ActiveChildClosed;
+            }
             RibbonControl r = child == null || child.IsDisposed ? null : FindRibbon(child);
             if (r != null && r.MdiMergeStyle == RibbonMdiMergeStyle.Never) r = null;
             if (r == merged) return;
@@ -330,7 +338,13 @@ namespace DevExpress.XtraBars.Ribbon
             Rebuild();
         }
 
-        private void ChildClosed(object sender, FormClosedEventArgs e) { UnMergeRibbon(); }
+        private void ActiveChildClosed(object sender, FormClosedEventArgs e) { if (mdiParent.ActiveMdiChild != sender) MergeActiveChild(); }
+
+        // Undoes the merge of the form that closed only: the child activated after it may be merged already.
+        private void ChildClosed(object sender, FormClosedEventArgs e)
+        {
+            if (merged != null && (merged.IsDisposed || merged.FindForm() == sender)) UnMergeRibbon();
+        }
     }
 
     // The ribbon form's status bar: its item links on a status strip.
