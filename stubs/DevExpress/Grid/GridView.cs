@@ -121,6 +121,28 @@ namespace DevExpress.XtraGrid.Views.Grid
             {
                 if (e.RowIndex >= 0 && e.RowIndex < Rows.Count && e.ColumnIndex >= 0 && e.ColumnIndex < Rows.SharedRow(e.RowIndex).Cells.Count) base.OnCellLeave(e);
             }
+            // A click on another row ends the edit of the row it leaves, and a sorted list moves that row then (a check box ticked
+            // by the click before sorts it anew), in the middle of the click: Mono goes on with the click (current row, check box
+            // toggle) at the clicked index, where another row now stands. The click goes on with the row that was under the pointer
+            // when the button went down, wherever the list has put it.
+            private int clickShift;
+            protected override void OnMouseDown(MouseEventArgs e)
+            {
+                HitTestInfo hit = HitTest(e.X, e.Y);
+                CurrencyManager cm = Manager;
+                object row = hit.Type == DataGridViewHitTestType.Cell && cm != null && hit.RowIndex < cm.Count ? cm.List[hit.RowIndex] : null;
+                int top = row == null ? 0 : GetRowDisplayRectangle(hit.RowIndex, false).Y;
+                clickShift = 0;
+                base.OnMouseDown(e);
+                int now = row != null && cm == Manager ? cm.List.IndexOf(row) : -1;
+                if (now < 0 || now == hit.RowIndex || now >= Rows.Count) return;
+                try { CurrentCell = this[hit.ColumnIndex, now]; } catch (InvalidOperationException) { return; }
+                Rectangle r = GetRowDisplayRectangle(now, false);
+                if (r.Height > 0) clickShift = r.Y - top;
+            }
+            protected override void OnMouseUp(MouseEventArgs e) { base.OnMouseUp(Shifted(e)); }
+            protected override void OnMouseClick(MouseEventArgs e) { base.OnMouseClick(Shifted(e)); }
+            private MouseEventArgs Shifted(MouseEventArgs e) { return clickShift == 0 ? e : new MouseEventArgs(e.Button, e.Clicks, e.X, e.Y + clickShift, e.Delta); }
             // Heard after the grid's own handler: Mono's DataView raises ItemAdded again when a row begun with AddNew is ended,
             // and the grid shows that row twice; and a row added to an empty list is moved to before the grid shows it,
             // which leaves the new-item line current.
