@@ -108,7 +108,9 @@ namespace DevExpress.XtraGrid.Views.Grid
                 // toggle then took it out again). The rows selected before a Ctrl+click stay selected, so that the toggle adds the
                 // row to them or takes it out, as XtraGrid's Ctrl+click does.
                 DataGridViewRow[] kept = throughMouseClick && MultiSelect && (ModifierKeys & Keys.Control) != 0 ? SelectedRows.Cast<DataGridViewRow>().ToArray() : null;
-                bool moved = base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCellAddress, throughMouseClick);
+                // A click with Ctrl or Shift held changes the selection only: Mono begins the edit of a current cell clicked again.
+                bool moved = base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCellAddress,
+                    throughMouseClick && !(MultiSelect && (ModifierKeys & (Keys.Control | Keys.Shift)) != 0));
                 if (kept != null)
                 {
                     foreach (DataGridViewRow r in SelectedRows.Cast<DataGridViewRow>().Except(kept).ToArray()) r.Selected = false;
@@ -427,6 +429,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         public void MoveBy(int delta) { FocusedRowHandle = Math.Max(0, Math.Min(FocusedRowHandle + delta, RowCount - 1)); }
         private int PageRows { get { return Math.Max(1, grid.DisplayedRowCount(false)); } }
 
+        // A multi-select grid whose last selected row the user took out with Ctrl+click has no row selected, not even its current one.
+        private bool unselected;
         public int[] GetSelectedRows()
         {
             SortedSet<int> rows = new SortedSet<int>();
@@ -434,7 +438,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             foreach (DataGridViewCell c in grid.SelectedCells) if (IsValidRowHandle(c.RowIndex)) rows.Add(c.RowIndex);
             // else the row the grid shows current: none on its new-item line (the list's position is then its last row)
             int current = grid.CurrentCell != null ? grid.CurrentCell.RowIndex : FocusedRowHandle;
-            if (rows.Count == 0 && IsValidRowHandle(current)) rows.Add(current);
+            if (rows.Count == 0 && IsValidRowHandle(current) && !unselected) rows.Add(current);
             return rows.ToArray();
         }
         public int SelectedRowsCount { get { return GetSelectedRows().Length; } }
@@ -999,9 +1003,12 @@ namespace DevExpress.XtraGrid.Views.Grid
                 if (RowClick != null) RowClick(this, new RowClickEventArgs(m, h));
                 GridColumn c = ColumnAt(e.ColumnIndex);
                 if (c != null && RowCellClick != null) RowCellClick(this, new RowCellClickEventArgs(m, h, c));
+                // A click with Ctrl or Shift held in a multi-select grid changes the selection only.
                 if (c != null && e.Button == MouseButtons.Left && grid.CurrentCell != null && grid.CurrentCell.RowIndex == e.RowIndex
-                    && grid.CurrentCell.ColumnIndex == e.ColumnIndex && !grid.IsCurrentCellInEditMode && editor == null && (CanEdit(c) || OpensReadOnly(c))) ShowEditor();
+                    && grid.CurrentCell.ColumnIndex == e.ColumnIndex && !grid.IsCurrentCellInEditMode && editor == null && (CanEdit(c) || OpensReadOnly(c))
+                    && !(grid.MultiSelect && (Control.ModifierKeys & (Keys.Control | Keys.Shift)) != 0)) ShowEditor();
             };
+            grid.SelectionChanged += delegate { unselected = grid.MultiSelect && grid.SelectedRows.Count == 0 && (Control.ModifierKeys & Keys.Control) != 0; };
             grid.RowPostPaint += delegate(object s, DataGridViewRowPostPaintEventArgs e)
             {
                 if (!grid.RowHeadersVisible || !HasDetails || !IsValidRowHandle(e.RowIndex)) return;
