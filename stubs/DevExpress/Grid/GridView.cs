@@ -109,8 +109,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 // row to them or takes it out, as XtraGrid's Ctrl+click does.
                 DataGridViewRow[] kept = throughMouseClick && MultiSelect && (ModifierKeys & Keys.Control) != 0 ? SelectedRows.Cast<DataGridViewRow>().ToArray() : null;
                 // A click with Ctrl or Shift held changes the selection only: Mono begins the edit of a current cell clicked again.
-                bool moved = base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCellAddress,
-                    throughMouseClick && !(MultiSelect && (ModifierKeys & (Keys.Control | Keys.Shift)) != 0));
+                bool moved = base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCellAddress, throughMouseClick && !SelectingClick);
                 if (kept != null)
                 {
                     foreach (DataGridViewRow r in SelectedRows.Cast<DataGridViewRow>().Except(kept).ToArray()) r.Selected = false;
@@ -123,6 +122,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             {
                 if (e.RowIndex >= 0 && e.RowIndex < Rows.Count && e.ColumnIndex >= 0 && e.ColumnIndex < Rows.SharedRow(e.RowIndex).Cells.Count) base.OnCellLeave(e);
             }
+            // A click in a multi-select grid with Ctrl or Shift held: it changes the selection only, and opens no editor.
+            internal bool SelectingClick { get { return MultiSelect && (ModifierKeys & (Keys.Control | Keys.Shift)) != 0; } }
             // A click on another row ends the edit of the row it leaves, and a sorted list moves that row then (a check box ticked
             // by the click before sorts it anew), in the middle of the click: Mono goes on with the click (current row, check box
             // toggle) at the clicked index, where another row now stands. The click goes on with the row that was under the pointer
@@ -1025,10 +1026,9 @@ namespace DevExpress.XtraGrid.Views.Grid
                 if (RowClick != null) RowClick(this, new RowClickEventArgs(m, h));
                 GridColumn c = ColumnAt(e.ColumnIndex);
                 if (c != null && RowCellClick != null) RowCellClick(this, new RowCellClickEventArgs(m, h, c));
-                // A click with Ctrl or Shift held in a multi-select grid changes the selection only.
                 if (c != null && e.Button == MouseButtons.Left && grid.CurrentCell != null && grid.CurrentCell.RowIndex == e.RowIndex
                     && grid.CurrentCell.ColumnIndex == e.ColumnIndex && !grid.IsCurrentCellInEditMode && editor == null && (CanEdit(c) || OpensReadOnly(c))
-                    && !(grid.MultiSelect && (Control.ModifierKeys & (Keys.Control | Keys.Shift)) != 0)) ShowEditor();
+                    && !((BoundGrid)grid).SelectingClick) ShowEditor();
             };
             grid.SelectionChanged += delegate { unselected = grid.MultiSelect && grid.SelectedRows.Count == 0 && (Control.ModifierKeys & Keys.Control) != 0; };
             grid.RowPostPaint += delegate(object s, DataGridViewRowPostPaintEventArgs e)
