@@ -415,8 +415,15 @@ namespace Welnelio.Server
             // Scalar operations: the arguments that name columns pick rows; Set/Update/Change write the other named columns,
             // Get<Column>… reads one, Is/Exist/Check/Validate… test that a row exists.
             var hit = main.Tables.Cast<DataTable>().OrderByDescending(t => ps.Count(p => t.Columns.Contains(p.Name)) * 2 + (t == mainTable ? 1 : 0)).First();
-            var named = ps.Select((p, i) => i).Where(i => hit.Columns.Contains(ps[i].Name)).ToList();
-            var keys = named.Where(i => hit.Columns[ps[i].Name] == Key(hit) || ps[i].Name.EndsWith("ID", StringComparison.OrdinalIgnoreCase)).ToList();
+            // An argument that is no whole column name nor an …ID names the one column that ends with it from a capital letter on (mouldCode -> MessageMouldCode).
+            string Column(string name)
+            {
+                var ends = hit.Columns.Cast<DataColumn>().Select(c => c.ColumnName).Where(c => c.Length > name.Length && c.EndsWith(name, StringComparison.OrdinalIgnoreCase) && char.IsUpper(c[c.Length - name.Length])).ToList();
+                return hit.Columns.Contains(name) ? name : name.EndsWith("ID", StringComparison.OrdinalIgnoreCase) || ends.Count != 1 ? null : ends[0];
+            }
+            var names = ps.Select(p => Column(p.Name)).ToArray();
+            var named = ps.Select((p, i) => i).Where(i => names[i] != null).ToList();
+            var keys = named.Where(i => hit.Columns[names[i]] == Key(hit) || names[i].EndsWith("ID", StringComparison.OrdinalIgnoreCase)).ToList();
             // A column the clients' table lacks (e.g. SetSkinName/GetSkinName) is kept in the settings under "<Column>:<key>".
             string column = n.StartsWith("Get") ? n.Substring(3).Split(new[] { "By" }, StringSplitOptions.None)[0] : n.StartsWith("Set") ? n.Substring(3) : null;
             int keyArg = Array.FindIndex(ps, p => IsKeyType(p.ParameterType));
@@ -428,13 +435,13 @@ namespace Welnelio.Server
             }
             if (n.StartsWith("Set") || n.StartsWith("Update") || n.StartsWith("Change"))
             {
-                var rows = keys.Count == 0 ? new List<DataRow>() : hit.Rows.Cast<DataRow>().Where(r => keys.All(i => Same(r[ps[i].Name], args[i]))).ToList();
+                var rows = keys.Count == 0 ? new List<DataRow>() : hit.Rows.Cast<DataRow>().Where(r => keys.All(i => Same(r[names[i]], args[i]))).ToList();
                 foreach (var r in rows)
-                    foreach (var i in named.Except(keys)) r[ps[i].Name] = args[i] ?? DBNull.Value;
+                    foreach (var i in named.Except(keys)) r[names[i]] = args[i] ?? DBNull.Value;
                 store.Save(main);
                 return rt == typeof(bool) ? (object)(rows.Count > 0) : rt == typeof(string) ? "" : null;
             }
-            var found = hit.Rows.Cast<DataRow>().Where(r => named.All(i => Same(r[ps[i].Name], args[i]))).ToList();
+            var found = hit.Rows.Cast<DataRow>().Where(r => named.All(i => Same(r[names[i]], args[i]))).ToList();
             if (rt == typeof(bool)) return named.Count == 0 ? !(n.StartsWith("Is") || n.StartsWith("Exist")) : found.Count > 0;
             if (n.EndsWith("Count") && rt == typeof(int)) return found.Count;
             if (named.Count > 0 && found.Count > 0)

@@ -164,6 +164,40 @@ namespace Welnelio.Server
                     foreach (var p in ((DataSet)args[0]).Tables["Payment"].Rows.Cast<DataRow>().Where(r => r.RowState == DataRowState.Added))
                         Credit(near, Name(Row(near, "ReceivingOrder", p["OrderID"]) ?? Row(near, "SalesOrder", p["OrderID"]), "CustomerID"), -Dec(p["Amount_MemberCard"]));
                     return false;
+                case "IPaymentService.UpdateIsFlagByPaymentID":
+                    {
+                        // 作废 voids the payment (IsFlag false, by ModifiedUserID); what it took from the member's balance goes back.
+                        var payment = Row(near, "Payment", args[0]);
+                        if (payment == null || false.Equals(payment["IsFlag"])) return true;
+                        Set(payment, "IsFlag", false, "ModifiedUserID", args[1]);
+                        store.Save(payment.Table.DataSet);
+                        Credit(near, Name(Row(near, "ReceivingOrder", payment["OrderID"]) ?? Row(near, "SalesOrder", payment["OrderID"]), "CustomerID"), Dec(payment["Amount_MemberCard"]));
+                        return true;
+                    }
+                case "ICustomerService.ConfirmationPassWord":
+                    // The member card's password is right when it equals the member's stored CardPassWord (none stored counts as empty).
+                    result = (Name(Row(near, "Customer", args[0]), "CardPassWord") as string ?? "") == (args[1] as string ?? "");
+                    return true;
+                case "IReceivingOrderService.GetOrderAmount":
+                    result = Dec(Name(Row(near, "ReceivingOrder", args[0]), "SubTotal"));
+                    return true;
+                case "IReceivingOrderService.GetCustomerFirstReceivingDate":
+                    // The earliest ReceivedDate of the member's intake orders.
+                    result = Table(near, "ReceivingOrder").Rows.Cast<DataRow>().Where(r => Same(r["CustomerID"], args[0]) && r["ReceivedDate"] is DateTime)
+                        .Select(r => (DateTime)r["ReceivedDate"]).DefaultIfEmpty().Min();
+                    return true;
+                case "IReceivingOrderService.UpdateReimburseByReceivingOrderId":
+                    {
+                        // 退款 marks the order refunded (IsReimburse) with the refund's date, type, reason and amount, and the first argument as
+                        // ReimburseModifiedDate; a refund of type MemberCard goes back on the member's balance.
+                        var order = Row(near, "ReceivingOrder", args[Array.FindIndex(ps, p => p.Name == "ReceivingOrderID")]);
+                        result = order != null;
+                        if (order == null) return true;
+                        Set(order, "IsReimburse", true, "ReimburseModifiedDate", args[0], "ReimburseDate", args[1], "ReimburseType", args[2], "ReimburseReason", args[3], "ReimburseAmount", args[4]);
+                        store.Save(order.Table.DataSet);
+                        if (Same(args[2], "MemberCard")) Credit(near, order["CustomerID"], Dec(args[4]));
+                        return true;
+                    }
                 case "IPaymentService.GetBalance":
                     {
                         // The member's balance as of the date (the intake's service card asks it as of its last member-card payment): recharges
@@ -251,7 +285,7 @@ namespace Welnelio.Server
                 case "ISalesOrderService.GetSalePayDetail":
                 case "IReceivingOrderService.GetSalePayDetail":
                     {
-                        // The order with what its payments settled (PaidAmount/PayAmount) and what is left (UnPaidAmount/UnPayAmount).
+                        // The order with what its payments (not voided) settled (PaidAmount/PayAmount) and what is left (UnPaidAmount/UnPayAmount).
                         var orders = Table(near, contract.Name.StartsWith("ISales") ? "SalesOrder" : "ReceivingOrder");
                         // The intake form pays its order as a sales bill (BillTypeCode.Sales): the sales lookup also finds intake orders.
                         if (!orders.Rows.Cast<DataRow>().Any(r => Same(r[Key(orders)], args[0]))) orders = Table(near, "ReceivingOrder");
@@ -259,7 +293,7 @@ namespace Welnelio.Server
                         foreach (var c in new[] { "PaidAmount", "PayAmount", "UnPaidAmount", "UnPayAmount" }) if (!plain.Columns.Contains(c)) plain.Columns.Add(c, typeof(decimal));
                         foreach (DataRow r in plain.Rows)
                         {
-                            decimal paid = Table(near, "Payment").Rows.Cast<DataRow>().Where(p => Same(p["OrderID"], args[0])).Sum(p => Dec(p["Amount"]));
+                            decimal paid = Table(near, "Payment").Rows.Cast<DataRow>().Where(p => Same(p["OrderID"], args[0]) && !false.Equals(p["IsFlag"])).Sum(p => Dec(p["Amount"]));
                             Set(r, "PaidAmount", paid, "PayAmount", paid, "UnPaidAmount", Dec(r["SubTotal"]) - paid, "UnPayAmount", Dec(r["SubTotal"]) - paid);
                         }
                         result = plain;

@@ -138,6 +138,7 @@ namespace Welnelio.Torrarix.UI.Permission
         {
             if (e.Button.ButtonType == DevExpress.XtraEditors.NavigatorButtonType.Append)
             {
+                _RoleBindingSource.EndEdit();
                 Info.UserListForm frm = new Welnelio.Torrarix.UI.Info.UserListForm(Main.ListEditMode.MultiSelect);
                 if (frm.ShowDialog() == DialogResult.OK)
                 {
