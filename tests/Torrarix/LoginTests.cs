@@ -54,16 +54,19 @@ namespace Welnelio.Tests.Torrarix
             }
             using (var form = FormDriver.Open(new PermissionForm()))
             {
-                AddRow(FormDriver.Field<GridView>(form, "_RoleGridView"), "RoleName", "Sales");
-                var permissions = FormDriver.Field<BindingSource>(form, "_RolePermissionBindingSource");
-                permissions.Position = permissions.Find("PermissionName", "Customer");
-                ((DataRowView)permissions.Current)["Allow"] = true;
+                // the new role's row is still being added (not left) when the user list's + is pressed
+                var roles = FormDriver.Field<GridView>(form, "_RoleGridView");
+                roles.AddNewRow();
+                roles.SetRowCellValue(roles.FocusedRowHandle, "RoleName", "Sales");
                 var users = FormDriver.Field<DevExpress.XtraGrid.GridControl>(form, "_UserGridControl");
                 Dialogs.Modal(FormDriver.Field<ToolStripButton>(users.EmbeddedNavigator.Buttons.Append, "Item").PerformClick, f =>
                 {
                     Focus((ListForm)f, "UserNumber", "clerk");
                     FormDriver.Click(f, "_SelectBarButtonItem");
                 });
+                var permissions = FormDriver.Field<BindingSource>(form, "_RolePermissionBindingSource");
+                permissions.Position = permissions.Find("PermissionName", "Customer");
+                ((DataRowView)permissions.Current)["Allow"] = true;
                 Assert.Equal(new[] { "保存成功。" }, Dialogs.Answer(DialogResult.OK, () => FormDriver.Click(form, "_SaveBarButtonItem")));
             }
             Assert.Empty(Login.Torrarix("clerk", "s3cret", fresh: false));
