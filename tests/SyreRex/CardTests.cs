@@ -65,6 +65,28 @@ namespace Welnelio.Tests.SyreRex
             }
         }
 
+        // 收衣's 结算 by 会员卡 refuses a wrong card password; the member has none set, so an empty one passes.
+        [Fact]
+        public void MemberCardPaymentRefusesAWrongPassword()
+        {
+            Login.SyreRex();
+            string number = ReportFormTests.Order("13800000012", "B001");
+            CustomerTests.Recharge("W13800000012", 100m);
+            Guid id;
+            using (var ws = new Welnelio.SyreRex.UI.Business.ReceivingOrderWS.ReceivingOrderServiceClient())
+                id = ws.GetReceivingOrderByNumber(number)[0].ReceivingOrderID;
+            using (var doc = FormDriver.Open(new TSReceivingOrderDocForm(id, DocEditMode.Edit, null, null)))
+                Dialogs.Modal<PaymentGridForm>(pay =>
+                {
+                    foreach (var password in new[] { "123", "" })
+                    {
+                        FormDriver.Field<TextEdit>(pay, "_PasswordTextEdit").Text = password;
+                        FormDriver.Field<SimpleButton>(pay, "_PayBtn_CustomerCard").PerformClick();
+                    }
+                }, () => Assert.Equal(new[] { "验证不通过：会员卡密码不对！", "结算成功！" }, Dialogs.Answer(DialogResult.OK, () => FormDriver.Click(doc, "_Pay_BarButtonItem"))));
+            Previews.TakeTexts();
+        }
+
         // 会员卡: member cards (here saved through the card service, as an import would) are listed and found by number.
         [Fact]
         public void MemberCardsAreListedAndFoundByNumber()
