@@ -164,9 +164,8 @@ namespace Welnelio.Tests.SyreRex
             }
         }
 
-        // 会员卡 in the pay form that an intake order's 结算 opens: a member recharged 100 pays the 20.00 order from the balance, which drops to 80.
-        [Fact]
-        public void PaymentFromTheBalanceLowersIt()
+        // 会员卡 in the pay form that an intake order's 结算 opens: a member recharged 100 pays the 20.00 order from the balance.
+        static void PayFromTheBalance()
         {
             Login.SyreRex();
             string number = ReportFormTests.Order("13800000011", "B001");
@@ -178,8 +177,28 @@ namespace Welnelio.Tests.SyreRex
                 Dialogs.Modal<PaymentGridForm>(pay => FormDriver.Field<SimpleButton>(pay, "_PayBtn_CustomerCard").PerformClick(),
                     () => Assert.Equal(new[] { "结算成功！" }, Dialogs.Answer(DialogResult.OK, () => FormDriver.Click(doc, "_Pay_BarButtonItem"))));
             Previews.TakeTexts();
+        }
+
+        // The balance drops to 80.
+        [Fact]
+        public void PaymentFromTheBalanceLowersIt()
+        {
+            PayFromTheBalance();
             using (var info = MemberBox("W13800000011"))
                 Assert.Contains("余额：" + 80m.ToString("C2"), FormDriver.Field<LabelControl>(info, "_Info_LabelControl").Text);
+        }
+
+        // 作废 of that payment in 结算明细, answered Yes: the 收衣单 list shows the order unpaid again and the balance is back at 100.
+        [Fact]
+        public void VoidedPaymentFromTheBalanceGivesItBack()
+        {
+            PayFromTheBalance();
+            using (var form = FormDriver.Open(new PaymentDetailForm(ListEditMode.Report)))
+                Assert.Equal(new[] { "确定要作废当前的结算记录吗？" }, Dialogs.Answer(DialogResult.Yes, () => FormDriver.Click(form, "InvalidBarButtonItem")));
+            using (var list = FormDriver.Open(new ReceivingOrderListForm()))
+                Assert.Equal(0m, ((GridView)FormDriver.Field<DevExpress.XtraGrid.GridControl>(list, "_ListGridControlEx").MainView).GetRowCellValue(0, "PaidAmount"));
+            using (var info = MemberBox("W13800000011"))
+                Assert.Contains("余额：" + 100m.ToString("C2"), FormDriver.Field<LabelControl>(info, "_Info_LabelControl").Text);
         }
 
         // Setup through the services the intake and pay forms use: a member with a paid intake order of 40.00 at one point per 10.00 (积分比例, set as SysConfigForm does).
