@@ -236,7 +236,7 @@ namespace Welnelio.Server
                 case "GetDailySettlementInfo":
                 case "GetBranchInCome":
                     {
-                        // Income since the branch's last settlement (or in the given range): its users' payments summed per Amount_ column.
+                        // Income since the branch's last settlement (or in the given range): its users' payments (not voided) summed per Amount_ column.
                         var last = LastSettlement(main, args[0]);
                         DateTime from = ps.Length > 1 ? (DateTime)args[1] : last == null ? DateTime.MinValue : (DateTime)last["ToDate"];
                         DateTime to = ps.Length > 1 ? (DateTime)args[2] : DateTime.Now;
@@ -245,7 +245,7 @@ namespace Welnelio.Server
                         var paid = pay.Rows.Cast<DataRow>().Where(p =>
                         {
                             var d = p["CreatedDate"] is DateTime ? p["CreatedDate"] : p["PaymentDate"];
-                            return d is DateTime && (DateTime)d >= from && (DateTime)d <= to
+                            return d is DateTime && (DateTime)d >= from && (DateTime)d <= to && !false.Equals(p["IsFlag"])
                                 && users.Rows.Cast<DataRow>().Any(u => Same(u["UserID"], p["CreatedUserID"]) && Same(u["BranchID"], args[0]));
                         }).ToList();
                         var income = (DataTable)Activator.CreateInstance(rt);
