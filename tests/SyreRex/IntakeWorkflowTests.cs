@@ -220,9 +220,9 @@ namespace Welnelio.Tests.SyreRex
             return amount;
         }
 
-        static void Print(Form doc, string caption)
+        static void Print(Form doc, string caption, string group = "_BasicRibbonPageGroup")
         {
-            FormDriver.Field<DevExpress.XtraBars.Ribbon.RibbonPageGroup>(doc, "_BasicRibbonPageGroup").ItemLinks
+            FormDriver.Field<DevExpress.XtraBars.Ribbon.RibbonPageGroup>(doc, group).ItemLinks
                 .Cast<DevExpress.XtraBars.BarItemLink>().First(l => l.Item.Caption == caption).Item.PerformClick();
         }
 
@@ -421,6 +421,51 @@ namespace Welnelio.Tests.SyreRex
                 Assert.Equal("Wu Ming", FormDriver.Field<TextEdit>(doc, "_CustomerNameTextEdit").Text);
                 Assert.Empty(Dialogs.Answer(DialogResult.OK, () => Print(doc, "打印小票")));
                 Assert.Contains("顾客：Wu Ming", Previews.TakeTexts());
+            }
+        }
+
+        // 短信 of a saved intake order queues the 短信模板 of code send, its {顾客} and {分店} filled in: 未发送短信记录 lists it.
+        [Fact]
+        public void SmsQueuesTheSendTemplateForTheMember()
+        {
+            Login.SyreRex();
+            Customer("13900000001");
+            using (var form = FormDriver.Open(new MessageMouldListForm()))
+            {
+                AdminTests.Append(FormDriver.Field<DevExpress.XtraGrid.GridControl>(form, "_GridControlEx"));
+                AdminTests.Set(FormDriver.Field<GridView>(form, "_GridView"), "MessageMouldName", "Ready", "MessageMouldCode", "send", "MessageMouldContent", "Hello {顾客}, ready at {分店}");
+                Assert.Equal(new[] { "成功保存！" }, AdminTests.Save(form));
+            }
+            using (var doc = IntakeForm())
+            {
+                TakeIn(doc, "13900000001");
+                Previews.TakeTexts();
+                Assert.Equal(new[] { "短信提交成功！" }, Dialogs.Answer(DialogResult.OK, () => FormDriver.Click(doc, "_SMS_BarButtonItem")));
+            }
+            using (var list = FormDriver.Open(new MessageListForm(ListEditMode.Select)))
+                Assert.Equal(new[] { "Hello Wu Lei, ready at 总部" }, AdminTests.Column(FormDriver.Field<GridView>(list, "_Message_GridView"), "Content"));
+        }
+
+        // 退款 of an order reopened from the 收衣单 list marks it refunded with the amount: 打印退款 then previews the refund slip, no warning.
+        [Fact]
+        public void RefundedOrderPrintsItsRefundSlip()
+        {
+            Login.SyreRex();
+            Order("13900000001", "B001");
+            using (var list = FormDriver.Open(new ReceivingOrderListForm()))
+                FormDriver.Click(list, "_Edit_BarButtonItem");
+            using (var doc = Application.OpenForms.OfType<TSReceivingOrderDocForm>().Single())
+            {
+                Application.DoEvents();
+                Dialogs.Modal<ReceivingReimburseForm>(f =>
+                {
+                    CustomerTests.Type(f, "_AmountSpinEdit", 15m);
+                    FormDriver.Field<SimpleButton>(f, "_OKSimpleButton").PerformClick();
+                }, () => FormDriver.Click(doc, "_ReimburseBarButtonItem"));
+                Assert.Equal("15", FormDriver.Field<TextEdit>(doc, "textEdit26").Text);
+                Assert.Empty(Dialogs.Answer(DialogResult.OK, () => Print(doc, "打印退款", "_TuiKuanRibbonPageGroup")));
+                Assert.Contains(Application.OpenForms.Cast<Form>(), f => f.GetType().Name == "PreviewForm");
+                Previews.TakeTexts();
             }
         }
     }
