@@ -446,7 +446,7 @@ namespace Welnelio.Tests.SyreRex
                 Assert.Equal(new[] { "Hello Wu Lei, ready at 总部" }, AdminTests.Column(FormDriver.Field<GridView>(list, "_Message_GridView"), "Content"));
         }
 
-        // 退款 of an order reopened from the 收衣单 list marks it refunded with the amount: 打印退款 then previews the refund slip, no warning.
+        // 退款 of an order reopened from the 收衣单 list marks it refunded with the amount: 打印退款 then prints the refund slip with it, no warning.
         [Fact]
         public void RefundedOrderPrintsItsRefundSlip()
         {
@@ -464,8 +464,7 @@ namespace Welnelio.Tests.SyreRex
                 }, () => FormDriver.Click(doc, "_ReimburseBarButtonItem"));
                 Assert.Equal("15", FormDriver.Field<TextEdit>(doc, "textEdit26").Text);
                 Assert.Empty(Dialogs.Answer(DialogResult.OK, () => Print(doc, "打印退款", "_TuiKuanRibbonPageGroup")));
-                Assert.Contains(Application.OpenForms.Cast<Form>(), f => f.GetType().Name == "PreviewForm");
-                Previews.TakeTexts();
+                Assert.Contains(15m.ToString("C2"), Previews.TakeTexts());
             }
         }
     }

@@ -274,7 +274,8 @@ namespace DevExpress.XtraPrinting.Native
                 if (i == levels.Count)
                 {
                     var detail = rb.Band<DetailBand>();
-                    foreach (var row in rows)
+                    // A report (not a detail report) whose data source is empty prints its detail once (DetailCountOnEmptyDataSource 1).
+                    foreach (var row in rows.Count == 0 && rb is XtraReport ? new object[] { null } : rows)
                     {
                         var ctx = new RowContext { Parent = all.Parent, Rows = rows, DataSource = all.DataSource, Row = row };
                         rb.CurrentRow = ctx;
