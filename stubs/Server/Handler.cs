@@ -418,8 +418,10 @@ namespace Welnelio.Server
             // An argument that is no whole column name nor an …ID names the one column that ends with it from a capital letter on (mouldCode -> MessageMouldCode).
             string Column(string name)
             {
+                if (hit.Columns.Contains(name)) return name;
+                if (name.EndsWith("ID", StringComparison.OrdinalIgnoreCase)) return null;
                 var ends = hit.Columns.Cast<DataColumn>().Select(c => c.ColumnName).Where(c => c.Length > name.Length && c.EndsWith(name, StringComparison.OrdinalIgnoreCase) && char.IsUpper(c[c.Length - name.Length])).ToList();
-                return hit.Columns.Contains(name) ? name : name.EndsWith("ID", StringComparison.OrdinalIgnoreCase) || ends.Count != 1 ? null : ends[0];
+                return ends.Count == 1 ? ends[0] : null;
             }
             var names = ps.Select(p => Column(p.Name)).ToArray();
             var named = ps.Select((p, i) => i).Where(i => names[i] != null).ToList();

@@ -28,6 +28,9 @@ namespace Welnelio.Server
             store.Save(customer.Table.DataSet);
         }
 
+        // The customer of the intake or sales order that a payment pays.
+        object OrderCustomer(Type near, object order) { return Name(Row(near, "ReceivingOrder", order) ?? Row(near, "SalesOrder", order), "CustomerID"); }
+
         void Credit(Type near, DataRow recharge)
         {
             Credit(near, recharge["CustomerID"], recharge["Amount"] is DBNull ? Dec(recharge["Value"]) + Dec(recharge["PresentedAmount"]) : Dec(recharge["Amount"]));
@@ -162,7 +165,7 @@ namespace Welnelio.Server
                 case "IPaymentService.Update":
                     // What a new payment takes from the member's balance (Amount_MemberCard) is taken off the balance of its order's customer.
                     foreach (var p in ((DataSet)args[0]).Tables["Payment"].Rows.Cast<DataRow>().Where(r => r.RowState == DataRowState.Added))
-                        Credit(near, Name(Row(near, "ReceivingOrder", p["OrderID"]) ?? Row(near, "SalesOrder", p["OrderID"]), "CustomerID"), -Dec(p["Amount_MemberCard"]));
+                        Credit(near, OrderCustomer(near, p["OrderID"]), -Dec(p["Amount_MemberCard"]));
                     return false;
                 case "IPaymentService.UpdateIsFlagByPaymentID":
                     {
@@ -171,7 +174,7 @@ namespace Welnelio.Server
                         if (payment == null || false.Equals(payment["IsFlag"])) return true;
                         Set(payment, "IsFlag", false, "ModifiedUserID", args[1]);
                         store.Save(payment.Table.DataSet);
-                        Credit(near, Name(Row(near, "ReceivingOrder", payment["OrderID"]) ?? Row(near, "SalesOrder", payment["OrderID"]), "CustomerID"), Dec(payment["Amount_MemberCard"]));
+                        Credit(near, OrderCustomer(near, payment["OrderID"]), Dec(payment["Amount_MemberCard"]));
                         return true;
                     }
                 case "ICustomerService.ConfirmationPassWord":
