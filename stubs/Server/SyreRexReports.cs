@@ -147,7 +147,7 @@ namespace Welnelio.Server
                         if (n == "GetReturnCustomerRate")
                         {
                             var t = Sheet("ReturnCustomerRate", "ReturnCustomerCount CustomerCount ReturnCustomerSubTotal SubTotal");
-                            t.Rows.Add(back.Count, inRange.Count, back.Sum(g => g.Sum(o => Dec(o["SubTotal"]))), inRange.Sum(g => g.Sum(o => Dec(o["SubTotal"]))));
+                            if (inRange.Count > 0) t.Rows.Add(back.Count, inRange.Count, back.Sum(g => g.Sum(o => Dec(o["SubTotal"]))), inRange.Sum(g => g.Sum(o => Dec(o["SubTotal"]))));
                             return t;
                         }
                         var list = Sheet("ReturnCustomer", "CardNumber CustomerName Mobile OrderCount SubTotal");

@@ -54,6 +54,19 @@ namespace Welnelio.Tests.SyreRex
                 .Invoke(edit, new object[] { new KeyEventArgs(Keys.Enter) });
         }
 
+        // 洗衣单's 打印 previews the listed orders.
+        [Fact]
+        public void OrderListPrintsTheListedOrders()
+        {
+            Login.SyreRex();
+            string number = Order("13900000001", "B001");
+            using (var list = FormDriver.Open(new ReceivingOrderListForm()))
+            {
+                FormDriver.Click(list, "_Print_BarButtonItem");
+                Assert.Contains(Previews.TakeTexts(), t => t != null && t.Contains(number));
+            }
+        }
+
         [Fact]
         public void OrderIsFoundInTheListByMobile()
         {

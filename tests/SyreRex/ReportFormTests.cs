@@ -209,6 +209,12 @@ namespace Welnelio.Tests.SyreRex
         public void ReturnedCustomerRateListsMembersWhoCameBackAndPrintsThem()
         {
             Login.SyreRex();
+            // a range without intake orders prints the empty layout
+            using (var form = FormDriver.Open(new ReturnedCustomerRateForm(ListEditMode.Report)))
+            {
+                FormDriver.Click(form, "_Print_BarButtonItem");
+                Assert.NotEmpty(Previews.TakeTexts());
+            }
             string first = Order("13900000001", "B001");
             Order("13900000002", "B002");
             string again = Order("13900000003", "B003");

@@ -37,7 +37,13 @@ namespace Welnelio.SyreRex.UI.Main
 
         protected virtual void Delete() { }
 
-        protected virtual void Print() { }
+        protected virtual void Print()
+        {
+            if (_ListGridControlEx != null)
+            {
+                _ListGridControlEx.ShowPrintPreview();
+            }
+        }
 
         private void ListForm_Load(object sender, EventArgs e)
         {
