@@ -63,6 +63,12 @@ namespace DevExpress.XtraEditors
             if (e.KeyData == (Keys.Alt | Keys.Down) || e.KeyData == Keys.F4) { ShowPopup(); e.Handled = true; }
             base.OnKeyDown(e);
         }
+        // Mono hands Alt+Down in the text box on as a dialog key, which would move the focus on.
+        protected override bool ProcessDialogKey(Keys keyData)
+        {
+            if (keyData == (Keys.Alt | Keys.Down)) { ShowPopup(); return true; }
+            return base.ProcessDialogKey(keyData);
+        }
         // An editor going away (an in-place editor left while its popup is open) closes its popup first, which gives back what the popup
         // shows but does not own (a lookup's grid, shared by the editors of its column).
         protected override void Dispose(bool disposing) { if (disposing && popupForm != null) { CancelPopup(); popupForm.Dispose(); } base.Dispose(disposing); }
@@ -103,6 +109,16 @@ namespace DevExpress.XtraEditors
             if (i != lastIndex) { lastIndex = i; Properties.RaiseSelectedIndexChanged(this); }
         }
         protected override PopupBaseForm CreatePopupForm() { return new PopupListBoxForm(this); }
+        // Up and Down pick the previous or next item without opening the list.
+        protected override void OnKeyDown(KeyEventArgs e)
+        {
+            if (!IsPopupOpen && !Properties.ReadOnly && Properties.Items.Count > 0 && (e.KeyData == Keys.Down || e.KeyData == Keys.Up))
+            {
+                SelectedIndex = Math.Max(0, Math.Min(Properties.Items.Count - 1, SelectedIndex + (e.KeyData == Keys.Down ? 1 : -1)));
+                e.Handled = true;
+            }
+            base.OnKeyDown(e);
+        }
     }
 
     public partial class PopupContainerEdit : PopupBaseEdit
@@ -252,7 +268,8 @@ namespace DevExpress.XtraEditors.Popup
             foreach (object o in ownerEdit.Properties.Items) list.Items.Add(o);
             list.SelectedIndex = ownerEdit.SelectedIndex;
             list.MouseClick += delegate { if (list.SelectedIndex >= 0) Accept(ownerEdit.Properties.Items[list.SelectedIndex]); };
-            list.KeyDown += (s, e) => { if (e.KeyCode == Keys.Enter && list.SelectedIndex >= 0) Accept(ownerEdit.Properties.Items[list.SelectedIndex]); };
+            // the item highlighted when Enter closes the list is the one taken
+            list.SelectedIndexChanged += delegate { if (list.SelectedIndex >= 0) ResultValue = ownerEdit.Properties.Items[list.SelectedIndex]; };
             Controls.Add(list);
         }
         public override bool ShowFooter { get { return false; } }

@@ -63,12 +63,18 @@ namespace DevExpress.XtraGrid.Views.Grid
 
     public partial class GridOptionsBehavior
     {
+        private readonly GridView view;
+        private bool editable = true, readOnly;
+        public GridOptionsBehavior() { }
+        internal GridOptionsBehavior(GridView view) { this.view = view; }
         public bool AllowIncrementalSearch { get; set; }
-        public bool Editable { get; set; } = true;
-        public bool ReadOnly { get; set; }
+        // A change after the columns exist applies to them, as XtraGrid reads these when an editor opens.
+        public bool Editable { get { return editable; } set { editable = value; Notify(); } }
+        public bool ReadOnly { get { return readOnly; } set { readOnly = value; Notify(); } }
         public bool AutoPopulateColumns { get; set; } = true;
         public bool AllowAddRows { get; set; } = true;
         public bool AllowDeleteRows { get; set; } = true;
+        private void Notify() { if (view != null) view.OnBehaviorChanged(); }
     }
 
     public partial class GridOptionsCustomization

@@ -228,7 +228,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         public GridOptionsDetail OptionsDetail { get; } = new GridOptionsDetail();
         public GridOptionsFilter OptionsFilter { get; } = new GridOptionsFilter();
         public GridOptionsPrint OptionsPrint { get; } = new GridOptionsPrint();
-        public GridOptionsBehavior OptionsBehavior { get; } = new GridOptionsBehavior();
+        public GridOptionsBehavior OptionsBehavior { get { return optionsBehavior ?? (optionsBehavior = new GridOptionsBehavior(this)); } }
+        private GridOptionsBehavior optionsBehavior;
         public GridOptionsCustomization OptionsCustomization { get; } = new GridOptionsCustomization();
         public GridOptionsNavigation OptionsNavigation { get; } = new GridOptionsNavigation();
         public GridOptionsMenu OptionsMenu { get; } = new GridOptionsMenu();
@@ -810,6 +811,12 @@ namespace DevExpress.XtraGrid.Views.Grid
             int i = DgvIndex(column);
             if (i >= 0) grid.Columns[i].ReadOnly = !CanEdit(column);
         }
+        internal void OnBehaviorChanged()
+        {
+            if (IsInitializing || building) return;
+            foreach (GridColumn c in Columns) OnColumnOptionsChanged(c);
+            ApplyOptions();
+        }
         protected override void OnEndInit() { Rebuild(); }
 
         protected virtual List<GridColumn> OrderedVisibleColumns()
@@ -930,6 +937,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             if (c.ColumnEdit != null) return c.ColumnEdit.GetDisplayText(c.DisplayFormat.IsEmpty ? c.ColumnEdit.DisplayFormat : c.DisplayFormat, value);
             if (value is bool) return (bool)value ? "✓" : "";
+            if (value is DateTime && c.DisplayFormat.IsEmpty) return ((DateTime)value).ToString("d");
             return c.DisplayFormat.GetDisplayText(value);
         }
 
