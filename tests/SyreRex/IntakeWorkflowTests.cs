@@ -54,7 +54,7 @@ namespace Welnelio.Tests.SyreRex
                 .Invoke(edit, new object[] { new KeyEventArgs(Keys.Enter) });
         }
 
-        // 洗衣单's 打印 previews the listed orders.
+        // 洗衣单's 打印 previews the listed orders, their 收衣日期 as the grid shows it (the short date, without its time).
         [Fact]
         public void OrderListPrintsTheListedOrders()
         {
@@ -62,8 +62,12 @@ namespace Welnelio.Tests.SyreRex
             string number = Order("13900000001", "B001");
             using (var list = FormDriver.Open(new ReceivingOrderListForm()))
             {
+                var view = (GridView)FormDriver.Field<DevExpress.XtraGrid.GridControl>(list, "_ListGridControlEx").MainView;
+                string received = ((DateTime)view.GetRowCellValue(0, "ReceivedDate")).ToString("d");
                 FormDriver.Click(list, "_Print_BarButtonItem");
-                Assert.Contains(Previews.TakeTexts(), t => t != null && t.Contains(number));
+                var texts = Previews.TakeTexts();
+                Assert.Contains(texts, t => t != null && t.Contains(number));
+                Assert.Contains(received, texts);
             }
         }
 
