@@ -36,6 +36,30 @@ namespace Welnelio.Tests.SyreRex
             StockAndSalesTests.AddLine(form, cells);
         }
 
+        // A doc form's detail line appended with the navigator's +, its cells typed in from the field on, as the user types (Tab ends each).
+        static void TypeLine(Form doc, string field, params string[] texts)
+        {
+            var view = StockAndSalesTests.Grid(doc);
+            FormDriver.Press(view.GridControl.EmbeddedNavigator.Buttons.Append);
+            var grid = StockAndSalesTests.All(view.GridControl).OfType<DataGridView>().First();
+            grid.CurrentCell = grid[grid.Columns.Cast<DataGridViewColumn>().First(c => c.DataPropertyName == field).Index, view.DataRowCount - 1];
+            foreach (string text in texts)
+            {
+                Assert.True(grid.BeginEdit(true), "the cell opens for typing");
+                grid.EditingControl.Text = text;
+                typeof(DataGridView).GetMethod("ProcessTabKey", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(grid, new object[] { Keys.Tab });
+            }
+        }
+
+        // A key pressed in the focused control, as the message loop hands it on: its command and dialog keys first, then its window.
+        static void Key(Control control, Keys key)
+        {
+            var down = Message.Create(control.Handle, 0x100, (IntPtr)key, IntPtr.Zero);
+            if (!control.PreProcessMessage(ref down))
+                typeof(Control).GetMethod("WndProc", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(control, new object[] { down });
+            Application.DoEvents();
+        }
+
         static GridView ListView(Form list)
         {
             return (GridView)FormDriver.Field<GridControl>(list, "_ListGridControlEx").MainView;
@@ -103,7 +127,7 @@ namespace Welnelio.Tests.SyreRex
                         Assert.Equal(new[] { "验证不能通过：要求输入活动名称。" }, Save(doc));
                         StockAndSalesTests.Type(doc, "LotteryName", name);
                         StockAndSalesTests.Type(doc, "UsedPoint", 5m);
-                        Append(doc, "LotteryItemName", "Free wash", "Probability", 0.1m, "Qty", 3m);
+                        TypeLine(doc, "LotteryItemName", "Free wash", "0.1", "3");
                         Assert.Empty(Save(doc));
                         numbers.Add(StockAndSalesTests.Editor(doc, "LotteryNumber").Text);
                     }
@@ -118,7 +142,17 @@ namespace Welnelio.Tests.SyreRex
                 Assert.Equal(new object[] { "Spring wheel" }, Enumerable.Range(0, view.DataRowCount).Select(i => view.GetRowCellValue(i, "LotteryName")));
             }
             using (var list = FormDriver.Open(new LotteryListForm()))
+            {
                 Assert.Equal(new object[] { "Spring wheel" }, Enumerable.Range(0, ListView(list).DataRowCount).Select(i => ListView(list).GetRowCellValue(i, "LotteryName")));
+                // opened again, it shows its typed prize
+                FormDriver.Click(list, "_Edit_BarButtonItem");
+                using (var doc = StockAndSalesTests.Opened<LotteryDocForm>())
+                {
+                    var prizes = StockAndSalesTests.Grid(doc);
+                    Assert.Equal(1, prizes.DataRowCount);
+                    Assert.Equal(new object[] { "Free wash", 0.1m, 3m }, new[] { "LotteryItemName", "Probability", "Qty" }.Select(f => prizes.GetRowCellValue(0, f)));
+                }
+            }
             // a member's draw, as the WeChat side records it
             var draws = new LotteryRecordDataSet.LotteryRecordDataTable();
             var draw = draws.NewLotteryRecordRow();
@@ -184,7 +218,16 @@ namespace Welnelio.Tests.SyreRex
                     StockAndSalesTests.Type(doc, "CustomerMobile", "13800000500");
                     typeof(Control).GetMethod("OnValidated", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(mobile, new object[] { EventArgs.Empty });
                     StockAndSalesTests.Type(doc, "AppointmentDate", DateTime.Today.AddDays(1));
-                    StockAndSalesTests.Type(doc, "AppointmentTime", "上午");
+                    // 时段 picked with keys: F4 opens the list, Down×3 and Enter take 14:00-16:00; Down on the closed box steps to 16:00-18:00
+                    var time = FormDriver.Field<ComboBoxEdit>(doc, "_AppointmentTimeComboBoxEdit");
+                    var box = time.Controls.OfType<TextBox>().Single();
+                    box.Focus();
+                    Key(box, Keys.F4);
+                    var items = Application.OpenForms.OfType<DevExpress.XtraEditors.Popup.PopupListBoxForm>().Single().Controls.OfType<ListBox>().Single();
+                    for (int i = 0; i < 3; i++) Key(items, Keys.Down);
+                    Key(items, Keys.Enter);
+                    Assert.Equal("14:00-16:00", time.Text);
+                    Key(box, Keys.Down);
                     Assert.Equal(new[] { "保存成功！" }, Save(doc));
                     WithDialog<AppointmentCollectUserForm>(() => FormDriver.Click(doc, "_CollectbarButtonItem"), d =>
                     {
@@ -209,6 +252,7 @@ namespace Welnelio.Tests.SyreRex
                 Assert.Equal("Wu Lei", view.GetRowCellValue(0, "CustomerName"));
                 Assert.Equal("Qian", view.GetRowCellValue(0, "DeliverUserName"));
                 Assert.Equal("已审核", view.GetRowCellValue(0, "AppointmentStateText"));
+                Assert.Equal("16:00-18:00", view.GetRowCellValue(0, "AppointmentTime"));
             }
         }
 
