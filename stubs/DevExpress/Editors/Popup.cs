@@ -66,8 +66,18 @@ namespace DevExpress.XtraEditors
         // Mono hands Alt+Down in the text box on as a dialog key, which would move the focus on.
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (keyData == (Keys.Alt | Keys.Down)) { ShowPopup(); return true; }
+            if (keyData == (Keys.Alt | Keys.Down)) { EndMenuKeyMode(); ShowPopup(); return true; }
             return base.ProcessDialogKey(keyData);
+        }
+        // Mono's Form.ProcessCmdKey starts menu-key mode on the Alt press (the maximized MDI child's menu of the main window grabs the
+        // mouse) and the Down keeps it on, so the next click would only end it; an Escape handed up to the form ends it, as Windows
+        // drops the Alt when another key comes with it.
+        private void EndMenuKeyMode()
+        {
+            Control top = TopLevelControl;
+            if (top == null || !top.Capture) return;
+            Message esc = Message.Create(Handle, 0x100, (IntPtr)Keys.Escape, IntPtr.Zero);
+            ProcessCmdKey(ref esc, Keys.Escape);
         }
         // An editor going away (an in-place editor left while its popup is open) closes its popup first, which gives back what the popup
         // shows but does not own (a lookup's grid, shared by the editors of its column).
