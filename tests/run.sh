@@ -18,8 +18,8 @@ for product in Torrarix SyreRex; do
   port=$(python3 -c 'import socket; s=socket.socket(); s.bind(("127.0.0.1", 0)); print(s.getsockname()[1])')
   sed "s/127\.0\.0\.1:8730/127.0.0.1:$port/g" $bin/$product.config > $bin/Welnelio.Tests.dll.config
   # a run that hangs (a window waiting for an answer) ends and counts as failed; one that Mono aborts
-  # (libgdiplus now and then frees a font family twice while finalizing, and the crash report then hangs)
-  # is stopped and run once more
+  # (libgdiplus now and then frees a font family twice while finalizing; the crash report then hangs or ends the run)
+  # is stopped if still running and run once more
   for attempt in 1 2; do
     log=tests/bin/output-$product.txt
     DISPLAY=$display LANG=zh_CN.UTF-8 MONO_IOMAP=all timeout 1200 mono "$runner" $bin/Welnelio.Tests.dll -noshadow -trait "Product=$product" -xml tests/bin/results-$product.xml "$@" > $log 2>&1 &
@@ -27,7 +27,7 @@ for product in Torrarix SyreRex; do
     while kill -0 $run 2>/dev/null && ! grep -q "Native Crash Reporting" $log; do sleep 5; done
     if kill -0 $run 2>/dev/null; then pkill -KILL -P $run; wait $run; rc=134; else wait $run; rc=$?; fi
     cat $log
-    [ $rc -eq 134 ] || break
+    grep -q "Native Crash Reporting" $log || break
   done
   [ $rc -eq 0 ] || code=1
 done
