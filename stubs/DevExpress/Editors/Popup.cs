@@ -285,6 +285,12 @@ namespace DevExpress.XtraEditors.Popup
         public override bool ShowFooter { get { return false; } }
         protected override Control ContentControl { get { return list; } }
         protected override Size DefaultPopupSize { get { return new Size(OwnerEdit.Width, Math.Max(1, Math.Min(list.Items.Count, ((ComboBoxEdit)OwnerEdit).Properties.DropDownRows)) * list.ItemHeight + 4); } }
+        // With nothing selected Mono's list still has its focus on item 0, so Down would go to 1: the first Down takes item 0.
+        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+        {
+            if (keyData == Keys.Down && list.SelectedIndex < 0 && list.Items.Count > 0) { list.SelectedIndex = 0; return true; }
+            return base.ProcessCmdKey(ref msg, keyData);
+        }
     }
 
     // Shows the editor's PopupContainerControl inside the popup and gives it back when closed.
