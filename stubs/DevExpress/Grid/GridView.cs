@@ -122,6 +122,18 @@ namespace DevExpress.XtraGrid.Views.Grid
             {
                 if (e.RowIndex >= 0 && e.RowIndex < Rows.Count && e.ColumnIndex >= 0 && e.ColumnIndex < Rows.SharedRow(e.RowIndex).Cells.Count) base.OnCellLeave(e);
             }
+            // Mono rounds each Fill column's width on its own: together they may overrun the view by a pixel or two, and Mono then
+            // shifts the columns sideways when the current cell reaches the last one. The last column gives the overrun back.
+            protected override void OnColumnWidthChanged(DataGridViewColumnEventArgs e)
+            {
+                if (AutoSizeColumnsMode == DataGridViewAutoSizeColumnsMode.Fill)
+                {
+                    List<DataGridViewColumn> shown = Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).ToList();
+                    int over = (RowHeadersVisible ? RowHeadersWidth : 0) + shown.Sum(c => c.Width) + (VerticalScrollBar.Visible ? VerticalScrollBar.Width : 0) - ClientSize.Width;
+                    if (over > 0 && shown.Count > 0 && shown.Last().Width - over >= shown.Last().MinimumWidth) shown.Last().Width -= over;
+                }
+                base.OnColumnWidthChanged(e);
+            }
             // A click in a multi-select grid with Ctrl or Shift held: it changes the selection only, and opens no editor.
             internal bool SelectingClick { get { return MultiSelect && (ModifierKeys & (Keys.Control | Keys.Shift)) != 0; } }
             // A click on another row ends the edit of the row it leaves, and a sorted list moves that row then (a check box ticked
@@ -848,6 +860,8 @@ namespace DevExpress.XtraGrid.Views.Grid
                 grid.Columns.Clear();
                 schema = Schema();
                 grid.AutoSizeColumnsMode = OptionsView.ColumnAutoWidth ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
+                // XtraGrid fits auto-width columns into the view and never scrolls it sideways
+                grid.ScrollBars = OptionsView.ColumnAutoWidth ? ScrollBars.Vertical : ScrollBars.Both;
                 foreach (GridColumn c in OrderedVisibleColumns()) grid.Columns.Add(CreateDgvColumn(c));
                 ApplyOptions();
                 ApplySort();
