@@ -71,10 +71,11 @@ namespace Welnelio.Tests.Torrarix
         }
 
         // A 采购入库 with a goods line; the handler drives its line grid, or (if asked) the line's roll dialog (细码, the 数量 button).
-        static void Receiving(Action<Form, GridView> handle, bool rolls = false)
+        static void Receiving(Action<Form, GridView> handle, bool rolls = false, string otherGoods = null)
         {
             Login.Torrarix();
             int goods = GoodsByLength("Twill");
+            if (otherGoods != null) Goods(otherGoods);
             StockTests.Location("Main store");
             using (var doc = FormDriver.Open(new PurchaseReceivingDocForm(0, DocEditMode.New)))
             {
@@ -128,13 +129,30 @@ namespace Welnelio.Tests.Torrarix
             }, true);
         }
 
-        // 采购入库: the goods lookup of a second line picks the row clicked in its popup (the one still current from the first line);
-        // an editor left with its popup open closes it, and the next popup still shows the goods.
+        // A key pressed where the focus is, as the message loop hands it on: its command and dialog keys first, then its window.
+        static void Key(Keys key)
+        {
+            Control c = Application.OpenForms.Cast<Form>().Select(Focused).First(x => x != null);
+            var down = Message.Create(c.Handle, 0x100, (IntPtr)key, IntPtr.Zero);
+            if (!c.PreProcessMessage(ref down)) On(c, "WndProc", down);
+            Application.DoEvents();
+        }
+        static Control Focused(Control c) { return c.Focused ? c : c.Controls.Cast<Control>().Select(Focused).FirstOrDefault(x => x != null); }
+
+        // 采购入库: in the goods lookup's open list (F4) Down moves the highlight, Escape keeps the goods and Enter takes the one
+        // highlighted; the goods lookup of a second line picks the row clicked in its popup (the one still current from the first
+        // line); an editor left with its popup open closes it, and the next popup still shows the goods.
         [Fact]
         public void GoodsLookupPicksOnTheSecondLine()
         {
             Receiving((doc, lines) =>
             {
+                ClickCell(lines, "GoodsID", 0);
+                var first = (GridLookUpEdit)lines.ActiveEditor;
+                foreach (var key in new[] { Keys.F4, Keys.Down, Keys.Escape }) Key(key);
+                Assert.Equal("Twill", first.GetColumnValue("GoodsName"));
+                foreach (var key in new[] { Keys.F4, Keys.Down, Keys.Enter }) Key(key);
+                Assert.Equal("Satin", first.GetColumnValue("GoodsName"));
                 ClickCell(lines, "GoodsID", 1);
                 var goods = (GridLookUpEdit)lines.ActiveEditor;
                 goods.Controls.OfType<Button>().First().PerformClick();
@@ -147,8 +165,8 @@ namespace Welnelio.Tests.Torrarix
                 lines.ActiveEditor.Controls.OfType<Button>().First().PerformClick();
                 ClickCell(lines, "UnitPrice", 1);
                 Assert.False(popup.GridControl.IsDisposed);
-                Assert.Equal(1, popup.RowCount);
-            });
+                Assert.Equal(2, popup.RowCount);
+            }, otherGoods: "Satin");
         }
 
         // 单位管理: "+" on the 长度单位 grid gives that grid the focus (not the 重量单位 grid clicked before), on the new row's name.

@@ -44,6 +44,7 @@ namespace DevExpress.XtraEditors.Repository
                 popupGrid.MainView = View;
                 View.RowClick += (s, e) => { if (OpenForm != null && e.Button == MouseButtons.Left) OpenForm.AcceptRow(e.RowHandle); };
                 View.KeyDown += (s, e) => { if (OpenForm != null && e.KeyCode == Keys.Enter) OpenForm.AcceptRow(View.FocusedRowHandle); };
+                View.FocusedRowChanged += (s, e) => { if (OpenForm != null) OpenForm.HighlightRow(e.FocusedRowHandle); };
                 return popupGrid;
             }
         }
@@ -84,16 +85,24 @@ namespace DevExpress.XtraEditors.Popup
             GridControl grid = Props.PopupGrid;
             Controls.Add(grid);
             grid.DataSource = Props.DataSource;
+            int i = Props.FindRowIndex(ResultValue);
             Props.OpenForm = this;
             base.ShowPopupForm();
-            int i = Props.FindRowIndex(ResultValue);
             if (i >= 0) Props.View.FocusedRowHandle = i;
+            // Keys go to the view's own grid (Up/Down move its row); the row highlighted is the one the popup's Enter takes.
+            Props.View.grid.Focus();
+            HighlightRow(Props.View.FocusedRowHandle);
         }
         public override void HidePopupForm()
         {
             base.HidePopupForm();
             Props.OpenForm = null;
             Controls.Remove(Props.PopupGrid);
+        }
+        internal void HighlightRow(int rowHandle)
+        {
+            object row = Props.View.GetRow(rowHandle);
+            if (row != null) ResultValue = Props.GetRowValue(row, Props.ActualValueMember);
         }
         internal void AcceptRow(int rowHandle)
         {
