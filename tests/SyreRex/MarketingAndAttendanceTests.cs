@@ -52,7 +52,7 @@ namespace Welnelio.Tests.SyreRex
         }
 
         // A key pressed in the focused control, as the message loop hands it on: its command and dialog keys first, then its window.
-        static void Key(Control control, Keys key)
+        internal static void Key(Control control, Keys key)
         {
             var down = Message.Create(control.Handle, 0x100, (IntPtr)key, IntPtr.Zero);
             if (!control.PreProcessMessage(ref down))

@@ -129,14 +129,8 @@ namespace Welnelio.Tests.Torrarix
             }, true);
         }
 
-        // A key pressed where the focus is, as the message loop hands it on: its command and dialog keys first, then its window.
-        static void Key(Keys key)
-        {
-            Control c = Application.OpenForms.Cast<Form>().Select(Focused).First(x => x != null);
-            var down = Message.Create(c.Handle, 0x100, (IntPtr)key, IntPtr.Zero);
-            if (!c.PreProcessMessage(ref down)) On(c, "WndProc", down);
-            Application.DoEvents();
-        }
+        // A key pressed where the focus is.
+        static void Key(Keys key) { SyreRex.MarketingAndAttendanceTests.Key(Application.OpenForms.Cast<Form>().Select(Focused).First(x => x != null), key); }
         static Control Focused(Control c) { return c.Focused ? c : c.Controls.Cast<Control>().Select(Focused).FirstOrDefault(x => x != null); }
 
         // 采购入库: in the goods lookup's open list (F4) Down moves the highlight, Escape keeps the goods and Enter takes the one
