@@ -127,9 +127,11 @@ namespace Welnelio.Tests.SyreRex
                         Assert.Equal(new[] { "验证不能通过：要求输入活动名称。" }, Save(doc));
                         StockAndSalesTests.Type(doc, "LotteryName", name);
                         StockAndSalesTests.Type(doc, "UsedPoint", 5m);
-                        // a width that Mono's Fill columns overran by a pixel (as on the maximised form): the Tab into 数量 shifted 奖品 out of view
+                        // a width that the Fill columns fit exactly, narrowed by a pixel: Mono rounds them to the same widths, which overrun the
+                        // view by a pixel (as on the maximised forms), and the Tab into 数量 shifted 奖品 out of view
                         var grid = StockAndSalesTests.All(doc).OfType<DataGridView>().First();
-                        doc.Width += 2 - (grid.ClientSize.Width - grid.RowHeadersWidth) % 3;
+                        doc.Width += 3 - (grid.ClientSize.Width - grid.RowHeadersWidth) % 3;
+                        doc.Width--;
                         TypeLine(doc, "LotteryItemName", "Free wash", "0.1", "3");
                         Assert.Equal(0, grid.HorizontalScrollingOffset);
                         Assert.Empty(Save(doc));
