@@ -122,9 +122,9 @@ namespace DevExpress.XtraGrid.Views.Grid
             {
                 if (e.RowIndex >= 0 && e.RowIndex < Rows.Count && e.ColumnIndex >= 0 && e.ColumnIndex < Rows.SharedRow(e.RowIndex).Cells.Count) base.OnCellLeave(e);
             }
-            // Mono rounds each Fill column's width on its own, and does not fill again when the grid narrows by a few pixels: together
-            // they may overrun the view, and Mono then shifts the columns sideways when the current cell reaches the last one. The
-            // last column gives the overrun back.
+            // Mono rounds each Fill column's width on its own (also when it fills them again for a new size): together they may fall
+            // short of the view or overrun it, and Mono then shifts the columns sideways when the current cell reaches the last one.
+            // The last column takes up the difference, so that they fit the view as XtraGrid's auto-width columns do.
             protected override void OnColumnWidthChanged(DataGridViewColumnEventArgs e) { FitFill(); base.OnColumnWidthChanged(e); }
             protected override void OnSizeChanged(EventArgs e) { base.OnSizeChanged(e); FitFill(); }
             private void FitFill()
@@ -132,7 +132,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 if (AutoSizeColumnsMode != DataGridViewAutoSizeColumnsMode.Fill) return;
                 List<DataGridViewColumn> shown = Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).ToList();
                 int over = (RowHeadersVisible ? RowHeadersWidth : 0) + shown.Sum(c => c.Width) + (VerticalScrollBar.Visible ? VerticalScrollBar.Width : 0) - ClientSize.Width;
-                if (over > 0 && shown.Count > 0 && shown.Last().Width - over >= shown.Last().MinimumWidth) shown.Last().Width -= over;
+                if (over != 0 && shown.Count > 0 && shown.Last().Width - over >= shown.Last().MinimumWidth) shown.Last().Width -= over;
             }
             // A click in a multi-select grid with Ctrl or Shift held: it changes the selection only, and opens no editor.
             internal bool SelectingClick { get { return MultiSelect && (ModifierKeys & (Keys.Control | Keys.Shift)) != 0; } }
