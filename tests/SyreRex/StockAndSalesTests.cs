@@ -125,7 +125,8 @@ namespace Welnelio.Tests.SyreRex
             }
         }
 
-        // An entry order without a material or without a quantity is refused with its message.
+        // An entry order without a material or without a quantity is refused with its message; a quantity emptied in its cell (and
+        // Tab out of it) is no quantity, with no error shown.
         [Fact]
         public void StockOrderNeedsAMaterialAndAQuantity()
         {
@@ -133,7 +134,14 @@ namespace Welnelio.Tests.SyreRex
             using (var doc = FormDriver.Open(new EnteringOrderDocForm(0, DocEditMode.New, "EnteringOrder")))
             {
                 Assert.Equal(new[] { "验证不能通过：要求输入物料。" }, Save(doc));
-                AddLine(doc, "GoodsMaterialID", 1);
+                AddLine(doc, "GoodsMaterialID", 1, "Qty", 5m);
+                var grid = FormDriver.Field<DataGridView>(Grid(doc), "grid");
+                grid.Focus();
+                grid.CurrentCell = grid[grid.Columns.Cast<DataGridViewColumn>().First(c => c.DataPropertyName == "Qty").Index, 0];
+                grid.BeginEdit(true);
+                grid.EditingControl.Text = "";
+                Assert.Empty(Dialogs.Answer(DialogResult.OK, () => MarketingAndAttendanceTests.Key(grid.EditingControl, Keys.Tab)));
+                Assert.Equal(DBNull.Value, Grid(doc).GetDataRow(0)["Qty"]);
                 Assert.Equal(new[] { "验证不能通过：要求输入数量。" }, Save(doc));
             }
         }

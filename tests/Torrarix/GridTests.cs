@@ -163,6 +163,22 @@ namespace Welnelio.Tests.Torrarix
             }, otherGoods: "Satin");
         }
 
+        // 采购入库: Tab from the last column of a new line begun by a click and left untouched drops that line; the new-item line is
+        // current, and the grid goes on.
+        [Fact]
+        public void TabPastAnUntouchedNewLineDropsIt()
+        {
+            Receiving((doc, lines) =>
+            {
+                var grid = FormDriver.Field<DataGridView>(lines, "grid");
+                ClickCell(lines, "GoodsID", 1);
+                for (int i = 0; i < grid.ColumnCount && grid.CurrentCell.RowIndex == 1; i++) Key(Keys.Tab);
+                Assert.Equal(1, lines.RowCount);
+                Assert.Equal(grid.NewRowIndex, grid.CurrentCell.RowIndex);
+                Assert.True(grid.CurrentRow.Selected);
+            });
+        }
+
         // 单位管理: "+" on the 长度单位 grid gives that grid the focus (not the 重量单位 grid clicked before), on the new row's name.
         [Fact]
         public void NavigatorFocusesItsGrid()

@@ -192,6 +192,20 @@ namespace DevExpress.XtraEditors
         public XtraForm() { appearance.Bind(this); }
         public AppearanceObject Appearance { get { return appearance; } }
         public UserLookAndFeel LookAndFeel { get { return lookAndFeel; } }
+        // Mono gives the focus back to the control that had it before a modal dialog only through a window manager (there is none
+        // under Xvfb): the dialog gives it back when it closes, as Windows does.
+        private Control focusedBefore;
+        protected override void OnLoad(EventArgs e)
+        {
+            if (Modal) focusedBefore = Application.OpenForms.Cast<Form>().Where(f => f != this).Select(FocusedIn).FirstOrDefault(c => c != null);
+            base.OnLoad(e);
+        }
+        protected override void OnFormClosed(FormClosedEventArgs e)
+        {
+            base.OnFormClosed(e);
+            if (focusedBefore != null && !focusedBefore.IsDisposed && focusedBefore.CanFocus) focusedBefore.Focus();
+        }
+        private static Control FocusedIn(Control c) { return c.Focused ? c : c.Controls.Cast<Control>().Select(FocusedIn).FirstOrDefault(x => x != null); }
     }
 
     public partial class XtraUserControl : UserControl

@@ -95,7 +95,11 @@ namespace DevExpress.XtraGrid.Views.Grid
                 CurrencyManager cm = Manager;
                 if (cm != null && cm.Position >= cm.Count && cm.Position >= 0) return false;
                 int from = CurrentCell != null ? CurrentCell.RowIndex : -1;
-                if (from >= 0 && rowIndex != from && DropUntouched() && rowIndex > from) rowIndex--;
+                // Dropping the untouched line shifts the rows below it; Mono's move goes on with its own index of the row it moves to
+                // (it selects that row and scrolls to it), past the end now: the move is made here, Mono is told it made none (it then
+                // only clears the selection), and the row moved to is selected anew.
+                bool shifted = from >= 0 && rowIndex != from && DropUntouched() && rowIndex > from;
+                if (shifted) rowIndex--;
                 // Reaching the new-item line ends the row being added or edited, as leaving a row does; the list moves to its
                 // last row first, as Mono would move it there on the way (and the current cell with it). A line that the list
                 // already has a row for is a row not shown yet (a reset moves to the new position before the rows come): skipped.
@@ -115,7 +119,9 @@ namespace DevExpress.XtraGrid.Views.Grid
                     foreach (DataGridViewRow r in SelectedRows.Cast<DataGridViewRow>().Except(kept).ToArray()) r.Selected = false;
                     foreach (DataGridViewRow r in kept) if (r.DataGridView == this && r.Index >= 0 && !r.Selected) r.Selected = true;
                 }
-                return moved;
+                if (!shifted || !moved) return moved;
+                BeginInvoke((MethodInvoker)delegate { if (CurrentRow != null) CurrentRow.Selected = true; });
+                return false;
             }
             // ... and leaves a current cell whose row or column is already gone.
             protected override void OnCellLeave(DataGridViewCellEventArgs e)
@@ -556,7 +562,18 @@ namespace DevExpress.XtraGrid.Views.Grid
             footer.Invalidate();
             CheckFocus();
         }
-        public void RefreshRow(int rowHandle) { if (rowHandle >= 0 && rowHandle < grid.Rows.Count) grid.InvalidateRow(rowHandle); footer.Invalidate(); }
+        public void RefreshRow(int rowHandle)
+        {
+            if (rowHandle >= 0 && rowHandle < grid.Rows.Count) grid.InvalidateRow(rowHandle);
+            // An editor open on the row shows the value that the code has put into its cell since, as XtraGrid's does.
+            if (editor != null && rowHandle == editRow)
+            {
+                object v = GetRowCellValue(editRow, editColumn);
+                if (v is DBNull) v = null;
+                if (!Equals(v, editOriginal)) editor.EditValue = editOriginal = v;
+            }
+            footer.Invalidate();
+        }
         public void InvalidateRow(int rowHandle) { RefreshRow(rowHandle); }
         public void InvalidateRows() { grid.Invalidate(); }
         public override void LayoutChanged() { Rebuild(); }
@@ -801,8 +818,11 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (post) PostEditor();
             BaseEdit ed = editor;
             editor = null;
+            // The editor that has the keyboard focus hands it to the grid, as XtraGrid's does (Mono leaves it with the editor gone).
+            bool focused = ed.ContainsFocus;
             grid.Controls.Remove(ed);
             ed.Dispose();
+            if (focused) grid.Focus();
             if (HiddenEditor != null) HiddenEditor(this, EventArgs.Empty);
         }
 
@@ -879,13 +899,23 @@ namespace DevExpress.XtraGrid.Views.Grid
             LayoutFilterRow();
         }
 
+        // Empty text in a cell of a value that is no text (a number, a date) is the null value, as .NET's cell and XtraGrid's editor
+        // take it; Mono's cell hands it to the value's converter, which refuses it.
+        private sealed class TextCell : DataGridViewTextBoxCell
+        {
+            public override object ParseFormattedValue(object formattedValue, DataGridViewCellStyle cellStyle, TypeConverter formattedValueTypeConverter, TypeConverter valueTypeConverter)
+            {
+                return "".Equals(formattedValue) && ValueType != typeof(string) ? cellStyle.DataSourceNullValue : base.ParseFormattedValue(formattedValue, cellStyle, formattedValueTypeConverter, valueTypeConverter);
+            }
+        }
+
         private DataGridViewColumn CreateDgvColumn(GridColumn c)
         {
             Type t = GetFieldType(c.FieldName);
             Type u = Nullable.GetUnderlyingType(t) ?? t;
             DataGridViewColumn dc = u == typeof(bool) ? new DataGridViewCheckBoxColumn()
                 : u == typeof(byte[]) || typeof(Image).IsAssignableFrom(u) ? (DataGridViewColumn)new DataGridViewImageColumn { ImageLayout = DataGridViewImageCellLayout.Zoom }
-                : new DataGridViewTextBoxColumn();
+                : new DataGridViewTextBoxColumn { CellTemplate = new TextCell() };
             dc.Tag = c;
             dc.Name = c.Name ?? c.FieldName;
             dc.DataPropertyName = c.FieldName;
