@@ -786,8 +786,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             {
                 if (editor != ed) return;
                 CloseEditor();
-                Control a = grid.FindForm();
-                while (a is ContainerControl && ((ContainerControl)a).ActiveControl != null) a = ((ContainerControl)a).ActiveControl;
+                Control a = ActiveControlIn();
                 if (a != grid && !grid.Contains(a)) ((BoundGrid)grid).DropUntouched();
             };
             editor = ed;
@@ -818,12 +817,22 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (post) PostEditor();
             BaseEdit ed = editor;
             editor = null;
-            // The editor that has the keyboard focus hands it to the grid, as XtraGrid's does (Mono leaves it with the editor gone).
-            bool focused = ed.ContainsFocus;
+            // The editor that has the keyboard focus hands it to the grid, as XtraGrid's does (Mono leaves it with the editor gone),
+            // unless a control outside the grid is being made active (Mono makes it active before it moves the focus).
+            Control a = ActiveControlIn();
+            bool focused = ed.ContainsFocus && (a == grid || grid.Contains(a));
             grid.Controls.Remove(ed);
             ed.Dispose();
             if (focused) grid.Focus();
             if (HiddenEditor != null) HiddenEditor(this, EventArgs.Empty);
+        }
+
+        // The form's active control, down through its containers.
+        private Control ActiveControlIn()
+        {
+            Control a = grid.FindForm();
+            while (a is ContainerControl && ((ContainerControl)a).ActiveControl != null) a = ((ContainerControl)a).ActiveControl;
+            return a;
         }
 
         private bool RaiseInvalidRow(int rowHandle, string error)
