@@ -164,7 +164,8 @@ namespace Welnelio.Tests.Torrarix
         }
 
         // 采购入库: Tab from the last column of a new line begun by a click and left untouched drops that line; the new-item line is
-        // current, and the grid goes on.
+        // current, and the grid goes on. Up from such a line, with the grid's own editor open in it, drops it too, and the grid keeps
+        // the keyboard focus.
         [Fact]
         public void TabPastAnUntouchedNewLineDropsIt()
         {
@@ -176,6 +177,10 @@ namespace Welnelio.Tests.Torrarix
                 Assert.Equal(1, lines.RowCount);
                 Assert.Equal(grid.NewRowIndex, grid.CurrentCell.RowIndex);
                 Assert.True(grid.CurrentRow.Selected);
+                ClickCell(lines, "DyeLotNO", 1);
+                Key(Keys.Up);
+                Assert.Equal(1, lines.RowCount);
+                Assert.True(grid.ContainsFocus);
             });
         }
 

@@ -95,10 +95,13 @@ namespace DevExpress.XtraGrid.Views.Grid
                 CurrencyManager cm = Manager;
                 if (cm != null && cm.Position >= cm.Count && cm.Position >= 0) return false;
                 int from = CurrentCell != null ? CurrentCell.RowIndex : -1;
+                // The grid's own editor, gone with a dropped line, takes the keyboard focus with it: the grid keeps it.
+                bool focused = ContainsFocus;
                 // Dropping the untouched line shifts the rows below it; Mono's move goes on with its own index of the row it moves to
                 // (it selects that row and scrolls to it), past the end now: the move is made here, Mono is told it made none (it then
                 // only clears the selection), and the row moved to is selected anew.
                 bool shifted = from >= 0 && rowIndex != from && DropUntouched() && rowIndex > from;
+                if (focused && !ContainsFocus) Focus();
                 if (shifted) rowIndex--;
                 // Reaching the new-item line ends the row being added or edited, as leaving a row does; the list moves to its
                 // last row first, as Mono would move it there on the way (and the current cell with it). A line that the list
