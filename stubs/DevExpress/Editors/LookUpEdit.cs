@@ -190,12 +190,13 @@ namespace DevExpress.XtraEditors.Popup
             base.ShowPopupForm();
             int i = Props.FindRowIndex(ResultValue);
             grid.ClearSelection();
-            if (i >= 0 && i < grid.Rows.Count) { grid.CurrentCell = grid.Rows[i].Cells[0]; grid.Rows[i].Selected = true; }
+            if (i >= 0 && i < grid.Rows.Count) Highlight(i);
         }
+        private void Highlight(int i) { grid.CurrentCell = grid.Rows[i].Cells[0]; grid.Rows[i].Selected = true; }
         // With no value no row is highlighted, while the current cell stays on row 0, so Down would go to 1: the first Down takes row 0.
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
         {
-            if (keyData == Keys.Down && grid.SelectedRows.Count == 0 && grid.Rows.Count > 0) { grid.CurrentCell = grid.Rows[0].Cells[0]; grid.Rows[0].Selected = true; return true; }
+            if (keyData == Keys.Down && grid.SelectedRows.Count == 0 && grid.Rows.Count > 0) { Highlight(0); return true; }
             return base.ProcessCmdKey(ref msg, keyData);
         }
     }
