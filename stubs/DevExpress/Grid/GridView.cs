@@ -94,15 +94,16 @@ namespace DevExpress.XtraGrid.Views.Grid
                 if (columnIndex < 0 && CurrentCell != null) ClearedColumn = CurrentCell.ColumnIndex;
                 CurrencyManager cm = Manager;
                 if (cm != null && cm.Position >= cm.Count && cm.Position >= 0) return false;
-                int from = CurrentCell != null ? CurrentCell.RowIndex : -1;
+                int from = CurrentCell != null ? CurrentCell.RowIndex : -1, asked = rowIndex;
                 // The grid's own editor, gone with a dropped line, takes the keyboard focus with it: the grid keeps it.
                 bool focused = ContainsFocus;
-                // Dropping the untouched line shifts the rows below it; Mono's move goes on with its own index of the row it moves to
-                // (it selects that row and scrolls to it), past the end now: the move is made here, Mono is told it made none (it then
-                // only clears the selection), and the row moved to is selected anew.
-                bool shifted = from >= 0 && rowIndex != from && DropUntouched() && rowIndex > from;
+                rowIndex = EndEditsBefore(columnIndex, rowIndex);
                 if (focused && !ContainsFocus) Focus();
-                if (shifted) rowIndex--;
+                if (rowIndex < 0 && asked >= 0) return false;
+                // Ending the edits moved the row aimed at (or dropped a line above it); Mono's move goes on with its own index of the
+                // row it moves to (it selects that row and scrolls to it), another row or past the end now: the move is made here,
+                // Mono is told it made none (it then only clears the selection), and the row moved to is selected anew.
+                bool shifted = rowIndex != asked;
                 // Reaching the new-item line ends the row being added or edited, as leaving a row does; the list moves to its
                 // last row first, as Mono would move it there on the way (and the current cell with it). A line that the list
                 // already has a row for is a row not shown yet (a reset moves to the new position before the rows come): skipped.
@@ -145,24 +146,37 @@ namespace DevExpress.XtraGrid.Views.Grid
             }
             // A click in a multi-select grid with Ctrl or Shift held: it changes the selection only, and opens no editor.
             internal bool SelectingClick { get { return MultiSelect && (ModifierKeys & (Keys.Control | Keys.Shift)) != 0; } }
-            // A click on another row ends the edit of the row it leaves, and a sorted list moves that row then (a check box ticked
-            // by the click before sorts it anew), in the middle of the click: Mono goes on with the click (current row, check box
-            // toggle) at the clicked index, where another row now stands. The click goes on with the row that was under the pointer
-            // when the button went down, wherever the list has put it.
+            // Ending the edit of the cell left, or of the row left (a line begun and left untouched is dropped instead), may move or
+            // remove rows: a sorted list moves the row whose value is committed (a check box ticked before sorts it anew), and Mono
+            // rebuilds its rows then, in the middle of its move or click, which goes on with the cell it took from the old rows
+            // (another row now, or none). The edits are ended first, and the move goes to the row aimed at (the row left, on a move
+            // inside it) where the list has put it; -1 when the cell's value is refused.
+            private int EndEditsBefore(int columnIndex, int rowIndex)
+            {
+                CurrencyManager cm = Manager;
+                int from = CurrentCell != null ? CurrentCell.RowIndex : -1;
+                if (cm == null || from < 0 || rowIndex < 0 || rowIndex == from && columnIndex == CurrentCell.ColumnIndex) return rowIndex;
+                bool newLine = rowIndex == NewRowIndex;
+                object aim = rowIndex < cm.Count ? cm.List[rowIndex] : null;
+                if (IsCurrentCellInEditMode && !EndEdit()) return -1;
+                if (rowIndex != from && !DropUntouched()) cm.EndCurrentEdit();
+                return newLine ? NewRowIndex : aim != null && cm == Manager ? cm.List.IndexOf(aim) : rowIndex;
+            }
+            // A click goes on with the row that was under the pointer when the button went down, wherever the list has put it
+            // once the edits it ends are ended; so do its button up and click.
             private int clickShift;
             protected override void OnMouseDown(MouseEventArgs e)
             {
                 HitTestInfo hit = HitTest(e.X, e.Y);
-                CurrencyManager cm = Manager;
-                object row = hit.Type == DataGridViewHitTestType.Cell && cm != null && hit.RowIndex < cm.Count ? cm.List[hit.RowIndex] : null;
-                int top = row == null ? 0 : GetRowDisplayRectangle(hit.RowIndex, false).Y;
                 clickShift = 0;
-                base.OnMouseDown(e);
-                int now = row != null && cm == Manager ? cm.List.IndexOf(row) : -1;
-                if (now < 0 || now == hit.RowIndex || now >= Rows.Count) return;
-                try { CurrentCell = this[hit.ColumnIndex, now]; } catch (InvalidOperationException) { return; }
-                Rectangle r = GetRowDisplayRectangle(now, false);
-                if (r.Height > 0) clickShift = r.Y - top;
+                if (hit.Type == DataGridViewHitTestType.Cell)
+                {
+                    int top = GetRowDisplayRectangle(hit.RowIndex, false).Y, now = EndEditsBefore(hit.ColumnIndex, hit.RowIndex);
+                    if (now < 0) return;
+                    Rectangle r = now != hit.RowIndex && now < Rows.Count ? GetRowDisplayRectangle(now, false) : Rectangle.Empty;
+                    if (r.Height > 0) clickShift = r.Y - top;
+                }
+                base.OnMouseDown(Shifted(e));
             }
             protected override void OnMouseUp(MouseEventArgs e) { base.OnMouseUp(Shifted(e)); }
             protected override void OnMouseClick(MouseEventArgs e) { base.OnMouseClick(Shifted(e)); }
@@ -219,7 +233,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             }
             // Mono never marks the current cell dirty: text typed into the grid's own editor, not yet in the row, is told by the
             // editor's text differing from the cell's.
-            private bool Typed { get { return EditingControl != null && CurrentCell != null && EditingControl.Text != Convert.ToString(CurrentCell.FormattedValue); } }
+            internal bool Typed { get { return EditingControl != null && CurrentCell != null && EditingControl.Text != Convert.ToString(CurrentCell.FormattedValue); } }
             protected override void OnLeave(EventArgs e) { DropUntouched(); base.OnLeave(e); }
             // Tab, Shift+Tab and Enter in the view's in-place editor (a child that is not the grid's own editing control) end
             // its edit; the grid then moves the current cell on Tab as it does for its own cells.
@@ -918,6 +932,12 @@ namespace DevExpress.XtraGrid.Views.Grid
             public override object ParseFormattedValue(object formattedValue, DataGridViewCellStyle cellStyle, TypeConverter formattedValueTypeConverter, TypeConverter valueTypeConverter)
             {
                 return "".Equals(formattedValue) && ValueType != typeof(string) ? cellStyle.DataSourceNullValue : base.ParseFormattedValue(formattedValue, cellStyle, formattedValueTypeConverter, valueTypeConverter);
+            }
+            // The editor's value is written back only when it was changed, as XtraGrid's is (an unchanged one would begin the row's edit).
+            protected override bool SetValue(int rowIndex, object value)
+            {
+                BoundGrid g = DataGridView as BoundGrid;
+                return g != null && IsInEditMode && !g.Typed || base.SetValue(rowIndex, value);
             }
         }
 
