@@ -396,6 +396,57 @@ namespace Welnelio.Tests.SyreRex
             }
         }
 
+        // 衣物附件 (sorted by 编码): a name and a 编码 typed with Tab after each, in the row "+" appends (its 编码 sorts it last) and
+        // in the new-item line (its 编码 sorts it first); ending the 编码 edit re-sorts the row in the middle of the Tab (it ended
+        // the program, and the new-item line's row lost its 编码): the rows keep both values and are saved, and the Tab goes on
+        // from where the sort put the row (after the last row: the new-item line).
+        [Fact]
+        public void TabOutOfARowThatItsSortMovesKeepsTheRowAndItsValues()
+        {
+            Login.SyreRex();
+            using (var form = FormDriver.Open(new AttachmentForm()))
+            {
+                var view = FormDriver.Field<GridView>(form, "gridView1");
+                var gridControl = FormDriver.Field<GridControl>(form, "gridControlEx1");
+                foreach (var n in new[] { "10", "20" })
+                {
+                    Append(gridControl);
+                    view.FocusedRowHandle = Array.IndexOf(Column(view, "AttachmentName"), "");
+                    Set(view, "AttachmentName", "N" + n, "AttachmentNumber", "M" + n);
+                }
+                Assert.Equal(new[] { "成功保存！" }, Save(form));
+                var grid = StockAndSalesTests.All(gridControl).OfType<DataGridView>().First();
+                int name = grid.Columns.Cast<DataGridViewColumn>().First(c => c.DataPropertyName == "AttachmentName").Index;
+                Action<int, string[]> type = (row, texts) =>
+                {
+                    grid.Focus();
+                    grid.CurrentCell = grid[name, row];
+                    foreach (string text in texts)
+                    {
+                        grid.BeginEdit(true);
+                        grid.EditingControl.Text = text;
+                        MarketingAndAttendanceTests.Key(grid.EditingControl, Keys.Tab);
+                    }
+                };
+                Append(gridControl);
+                type(Array.IndexOf(Column(view, "AttachmentName"), ""), new[] { "Zulu", "ZZ9" });
+                Assert.Equal(new[] { "M10", "M20", "ZZ9" }, Column(view, "AttachmentNumber"));
+                Assert.Equal(new[] { "N10", "N20", "Zulu" }, Column(view, "AttachmentName"));
+                Assert.Equal(grid.NewRowIndex, grid.CurrentCell.RowIndex);
+                Assert.Equal(new[] { "成功保存！" }, Save(form));
+                type(grid.NewRowIndex, new[] { "Alpha", "00B" });
+                Assert.Equal(new[] { "00B", "M10", "M20", "ZZ9" }, Column(view, "AttachmentNumber"));
+                Assert.Equal(new[] { "Alpha", "N10", "N20", "Zulu" }, Column(view, "AttachmentName"));
+                Assert.Equal(new[] { "成功保存！" }, Save(form));
+            }
+            using (var form = FormDriver.Open(new AttachmentForm()))
+            {
+                var view = FormDriver.Field<GridView>(form, "gridView1");
+                Assert.Equal(new[] { "00B", "M10", "M20", "ZZ9" }, Column(view, "AttachmentNumber"));
+                Assert.Equal(new[] { "Alpha", "N10", "N20", "Zulu" }, Column(view, "AttachmentName"));
+            }
+        }
+
         // 微活动列表: 删除 while the editor of a clicked cell is open removes the row and the editor; the other row keeps its name.
         [Fact]
         public void DeleteWithACellEditorOpenRemovesTheRow()

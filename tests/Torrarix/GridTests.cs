@@ -165,7 +165,9 @@ namespace Welnelio.Tests.Torrarix
 
         // 采购入库: Tab from the last column of a new line begun by a click and left untouched drops that line; the new-item line is
         // current, and the grid goes on. Up from such a line, with the grid's own editor open in it, drops it too, and the grid keeps
-        // the keyboard focus.
+        // the keyboard focus. A click on the new-item line just below such a line (begun by a click on its 布品编号) drops it in the
+        // middle of the click, which goes on to the new-item line (it went on with the row it hit before: "Row index is out of
+        // range"); the click is on 布品名称, which opens no editor, so it begins no line again.
         [Fact]
         public void TabPastAnUntouchedNewLineDropsIt()
         {
@@ -181,6 +183,12 @@ namespace Welnelio.Tests.Torrarix
                 Key(Keys.Up);
                 Assert.Equal(1, lines.RowCount);
                 Assert.True(grid.ContainsFocus);
+                ClickCell(lines, "GoodsID", 1);
+                Assert.Equal(2, lines.RowCount);
+                Assert.Equal(2, grid.NewRowIndex);
+                ClickCell(lines, "GoodsName", grid.NewRowIndex);
+                Assert.Equal(1, lines.RowCount);
+                Assert.Equal(grid.NewRowIndex, grid.CurrentCell.RowIndex);
             });
         }
 

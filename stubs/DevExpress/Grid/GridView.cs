@@ -97,7 +97,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 int from = CurrentCell != null ? CurrentCell.RowIndex : -1, asked = rowIndex;
                 // The grid's own editor, gone with a dropped line, takes the keyboard focus with it: the grid keeps it.
                 bool focused = ContainsFocus;
-                rowIndex = EndEditsBefore(columnIndex, rowIndex);
+                rowIndex = EndEditsBefore(columnIndex, rowIndex, !throughMouseClick);
                 if (focused && !ContainsFocus) Focus();
                 if (rowIndex < 0 && asked >= 0) return false;
                 // Ending the edits moved the row aimed at (or dropped a line above it); Mono's move goes on with its own index of the
@@ -108,9 +108,6 @@ namespace DevExpress.XtraGrid.Views.Grid
                 // last row first, as Mono would move it there on the way (and the current cell with it). A line that the list
                 // already has a row for is a row not shown yet (a reset moves to the new position before the rows come): skipped.
                 if (cm != null && rowIndex >= 0 && rowIndex == NewRowIndex) { if (rowIndex < cm.Count) return false; cm.EndCurrentEdit(); if (cm.Count > 0) cm.Position = cm.Count - 1; }
-                // Moving off a row that the list has just removed or moved (still shown while it goes) drops its edit: no row, or another
-                // one, is at its place (a sorted list moves the row whose value is being committed; the value is in that row already).
-                if (cm != null && IsCurrentCellInEditMode && (Rows.Count - (NewRowIndex >= 0 ? 1 : 0) > cm.Count || from < cm.Count && !Equals(cm.List[from], editing))) CancelEdit();
                 // Mono's click makes the clicked cell current before a Ctrl+click toggles its row; the list's position moves with it,
                 // and Mono follows a move of the list's position as a plain move: the new current row alone is selected (and the
                 // toggle then took it out again). The rows selected before a Ctrl+click stay selected, so that the toggle adds the
@@ -149,18 +146,26 @@ namespace DevExpress.XtraGrid.Views.Grid
             // Ending the edit of the cell left, or of the row left (a line begun and left untouched is dropped instead), may move or
             // remove rows: a sorted list moves the row whose value is committed (a check box ticked before sorts it anew), and Mono
             // rebuilds its rows then, in the middle of its move or click, which goes on with the cell it took from the old rows
-            // (another row now, or none). The edits are ended first, and the move goes to the row aimed at (the row left, on a move
-            // inside it) where the list has put it; -1 when the cell's value is refused.
-            private int EndEditsBefore(int columnIndex, int rowIndex)
+            // (another row now, or none). The edits are ended first (the row's only when it is the list's current one: not when the
+            // list has moved on to a row it adds), and the move goes on where the list has put the rows: a key's as far from the row
+            // left as it asked (XtraGrid's focus follows the row that its sort moves), a click's to the row clicked, to the new-item
+            // line if it aimed there; -1 when the cell's value is refused.
+            private int EndEditsBefore(int columnIndex, int rowIndex, bool byKey)
             {
                 CurrencyManager cm = Manager;
                 int from = CurrentCell != null ? CurrentCell.RowIndex : -1;
-                if (cm == null || from < 0 || rowIndex < 0 || rowIndex == from && columnIndex == CurrentCell.ColumnIndex) return rowIndex;
+                if (cm == null) return rowIndex;
+                // Moving off a row that the list has just removed or moved (still shown while it goes) drops its edit: no row, or another
+                // one, is at its place (a sorted list moves the row whose value is being committed; the value is in that row already).
+                if (IsCurrentCellInEditMode && (Rows.Count - (NewRowIndex >= 0 ? 1 : 0) > cm.Count || from < cm.Count && !Equals(cm.List[from], editing))) { CancelEdit(); return rowIndex; }
+                if (from < 0 || rowIndex < 0 || rowIndex == from && columnIndex == CurrentCell.ColumnIndex) return rowIndex;
                 bool newLine = rowIndex == NewRowIndex;
-                object aim = rowIndex < cm.Count ? cm.List[rowIndex] : null;
+                object left = from < cm.Count ? cm.List[from] : null, aim = rowIndex < cm.Count ? cm.List[rowIndex] : null;
                 if (IsCurrentCellInEditMode && !EndEdit()) return -1;
-                if (rowIndex != from && !DropUntouched()) cm.EndCurrentEdit();
-                return newLine ? NewRowIndex : aim != null && cm == Manager ? cm.List.IndexOf(aim) : rowIndex;
+                if (rowIndex != from && !DropUntouched() && cm.Position == from) cm.EndCurrentEdit();
+                if (newLine || cm != Manager) return newLine ? NewRowIndex : rowIndex;
+                int at = byKey ? cm.List.IndexOf(left) : -1;
+                return at >= 0 ? Math.Max(0, Math.Min(at + rowIndex - from, Rows.Count - 1)) : aim != null ? cm.List.IndexOf(aim) : rowIndex;
             }
             // A click goes on with the row that was under the pointer when the button went down, wherever the list has put it
             // once the edits it ends are ended; so do its button up and click.
@@ -171,7 +176,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 clickShift = 0;
                 if (hit.Type == DataGridViewHitTestType.Cell)
                 {
-                    int top = GetRowDisplayRectangle(hit.RowIndex, false).Y, now = EndEditsBefore(hit.ColumnIndex, hit.RowIndex);
+                    int top = GetRowDisplayRectangle(hit.RowIndex, false).Y, now = EndEditsBefore(hit.ColumnIndex, hit.RowIndex, false);
                     if (now < 0) return;
                     Rectangle r = now != hit.RowIndex && now < Rows.Count ? GetRowDisplayRectangle(now, false) : Rectangle.Empty;
                     if (r.Height > 0) clickShift = r.Y - top;
