@@ -163,7 +163,8 @@ namespace DevExpress.XtraGrid.Views.Grid
                 object left = from < cm.Count ? cm.List[from] : null, aim = rowIndex < cm.Count ? cm.List[rowIndex] : null;
                 if (IsCurrentCellInEditMode && !EndEdit()) return -1;
                 if (rowIndex != from && !DropUntouched() && cm.Position == from) cm.EndCurrentEdit();
-                if (newLine || cm != Manager) return newLine ? NewRowIndex : rowIndex;
+                if (newLine) return NewRowIndex;
+                if (cm != Manager) return rowIndex;
                 int at = byKey ? cm.List.IndexOf(left) : -1;
                 return at >= 0 ? Math.Max(0, Math.Min(at + rowIndex - from, Rows.Count - 1)) : aim != null ? cm.List.IndexOf(aim) : rowIndex;
             }
@@ -938,7 +939,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             {
                 return "".Equals(formattedValue) && ValueType != typeof(string) ? cellStyle.DataSourceNullValue : base.ParseFormattedValue(formattedValue, cellStyle, formattedValueTypeConverter, valueTypeConverter);
             }
-            // The editor's value is written back only when it was changed, as XtraGrid's is (an unchanged one would begin the row's edit).
+            // The editor's value is written back only when it was changed, as XtraGrid's is: an unchanged one written back still changes
+            // the row (a form's ColumnChanged handler gives an untouched new line its ID and ends its edit, and the line is kept).
             protected override bool SetValue(int rowIndex, object value)
             {
                 BoundGrid g = DataGridView as BoundGrid;
