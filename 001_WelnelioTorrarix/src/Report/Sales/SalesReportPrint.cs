@@ -241,10 +241,10 @@ namespace Welnelio.Torrarix.Report.Sales
                                 }
                             }
 
-                            // When ten rolls of this qty row are out and more remain, the row is
-                            // not marked done. The same detail continues on a new line with
-                            // qtyCount kept.
-                            if ((qtyCount - 1)%10 == 0 && qtyCount <= Roll)
+                            // When the line's ten roll columns are full and this qty row has
+                            // rolls left, the row is not marked done. The same detail continues
+                            // on a new line with qtyCount kept.
+                            if ((rollIndex - 1)%10 == 0 && rollIndex > 1 && qtyCount <= Roll)
                             {
                                 i -= 1;
                                 break;
@@ -368,7 +368,7 @@ namespace Welnelio.Torrarix.Report.Sales
                 rpt._CapitalXrTableCell.Text = this.ToCapital(Convert.ToDecimal(TotalAmount));
 
                 var sumAmount = sdDS.SalesDelivery[0].CustomerDebtAmount;
-                var needPayAmount = Convert.ToDecimal(sdDS.SalesDelivery[0]["UnPaidAmount"]);
+                var needPayAmount = UnPaidAmount;
                 // The statement amount is the customer's debt without this document (the caller
                 // leaves it out) plus this document's unpaid amount. For example, a debt of 500
                 // plus 120 unpaid shows 620.
