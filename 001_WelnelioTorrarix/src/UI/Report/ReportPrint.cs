@@ -259,9 +259,9 @@ namespace Welnelio.Torrarix.UI.Report
         public void PrintSalesReturnDetail(SalesDeliveryDetailDataSet salesDeliveryDetailDS)
         {
             // orderTypeName is read from the first row of the SalesDeliveryDetail table before the
-            // report is built. This requires at least one row, because an empty table makes
-            // Rows[0] throw before any preview opens.
-            string orderTypeName = salesDeliveryDetailDS.SalesDeliveryDetail.Rows[0]["OrderTypeName"].ToString();
+            // report is built. When the table has no rows it is left empty and the preview still
+            // opens.
+            string orderTypeName = salesDeliveryDetailDS.SalesDeliveryDetail.Rows.Count > 0 ? salesDeliveryDetailDS.SalesDeliveryDetail.Rows[0]["OrderTypeName"].ToString() : string.Empty;
             Welnelio.Torrarix.Report.Report.SalesReturnDetailXtraReport xtraReport = new Welnelio.Torrarix.Report.Report.SalesReturnDetailXtraReport();
 
             var path = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, @"Report\Report\SalesReturnDetailXtraReport.repx");
