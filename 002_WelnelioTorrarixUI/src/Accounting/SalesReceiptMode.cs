@@ -437,6 +437,8 @@ namespace Welnelio.Torrarix.UI.Accounting
             }
             row.PayAmount = payTotal;
             row.SubTotal = subTotal;
+            object obj2 = table.Compute("SUM(Deposit)", "");
+            row.DeductDeposit = obj2 + "" != "" ? Convert.ToDecimal(obj2) : 0;
             row.EndEdit();
         }
 
@@ -489,7 +491,10 @@ namespace Welnelio.Torrarix.UI.Accounting
             drow1.OrderID = id;
             drow1.OrderType = drow.OrderType;
             drow1.OrderDate = drow.OrderDate;
-            drow1.Amount = drow.RealityTotal;
+            if (!drow.IsRealityTotalNull())
+            {
+                drow1.Amount = drow.RealityTotal;
+            }
             DataTable dt = null;
             using (SalesReceiptServiceClient client = new SalesReceiptServiceClient())
             {
