@@ -97,12 +97,12 @@ namespace Welnelio.Torrarix.UI.Accounting
 
             _ManufacturerLookUpEdit.DataBind();
             _ModifiedUserLookUpEdit.DataBind();
-            // Both date bounds keep the current time of day. On the 17th, AddDays(1 - 17) moves
-            // back 16 days to the 1st of the month.
-            _FromDateEdit.EditValue = DateTime.Now.AddDays(1 - DateTime.Now.Day);
-            // This is the last day of the month: the 1st, plus one month, minus one day. For
-            // example, 17 March becomes 1 March, then 1 April, then 31 March.
-            _ToDateEdit.EditValue = DateTime.Now.AddDays(1 - DateTime.Now.Day).AddMonths(1).AddDays(-1);
+            // The start bound is midnight of the 1st. On the 17th, AddDays(1 - 17) moves back 16
+            // days to the 1st of the month.
+            _FromDateEdit.EditValue = DateTime.Today.AddDays(1 - DateTime.Today.Day);
+            // This is the end of the last day of the month: the 1st, plus one month, minus one
+            // second. For example, 17 March becomes 1 March, then 1 April, then 31 March 23:59:59.
+            _ToDateEdit.EditValue = DateTime.Today.AddDays(1 - DateTime.Today.Day).AddMonths(1).AddSeconds(-1);
             Search();
             // Column widths are fitted after the first search, so they size to the loaded rows.
             gridView1.BestFitColumns();
