@@ -93,12 +93,12 @@ namespace Welnelio.Torrarix.UI.Chart
         {
             this._BranchLookUpEdit.DataBind();
             this._BranchLookUpEdit.EditValue = Welnelio.Torrarix.DataEntity.Context.BranchID;
-            // Start of the current month, keeping the current time of day. On the 17th, 1 - 17 =
+            // Start of the current month, at midnight. On the 17th, 1 - 17 =
             // -16 days gives the 1st.
-            this._FromDateEdit.EditValue = DateTime.Now.AddDays((double) (1 - DateTime.Now.Day));
-            // End of the current month: the 1st plus one month minus one day, so 1 March becomes 1
-            // April, then 31 March.
-            this._ToDateEdit.EditValue = DateTime.Now.AddDays((double) (1 - DateTime.Now.Day)).AddMonths(1).AddDays(-1.0);
+            this._FromDateEdit.EditValue = DateTime.Today.AddDays((double) (1 - DateTime.Today.Day));
+            // End of the current month: the 1st plus one month minus one second, so 1 March becomes 1
+            // April, then 31 March 23:59:59.
+            this._ToDateEdit.EditValue = DateTime.Today.AddDays((double) (1 - DateTime.Today.Day)).AddMonths(1).AddSeconds(-1.0);
             // Runs once on load with the defaults.
             this.Search();
         }
