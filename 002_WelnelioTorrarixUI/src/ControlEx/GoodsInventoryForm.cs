@@ -1378,9 +1378,9 @@ namespace Welnelio.Torrarix.UI.ControlEx
                     CuttingOrderDataSet.CuttingOrderRow curRow = _CuttingOrderDocForm.curRow;
 
                     // Takes one roll out of the row that was cut. A count of exactly one removes
-                    // the row. A larger count loses one roll plus the first piece's length and
-                    // weight; for example, 5 rolls and 500 length with a 60 first piece become 4
-                    // rolls and 440. A count between zero and one leaves the row as it is.
+                    // the row. A larger count loses one roll plus both pieces' length and weight;
+                    // for example, 5 rolls and 500 length cut into pieces of 60 and 40 become 4
+                    // rolls and 400. A count between zero and one leaves the row as it is.
                     if (roll_Qty == 1)
                     {
                         detailRow.Delete();
@@ -1388,8 +1388,8 @@ namespace Welnelio.Torrarix.UI.ControlEx
                     else if (roll_Qty > 1)
                     {
                         detailRow["StoreRoll"] = roll_Qty - 1;
-                        detailRow["StoreLength"] = total_Length - bolt_1_Length;
-                        detailRow["StoreWeight"] = total_Weight - bolt_1_Weight;
+                        detailRow["StoreLength"] = total_Length - bolt_1_Length - bolt_2_Length;
+                        detailRow["StoreWeight"] = total_Weight - bolt_1_Weight - bolt_2_Weight;
                     }
 
                     // Finds the roll-value row that the first cut piece belongs to. Goods, color,
@@ -1400,8 +1400,8 @@ namespace Welnelio.Torrarix.UI.ControlEx
                     if (newRows.Length > 0)
                     {
                         newRows[0]["StoreRoll"] = Convert.ToInt32(newRows[0]["StoreRoll"]) + 1;
-                        newRows[0]["StoreLength"] = Convert.ToInt32(newRows[0]["StoreLength"]) + bolt_1_Length;
-                        newRows[0]["StoreWeight"] = Convert.ToInt32(newRows[0]["StoreWeight"]) + bolt_1_Weight;
+                        newRows[0]["StoreLength"] = Convert.ToDecimal(newRows[0]["StoreLength"]) + bolt_1_Length;
+                        newRows[0]["StoreWeight"] = Convert.ToDecimal(newRows[0]["StoreWeight"]) + bolt_1_Weight;
                         //转入单据时匹数可能是小数和整箱布，当开剪的时候需要开成一匹剩下的布，这时把库存的一匹布加到开剪后的单据上
                         
                     }
@@ -1440,8 +1440,8 @@ namespace Welnelio.Torrarix.UI.ControlEx
                     if (newRows.Length > 0)
                     {
                         newRows[0]["StoreRoll"] = Convert.ToInt32(newRows[0]["StoreRoll"]) + 1;
-                        newRows[0]["StoreLength"] = Convert.ToInt32(newRows[0]["StoreLength"]) + bolt_2_Length;
-                        newRows[0]["StoreWeight"] = Convert.ToInt32(newRows[0]["StoreWeight"]) + bolt_2_Weight;
+                        newRows[0]["StoreLength"] = Convert.ToDecimal(newRows[0]["StoreLength"]) + bolt_2_Length;
+                        newRows[0]["StoreWeight"] = Convert.ToDecimal(newRows[0]["StoreWeight"]) + bolt_2_Weight;
                         //转入单据时匹数可能是小数和整箱布，当开剪的时候需要开成一匹剩下的布，这时把库存的一匹布加到开剪后的单据上
 
                     }
