@@ -49,9 +49,8 @@ namespace Welnelio.Torrarix.UI.ControlEx
             }
 
             Properties.DataSource = goodsData;
-            // Indexing row 0 throws when the service returns an empty table, so an empty product
-            // list stops the bind here.
-            GoodsDataSet.GoodsRow Goods = goodsData[0];
+            // Row 0 is read only when the service returns at least one product.
+            GoodsDataSet.GoodsRow Goods = goodsData.Count > 0 ? goodsData[0] : null;
 
             Properties.DisplayMember = "GoodsName";
             Properties.ValueMember = "GoodsID";
