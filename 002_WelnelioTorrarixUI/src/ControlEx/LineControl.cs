@@ -110,6 +110,8 @@ namespace Welnelio.Torrarix.UI.ControlEx
             this.Height = y2 + 1;
             this.Width = x2 + 1;
             g.DrawLine(pen, x1, y1, x2, y2);
+            pen.Dispose();
+            g.Dispose();
         }
 
         private void Line_Paint(object sender, PaintEventArgs e)
