@@ -575,8 +575,9 @@ namespace Welnelio.Torrarix.UI.ControlEx
 
         /// <summary>
         /// Moves one roll out of curRow into a roll of value CutRollValue1. Every row already at
-        /// that value gains one roll. If none exists, a new one-roll row is added whose RollValue
-        /// is CutLength1 when the order is by length, otherwise CutWeight1.
+        /// that value gains one roll with the first piece's length and weight. If none exists, a
+        /// new one-roll row is added whose RollValue is CutLength1 when the order is by length,
+        /// otherwise CutWeight1.
         /// </summary>
         private void Cutting(DataRowView curRow, CuttingOrderDataSet.CuttingOrderRow coRow)
         {
@@ -593,6 +594,8 @@ namespace Welnelio.Torrarix.UI.ControlEx
                 if (Convert.ToDecimal(row["RollValue"]) == cutRollValue1)
                 {
                     row["Roll"] = Convert.ToDecimal(row["Roll"]) + 1;
+                    row["Length"] = (String.Concat(row["Length"]) == "" ? 0 : Convert.ToDecimal(row["Length"])) + cutLength1;
+                    row["Weight"] = (String.Concat(row["Weight"]) == "" ? 0 : Convert.ToDecimal(row["Weight"])) + cutWeight1;
                     CutRoll = false;
                 }
             }
