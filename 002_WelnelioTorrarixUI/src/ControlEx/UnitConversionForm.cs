@@ -33,7 +33,10 @@ namespace Welnelio.Torrarix.UI.ControlEx
             // The combos are filled before the quantity is set, because the EditValueChanged
             // handler reads both combo values.
             GetCboControlsItemsValue(lengthRows);
-            unit2ComboBox.Text = number2;
+            if (!string.IsNullOrEmpty(number2))
+            {
+                unit2ComboBox.Text = number2;
+            }
             // Setting the quantity last raises EditValueChanged, which shows the first result.
             unit1TextBox.EditValue = 1;
         }
@@ -175,7 +178,9 @@ namespace Welnelio.Torrarix.UI.ControlEx
             {
                 if (e.KeyChar == (char)46)
                 {
-                    e.Handled = false;
+                    // A decimal point is only accepted when it is the first one and follows or precedes a digit.
+                    string rest = unit1TextBox.Text.Remove(unit1TextBox.SelectionStart, unit1TextBox.SelectionLength);
+                    e.Handled = rest.Contains(".") || rest.Length == 0;
                 }
                 else
                 {
