@@ -86,7 +86,8 @@ namespace Welnelio.Torrarix.UI.Info
             }
             this._LocationDS.Location.AddLocationRow(newRow); 
             // Expand the focused node so the added child shows under it.
-            this.locationTreeList.Nodes.TreeList.FindNodeByID(this.locationTreeList.FocusedNode.Id).Expanded = true;
+            if (this.locationTreeList.FocusedNode != null)
+                this.locationTreeList.Nodes.TreeList.FindNodeByID(this.locationTreeList.FocusedNode.Id).Expanded = true;
         }
 
         [PrincipalPermissionEx(SecurityAction.Demand, Module = "Location", Operation = "Edit")]
