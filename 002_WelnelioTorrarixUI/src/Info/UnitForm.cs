@@ -65,7 +65,7 @@ namespace Welnelio.Torrarix.UI.Info
 
         }
 
-        [PrincipalPermissionEx(SecurityAction.Demand, Module = "UnitID", Operation = "Edit")]
+        [PrincipalPermissionEx(SecurityAction.Demand, Module = "Unit", Operation = "Edit")]
         private void _AddNexSimpleButton_Click(object sender, EventArgs e)
         {
             // Here the current row's UnitID becomes the new row's ParentID, so the new unit is
@@ -216,6 +216,8 @@ namespace Welnelio.Torrarix.UI.Info
                 {
                     XtraMessageBox.Show(state, Text, MessageBoxButtons.OK,
                          MessageBoxIcon.Warning);
+                    _LengthUnitDS.Clear();
+                    _LengthUnitDS.Merge(LengthDS);
                     _WeightUnitDS.Merge(wcs.GetUnitByType("Weight"));
                     _WeightBindingSource.DataSource = _WeightUnitDS.Unit;
                     return false;
@@ -225,6 +227,10 @@ namespace Welnelio.Torrarix.UI.Info
                 {
                     XtraMessageBox.Show(state, Text, MessageBoxButtons.OK,
                          MessageBoxIcon.Warning);
+                    _LengthUnitDS.Clear();
+                    _LengthUnitDS.Merge(LengthDS);
+                    _WeightUnitDS.Clear();
+                    _WeightUnitDS.Merge(weightDS);
                     _RollUnitDS.Merge(wcs.GetUnitByType("Roll"));
                     _RollBindingSource.DataSource = _RollUnitDS.Unit;
                     return false;
@@ -419,13 +425,13 @@ namespace Welnelio.Torrarix.UI.Info
                 view["DescriPtion"] = "1" + view["UnitName"] + "=" + ((decimal)view["UnitRate"]).ToString("g0") +
                                      localUnitName;
             // When the edited row is the stock unit, every other row's description is rebuilt
-            // against it. Each of those rows therefore needs a UnitRate, because the cast fails on
+            // against it. Rows without a UnitRate are skipped, because the cast fails on
             // DBNull.
             if (view["IsLocal"] + "" != "" && Convert.ToBoolean(view["IsLocal"]))
             {
                 foreach (DataRow row in table.Rows)
                 {
-                    if (row.IsNull("IsLocal") || !Convert.ToBoolean(row["IsLocal"]))
+                    if ((row.IsNull("IsLocal") || !Convert.ToBoolean(row["IsLocal"])) && !row.IsNull("UnitRate"))
                     {
                         row["DescriPtion"] = "1" + row["UnitName"] + "=" + ((decimal)row["UnitRate"]).ToString("g0") +
                                              localUnitName;
@@ -465,13 +471,13 @@ namespace Welnelio.Torrarix.UI.Info
         protected override bool IsDataChanged()
         {
             // Pending cell edits are committed first so the change check sees them. Each binding
-            // source must have a current row, or the cast below fails.
+            // source's table is then checked directly, so an empty list is allowed.
             _LengthBindingSource.EndEdit();
             _WeightBindingSource.EndEdit();
             _RollBindingSource.EndEdit();
-            DataTable logDS = (_LengthBindingSource.Current as DataRowView).Row.Table;
-            DataTable costDS = (_WeightBindingSource.Current as DataRowView).Row.Table;
-            DataTable consumableDS = (_RollBindingSource.Current as DataRowView).Row.Table;
+            DataTable logDS = _LengthUnitDS.Unit;
+            DataTable costDS = _WeightUnitDS.Unit;
+            DataTable consumableDS = _RollUnitDS.Unit;
             // The form counts as changed if any one of the three tables has real changes.
             if (
                 !Common.HasChangesReally(logDS, new string[0]) &&
@@ -498,11 +504,11 @@ namespace Welnelio.Torrarix.UI.Info
             using (UnitServiceClient ws = new UnitServiceClient())
             {
                 UnitDataSet.UnitDataTable unitDS = ws.GetUnitByUnitID(Convert.ToInt32(row.UnitID));
+                unitDS.AcceptChanges();
                 if (unitDS.Rows.Count > 0)
                 {
                     unitDS.Rows[0].Delete();
                 }
-                unitDS.AcceptChanges();
                 ws.UpdateUnit(out r, unitDS);
 
                 if (r != "")
