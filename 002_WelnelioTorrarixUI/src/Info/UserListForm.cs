@@ -181,9 +181,9 @@ namespace Welnelio.Torrarix.UI.Info {
             {
                 foreach (DataRow row in dt.Rows)
                 {
-                    // Non-admins keep only their own row. The row's login is lower-cased but
-                    // Context.UserNumber is not, so a match needs the current login in lower case.
-                    if (row["UserNumber"].ToString().ToLower() != Context.UserNumber)
+                    // Non-admins keep only their own row. Both logins are lower-cased, so the
+                    // match ignores case.
+                    if (row["UserNumber"].ToString().ToLower() != Context.UserNumber.ToLower())
                         row.Delete();
                 }
             }
