@@ -515,6 +515,8 @@ namespace Welnelio.Torrarix.UI.Inventory
                         dr.LengthUnitName = goodsInventory["LocalLengthUnitName"].ToString();
                         dr.WeightUnitID = Convert.ToInt32(goodsInventory["LocalWeightUnitID"]);
                         dr.WeightUnitName = goodsInventory["LocalWeightUnitName"].ToString();
+                        dr.IsByLength = lengthMode;
+                        dr.IsByWeight = weightMode;
                         // Refreshed from the second pick, whose stock may differ from the overview
                         // row checked above.
                         storeRollQty = (decimal)goodsInventory["StoreRoll"];
