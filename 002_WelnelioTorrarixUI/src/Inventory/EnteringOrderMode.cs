@@ -244,8 +244,8 @@ namespace Welnelio.Torrarix.UI.Inventory
                     {
                         gds = gSVC.GetGoodsDataSet(goodsID);
                     }
-                    // Assumes the service returns the goods row. If it does not, the empty catch
-                    // swallows the error and the line stays only partly filled.
+                    // Assumes the service returns the goods row. If it does not, the error is
+                    // passed on to the caller and the line stays only partly filled.
                     GoodsDataSet.GoodsRow gRow = gds.Goods[0];
                     curRow.GoodsID = gRow.GoodsID;
                     curRow.GoodsNumber = gRow.GoodsNumber;
@@ -324,7 +324,6 @@ namespace Welnelio.Torrarix.UI.Inventory
                     curRow.LineTotal = 0;
 
                 }
-                catch { }
                 finally
                 {
                     ComputeSubTotal();
@@ -420,7 +419,6 @@ namespace Welnelio.Torrarix.UI.Inventory
                     }
 
                 }
-                catch { }
                 finally
                 {
                     // Runs even when the conversion fails, so the line total and subtotal always
