@@ -100,6 +100,10 @@ namespace Welnelio.Torrarix.UI.Permission
         //權限授權變化
         private void RolePermission_ColumnChanged(object sender, DataColumnChangeEventArgs e)
         {
+            // An unset Allow has nothing to pass down, so no cascade is started.
+            if (e.Row["Allow"] == System.DBNull.Value)
+            { return; }
+
             //取消事件處理
             UnRegisterEventHandler();
 
