@@ -894,7 +894,7 @@ namespace Welnelio.Torrarix.UI.Purchase
             // DateTime.Now keeps the time of day, so the lower planned-delivery bound starts at
             // the load moment, not at midnight.
             _FromShipDateEdit.EditValue = DateTime.Now;
-            this._ToShipDateEdit.EditValue = DateTime.Now.AddDays(DateTime.Now.Day + 3);
+            this._ToShipDateEdit.EditValue = DateTime.Now.AddDays(3);
             _IsApprovedCheckEdit.Checked = true;
             this.Search();
         }
