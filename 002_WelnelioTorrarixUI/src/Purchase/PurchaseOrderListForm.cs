@@ -78,12 +78,12 @@ namespace Welnelio.Torrarix.UI.Purchase
             goodsCategoryNameLookUpEdit1.DataBind();
             _SupplierLookUpEdit.DataBind();
             _OperatorUserLookUpEdit.DataBind();
-            // Gives the first day of the current month and keeps the current time of day. On the
-            // 17th at 14:05, AddDays(-16) gives the 1st at 14:05.
-            _FromDateEdit.EditValue = DateTime.Now.AddDays(1 - DateTime.Now.Day);            
-            // Adds a month to the 1st and steps back one day, giving the last day of this month.
-            // From the 1st of February this gives the 28th or 29th, with the same time of day.
-            _ToDateEdit.EditValue = DateTime.Now.AddDays(1 - DateTime.Now.Day).AddMonths(1).AddDays(-1);
+            // Gives the first day of the current month at midnight. On the 17th, AddDays(-16)
+            // gives the 1st at 00:00.
+            _FromDateEdit.EditValue = DateTime.Today.AddDays(1 - DateTime.Today.Day);            
+            // Adds a month to the 1st and steps back one second, giving the end of the last day of
+            // this month. From the 1st of February this gives the 28th or 29th at 23:59:59.
+            _ToDateEdit.EditValue = DateTime.Today.AddDays(1 - DateTime.Today.Day).AddMonths(1).AddSeconds(-1);
             // The lookups and dates must be set first, because Search reads them. The first load
             // is then limited to this month's orders.
             Search();
