@@ -116,7 +116,7 @@ namespace Welnelio.Torrarix.UI.Purchase
             // Only the receipt number and goods number are trimmed. Name, spec and category are
             // sent as typed.
             string strOrderNumber = this._PurchaseReceivingNumberTextEdit.Text.Trim();
-            if (strOrderNumber != null)
+            if (strOrderNumber != "")
             {
                 searchConditionList.Add(new object[] { "PurchaseReceivingNumber", strOrderNumber });
             }
