@@ -159,10 +159,12 @@ namespace Welnelio.Torrarix.UI.Purchase
                             {
                                 decimal storeWeight = Convert.ToDecimal(inventoryDT.Rows[0]["StoreWeight"]);
                                 decimal storeRoll = Convert.ToDecimal(inventoryDT.Rows[0]["StoreRoll"]);
-                                // This divides by StoreRoll as returned, so a stock row with zero
-                                // rolls raises DivideByZeroException. The finally block still
-                                // re-attaches the handlers.
-                                rate = storeWeight / storeRoll;
+                                // A stock row with zero rolls leaves rate at 0, the same as a
+                                // missing stock row.
+                                if (storeRoll != 0)
+                                {
+                                    rate = storeWeight / storeRoll;
+                                }
                             }
 
                             b = rate * qty;
