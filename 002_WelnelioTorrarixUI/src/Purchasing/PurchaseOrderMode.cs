@@ -354,14 +354,13 @@ namespace Welnelio.Torrarix.UI.Purchasing
             PurchaseOrderDataSet.PurchaseOrderDetailDataTable detailTable = this._PurchaseOrderDS.PurchaseOrderDetail;
 
             // Compute returns DBNull when no rows are summed, and DBNull prints as an empty
-            // string. With no detail rows, SubTotal is left at its previous value while the local
-            // subTotal stays 0.
+            // string. With no detail rows, SubTotal is set to 0.
             object value = detailTable.Compute("SUM(LineTotal)", "");
             if (value.ToString() != "")
             {
                 subTotal += Convert.ToDecimal(value);
-                headerRow.SubTotal = subTotal;
             }
+            headerRow.SubTotal = subTotal;
 
             PurchaseOrderDataSet.ExtraChargeDataTable extraChargeTable = this._PurchaseOrderDS.ExtraCharge;
 
@@ -369,6 +368,10 @@ namespace Welnelio.Torrarix.UI.Purchasing
             if (value.ToString() != "")
             {
                 headerRow.OtherTotal = Convert.ToDecimal(value);
+            }
+            else
+            {
+                headerRow.OtherTotal = 0;
             }
 
             // Taxes is only refreshed when both TaxRate and SubTotal are set. Otherwise any
