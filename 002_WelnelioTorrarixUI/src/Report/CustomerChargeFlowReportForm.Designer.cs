@@ -370,7 +370,7 @@ namespace Welnelio.Torrarix.UI.Report
             this.colLineTotal.FieldName = "SubTotal";
             this.colLineTotal.Name = "colLineTotal";
             this.colLineTotal.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
-            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "LineTotal", "合计:{0:c2}")});
+            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "SubTotal", "合计:{0:c2}")});
             this.colLineTotal.Visible = true;
             this.colLineTotal.VisibleIndex = 4;
             // 
