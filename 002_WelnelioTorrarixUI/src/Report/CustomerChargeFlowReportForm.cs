@@ -26,6 +26,8 @@ namespace Welnelio.Torrarix.UI.Report
         /// </summary>
         private DateTime endTime = new DateTime();
         private DateTime startTime = new DateTime();
+        // Customer of the last search, used for the opening balance.
+        private int searchedCustomerID = 0;
 
         private CustomerChargeFlowDataSet _CustomerChargeFlowDS = new CustomerChargeFlowDataSet();
 
@@ -117,8 +119,9 @@ namespace Welnelio.Torrarix.UI.Report
 
             if (_CustomerLookUpEdit.EditValue + "" != "")
             {
-                customerID = Convert.ToInt16(_CustomerLookUpEdit.EditValue);
+                customerID = Convert.ToInt32(_CustomerLookUpEdit.EditValue);
             }
+            this.searchedCustomerID = customerID;
 
             // Clearing and accepting first keeps rows from an earlier customer from merging with
             // the new results.
@@ -152,15 +155,8 @@ namespace Welnelio.Torrarix.UI.Report
             DateTime endTime = new DateTime();
             int _CustomerID = 0;
 
-            if (_FromDateEdit.EditValue + "" != "")
-            {
-                endTime = _FromDateEdit.DateTime.Date;
-            }
-
-            if (_CustomerLookUpEdit.EditValue + "" != "")
-            {
-                _CustomerID = Convert.ToInt16(_CustomerLookUpEdit.EditValue);
-            }
+            endTime = this.startTime;
+            _CustomerID = this.searchedCustomerID;
 
             using (SalesDeliveryServiceClient client = new SalesDeliveryServiceClient())
             {
@@ -186,16 +182,7 @@ namespace Welnelio.Torrarix.UI.Report
             _CustomerChargeFlowDS.PrintCustomerChargeFlow.AcceptChanges();
 
 
-            DateTime startDT = new DateTime();
-            if (_FromDateEdit.EditValue + "" != "")
-            {
-                startDT = _FromDateEdit.DateTime.Date;
-            }
-
-            if (_FromDateEdit.EditValue + "" != "")
-            {
-                startDT = _FromDateEdit.DateTime.Date;
-            }
+            DateTime startDT = this.startTime;
             
             ///我们自己添加一条期初记录
             decimal preBalance = GetCustomerDebt();
