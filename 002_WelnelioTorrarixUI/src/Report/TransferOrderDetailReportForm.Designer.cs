@@ -914,7 +914,7 @@ namespace Welnelio.Torrarix.UI.Report
             // gridBand21
             // 
             this.gridBand21.Caption = "单位";
-            this.gridBand21.Columns.Add(this.colWeightUnitName);
+            this.gridBand21.Columns.Add(this.colRollUnitName);
             this.gridBand21.Name = "gridBand21";
             this.gridBand21.Width = 75;
             // 
@@ -964,7 +964,7 @@ namespace Welnelio.Torrarix.UI.Report
             // gridBand23
             // 
             this.gridBand23.Caption = "单位";
-            this.gridBand23.Columns.Add(this.colRollUnitName);
+            this.gridBand23.Columns.Add(this.colWeightUnitName);
             this.gridBand23.Name = "gridBand23";
             this.gridBand23.Width = 75;
             // 
