@@ -273,6 +273,8 @@ namespace Welnelio.Torrarix.UI.Sales
 
                 if (rtn == "")
                 {
+                    headerRow.EndEdit();
+                    bool hadPendingEdits = _QuotationDS.Quotation.HasChangesReally();
                     // The approver fields are reset to null rather than to defaults, so the header
                     // shows no approver after unapproval.
                     headerRow.SetApprovedDateNull();
@@ -281,9 +283,12 @@ namespace Welnelio.Torrarix.UI.Sales
                     headerRow.IsApproved = false;
 
                     headerRow.EndEdit();
-                    // The local approval fields already match the server, so they are accepted and
-                    // a later Update does not send them as changes.
-                    headerRow.AcceptChanges();
+                    // The local approval fields already match the server, so when the header has no
+                    // other pending edits they are accepted and a later Update does not send them.
+                    if (!hadPendingEdits)
+                    {
+                        headerRow.AcceptChanges();
+                    }
                 }
             }
             return rtn;
