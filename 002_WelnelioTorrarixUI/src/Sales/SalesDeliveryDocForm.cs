@@ -592,7 +592,7 @@ namespace Welnelio.Torrarix.UI.Sales
         /// </summary>
         private void _QtyButtonEdit_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            SalesDeliveryDataSet.SalesDeliveryDetailRow _SalesDeliveryDetailRow = ((DataRowView)_SalesDeliveryDetailBindingSource.Current).Row as SalesDeliveryDataSet.SalesDeliveryDetailRow;
+            SalesDeliveryDataSet.SalesDeliveryDetailRow _SalesDeliveryDetailRow = _SalesDeliveryDetailBindingSource.Current == null ? null : ((DataRowView)_SalesDeliveryDetailBindingSource.Current).Row as SalesDeliveryDataSet.SalesDeliveryDetailRow;
             SalesDeliveryDataSet.SalesDeliveryDetailDataTable details = _SalesDeliveryMode.SalesDeliveryDS.SalesDeliveryDetail;
             if (_SalesDeliveryDetailRow != null)
             {
@@ -629,6 +629,14 @@ namespace Welnelio.Torrarix.UI.Sales
                 string message = "";
                 DataRowView dataRowView = _SalesDeliveryBindingSource.Current as DataRowView;
                 SalesDeliveryDataSet.SalesDeliveryDetailRow _SalesDeliveryDetailRow = ((DataRowView)_SalesDeliveryDetailBindingSource.Current).Row as SalesDeliveryDataSet.SalesDeliveryDetailRow;
+                if (_SalesDeliveryDetailRow.IsGoodsIDNull())
+                {
+                    message = "要求提供布品。";
+                }
+                else if (_SalesDeliveryDetailRow.IsColorIDNull())
+                {
+                    message = "要求提供颜色。";
+                }
                 if (message == "")
                 {
                     int SalesDeliveryDetailID = (int)_SalesDeliveryDetailRow["SalesDeliveryDetailID"];
@@ -646,9 +654,9 @@ namespace Welnelio.Torrarix.UI.Sales
                     rollValueForm.orderType = "SalesDelivery";
                     rollValueForm.type = "出库";
                     rollValueForm.isApproved = isApproved;
-                    // GoodsID, ColorID and UnitID are read without null checks, and typed DataSet
-                    // accessors throw on null. The row must already have them (DyeLotNO starts as
-                    // ""); only LocationID is optional here.
+                    // GoodsID and ColorID are checked above. UnitID is read without a null check,
+                    // and typed DataSet accessors throw on null, so the row must already have it
+                    // (DyeLotNO starts as ""); only LocationID is optional here.
                     rollValueForm._GoodsID = _SalesDeliveryDetailRow.GoodsID;
                     rollValueForm._ColorID = _SalesDeliveryDetailRow.ColorID;
                     if (!_SalesDeliveryDetailRow.IsLocationIDNull())
