@@ -335,7 +335,7 @@ namespace Welnelio.Torrarix.UI.Sales
                     string newType = detailRow.UnitType;
                     foreach (SalesDeliveryDataSet.SalesDeliveryQtyRow item in SalesDeliveryDS.SalesDeliveryQty)
                     {
-                        if (item.SalesDeliveryDetailID == detailRow.SalesDeliveryDetailID)
+                        if (item.RowState != DataRowState.Deleted && item.SalesDeliveryDetailID == detailRow.SalesDeliveryDetailID)
                         {
                             switch (newType)
                             {
@@ -776,14 +776,14 @@ namespace Welnelio.Torrarix.UI.Sales
                 _HeaderRow.CustomerContactID = SalesOrderRow.CustomerContactID;
             }
 
-            if (!SalesOrderRow.IsOperatorUserIDNull())
-            {
-                _HeaderRow.OperatorUserID = SalesOrderRow.OperatorUserID;
-            }
-
             if (!SalesOrderRow.IsBranchIDNull())
             {
                 _HeaderRow.BranchID = SalesOrderRow.BranchID;
+            }
+
+            if (!SalesOrderRow.IsOperatorUserIDNull())
+            {
+                _HeaderRow.OperatorUserID = SalesOrderRow.OperatorUserID;
             }
             if (!SalesOrderRow.IsPayMethodIDNull())
             {
