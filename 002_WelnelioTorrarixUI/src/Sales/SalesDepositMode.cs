@@ -342,12 +342,13 @@ namespace Welnelio.Torrarix.UI.Sales
         public bool OrderIsApproved(int orderID)
         {
             bool result = false;
-            using (SalesDepositServiceClient client = new SalesDepositServiceClient())
+            using (Welnelio.Torrarix.UI.Sales.SalesOrderWS.SalesOrderServiceClient client =
+                new Welnelio.Torrarix.UI.Sales.SalesOrderWS.SalesOrderServiceClient())
             {
-                // This looks the ID up in the deposit service, not the order service. If no row
+                // This looks the ID up in the order service. If no row
                 // comes back, indexing row 0 throws, and Convert.ToBoolean throws on a DB null.
-                SalesDepositDataSet ds = client.GetDataByID(orderID);
-                result = Convert.ToBoolean(ds.SalesDeposit[0]["IsApproved"]);
+                SalesOrderDataSet ds = client.GetSalesOrderDataSet(orderID);
+                result = Convert.ToBoolean(ds.SalesOrder[0]["IsApproved"]);
             }
             return result;
         }
