@@ -114,12 +114,12 @@ namespace Welnelio.Torrarix.UI.Sales
             _ModifiedUserLookUpEdit.DataBind();
             _CustomerLookUpEdit.DataBind();
             goodsCategoryNameLookUpEdit1.DataBind();
-            // Moves back to the first day of the current month while keeping the current time of
-            // day. On the 17th, AddDays(1 - 17) steps back 16 days to the 1st.
-            _FromDateEdit.EditValue = (DateTime.Now).AddDays(1 - DateTime.Now.Day);
-            // Last day of the current month: the 1st, plus one month, minus one day. From the 17th
-            // of a 30-day month this gives the 1st, then the 1st of next month, then the 30th.
-            _ToDateEdit.EditValue = (DateTime.Now).AddDays(1 - DateTime.Now.Day).AddMonths(1).AddDays(-1);
+            // Moves back to midnight on the first day of the current month. On the 17th,
+            // AddDays(1 - 17) steps back 16 days to the 1st.
+            _FromDateEdit.EditValue = (DateTime.Today).AddDays(1 - DateTime.Today.Day);
+            // End of the last day of the current month: midnight on the 1st, plus one month, minus
+            // one second. From the 17th of a 30-day month this gives 23:59:59 on the 30th.
+            _ToDateEdit.EditValue = (DateTime.Today).AddDays(1 - DateTime.Today.Day).AddMonths(1).AddSeconds(-1);
             // Runs after both date bounds are set, so the first load lists only this month's
             // orders. BestFitColumns follows so widths are measured against the loaded rows.
             Search();
