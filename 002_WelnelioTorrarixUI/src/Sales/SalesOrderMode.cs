@@ -181,8 +181,9 @@ namespace Welnelio.Torrarix.UI.Sales
             {
                 UnRegisterEventHandler();
                 SalesOrderDataSet.SalesOrderRow rowSalesOrder = _SalesOrderDS.SalesOrder[0];
-                rowSalesOrder.CreatedDate = DateTime.Now;
+                rowSalesOrder.ModifiedDate = DateTime.Now;
                 rowSalesOrder.ModifiedUserID = Context.UserID;
+                rowSalesOrder.ModifiedUserName = Context.UserName;
                 rowSalesOrder.EndEdit();
                 SalesOrderDataSet dsTemp;
                 using (SalesOrderServiceClient client = new SalesOrderServiceClient())
@@ -320,7 +321,9 @@ namespace Welnelio.Torrarix.UI.Sales
                 {
                     msg = ValidateOrderIsSalesReceipt(ds.SalesOrder[0].DepositNumber);
                 }
-                if (msg =="" && client.UnApprove(Context.UserID, HeaderRow.SalesOrderID) == "")
+                if (msg =="")
+                    msg = client.UnApprove(Context.UserID, HeaderRow.SalesOrderID);
+                if (msg =="")
                 {
                     HeaderRow.SetApprovedDateNull();
                     HeaderRow.SetApprovedUserIDNull();
@@ -744,8 +747,9 @@ namespace Welnelio.Torrarix.UI.Sales
                 {
                     soRow.DueDate = quRow.DueDate;
                 }                                
-                // SubTotal is copied without a null check. CalSubTotal recomputes it anyway.
-                soRow.SubTotal = quRow.SubTotal;
+                // SubTotal is copied when present. CalSubTotal recomputes it anyway.
+                if (!quRow.IsSubTotalNull())
+                    soRow.SubTotal = quRow.SubTotal;
                 soRow.EndEdit();
                 DataView dvSalesOrderDetail = new DataView(SalesOrderDS.SalesOrderDetail);
                 foreach (DataRowView row in dvSalesOrderDetail)
