@@ -569,7 +569,7 @@ namespace Welnelio.Torrarix.UI.Sales
         private void _LocationSelectItemButtonEdit_ButtonClick(object sender, ButtonPressedEventArgs e)
         {
             LocationSelectForm f = new LocationSelectForm();
-            if (f.ShowDialog() == DialogResult.OK)
+            if (f.ShowDialog() == DialogResult.OK && _SalesDeliveryDetailBindingSource.Current != null)
             {
                 var row = ((DataRowView)_SalesDeliveryDetailBindingSource.Current).Row as SalesDeliveryDataSet.SalesDeliveryDetailRow;
                 if (f.CurrentRow == null)
