@@ -149,8 +149,8 @@ namespace Welnelio.Torrarix.UI.Sales
                     {
                         goodsDS = salerOrderClient.GetGoodsDataSet(goodsId);
                     }
-                    // This throws if the goods record is missing. The empty catch below swallows
-                    // that and any other failure, which can leave the line half filled.
+                    // This throws if the goods record is missing. The catch below passes that and
+                    // any other failure on to the caller.
                     GoodsDataSet.GoodsRow goodsRow = goodsDS.Goods[0];
 
                     curRow.GoodsID = goodsRow.GoodsID;
@@ -208,7 +208,7 @@ namespace Welnelio.Torrarix.UI.Sales
                 }
                 catch
                 {
-
+                    throw;
                 }
                 finally
                 {
@@ -232,7 +232,8 @@ namespace Welnelio.Torrarix.UI.Sales
                     foreach (TransferOrderDataSet.TransferOrderQtyRow childRow in
                         TransferOrderDS.TransferOrderQty)
                     {
-                        if (childRow.TransferOrderDetailID == curRow.TransferOrderDetailID)
+                        if (childRow.RowState != DataRowState.Deleted &&
+                            childRow.TransferOrderDetailID == curRow.TransferOrderDetailID)
                         {
                             switch (unitType)
                             {
