@@ -597,9 +597,10 @@ namespace Welnelio.Torrarix.UI.Work
                     {
                         if (_f.ShowDialog() == DialogResult.OK)
                         {
-                            // Only the row totals are recomputed on this path; the quantity
-                            // handler also calls ComputeSubTotal.
+                            // The row totals and the header subtotal are recomputed, as in the
+                            // quantity handler.
                             _WorkEnteringOrderMode.ComputeDetailRow(_Row);
+                            _WorkEnteringOrderMode.ComputeSubTotal();
                             _RemarkMemoEdit.Focus();
                         }
                         else
