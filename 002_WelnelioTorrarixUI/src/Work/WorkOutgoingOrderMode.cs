@@ -106,8 +106,8 @@ namespace Welnelio.Torrarix.UI.Work
                     }
   
                     // This assumes the service returns at least one goods row for the id; an empty
-                    // result throws here and the empty catch swallows it, leaving the row with its
-                    // quantity lines deleted and its product fields unchanged.
+                    // result throws here and the exception is passed on to the caller once the
+                    // handlers are reattached.
                     GoodsDataSet.GoodsRow goodsRow = goodsDataSet.Goods[0];
 
                     row.GoodsID = goodsRow.GoodsID;
@@ -145,7 +145,10 @@ namespace Welnelio.Torrarix.UI.Work
 
                     row.EndEdit();
                 }
-                catch { }
+                catch
+                {
+                    throw;
+                }
                 finally
                 {
                     RegisterEventHandler();
@@ -482,9 +485,8 @@ namespace Welnelio.Torrarix.UI.Work
             if (!goodsInventoryRow.IsDyeLotNONull())
                 detailRow.DyeLotNO = goodsInventoryRow.DyeLotNO;
 
-            // Location is copied only when the local length unit id is present; the check here is
-            // on LocalLengthUnitID, not LocationID.
-            if (!goodsInventoryRow.IsLocalLengthUnitIDNull())
+            // Location is copied only when the location id is present.
+            if (!goodsInventoryRow.IsLocationIDNull())
             {
                 detailRow.LocationID = goodsInventoryRow.LocationID;
                 detailRow.LocationName = goodsInventoryRow.LocationName;
