@@ -561,7 +561,8 @@ namespace Welnelio.Torrarix.UI.Work
                 {
                     Welnelio.Torrarix.DataEntity.WorkPayableBillDataSet.WorkPayableBillRow payrow = rowss[0] as Welnelio.Torrarix.DataEntity.WorkPayableBillDataSet.WorkPayableBillRow;
                     HeaderRow.ManufacturerID = payrow.ManufacturerID;
-                    // This row is built but never added to the WorkPaymentDetail table.
+                    // Its first value raises WorkPaymentDetail_ColumnChanged, which adds the row to the
+                    // WorkPaymentDetail table.
                     Torrarix.DataEntity.WorkPaymentDataSet.WorkPaymentDetailRow msrow = _WorkPaymentDS.WorkPaymentDetail.NewWorkPaymentDetailRow();
                     msrow.WorkPaymentID = HeaderRow.WorkPaymentID;
                     msrow.OrderType = payrow.IsOrderTypeNull() ? "" : payrow.OrderType;
