@@ -392,6 +392,11 @@ namespace Welnelio.SyreRex.Qianka
             {
                 // Verification has already ensured _EmployeeID has a value. CheckTime returns an
                 // empty string on success, or a message to show otherwise.
+                if (!this._AttendanceDate.HasValue)
+                {
+                    XtraMessageBox.Show("连接不上服务器，请检查网络配置。", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                    return;
+                }
                 string str = AttendanceMode.CheckTime(this._EmployeeID.Value, this._AttendanceDate.Value);
                 if (str == "")
                 {
