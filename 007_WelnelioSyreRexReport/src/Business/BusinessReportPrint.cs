@@ -561,14 +561,14 @@ namespace Welnelio.SyreRex.Report.Business
                 decimal ReturnCustomerCount = Convert.ToDecimal(dr["ReturnCustomerCount"]);
                 decimal CustomerCount = Convert.ToDecimal(dr["CustomerCount"]);
                 // This is a plain ratio shown with P2, e.g. 30 returning out of 120 gives 0.25,
-                // shown as "25.00%". A CustomerCount of 0 throws a DivideByZeroException.
-                decimal ReturnCustomerRate = ReturnCustomerCount / CustomerCount;
+                // shown as "25.00%". A CustomerCount of 0 gives a rate of 0.
+                decimal ReturnCustomerRate = CustomerCount == 0 ? 0 : ReturnCustomerCount / CustomerCount;
 
                 decimal ReturnCustomerSubTotal = Convert.ToDecimal(dr["ReturnCustomerSubTotal"]);
                 decimal SubTotal = Convert.ToDecimal(dr["SubTotal"]);
                 // Sales share works the same way, e.g. 1,500 out of 6,000 gives "25.00%". A
-                // SubTotal of 0 throws.
-                decimal ReturnSalesSubTotalRate = ReturnCustomerSubTotal / SubTotal;
+                // SubTotal of 0 gives a share of 0.
+                decimal ReturnSalesSubTotalRate = SubTotal == 0 ? 0 : ReturnCustomerSubTotal / SubTotal;
 
                 // The counts are decimals, so g0 prints them with no trailing zeros, e.g. 30
                 // prints as "30".
@@ -991,9 +991,9 @@ namespace Welnelio.SyreRex.Report.Business
             ReceivingProcedureOrderDataSet dataSet = new ReceivingProcedureOrderDataSet();
 
             ReceivingProcedureOrderXtraReport xtraReport = new ReceivingProcedureOrderXtraReport();
-            // This file name differs from the name DesignerReceivingProcedureOrderXtraReport uses,
-            // so a layout saved from that designer is not loaded here.
-            string filePath = Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, @"Report\ReceivingProcedureOrderDataSet.repx");
+            // This file name is the one DesignerReceivingProcedureOrderXtraReport uses, so a
+            // layout saved from that designer is loaded here.
+            string filePath = Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, @"Report\ReceivingProcedureOrderXtraReport.repx");
             if (File.Exists(filePath))
             {
                 xtraReport.LoadLayout(filePath);
@@ -1843,9 +1843,9 @@ namespace Welnelio.SyreRex.Report.Business
                     decimal Amount_WeiXin = 0;
                     decimal Amount_ZhiFuBao = 0;
                     decimal Amount_CustomerGroup = 0;
-                    // The check counts all payment rows, not only those with IsFlag=1. If no row
-                    // is flagged, Compute returns DBNull and Convert.ToDecimal throws.
-                    if (paymentDT.Rows.Count > 0)
+                    // The check counts only rows with IsFlag=1, so Compute never runs over zero
+                    // matching rows, where it would return DBNull.
+                    if (paymentDT.Select("IsFlag=1").Length > 0)
                     {
                         string prama = "IsFlag=1";
                         Amount_Cash = Convert.ToDecimal(paymentDT.Compute("sum(Amount_Cash)", prama));
