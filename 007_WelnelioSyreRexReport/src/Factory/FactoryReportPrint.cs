@@ -310,7 +310,7 @@ namespace Welnelio.SyreRex.Report.Factory
                     // This text is used as a file dialog filter. The "|" separators and the {0}
                     // placeholder are significant, so changing them alters how the dialog filters
                     // files.
-                    case (PreviewStringId)605: return "预览文档文件 （* {0})|* {0} 所有文件 (*.*） ;//' *.*";
+                    case (PreviewStringId)605: return "预览文档文件 (*{0})|*{0}|所有文件 (*.*)|*.*";
                     case (PreviewStringId)606: return "打开";
                     case (PreviewStringId)266: return "[已打印数据]";
                     case (PreviewStringId)263: return "[第 # 页]";
