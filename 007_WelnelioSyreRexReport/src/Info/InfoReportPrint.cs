@@ -258,7 +258,7 @@ namespace Welnelio.SyreRex.Report.Info
                     case (PreviewStringId)150: return "创建中兑换 XLSX 文件是 XLSX 格式，太大的因为它包含多个 1048576 行。请尝试减少您的报表中的行并再次将报表导出到 XLSX。";
                     // {0} is filled in by the library, and the | characters split the text into
                     // file-dialog filter parts.
-                    case (PreviewStringId)605: return "预览文档文件 （* {0})|* {0} 所有文件 (*.*） ;//' *.*";
+                    case (PreviewStringId)605: return "预览文档文件 (*{0})|*{0}|所有文件 (*.*)|*.*";
                     case (PreviewStringId)606: return "打开";
                     case (PreviewStringId)266: return "[已打印数据]";
                     // The # marks stand for page numbers and must be kept.
