@@ -450,11 +450,12 @@ namespace Welnelio.SyreRex.UI.Business
 
             NewCustomerAddressForm frmAddCustomerAddress = new NewCustomerAddressForm();
             frmAddCustomerAddress._CustomerID = _AppointmentMode.HeaderRow.CustomerID;
-            frmAddCustomerAddress.ShowDialog();
-
-            // Rebound before selecting so the address just added is in the list.
-            _CustomerAddressLookUpEdit.DataBind(_AppointmentMode.HeaderRow.CustomerID);
-            _CustomerAddressLookUpEdit.EditValue = frmAddCustomerAddress._CustomerAddressID;
+            if (frmAddCustomerAddress.ShowDialog() == DialogResult.OK)
+            {
+                // Rebound before selecting so the address just added is in the list.
+                _CustomerAddressLookUpEdit.DataBind(_AppointmentMode.HeaderRow.CustomerID);
+                _CustomerAddressLookUpEdit.EditValue = frmAddCustomerAddress._CustomerAddressID;
+            }
         }
         //收件人
         private void _CollectbarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
