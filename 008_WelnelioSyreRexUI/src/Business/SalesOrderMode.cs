@@ -174,6 +174,8 @@ namespace Welnelio.SyreRex.UI.Business {
                                 }
                                 if (!customer.IsCardNumberNull())
                                     HeaderRow.CardNumber = customer.CardNumber;
+                                else
+                                    HeaderRow.SetCardNumberNull();
                                 // Reads CustomerID back from the header after setting it above, so
                                 // this cast relies on that assignment.
                                 HeaderRow.BalanceAmount = ws.GetCustomerBalanceMoney((Guid)HeaderRow.CustomerID);
