@@ -114,6 +114,7 @@ namespace Welnelio.SyreRex.UI.Business
             {
                 this._PaymentTypeRadioGroup.EditValue = "Union";
                 this._ChargeMemberCardTextEdit.EditValue = blanceMoney; ;
+                this._CrashTextEdit.EditValue = unPaidAmount - blanceMoney;
                 this._ChargeCashTextEdit.EditValue = unPaidAmount - blanceMoney;
             }
             else
@@ -559,7 +560,8 @@ namespace Welnelio.SyreRex.UI.Business
         #region
         /// <summary>
         /// Recomputes the cash amount and the change whenever the tendered cash changes. Whatever
-        /// was typed, the cash amount ends up as the smaller of the tendered cash and unPaidAmount.
+        /// was typed, the cash amount ends up as the smaller of the tendered cash and unPaidAmount
+        /// less any discount.
         /// For example, with 100 unpaid, 150 tendered gives 100 cash and 50 change, while 60
         /// tendered gives 60 cash and 0 change.
         /// </summary>
@@ -593,10 +595,11 @@ namespace Welnelio.SyreRex.UI.Business
                     chargeCash = Crash;
                     _ChargeCashTextEdit.EditValue = chargeCash;
                 }
-                if (Crash >= unPaidAmount)
+                decimal moLing = Convert.ToDecimal(this._MoLing_TextEdit.EditValue + "" == "" ? 0 : this._MoLing_TextEdit.EditValue);
+                if (Crash >= unPaidAmount - moLing)
                 {
-                    chargeCash = unPaidAmount;
-                    _ChargeCashTextEdit.EditValue = unPaidAmount;
+                    chargeCash = unPaidAmount - moLing;
+                    _ChargeCashTextEdit.EditValue = chargeCash;
                     
                 }
                 decimal chargeMemberCard = Convert.ToDecimal(this._ChargeMemberCardTextEdit.EditValue + "" == "" ? 0 : this._ChargeMemberCardTextEdit.EditValue);//充值卡明细
