@@ -254,7 +254,7 @@ namespace Welnelio.SyreRex.UI.Business
             _DeliveryToDoorAddreslayoutControlItem.Visibility = 
                 DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
             int width = layoutControlItem9.Size.Width;
-            switch ( _DeliveryTypeLookUpEdit.EditValue.ToString() )
+            switch ( Convert.ToString( _DeliveryTypeLookUpEdit.EditValue ) )
             {
                 case "TakeMyself":
                     _DeliverBranchIDlayoutControlItem.Visibility =
