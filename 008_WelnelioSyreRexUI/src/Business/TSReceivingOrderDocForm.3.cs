@@ -57,7 +57,13 @@ namespace Welnelio.SyreRex.UI.Business
                 Cursor.Current = Cursors.Default;
                 return;
             }
-            ReceivingOrderDataSet.ReceivingItemRow receivingItemRow = (_ReceivingItemBindingSource.Current as DataRowView).Row as ReceivingOrderDataSet.ReceivingItemRow;
+            DataRowView currentItemView = _ReceivingItemBindingSource.Current as DataRowView;
+            ReceivingOrderDataSet.ReceivingItemRow receivingItemRow = currentItemView == null ? null : currentItemView.Row as ReceivingOrderDataSet.ReceivingItemRow;
+            if (receivingItemRow == null)
+            {
+                Cursor.Current = Cursors.Default;
+                return;
+            }
             Guid ReceivingItemId = receivingItemRow.ReceivingItemID;
             ReceivingOrderDataSet.ReceivingPictureDataTable dt = null;
 
