@@ -166,6 +166,7 @@ namespace Welnelio.SyreRex.UI.Business
             watcher.Filter = "*.jpg";
             watcher.Changed += new FileSystemEventHandler(this.watcher_Changed);
             watcher.EnableRaisingEvents = true;
+            this.FormClosed += (s, args) => watcher.Dispose();
         }
 
         void SetPrimaryPicture(object sender, EventArgs e)
