@@ -70,6 +70,7 @@ namespace Welnelio.SyreRex.UI.ControlEx
                     }
                 }
             }
+            this._CheckListBox_CheckedListBoxControl.Items.Clear();
             foreach (DataRow dr in table.Rows)
             {
                 CheckedListBoxItem item = new CheckedListBoxItem();
