@@ -44,6 +44,7 @@ namespace Welnelio.SyreRex.UI.ControlEx
             _ReadCard_EditoButton = new EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph);
             _ReadCard_EditoButton.ToolTip = "读会员卡";
             _ReadCard_EditoButton.Image = global::Welnelio.SyreRex.UI.Properties.Resources.Card_16x16;
+            this.Properties.Buttons.Clear();
             this.Properties.Buttons.AddRange(new EditorButton[] { _Popup_EditorButton, _ReadCard_EditoButton });
             // The display text is always replaced with CustomerNumber, so the raw Guid never
             // appears.
