@@ -92,7 +92,7 @@ namespace Welnelio.SyreRex.UI.ControlEx
                 if ((frm as Info.GoodsColorForm).GoodsColorID.HasValue)
                 {
                     LookUpEdit lookUpEditEx = sender as LookUpEdit;
-                    lookUpEditEx.EditValue = (frm as Info.GoodsColorForm).GoodsColorID;
+                    lookUpEditEx.EditValue = Properties.GetDataSourceValue("GoodsColorName", Properties.GetDataSourceRowIndex("GoodsColorID", (frm as Info.GoodsColorForm).GoodsColorID.Value));
                 }
                 // Tab then Shift+Tab moves focus out of the editor and back onto it.
                 System.Windows.Forms.SendKeys.Send("{TAB}");

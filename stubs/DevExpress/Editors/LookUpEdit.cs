@@ -79,6 +79,14 @@ namespace DevExpress.XtraEditors.Repository
         public int DropDownRows { get; set; } = 7;
         public int PopupWidth { get; set; }
         public int AutoSearchColumnIndex { get; set; }
+        // The index of the first DataSource row whose fieldName column equals the value, or -1.
+        public int GetDataSourceRowIndex(string fieldName, object value)
+        {
+            IList list = GetList();
+            if (list != null) for (int i = 0; i < list.Count; i++) if (Equals(GetRowValue(list[i], fieldName), value)) return i;
+            return -1;
+        }
+        public object GetDataSourceValue(string fieldName, int rowIndex) { IList list = GetList(); return list == null || rowIndex < 0 || rowIndex >= list.Count ? null : GetRowValue(list[rowIndex], fieldName); }
         protected override void CloneParts(RepositoryItem source)
         {
             base.CloneParts(source);
