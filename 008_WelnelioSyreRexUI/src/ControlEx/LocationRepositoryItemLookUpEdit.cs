@@ -56,6 +56,7 @@ namespace Welnelio.SyreRex.UI.ControlEx
                 base.Properties.Columns.Add(colInfo);
             }
             base.DataBind();
+            this.ButtonClick -= new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(LocationRepositoryItemLookUpEdit_ButtonClick);
             this.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(LocationRepositoryItemLookUpEdit_ButtonClick);
         }
 
@@ -83,6 +84,7 @@ namespace Welnelio.SyreRex.UI.ControlEx
                 base.Properties.Columns.Add(colInfo);
             }
             base.DataBind();
+            this.ButtonClick -= new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(LocationRepositoryItemLookUpEdit_ButtonClick);
             this.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(LocationRepositoryItemLookUpEdit_ButtonClick);
         }
         /// <summary>
@@ -113,6 +115,7 @@ namespace Welnelio.SyreRex.UI.ControlEx
                 base.Properties.Columns.Add(colInfo);
             }
             base.DataBind();
+            this.ButtonClick -= new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(LocationRepositoryItemLookUpEdit_ButtonClick);
             this.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(LocationRepositoryItemLookUpEdit_ButtonClick);
         }
 
