@@ -44,6 +44,7 @@ namespace Welnelio.SyreRex.UI.ControlEx
         {
             PopupContainerEditEx PopupContainerEdit = new PopupContainerEditEx();
             PopupContainerEdit.DataBind();
+            PopupControl = PopupContainerEdit.Properties.PopupControl;
         }
     }
 }
