@@ -148,9 +148,13 @@ namespace Welnelio.SyreRex.UI.ControlEx
             ((DevExpress.Utils.Menu.DXSubMenuItem)(this.Menu)).Items.Add(_Browse_DXMenuItem);
 
 
-            // ReadOnly is read once here, so setting it after construction does not add or remove
-            // the Take Photo and Modify items.
-            if (!this.Properties.ReadOnly)
+            // ReadOnly is checked each time the menu opens, so setting it after construction shows
+            // or hides the Take Photo and Modify items.
+            ((DevExpress.Utils.Menu.DXSubMenuItem)(this.Menu)).BeforePopup += delegate(object sender, EventArgs e)
+            {
+                _TakePhone_DXMenuItem.Visible = !this.Properties.ReadOnly;
+                _ModifyPicture_DXMenuItem.Visible = !this.Properties.ReadOnly;
+            };
             {
                 // 添加“拍照”菜单
                 _TakePhone_DXMenuItem = new DevExpress.Utils.Menu.DXMenuItem();

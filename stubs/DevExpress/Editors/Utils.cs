@@ -137,8 +137,10 @@ namespace DevExpress.Utils.Menu
         public DXSubMenuItem() { }
         public DXSubMenuItem(string caption) : base(caption) { }
         public DXMenuItemCollection Items { get { return items; } }
+        // Raised before the menu's items are shown, so a handler can still change them.
+        public event EventHandler BeforePopup;
         protected override void AddChildren(ToolStripMenuItem mi) { foreach (DXMenuItem i in items) i.AddTo(mi.DropDownItems); }
-        public ContextMenuStrip CreateContextMenu() { ContextMenuStrip m = new ContextMenuStrip(); foreach (DXMenuItem i in items) i.AddTo(m.Items); return m; }
+        public ContextMenuStrip CreateContextMenu() { if (BeforePopup != null) BeforePopup(this, EventArgs.Empty); ContextMenuStrip m = new ContextMenuStrip(); foreach (DXMenuItem i in items) i.AddTo(m.Items); return m; }
     }
 
     public partial class DXPopupMenu : DXSubMenuItem { }
