@@ -36,14 +36,14 @@ namespace Welnelio.SyreRex.UI.ControlEx
 
         protected override void OnKeyDown(KeyEventArgs e)
         {
-            // BindingSource must be set before any key reaches the control, or this line throws on
-            // every key press.
-            if ( _BindingSource.Current != null )
+            // Without a BindingSource, keys go straight to the base handler.
+            if ( _BindingSource != null && _BindingSource.Current != null )
             {
-                if (e.KeyCode == Keys.Delete)
+                if (e.KeyCode == Keys.Delete && _AllowDelete)
                 {
-                    // Confirmation shows only for the Delete key with a current record; Cancel
-                    // returns early, so the key is not passed to the base handler either.
+                    // Confirmation shows only for the Delete key with a current record when
+                    // AllowDelete is set; Cancel returns early, so the key is not passed to the base
+                    // handler either.
                     DialogResult dlgResult = MessageBox.Show("确定删除当前记录吗？", "", MessageBoxButtons.OKCancel, MessageBoxIcon.Question);
                     if (dlgResult == DialogResult.Cancel)
                     {
@@ -53,7 +53,7 @@ namespace Welnelio.SyreRex.UI.ControlEx
                     // and Delete throws.
                     DataRowView view = _BindingSource.Current as System.Data.DataRowView;
                     // This only marks the row as deleted in its table; nothing is saved until that
-                    // table is persisted elsewhere. AllowDelete is not checked here.
+                    // table is persisted elsewhere.
                     view.Delete();
                 }
             }
