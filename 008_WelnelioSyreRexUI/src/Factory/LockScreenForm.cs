@@ -123,8 +123,6 @@ namespace Welnelio.SyreRex.UI.Factory
 
         public DialogResult AutoLogin()
         {
-            _UserNumberTextEdit.Text = "admin";
-            _PasswordTextEdit.Text = "admin";
             OK();
             return this.DialogResult;
         }
