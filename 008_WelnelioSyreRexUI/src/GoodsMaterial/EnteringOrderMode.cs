@@ -223,7 +223,7 @@ namespace Welnelio.SyreRex.UI.GoodsMaterial
                 row.UnitName = _GoodsMaterialRow.UnitName;
                 row.EndEdit();
 
-                if (row.RowState == DataRowState.Deleted)
+                if (row.RowState == DataRowState.Detached)
                 {
                     EnteringOrderDS.EnteringOrderDetail.AddEnteringOrderDetailRow(row);
                 }
