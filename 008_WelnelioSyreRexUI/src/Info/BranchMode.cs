@@ -103,7 +103,7 @@ namespace Welnelio.SyreRex.UI.Info
             BranchDataSet ds = new BranchDataSet();
             using (BranchServiceClient client = new BranchServiceClient())
             {
-               ds =  client.GetBranchByBranchID(Context.BranchID);
+               ds =  client.GetBranchByBranchID(branchId);
             }
             return ds.Branch;
         }
@@ -208,7 +208,7 @@ namespace Welnelio.SyreRex.UI.Info
             int result = 0;
             using (BranchServiceClient client = new BranchServiceClient())
             {
-                result = client.GetKeshiComNumber(Context.BranchID);
+                result = client.GetKeshiComNumber(branchId);
             }
             return result;
         }
