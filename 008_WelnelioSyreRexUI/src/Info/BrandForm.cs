@@ -239,9 +239,9 @@ namespace Welnelio.SyreRex.UI.Info
                 row["BrandID"] = Guid.NewGuid();
                 this.BrandID = new Guid(row["BrandID"].ToString());
                 this._BrandTable.Rows.Add(row);
-                // The new row is last in the table, and its grid handle matches only while the
-                // view is unsorted and unfiltered.
-                this.gridView1.FocusedRowHandle = this._BrandTable.Rows.Count - 1;
+                // The new row is found in the bound list by its ID and its grid handle looked up
+                // from that index, so sorting, filtering or deleted rows do not matter.
+                this.gridView1.FocusedRowHandle = this.gridView1.GetRowHandle(this._BrandBindingSource.Find("BrandID", row["BrandID"]));
                 this.gridView1.FocusedColumn = this.gridView1.VisibleColumns[0];
                 this.gridView1.ShowEditor();
 
