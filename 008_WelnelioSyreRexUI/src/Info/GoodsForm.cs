@@ -151,7 +151,7 @@ namespace Welnelio.SyreRex.UI.Info
                 _NewRow["GoodsID"] = System.Guid.NewGuid();
                 this.GoodsID = new Guid(_NewRow["GoodsID"].ToString());
                 this._GoodsTable.Rows.Add(_NewRow);
-                this.gridView1.FocusedRowHandle = this._GoodsTable.Rows.Count - 1;
+                this.gridView1.FocusedRowHandle = this.gridView1.GetRowHandle(this._GoodsBindingSource.Find("GoodsID", _NewRow["GoodsID"]));
                 this.gridView1.FocusedColumn = this.gridView1.VisibleColumns[0];
                 this.gridView1.ShowEditor();
                 e.Handled = true;
