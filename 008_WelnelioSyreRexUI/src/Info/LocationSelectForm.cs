@@ -63,9 +63,9 @@ namespace Welnelio.SyreRex.UI.Info
         /// </summary>
         protected override void OK()
         {
-            // Current is a DataRow, not a DataRowView, because the source is bound to the DataRow
-            // array from Select. With no current row nothing happens and the dialog stays open.
-            DataRow dr = _LocationBindingSource.Current as DataRow;
+            // Current is a DataRowView because the source is bound to a DataView of the table.
+            // With no current row nothing happens and the dialog stays open.
+            DataRowView dr = _LocationBindingSource.Current as DataRowView;
             if (dr != null)
             {
                 _LocationName = dr["LocationName"].ToString();
@@ -90,8 +90,8 @@ namespace Welnelio.SyreRex.UI.Info
                    _LocationDT = locationClient.GetLocationByBranchId(Settings.Default.LocationNumber, branchId);
                }
            }
-           // An empty filter returns every row as an array.
-           _LocationBindingSource.DataSource = _LocationDT.Select("");
+           // A view with no filter shows every row.
+           _LocationBindingSource.DataSource = new DataView(_LocationDT);
         }
 
         /// <summary>
@@ -101,7 +101,7 @@ namespace Welnelio.SyreRex.UI.Info
         {
             // Empty text gives like '%%', which matches every non-null name.
             string strfilter = "LocationName like '%" + EscapeLikeValue(_LocationNameTextEdit.Text.Trim()) + "%'";
-            _LocationBindingSource.DataSource = _LocationDT.Select(strfilter);
+            _LocationBindingSource.DataSource = new DataView(_LocationDT, strfilter, "", DataViewRowState.CurrentRows);
         }
 
         /// <summary>
@@ -131,7 +131,7 @@ namespace Welnelio.SyreRex.UI.Info
         private void _LocationNameGridControlEx_DoubleClick(object sender, EventArgs e)
         {
             // Behaves the same as OK.
-            DataRow dr = _LocationBindingSource.Current as DataRow;
+            DataRowView dr = _LocationBindingSource.Current as DataRowView;
             if (dr != null)
             {
                 _LocationName = dr["LocationName"].ToString();
