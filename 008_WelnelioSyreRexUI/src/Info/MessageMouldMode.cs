@@ -70,9 +70,13 @@ namespace Welnelio.SyreRex.UI.Info
 
             using (MessageMouldWS.MessageMouldServiceClient Ws = new MessageMouldWS.MessageMouldServiceClient())
             {
-                // errMessage is received but never read here, so a failed save is only visible
-                // through the returned data set.
+                // errMessage reports a failed save; the local data set is then left untouched.
                 msDS = Ws.Update(out errMessage, _MessageMouldDS);
+            }
+
+            if (!string.IsNullOrEmpty(errMessage))
+            {
+                throw new System.Exception(errMessage);
             }
 
             //返回Schema结构不变情况下，服务器更改后的数据，以同步本地数据集
