@@ -152,6 +152,7 @@ namespace Welnelio.SyreRex.UI.Info
             else
             {
                 e.Handled = false;
+                return;
             }
             //设置定位到最后一行,并定位到此行的第一列
             gridView1.FocusedRowHandle = _RepairPartTable.Rows.Count - 1;
