@@ -137,6 +137,8 @@ namespace Welnelio.SyreRex.UI.Info
             _Message = "";
             // The password update call does not send UnitID, unlike the other gateway calls.
             int result = sms.UpPasswd(UsedName, PassWord, newPassword);
+            if (result == 1)
+                PassWord = newPassword;
             _Message =GetSMSStatus(result);
             return _Message;
         }
