@@ -207,9 +207,9 @@ namespace Welnelio.SyreRex.UI.Info
                 // unchanged.
                 drv["ServiceTypeDiscountID"] = System.Guid.NewGuid();
                 this._ServiceTypeDiscountTable.Rows.Add(drv);
-                // Focus the last row and open the editor on the first visible column, so typing
-                // starts on the new rule.
-                gridView1.FocusedRowHandle = _ServiceTypeDiscountTable.Rows.Count - 1;
+                // Focus the new row, found in the data source by its ID, and open the editor on the
+                // first visible column, so typing starts on the new rule.
+                gridView1.FocusedRowHandle = gridView1.GetRowHandle(_ServiceTypeDiscountBindingSource.Find("ServiceTypeDiscountID", drv["ServiceTypeDiscountID"]));
                 gridView1.FocusedColumn = gridView1.VisibleColumns[0];
                 gridView1.ShowEditor();
                 // Mark the Append click handled so the navigator does not add a second row of its
