@@ -26,11 +26,12 @@ namespace Welnelio.SyreRex.UI.Info
         }
 
         /// <summary>
-        /// Each call appends the full list to the control again, without clearing it first.
+        /// Each call clears the control and fills it with the full list again.
         /// </summary>
         public DialogResult ShowDialog(string serviceTypeText)
         {
             DataTable serviceType = GetServiceType(serviceTypeText);
+            _ServiceType_CheckedListBoxControl.Items.Clear();
             CheckedListBoxItem checkedListBoxItem;
             foreach (DataRow row in serviceType.Rows)
             {
