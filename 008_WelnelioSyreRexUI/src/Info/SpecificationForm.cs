@@ -146,9 +146,9 @@ namespace Welnelio.SyreRex.UI.Info
 
                 _SpecificationTable.Rows.Add(row);
 
-                // The row just added is the last in the table. The editor opens on the first
-                // visible column.
-                gridView1.FocusedRowHandle = _SpecificationTable.Rows.Count - 1;
+                // The row just added is found in the data source by its ID. The editor opens on
+                // the first visible column.
+                gridView1.FocusedRowHandle = gridView1.GetRowHandle(_SpecificationBindingSource.Find("SpecificationID", row["SpecificationID"]));
                 gridView1.FocusedColumn = gridView1.VisibleColumns[0];
 
                 gridView1.ShowEditor();
