@@ -255,8 +255,8 @@ namespace Welnelio.SyreRex.UI.Report
 
         private void _ThisWeekbarButtonItem_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            // This value is a DateTime, so the week start keeps the current time of day.
-            _FromDateEdit.EditValue = DateTime.Now.AddDays(-(int)DateTime.Now.DayOfWeek);
+            // This value is a DateTime taken from the date alone, so the week start is midnight.
+            _FromDateEdit.EditValue = DateTime.Now.Date.AddDays(-(int)DateTime.Now.DayOfWeek);
             _ToDateEdit.EditValue = DateTime.Now;
         }
 
