@@ -278,7 +278,7 @@ namespace Welnelio.SyreRex.UI.Report
         #region 今天
         private void _SearchTodaySimpleButton_Click(object sender, EventArgs e)
         {
-            _FromDateEdit.EditValue = DateTime.Now;
+            _FromDateEdit.EditValue = DateTime.Now.Date;
             _ToDateEdit.EditValue = DateTime.Now;
             this.Search();//搜索
         }
@@ -326,7 +326,7 @@ namespace Welnelio.SyreRex.UI.Report
         /// </summary>
         private void _ThisWeekbarButtonItem_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            this._FromDateEdit.EditValue = DateTime.Now.AddDays(-(int)DateTime.Now.DayOfWeek);
+            this._FromDateEdit.EditValue = DateTime.Now.Date.AddDays(-(int)DateTime.Now.DayOfWeek);
             this._ToDateEdit.EditValue = DateTime.Now;
         }
         #endregion
