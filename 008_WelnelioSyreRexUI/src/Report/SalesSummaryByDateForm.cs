@@ -172,7 +172,7 @@ namespace Welnelio.SyreRex.UI.Report
         /// </summary>
         private void _SearchTodaySimpleButton_Click(object sender, EventArgs e)
         {
-            _FromDateEdit.EditValue = DateTime.Now;
+            _FromDateEdit.EditValue = DateTime.Now.Date;
             _ToDateEdit.EditValue = DateTime.Now;
             Search();
         }
