@@ -129,7 +129,7 @@ namespace Welnelio.SyreRex.UI.Report
 
         private void _SearchTodaySimpleButton_Click(object sender, EventArgs e)
         {
-            this._FromDateEdit.EditValue = DateTime.Now;
+            this._FromDateEdit.EditValue = DateTime.Now.Date;
             this._ToDateEdit.EditValue = DateTime.Now;
             this.Search();
         }
@@ -164,7 +164,7 @@ namespace Welnelio.SyreRex.UI.Report
         /// </summary>
         private void _ThisWeekbarButtonItem_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            this._FromDateEdit.EditValue = DateTime.Now.AddDays(-(int)DateTime.Now.DayOfWeek);
+            this._FromDateEdit.EditValue = DateTime.Now.Date.AddDays(-(int)DateTime.Now.DayOfWeek);
             this._ToDateEdit.EditValue = DateTime.Now;
         }
 
