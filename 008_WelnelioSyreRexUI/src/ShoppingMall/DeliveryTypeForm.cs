@@ -292,8 +292,8 @@ namespace Welnelio.SyreRex.UI.ShoppingMall
                 DeliveryTypeID = new Guid(newRow["DeliveryTypeID"].ToString());
                 this._DeliveryTypeTable.Rows.Add(newRow);
 
-                // The appended row is the last one in the table.
-                this.gridView1.FocusedRowHandle = this._DeliveryTypeTable.Rows.Count - 1;
+                // The grid row is found from the appended row's place in the bound list.
+                this.gridView1.FocusedRowHandle = this.gridView1.GetRowHandle(this._DeliveryTypeBindingSource.Find("DeliveryTypeID", newRow["DeliveryTypeID"]));
                 this.gridView1.FocusedColumn = this.gridView1.VisibleColumns[0];
                 this.gridView1.ShowEditor();
 
