@@ -317,8 +317,6 @@ namespace XERP.UI.Main
         /// <returns></returns>
         public System.Windows.Forms.DialogResult AutoLogin()
         {
-            _UserNumberTextEdit.Text = "admin";
-            _PasswordTextEdit.Text = "admin";
             // This runs the full login path. If any check fails, OK returns without setting
             // DialogResult, and the caller sees the form's current value.
             OK();
