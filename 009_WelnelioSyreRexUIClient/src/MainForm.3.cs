@@ -358,12 +358,12 @@ namespace Welnelio.SyreRex.UI.Client
         }
 
         /// <summary>
-        /// The check uses the name SalesOrderListForm while a new SalesOrderDocForm with a fresh
-        /// Guid is opened in add mode.
+        /// The check uses the name SalesOrderDocForm, the same form that is opened in add mode
+        /// with a fresh Guid.
         /// </summary>
         private void _SalesOrderOpenBarButtonItem_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            if (IsShown("SalesOrderListForm") == false)
+            if (IsShown("SalesOrderDocForm") == false)
             {
                 Welnelio.SyreRex.UI.Business.SalesOrderDocForm _SalesOrderDocForm = new Business.SalesOrderDocForm(Guid.NewGuid(),DocEditMode.Add);
                 ShowChildForm(_SalesOrderDocForm);
