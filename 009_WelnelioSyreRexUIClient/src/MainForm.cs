@@ -277,11 +277,14 @@ namespace Welnelio.SyreRex.UI.Client
 
             }
 
-            _Wei_Timer.Enabled = true;
             // The interval is in milliseconds, so WeiRemind counts minutes: 5 gives 60 * 1000 * 5
-            // = 300000 ms. The WinForms Timer rejects an interval below 1, so a WeiRemind of 0 or
-            // less throws here, after the rest of the setup has already run.
-            _Wei_Timer.Interval = 60 * 1000 * Context.WeiRemind;
+            // = 300000 ms. The WinForms Timer rejects an interval below 1, so the timer is started
+            // only when WeiRemind is above 0.
+            if (Context.WeiRemind > 0)
+            {
+                _Wei_Timer.Enabled = true;
+                _Wei_Timer.Interval = 60 * 1000 * Context.WeiRemind;
+            }
 
             _UnHandle_Timer.Enabled = true;
             // Fixed at 11 * 60 * 1000 = 660000 ms, that is 11 minutes.
