@@ -442,6 +442,8 @@ namespace Welnelio.Torrarix.UI.Accounting
             //设置金额
             headerRow.PayAmount = PayAmount;
             headerRow.SubTotal = SubTotal;
+            object deposit = detailTable.Compute("SUM(Deposit)", "");
+            headerRow.DeductDeposit = (deposit + "") != "" ? Convert.ToDecimal(deposit) : 0;
             headerRow.EndEdit();
 
 
