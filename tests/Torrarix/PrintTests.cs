@@ -192,6 +192,36 @@ namespace Welnelio.Tests.Torrarix
             }
         }
 
+        // 销售发货单 whose line has two roll rows, 3 rolls of 12 and 12 of 25: a print line holds ten rolls, so the rest of the
+        // second row runs on to the next line and all 15 rolls print.
+        [Fact]
+        public void SalesDeliveryPrintsEveryRollOfALineWithSeveralRollRows()
+        {
+            Login.Torrarix();
+            int id = SalesDelivery("Twill");
+            using (var ws = new Welnelio.Torrarix.UI.Sales.SalesDeliveryWS.SalesDeliveryServiceClient())
+            {
+                var ds = ws.GetSalesDeliveryDataSet(id);
+                ds.SalesDeliveryQty[0].Roll = 3m;
+                ds.SalesDeliveryQty[0].Length = 36m;
+                var q = ds.SalesDeliveryQty.NewSalesDeliveryQtyRow();
+                q.Roll = 12m;
+                q.Length = 300m;
+                q.SetParentRow(ds.SalesDeliveryDetail[0]);
+                ds.SalesDeliveryQty.AddSalesDeliveryQtyRow(q);
+                string message;
+                ws.Update(out message, ds);
+            }
+            using (var doc = FormDriver.Open(new Welnelio.Torrarix.UI.Sales.SalesDeliveryDocForm(id, DocEditMode.Edit)))
+            {
+                Assert.Empty(Print(doc));
+                var texts = Previews.TakeTexts();
+                Assert.Equal(3, texts.Count(t => t == "12"));
+                Assert.Equal(12, texts.Count(t => t == "25"));
+                Close(doc);
+            }
+        }
+
         // 销售发货单 of a customer with no other debt, printed approved and unapproved: 累计欠款 is 本单欠款, the approved delivery
         // counted once.
         [Fact]
