@@ -317,6 +317,30 @@ namespace Welnelio.Tests.Torrarix
             }
         }
 
+        // A receipt taken from a delivery shows the 100 of deposit that its line deducts as 已抵扣定金; the line removed, none.
+        [Fact]
+        public void SalesReceiptLineRemovedTakesItsDepositOffTheDeducted()
+        {
+            Login.Torrarix();
+            int delivery = Delivery(Customer("Acme"));
+            using (var form = FormDriver.Open(new SalesDeliveryDocForm(delivery, DocEditMode.Edit)))
+            {
+                ClickCaption(form, "收款");
+                using (var doc = Application.OpenForms.OfType<SalesReceiptDocForm>().Last())
+                {
+                    var lines = FormDriver.Field<GridView>(doc, "gridView1");
+                    var deducted = FormDriver.Field<TextEdit>(doc, "_DeductDepositTextEditEx");
+                    lines.SetRowCellValue(0, "Deposit", 100m);
+                    Assert.Equal(100m, deducted.EditValue);
+                    FormDriver.Press(lines.GridControl.EmbeddedNavigator.Buttons.Remove);
+                    Assert.Equal(0, lines.RowCount);
+                    Assert.Equal(0m, deducted.EditValue);
+                    Close(doc);
+                }
+                Close(form);
+            }
+        }
+
         // The receivable bills (应收单据, General) list the approved delivery still due and the customer's approved return as
         // due negative; Edit takes a receipt against the delivery. The receivables detail (Query) prints it.
         [Fact]
