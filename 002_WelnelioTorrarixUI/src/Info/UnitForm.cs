@@ -456,7 +456,7 @@ namespace Welnelio.Torrarix.UI.Info
             {
                 foreach (DataRow row in table.Rows)
                 {
-                    if (row.IsNull("IsLocal") || !Convert.ToBoolean(row["IsLocal"]))
+                    if ((row.IsNull("IsLocal") || !Convert.ToBoolean(row["IsLocal"])) && !row.IsNull("UnitRate"))
                     {
                         row["DescriPtion"] = "1" + row["UnitName"] + "=" + ((decimal)row["UnitRate"]).ToString("g0") +
                                          localUnitName;
