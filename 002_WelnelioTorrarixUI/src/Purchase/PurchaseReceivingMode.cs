@@ -293,8 +293,8 @@ namespace Welnelio.Torrarix.UI.Purchase
 
                     // The new goods' defaults replace the line's units, location and price, and
                     // all quantities are reset to zero. Any failure, including a goods ID with no
-                    // row, is swallowed by the empty catch, which leaves the line partly filled.
-                    // The totals are still recomputed.
+                    // row, is passed on to the caller and leaves the line partly filled. The
+                    // totals are still recomputed.
                     GoodsDataSet.GoodsRow goodsRow = goodsDS.Goods[0];
                     // Writing GoodsID here does not fire this handler again, because handlers are
                     // detached.
@@ -361,9 +361,6 @@ namespace Welnelio.Torrarix.UI.Purchase
                     row.Weight = 0;
                     row.LineTotal = 0;
                     #endregion
-                }
-                catch
-                {
                 }
                 finally
                 {
@@ -472,9 +469,6 @@ namespace Welnelio.Torrarix.UI.Purchase
                     }
                     #endregion
 
-                }
-                catch
-                {
                 }
                 finally
                 {
