@@ -94,10 +94,10 @@ namespace Welnelio.Torrarix.UI.Purchase
             }
             else
             {
-                // On 15 March this sets From to 1 March and To (next line) to 31 March. Both keep
-                // the current time of day rather than midnight.
-                this._FromDateEdit.EditValue = DateTime.Now.AddDays(1 - DateTime.Now.Day);
-                this._ToDateEdit.EditValue = DateTime.Now.AddDays(1 - DateTime.Now.Day).AddMonths(1).AddDays(-1);
+                // On 15 March this sets From to 1 March at 00:00 and To (next line) to 31 March at
+                // 23:59:59.
+                this._FromDateEdit.EditValue = DateTime.Today.AddDays(1 - DateTime.Today.Day);
+                this._ToDateEdit.EditValue = DateTime.Today.AddDays(1 - DateTime.Today.Day).AddMonths(1).AddSeconds(-1);
                 this.Search();
                 this.gridView1.BestFitColumns();
             }
