@@ -132,12 +132,12 @@ namespace Welnelio.Torrarix.UI.Purchase
             _SupplierLookUpEdit.DataBind();
             _ModifiedUserLookUpEdit.DataBind();
             goodsCategoryNameLookUpEdit1.DataBind();
-            // First day of the current month, keeping the current time of day. On the 17th, Day is
-            // 17, so AddDays(1 - 17) steps back 16 days to the 1st.
-            this._FromDateEdit.EditValue = DateTime.Now.AddDays(1 - DateTime.Now.Day);
-            // Last day of the current month: the 1st plus one month, minus one day. From 1 March
-            // this gives 1 April, then 31 March.
-            this._ToDateEdit.EditValue = DateTime.Now.AddDays(1 - DateTime.Now.Day).AddMonths(1).AddDays(-1);
+            // First day of the current month at midnight. On the 17th, Day is 17, so AddDays(1 - 17)
+            // steps back 16 days to the 1st.
+            this._FromDateEdit.EditValue = DateTime.Today.AddDays(1 - DateTime.Today.Day);
+            // End of the last day of the current month: the 1st plus one month, minus one second.
+            // From 1 March this gives 1 April, then 31 March at 23:59:59.
+            this._ToDateEdit.EditValue = DateTime.Today.AddDays(1 - DateTime.Today.Day).AddMonths(1).AddSeconds(-1);
             _OperatorUserLookUpEdit.DataBind();
             // Lookups and default dates must be set before this, because Search reads their
             // values. The first search therefore covers only the current month.
