@@ -891,9 +891,8 @@ namespace Welnelio.Torrarix.UI.Purchase
             this._SupplierLookUpEdit.DataBind();
             this._OperatorUserLookUpEdit.DataBind();
 
-            // DateTime.Now keeps the time of day, so the lower planned-delivery bound starts at
-            // the load moment, not at midnight.
-            _FromShipDateEdit.EditValue = DateTime.Now;
+            // The lower planned-delivery bound starts at midnight today.
+            _FromShipDateEdit.EditValue = DateTime.Today;
             this._ToShipDateEdit.EditValue = DateTime.Now.AddDays(3);
             _IsApprovedCheckEdit.Checked = true;
             this.Search();
