@@ -183,6 +183,29 @@ namespace Welnelio.Tests.Torrarix
                 Assert.Equal(new[] { "码", "米" }, ws.GetUnitByType("Length").Select(u => u.UnitName).OrderBy(n => n).ToArray());
         }
 
+        // 单位管理: with 码 (磅) appended and no rate typed yet, the stock unit 米 (公斤) is renamed; 码 (磅) then takes its rate
+        // against the new name.
+        [Fact]
+        public void StockUnitIsRenamedBesideAUnitWithoutARate()
+        {
+            Login.Torrarix();
+            using (var form = FormDriver.Open(new UnitForm()))
+            {
+                foreach (var unit in new[] { new object[] { "Length", "码", "公尺", 0.9144m }, new object[] { "Weight", "磅", "千克", 0.4536m } })
+                {
+                    var view = FormDriver.Field<GridView>(form, unit[0] + "GridView");
+                    FormDriver.Field<ToolStripButton>(view.GridControl.EmbeddedNavigator.Buttons.Append, "Item").PerformClick();
+                    int added = view.FocusedRowHandle;
+                    view.SetRowCellValue(added, "UnitName", unit[1]);
+                    view.FocusedRowHandle = 0;
+                    view.SetRowCellValue(0, "UnitName", unit[2]);
+                    view.FocusedRowHandle = added;
+                    view.SetRowCellValue(added, "UnitRate", unit[3]);
+                    Assert.Equal("1" + unit[1] + "=" + unit[3] + unit[2], view.GetRowCellValue(added, "Description"));
+                }
+            }
+        }
+
         static System.Collections.Generic.List<string> Ok(OptionForm form, string path)
         {
             FormDriver.Field<TextEdit>(form, "_PathTextEdit").Text = path;
