@@ -171,6 +171,22 @@ namespace Welnelio.Tests.Torrarix
             }
         }
 
+        // 采购订单列表 opens on this month's orders from the start of the 1st: an order dated the 1st at 00:00 is listed.
+        [Fact]
+        public void PurchaseOrderDatedTheFirstOfTheMonthIsListed()
+        {
+            Login.Torrarix();
+            int id = PurchaseOrder("PO-1002", "Poplin");
+            using (var doc = FormDriver.Open(new Welnelio.Torrarix.UI.Purchasing.PurchaseOrderDocForm(id, DocEditMode.Edit)))
+            {
+                Type(doc, "dateEdit3", DateTime.Today.AddDays(1 - DateTime.Today.Day));
+                Assert.Equal(new[] { "保存成功。" }, Save(doc));
+                Close(doc);
+            }
+            using (var list = FormDriver.Open(new Welnelio.Torrarix.UI.Purchase.PurchaseOrderListForm(ListEditMode.General)))
+                Assert.Equal(new[] { "PO-1002" }, Column(list, "PurchaseOrderNumber"));
+        }
+
         // 销售发货单: the print previews its customer, its goods line (number-colour) with its rolls, the unpaid amount and the total in
         // capital numerals.
         [Fact]
