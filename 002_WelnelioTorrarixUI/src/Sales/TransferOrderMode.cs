@@ -436,12 +436,16 @@ namespace Welnelio.Torrarix.UI.Sales
                 result = client.UnApproved(curRow.TransferOrderID);
                 if (result == "")
                 {
+                    curRow.EndEdit();
+                    bool hadPendingEdits = _TransferOrderDS.TransferOrder.HasChangesReally();
                     curRow.SetApprovedUserIDNull();
                     curRow.SetApprovedUserNameNull();
                     curRow.SetApprovedDateNull();
                     curRow.IsApproved = false;
                     curRow.EndEdit();
-                    curRow.AcceptChanges();
+                    // Header edits made before unapproval stay pending for the next Update.
+                    if (!hadPendingEdits)
+                        curRow.AcceptChanges();
                 }
             }
             return result;
