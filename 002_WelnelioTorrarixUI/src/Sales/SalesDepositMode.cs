@@ -213,6 +213,8 @@ namespace Welnelio.Torrarix.UI.Sales
                     errMsg = client.UnApprove(r.DepositID);
                     if (errMsg == "")
                     {
+                        r.EndEdit();
+                        bool hadPendingEdits = _SalesDepositDS.SalesDeposit.HasChangesReally();
                         // The approval fields are cleared to DB nulls rather than defaults, and
                         // only once the service succeeds.
                         r.SetApprovedUserIDNull();
@@ -220,7 +222,9 @@ namespace Welnelio.Torrarix.UI.Sales
                         r.SetApprovedDateNull();
                         r.IsApproved = false;
                         r.EndEdit();
-                        r.AcceptChanges();
+                        // Header edits made before unapproval stay pending for the next Update.
+                        if (!hadPendingEdits)
+                            r.AcceptChanges();
                     }
                 }
             }
