@@ -526,9 +526,8 @@ namespace Welnelio.Torrarix.UI.Sales
         private void _LocationSelectItemButtonEdit_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
             LocationSelectForm locationSelect = new LocationSelectForm();
-            if (locationSelect.ShowDialog() == DialogResult.OK)
+            if (locationSelect.ShowDialog() == DialogResult.OK && _SalesDeliveryDetailBindingSource.Current != null)
             {
-                // Current is cast without a null check, so a detail row must be focused.
                 SalesDeliveryDataSet.SalesDeliveryDetailRow SalesDeliveryDetailRow = ((DataRowView)_SalesDeliveryDetailBindingSource.Current).Row as SalesDeliveryDataSet.SalesDeliveryDetailRow;
                 if (locationSelect.CurrentRow != null)
                 {
