@@ -53,8 +53,8 @@ namespace Welnelio.Torrarix.UI.Sales
         private void QuotationListForm_Load(object sender, EventArgs e)
         {
             _PartyLookUpEdit.DataBind();
-            _FromDateEdit.EditValue = DateTime.Now.AddDays(1 - DateTime.Now.Day);
-            _ToDateEdit.EditValue = DateTime.Now.AddDays(1 - DateTime.Now.Day).AddMonths(1).AddDays(-1);
+            _FromDateEdit.EditValue = DateTime.Today.AddDays(1 - DateTime.Today.Day);
+            _ToDateEdit.EditValue = DateTime.Today.AddDays(1 - DateTime.Today.Day).AddMonths(1).AddSeconds(-1);
             Search();
             gridView1.BestFitColumns();
         }
