@@ -153,13 +153,12 @@ namespace Welnelio.Torrarix.UI.Sales
             }
             else
             {
-                // First of the current month at the current time of day. On the 15th, AddDays(1 -
-                // 15) steps back 14 days to the 1st.
-                this._FromDateEdit.EditValue = DateTime.Now.AddDays(1 - DateTime.Now.Day);
-                // Last day of the current month: first of the month, plus one month, minus one
-                // day. From March 1 this gives April 1, then March 31, still at the current time
-                // of day.
-                this._ToDateEdit.EditValue = DateTime.Now.AddDays(1 - DateTime.Now.Day).AddMonths(1).AddDays(-1);
+                // Midnight on the first of the current month. On the 15th, AddDays(1 - 15) steps
+                // back 14 days to the 1st.
+                this._FromDateEdit.EditValue = DateTime.Today.AddDays(1 - DateTime.Today.Day);
+                // End of the last day of the current month: first of the month, plus one month,
+                // minus one second. From March 1 this gives April 1, then March 31 23:59:59.
+                this._ToDateEdit.EditValue = DateTime.Today.AddDays(1 - DateTime.Today.Day).AddMonths(1).AddSeconds(-1);
 
                 Search();
                 // Columns are fitted only in the normal view, after the first search has filled
