@@ -960,12 +960,12 @@ namespace Welnelio.Torrarix.UI.Sales
             goodsCategoryNameLookUpEdit1.DataBind();
 
             // First day of the current month: on day 17, AddDays(1 - 17) steps back 16 days to the
-            // 1st. The current time of day is kept.
-            _FromDateEdit.EditValue = DateTime.Now.AddDays(1 - DateTime.Now.Day);
-            // Last day of the current month: the 1st plus one month, minus one day. For example,
-            // the 1st moves to the 1st of the next month, then back to the 30th or 31st. The time
-            // of day is the same as the lower bound.
-            _ToDateEdit.EditValue = DateTime.Now.AddDays(1 - DateTime.Now.Day).AddMonths(1).AddDays(-1);
+            // 1st, at midnight.
+            _FromDateEdit.EditValue = DateTime.Today.AddDays(1 - DateTime.Today.Day);
+            // Last day of the current month: the 1st plus one month, minus one second. For example,
+            // the 1st moves to the 1st of the next month, then back to the 30th or 31st at
+            // 23:59:59.
+            _ToDateEdit.EditValue = DateTime.Today.AddDays(1 - DateTime.Today.Day).AddMonths(1).AddSeconds(-1);
 
             _OperatorUserLookUpEdit.DataBind();
 
