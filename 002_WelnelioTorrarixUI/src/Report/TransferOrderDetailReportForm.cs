@@ -177,12 +177,12 @@ namespace Welnelio.Torrarix.UI.Report
             // The first search runs before the default dates are filled in, so the opening list is
             // not limited to the current month. Later searches use the dates set below.
             Search();
-            // This goes to the first day of the current month and keeps the time of day. For
-            // example, 15 March 10:30 becomes 1 March 10:30.
-            _OrderDateFrom.EditValue = System.DateTime.Now.AddDays(1 - System.DateTime.Now.Day);
-            // This is the first day of next month minus one day, which is the last day of this
-            // month at the same time. For example, 1 March becomes 31 March.
-            _OrderDateTo.EditValue = System.DateTime.Now.AddDays(1 - System.DateTime.Now.Day).AddMonths(1).AddDays(-1);
+            // This goes to midnight on the first day of the current month. For example, 15 March
+            // becomes 1 March 00:00.
+            _OrderDateFrom.EditValue = System.DateTime.Today.AddDays(1 - System.DateTime.Today.Day);
+            // This is the first day of next month minus one second, which is the end of the last
+            // day of this month. For example, 1 March becomes 31 March 23:59:59.
+            _OrderDateTo.EditValue = System.DateTime.Today.AddDays(1 - System.DateTime.Today.Day).AddMonths(1).AddSeconds(-1);
         }
         private void _FromLocation_Properties_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
