@@ -82,12 +82,12 @@ namespace Welnelio.Torrarix.UI.Report
             base._PrintBarButtonItem.Visibility = BarItemVisibility.Never;
             base._RefreshBarButtonItem.Visibility = BarItemVisibility.Never;
             this._BranchLookUpEdit.DataBind();
-            // Start of the current month, keeping the time of day: on the 17th, AddDays(1 - 17)
-            // steps back 16 days to the 1st.
-            this._OrderDateFrom.EditValue = DateTime.Now.AddDays((double) (1 - DateTime.Now.Day));
-            // End of the current month: from the 1st, one month on and one day back, so March 1
-            // becomes April 1 and then March 31.
-            this._OrderDateTo.EditValue = DateTime.Now.AddDays((double) (1 - DateTime.Now.Day)).AddMonths(1).AddDays(-1.0);
+            // Start of the current month, at midnight: on the 17th, AddDays(1 - 17) steps back 16
+            // days to the 1st.
+            this._OrderDateFrom.EditValue = DateTime.Today.AddDays((double) (1 - DateTime.Today.Day));
+            // End of the current month: from the 1st, one month on and one second back, so March 1
+            // becomes April 1 and then March 31 23:59:59.
+            this._OrderDateTo.EditValue = DateTime.Today.AddDays((double) (1 - DateTime.Today.Day)).AddMonths(1).AddSeconds(-1.0);
             // The first search uses the current-month range set above.
             this.Search();
         }
