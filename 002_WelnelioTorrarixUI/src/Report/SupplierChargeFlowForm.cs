@@ -52,6 +52,8 @@ namespace Welnelio.Torrarix.UI.Report
         /// </summary>
         DateTime endTime = new DateTime();
         DateTime beginTime = new DateTime();
+        // Supplier of the last search, used for the opening balance.
+        int searchedSupplierID = 0;
 
 
         protected override void Search()
@@ -83,6 +85,7 @@ namespace Welnelio.Torrarix.UI.Report
             {
                 endTime = Convert.ToDateTime(_ToDateEdit.EditValue);
             }
+            searchedSupplierID = (int)supplierID;
 
             // Clearing first stops rows from an earlier supplier or range from staying in the
             // tables that the merges below fill.
@@ -108,12 +111,12 @@ namespace Welnelio.Torrarix.UI.Report
 
         private void SupplierChargeFlowForm_Load(object sender, EventArgs e)
         {
-            // The range defaults to the current month with today's time of day kept: on the 17th,
-            // AddDays(-16) gives the 1st, and adding one month then subtracting one day gives the
-            // month's last day.
-            _FromDateEdit.EditValue = DateTime.Now.AddDays(1 - DateTime.Now.Day);
+            // The range defaults to the whole current month: on the 17th, AddDays(-16) gives the
+            // 1st at midnight, and adding one month then subtracting one second gives the end of
+            // the month's last day.
+            _FromDateEdit.EditValue = DateTime.Today.AddDays(1 - DateTime.Today.Day);
           
-            _ToDateEdit.EditValue = DateTime.Now.AddDays(1 - DateTime.Now.Day).AddMonths(1).AddDays(-1);
+            _ToDateEdit.EditValue = DateTime.Today.AddDays(1 - DateTime.Today.Day).AddMonths(1).AddSeconds(-1);
             _SupplierLookUpEdit.DataBind();
             // The grid columns show their numbers through these shared repository editors, with
             // whole numbers for quantity and two-place currency for amounts.
@@ -131,23 +134,14 @@ namespace Welnelio.Torrarix.UI.Report
 
 
         /// <summary>
-        /// Returns the amount owed as of the From date, taken from the first row's DebtAmount; no
-        /// rows or a null value give 0.
+        /// Returns the amount owed by the last searched supplier as of that search's From date,
+        /// taken from the first row's DebtAmount; no rows or a null value give 0.
         /// </summary>
         private decimal GetSupplierDebt()
         {
             decimal result = 0;
-            DateTime asOfTime = new DateTime();
-            int supplierID = 0;
-            
-            if ((_FromDateEdit.EditValue + "") != "")
-            {
-                asOfTime = _FromDateEdit.DateTime.Date;
-            }
-            if ((_SupplierLookUpEdit.EditValue + "") != "")
-            {
-                supplierID = Convert.ToInt16(_SupplierLookUpEdit.EditValue);
-            }
+            DateTime asOfTime = beginTime.Date;
+            int supplierID = searchedSupplierID;
             using (PurchaseReceivingServiceClient client = new PurchaseReceivingServiceClient())
             {
                 DataTable dt = client.GetSupplierNeedPaymentFlow((int)supplierID, Convert.ToDateTime("2016-1-1"), asOfTime);
@@ -164,14 +158,10 @@ namespace Welnelio.Torrarix.UI.Report
             scDS.PrintSupplierChargeFlow.Clear();
             scDS.PrintSupplierChargeFlow.AcceptChanges();
           
-            DateTime asOfTime = new DateTime();
-            if ((_FromDateEdit.EditValue + "") != "")
-            {
-                asOfTime = _FromDateEdit.DateTime.Date;
-            }
+            DateTime asOfTime = beginTime.Date;
             decimal spUnPayAmount = GetSupplierDebt();
-            // The opening row has only a date, a label and the balance; its date is the From
-            // date's day part.
+            // The opening row has only a date, a label and the balance; its date is the searched
+            // From date's day part.
             SupplierChargeFlowDataSet.PrintSupplierChargeFlowRow pSpReceivableRow = scDS.PrintSupplierChargeFlow.NewPrintSupplierChargeFlowRow();
             pSpReceivableRow.OrderDate = asOfTime;
             pSpReceivableRow.UnPayAmount = spUnPayAmount;
