@@ -317,5 +317,19 @@ namespace Welnelio.Tests.Torrarix
                 Close(doc);
             }
         }
+
+        // 销售发货单 with no line yet: the 数量 button adds a line and, as it has no goods, asks for them.
+        [Fact]
+        public void DeliveryQuantityButtonWithNoLineAsksForTheGoods()
+        {
+            Login.Torrarix();
+            using (var doc = FormDriver.Open(new Welnelio.Torrarix.UI.Sales.SalesDeliveryDocForm(0, DocEditMode.New)))
+            {
+                var qty = FormDriver.Field<DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit>(doc, "_NumberButtonEdit");
+                Assert.Equal(new[] { "要求提供布品。" }, Dialogs.Answer(DialogResult.OK,
+                    () => qty.RaiseButtonClick(qty, new DevExpress.XtraEditors.Controls.ButtonPressedEventArgs(new DevExpress.XtraEditors.Controls.EditorButton()))));
+                Close(doc);
+            }
+        }
     }
 }
