@@ -331,5 +331,28 @@ namespace Welnelio.Tests.Torrarix
                 Close(doc);
             }
         }
+
+        // 销售发货单 made from a sales order with a branch and an operator (业务员): the delivery keeps both.
+        [Fact]
+        public void DeliveryFromASalesOrderKeepsItsOperator()
+        {
+            Login.Torrarix();
+            int id;
+            using (var ws = new Welnelio.Torrarix.UI.Sales.SalesOrderWS.SalesOrderServiceClient())
+            {
+                var ds = new SalesOrderDataSet();
+                var so = ds.SalesOrder.NewSalesOrderRow();
+                so["SalesOrderNumber"] = ws.GetNextNumber(); so["CustomerID"] = Customer("Acme"); so["OrderDate"] = DateTime.Today;
+                so["BranchID"] = Context.BranchID; so["OperatorUserID"] = Context.UserID;
+                ds.SalesOrder.AddSalesOrderRow(so);
+                id = (int)ws.Update(ds).SalesOrder.Rows[0]["SalesOrderID"];
+            }
+            using (var doc = FormDriver.Open(new Welnelio.Torrarix.UI.Sales.SalesDeliveryDocForm(0, DocEditMode.New) { SalesOrderID = id }))
+            {
+                Assert.Equal(Context.BranchID, FormDriver.Field<BaseEdit>(doc, "_BranchLookUpEdit").EditValue);
+                Assert.Equal(Context.UserID, FormDriver.Field<BaseEdit>(doc, "_OperatorUserLookUpEdit").EditValue);
+                Close(doc);
+            }
+        }
     }
 }
