@@ -2837,7 +2837,7 @@ namespace Welnelio.SyreRex.Report.Business
                         // This is a file-dialog filter in which {0} is filled with the extension.
                         // The text between the "|" marks is split by the dialog, so changing them
                         // changes the filter.
-                        return "预览文档文件 （* {0})|* {0} 所有文件 (*.*） ;//' *.*";
+                        return "预览文档文件 (*{0})|*{0}|所有文件 (*.*)|*.*";
                     case DevExpress.XtraPrinting.Localization.PreviewStringId.OpenFileDialog_Title:
                         return "打开";
                     case DevExpress.XtraPrinting.Localization.PreviewStringId.PageInfo_PageDate:
