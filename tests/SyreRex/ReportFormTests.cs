@@ -235,6 +235,29 @@ namespace Welnelio.Tests.SyreRex
             }
         }
 
+        // A range whose orders were all taken in free of charge (a sales total of 0) prints its rates, the sales share as 0.
+        [Fact]
+        public void ReturnedCustomerRatePrintsARangeWithoutSales()
+        {
+            Login.SyreRex();
+            string number = IntakeWorkflowTests.Order("13900000001", "B001");
+            using (var ws = new Welnelio.SyreRex.UI.Business.ReceivingOrderWS.ReceivingOrderServiceClient())
+            {
+                var ds = ws.GetReceivingOrderSet(ws.GetReceivingOrderByNumber(number)[0].ReceivingOrderID);
+                ds.ReceivingOrder[0].SubTotal = 0m;
+                string message;
+                ws.Update(out message, ds);
+                Assert.Equal("", message);
+            }
+            using (var form = FormDriver.Open(new ReturnedCustomerRateForm(ListEditMode.Report)))
+            {
+                FormDriver.Click(form, "_Print_BarButtonItem");
+                var texts = Previews.TakeTexts();
+                // 回头客数, 顾客总数, 回头客比例, 回头客消费, 消费总额, 消费比例
+                Assert.Equal(new[] { "0", "1", "0.00%", "￥0.00", "￥0.00", "0.00%" }, texts.Skip(texts.IndexOf("消费比例") + 1).Take(6));
+            }
+        }
+
         // The recharge and pay report gives each member's recharges, card payments and balance; its print is the 007 report.
         [Fact]
         public void RechargeAndPayShowsTheMembersRechargeAndBalanceAndPrintsThem()
