@@ -284,6 +284,67 @@ namespace Welnelio.Tests.SyreRex
                 Assert.Equal(24m, view.GetRowCellValue(0, "PayAmount"));
             }
         }
+
+        // A member with 10 on the card buys goods of 24: the pay window offers 10 from the card and the other 14 in cash (14
+        // tendered), and paying so settles the sale.
+        [Fact]
+        public void PayWindowOffersTheRestOfACardBalanceInCash()
+        {
+            Login.SyreRex();
+            CustomerTests.NewCustomer("Sun Li", "C300", "13800000300");
+            CustomerTests.Recharge("C300", 10m);
+            Guid goodsID = NewGoods("Shoe polish", 12m);
+            using (var doc = FormDriver.Open(new SalesOrderDocForm(Guid.NewGuid(), DocEditMode.Add)))
+            {
+                Type(doc, "Mobile", "13800000300");
+                AddLine(doc, "SalesGoodsID", goodsID, "Qty", 2m);
+                Assert.Empty(Save(doc));
+                object card = null, cash = null, tendered = null;
+                var shown = Dialogs.Answer(DialogResult.OK, () => Dialogs.Modal<SalesPayForm>(pay =>
+                {
+                    card = FormDriver.Field<TextEdit>(pay, "_ChargeMemberCardTextEdit").EditValue;
+                    cash = FormDriver.Field<TextEdit>(pay, "_ChargeCashTextEdit").EditValue;
+                    tendered = FormDriver.Field<TextEdit>(pay, "_CrashTextEdit").EditValue;
+                    pay._IsPrintedCheckEdit.Checked = false;
+                    FormDriver.Field<SimpleButton>(pay, "_OkSimpleButton").PerformClick();
+                    if (pay.DialogResult != DialogResult.OK) pay.Close();
+                }, () => FormDriver.Field<DevExpress.XtraBars.Ribbon.RibbonPageGroup>(doc, "_BasicRibbonPageGroup")
+                    .ItemLinks.Cast<DevExpress.XtraBars.BarItemLink>().Select(l => l.Item).First(i => i.Caption == "收款").PerformClick()));
+                Assert.Empty(shown);
+                Assert.Equal(new[] { 10m, 14m, 14m }, new[] { card, cash, tendered }.Select(Convert.ToDecimal));
+                Assert.Equal(24m, Convert.ToDecimal(Editor(doc, "PayAmount").EditValue));
+            }
+        }
+
+        // 抹零 of a sale of 24.50 takes 0.50 off: 30 tendered pays 24 in cash with 6 change, and the sale is settled.
+        [Fact]
+        public void PayWindowTakesTheRoundingOffTheCashOfALargerTender()
+        {
+            Login.SyreRex();
+            CustomerTests.NewCustomer("Sun Li", "C300", "13800000300");
+            Guid goodsID = NewGoods("Shoe polish", 12.25m);
+            using (var doc = FormDriver.Open(new SalesOrderDocForm(Guid.NewGuid(), DocEditMode.Add)))
+            {
+                Type(doc, "Mobile", "13800000300");
+                AddLine(doc, "SalesGoodsID", goodsID, "Qty", 2m);
+                Assert.Empty(Save(doc));
+                object cash = null, change = null;
+                var shown = Dialogs.Answer(DialogResult.OK, () => Dialogs.Modal<SalesPayForm>(pay =>
+                {
+                    FormDriver.Field<CheckEdit>(pay, "_MoLing_CheckEdit").Checked = true;
+                    FormDriver.Field<TextEdit>(pay, "_CrashTextEdit").EditValue = 30m;
+                    cash = FormDriver.Field<TextEdit>(pay, "_ChargeCashTextEdit").EditValue;
+                    change = FormDriver.Field<TextEdit>(pay, "_ChangeTextEdit").EditValue;
+                    pay._IsPrintedCheckEdit.Checked = false;
+                    FormDriver.Field<SimpleButton>(pay, "_OkSimpleButton").PerformClick();
+                    if (pay.DialogResult != DialogResult.OK) pay.Close();
+                }, () => FormDriver.Field<DevExpress.XtraBars.Ribbon.RibbonPageGroup>(doc, "_BasicRibbonPageGroup")
+                    .ItemLinks.Cast<DevExpress.XtraBars.BarItemLink>().Select(l => l.Item).First(i => i.Caption == "收款").PerformClick()));
+                Assert.Empty(shown);
+                Assert.Equal(new[] { 24m, 6m }, new[] { cash, change }.Select(Convert.ToDecimal));
+                Assert.Equal(24.5m, Convert.ToDecimal(Editor(doc, "PayAmount").EditValue));
+            }
+        }
     
         // The online shop: a pay type is set up (an empty name is refused); orders placed in the shop are listed and found by mobile.
         [Fact]
