@@ -412,6 +412,30 @@ namespace Welnelio.Tests.SyreRex
             }
         }
 
+        // The colour cell's 新建 button: the colour made in the 衣物颜色 window it opens becomes the garment's colour, by name.
+        [Fact]
+        public void ColourMadeFromTheGarmentRowIsItsColour()
+        {
+            Login.SyreRex();
+            using (var doc = IntakeForm())
+            {
+                var view = FormDriver.Field<GridView>(doc, "_ReceivingItem_GridView");
+                view.AddNewRow();
+                view.FocusedColumn = FormDriver.Field<DevExpress.XtraGrid.Columns.GridColumn>(doc, "colGoodsColorID");
+                view.ShowEditor();
+                Application.DoEvents();
+                var colour = (ButtonEdit)view.ActiveEditor;
+                Dialogs.Modal<GoodsColorForm>(f =>
+                {
+                    AdminTests.Append(FormDriver.Field<DevExpress.XtraGrid.GridControl>(f, "_GridControlEx"));
+                    AdminTests.Set(FormDriver.Field<GridView>(f, "_GridView"), "GoodsColorName", "Navy", "GoodsColorNumber", "C01");
+                    AdminTests.Save(f);
+                }, () => colour.PerformClick(colour.Properties.Buttons.Cast<DevExpress.XtraEditors.Controls.EditorButton>().First(b => "新建".Equals(b.Tag))));
+                view.CloseEditor();
+                Assert.Equal("Navy", view.GetRowCellValue(0, "GoodsColorName"));
+            }
+        }
+
         // A member renamed in 会员 after an intake order: the order reopened from its list shows the new name, and so does its 打印小票.
         [Fact]
         public void ReopenedOrderShowsTheRenamedMember()
