@@ -154,8 +154,8 @@ namespace Welnelio.SyreRex.UI.Info
                 e.Handled = false;
                 return;
             }
-            //设置定位到最后一行,并定位到此行的第一列
-            gridView1.FocusedRowHandle = _RepairPartTable.Rows.Count - 1;
+            //设置定位到新增的行,并定位到此行的第一列
+            gridView1.FocusedRowHandle = gridView1.GetRowHandle(_RepairPartBindingSource.Find("RepairPartID", RepairPartID));
             gridView1.FocusedColumn = gridView1.VisibleColumns[0];
             //打开此单元格的编辑状态
             gridView1.ShowEditor();
