@@ -142,7 +142,7 @@ namespace Welnelio.SyreRex.UI.Info
                 InitNewRow(row);
                 _Table.Rows.Add(row);
                 _AppendedRow = row;
-                _GridView.FocusedRowHandle = _Table.Rows.Count - 1;
+                _GridView.FocusedRowHandle = _GridView.GetRowHandle(_BindingSource.Find(_IDColumn, row[_IDColumn]));
                 _GridView.FocusedColumn = _GridView.VisibleColumns[0];
                 _GridView.ShowEditor();
                 e.Handled = true;
