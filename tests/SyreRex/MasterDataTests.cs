@@ -49,6 +49,32 @@ namespace Welnelio.Tests.SyreRex
             }
         }
 
+        // The brand list sorted by name (a click on its header): the row "+" appends, sorted first while it has no name, is the
+        // one that gets what is typed; the brands listed before keep theirs.
+        [Fact]
+        public void AppendInASortedBrandListFillsTheNewRow()
+        {
+            Login.SyreRex();
+            using (var form = FormDriver.Open(new BrandForm()))
+            {
+                var view = FormDriver.Field<GridView>(form, "gridView1");
+                var grid = FormDriver.Field<GridControl>(form, "gridControlEx1");
+                foreach (var name in new[] { "Alpha", "Beta" })
+                {
+                    Append(grid);
+                    Set(view, "BrandName", name, "BrandNumber", name.Substring(0, 2));
+                }
+                Assert.Equal(new[] { "成功保存！" }, Save(form));
+                var table = StockAndSalesTests.All(grid).OfType<DataGridView>().First();
+                table.Sort(table.Columns.Cast<DataGridViewColumn>().First(c => c.DataPropertyName == "BrandName"), System.ComponentModel.ListSortDirection.Ascending);
+                Append(grid);
+                Set(view, "BrandName", "Gamma", "BrandNumber", "Ga");
+                Assert.Equal(new[] { "成功保存！" }, Save(form));
+            }
+            using (var form = FormDriver.Open(new BrandForm()))
+                Assert.Equal(new[] { "Alpha", "Beta", "Gamma" }, Column(FormDriver.Field<GridView>(form, "gridView1"), "BrandName").OrderBy(n => n));
+        }
+
         // The grid view of an in-place list (GridInfoForm).
         static GridView View(Form form)
         {
