@@ -110,6 +110,29 @@ namespace Welnelio.Tests.SyreRex
                 Assert.Equal(new[] { "总部" }, ws.GetBranch().Select(b => b.BranchName));
         }
 
+        // 维修部位: − removes the focused part (the first of three), not the last one; the other two are saved.
+        [Fact]
+        public void RemoveTakesOutTheFocusedRepairPart()
+        {
+            Login.SyreRex();
+            using (var form = FormDriver.Open(new RepairPartForm()))
+            {
+                var view = FormDriver.Field<GridView>(form, "gridView1");
+                var grid = FormDriver.Field<GridControl>(form, "gridControlEx1");
+                foreach (var name in new[] { "Collar", "Sleeve", "Hem" })
+                {
+                    Append(grid);
+                    Set(view, "RepairPartName", name, "RepairPartNumber", name.Substring(0, 2));
+                }
+                Assert.Equal(new[] { "成功保存！" }, Save(form));
+                view.FocusedRowHandle = Array.IndexOf(Column(view, "RepairPartName"), "Collar");
+                FormDriver.Press(grid.EmbeddedNavigator.Buttons.Remove);
+                Assert.Equal(new[] { "成功保存！" }, Save(form));
+            }
+            using (var form = FormDriver.Open(new RepairPartForm()))
+                Assert.Equal(new[] { "Hem", "Sleeve" }, Column(FormDriver.Field<GridView>(form, "gridView1"), "RepairPartName").OrderBy(n => n));
+        }
+
         // The message template, SMS platform and event lists keep what is typed in them.
         [Fact]
         public void MessageTemplateSmsPlatformAndEventAreSavedInTheirLists()
