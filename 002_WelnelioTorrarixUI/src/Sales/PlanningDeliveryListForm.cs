@@ -49,10 +49,9 @@ namespace Welnelio.Torrarix.UI.Sales
             // The first search therefore lists approved orders only. Its layout item is hidden, so
             // the box keeps this value unless code changes it.
             _IsApprovedCheckEdit.Checked = true;
-            this._DueDateEdit.EditValue = DateTime.Now;
-            // Pushes the end date forward by today's day of month plus 3 days. On the 10th that is
-            // 13 days, ending on the 23rd; on the 28th it is 31 days, landing in the next month.
-            this._ToDueDateEdit.EditValue = DateTime.Now.AddDays(DateTime.Now.Day + 3);
+            // The lower due-date bound starts at midnight today.
+            this._DueDateEdit.EditValue = DateTime.Today;
+            this._ToDueDateEdit.EditValue = DateTime.Now.AddDays(3);
             this.Search();
             // Runs after Search so column widths fit the loaded rows.
             this.gridView1.BestFitColumns();
