@@ -196,7 +196,7 @@ namespace Welnelio.SyreRex.UI.Report
 
         private void _SearchTodaySimpleButton_Click(object sender, EventArgs e)
         {
-            _FromDateEdit.EditValue = DateTime.Now;
+            _FromDateEdit.EditValue = DateTime.Now.Date;
             _ToDateEdit.EditValue = DateTime.Now;
         }
 
