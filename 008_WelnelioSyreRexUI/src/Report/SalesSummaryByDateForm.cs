@@ -203,9 +203,8 @@ namespace Welnelio.SyreRex.UI.Report
 
         private void _ThisWeekbarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
         {
-            // Unlike the week button, this keeps the current time of day on the start date and
-            // does not run a search.
-            _FromDateEdit.EditValue = DateTime.Now.AddDays(-(int)DateTime.Now.DayOfWeek);
+            // Unlike the week button, this does not run a search.
+            _FromDateEdit.EditValue = DateTime.Now.Date.AddDays(-(int)DateTime.Now.DayOfWeek);
             _ToDateEdit.EditValue = DateTime.Now;
         }
 
