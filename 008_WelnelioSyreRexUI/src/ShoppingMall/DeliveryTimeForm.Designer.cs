@@ -207,7 +207,7 @@ namespace Welnelio.SyreRex.UI.ShoppingMall
                 row["DeliveryTimeID"] = Guid.NewGuid();
                 DeliveryTimeID = new Guid(row["DeliveryTimeID"].ToString());
                 _DeliveryTimeTable.Rows.Add(row);
-                this.gridView1.FocusedRowHandle = this._DeliveryTimeTable.Rows.Count - 1;
+                this.gridView1.FocusedRowHandle = this.gridView1.GetRowHandle(this._DeliveryTimeBindingSource.Find("DeliveryTimeID", row["DeliveryTimeID"]));
                 this.gridView1.FocusedColumn = this.gridView1.VisibleColumns[0];
                 this.gridView1.ShowEditor();
                 e.Handled = true;
