@@ -110,8 +110,8 @@ namespace Welnelio.SyreRex.UI.Client
                
             }
             // Both timers are switched on after every call, whatever the order type and whether a
-            // popup was shown.
-            _Wei_Timer.Enabled = true;
+            // popup was shown; the new-order one only when WeiRemind is above 0, as at load.
+            _Wei_Timer.Enabled = Context.WeiRemind > 0;
             _UnHandle_Timer.Enabled = true;
         }
 
