@@ -239,6 +239,20 @@ namespace Welnelio.Tests.SyreRex
             finally { if (placed) File.Delete(sound); }
         }
 
+        // The new-order reminder set to 0 minutes (off): the main window opens, and the unhandled reminder leaves it off.
+        [Fact]
+        public void MainWindowOpensWithTheNewOrderReminderOff()
+        {
+            Login.SyreRex();
+            Welnelio.SyreRex.DataEntity.Context.WeiRemind = 0;
+            InMain(main =>
+            {
+                FormDriver.Field<System.Windows.Forms.Timer>(main, "_UnHandle_Timer").Interval = 1;
+                for (int i = 0; i < 20; i++) { Application.DoEvents(); Thread.Sleep(10); }
+                Assert.False(FormDriver.Field<System.Windows.Forms.Timer>(main, "_Wei_Timer").Enabled);
+            });
+        }
+
         // 保存 refused for want of a member: the mobile typed then (and Tab) shows its member's name.
         [Fact]
         public void AppointmentFormShowsTheMemberAfterRefusingNoMember()
