@@ -424,6 +424,29 @@ namespace Welnelio.Tests.SyreRex
             }
         }
 
+        // 配送类型 sorted by 名称 (its header clicked): "+" focuses the row it appends, so the name typed goes to the new row and
+        // the stored ones keep theirs.
+        [Fact]
+        public void PlusInTheSortedDeliveryTypeListFillsTheNewRow()
+        {
+            Login.SyreRex();
+            foreach (var names in new[] { new[] { "Air", "Sea" }, new[] { "Rail" } })
+                using (var form = FormDriver.Open(new DeliveryTypeForm()))
+                {
+                    var view = FormDriver.Field<GridView>(form, "gridView1");
+                    var grid = StockAndSalesTests.All(view.GridControl).OfType<DataGridView>().First();
+                    grid.Sort(grid.Columns.Cast<DataGridViewColumn>().First(c => c.DataPropertyName == "DeliveryTypeName"), System.ComponentModel.ListSortDirection.Ascending);
+                    foreach (var name in names)
+                    {
+                        Append(FormDriver.Field<GridControl>(form, "gridControlEx1"));
+                        Set(view, "DeliveryTypeName", name);
+                    }
+                    Assert.Equal(new[] { "成功保存！" }, Save(form));
+                }
+            using (var form = FormDriver.Open(new DeliveryTypeForm()))
+                Assert.Equal(new[] { "Air", "Rail", "Sea" }, Column(FormDriver.Field<GridView>(form, "gridView1"), "DeliveryTypeName").OrderBy(n => n));
+        }
+
         // 配送时间: a name typed into the new-item line of its one-column grid, then Tab: the row is added (it was taken for an
         // untouched one and dropped, and the grid moved to a row no longer there), the new-item line is current, the name saved.
         [Fact]
