@@ -21,6 +21,7 @@ namespace Welnelio.Torrarix.UI.Main
     public BaseForm()
     {
       InitializeComponent();
+      this.FormClosing += BaseForm_FormClosing;
     }
 
     private void BaseForm_Load(object sender, EventArgs e)
