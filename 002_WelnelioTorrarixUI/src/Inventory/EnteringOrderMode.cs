@@ -591,12 +591,19 @@ namespace Welnelio.Torrarix.UI.Inventory
                 result = eoSVC.UnApprove(eoHeaderRow.EnteringOrderID, eoHeaderRow.OrderType);
                 if (result == "")
                 {
+                    eoHeaderRow.EndEdit();
+                    bool hadPendingEdits = _EnteringOrderDS.EnteringOrder.HasChangesReally();
                     eoHeaderRow.SetApprovedUserIDNull();
                     eoHeaderRow.SetApprovedUserNameNull();
                     eoHeaderRow.SetApprovedDateNull();
                     eoHeaderRow.IsApproved = false;
                     eoHeaderRow.EndEdit();
-                    eoHeaderRow.AcceptChanges();
+                    // The local approval fields already match the server, so when the header has no
+                    // other pending edits they are accepted and a later Update does not send them.
+                    if (!hadPendingEdits)
+                    {
+                        eoHeaderRow.AcceptChanges();
+                    }
                 }
             }
             return result;
