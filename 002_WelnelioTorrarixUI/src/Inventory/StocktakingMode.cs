@@ -538,12 +538,19 @@ namespace Welnelio.Torrarix.UI.Inventory
                 result = service.UnApprove(headerRow.StocktakingID);
                 if (result == "")
                 {
+                    headerRow.EndEdit();
+                    bool hadPendingEdits = _StocktakingDS.Stocktaking.HasChangesReally();
                     headerRow.SetApprovedUserIDNull();
                     headerRow.SetApprovedUserNameNull();
                     headerRow.SetApprovedDateNull();
                     headerRow.IsApproved = false;
                     headerRow.EndEdit();
-                    headerRow.AcceptChanges();
+                    // The local approval fields already match the server, so when the header has no
+                    // other pending edits they are accepted and a later Update does not send them.
+                    if (!hadPendingEdits)
+                    {
+                        headerRow.AcceptChanges();
+                    }
                 }
             }
             return result;
