@@ -201,12 +201,19 @@ namespace Welnelio.Torrarix.UI.Accounting
                 error = client.UnApprove(ppRow.PurchasePaymentID);
                 if (error == "")
                 {
+                    ppRow.EndEdit();
+                    bool hadPendingEdits = _PurchasePaymentDS.PurchasePayment.HasChangesReally();
                     ppRow.SetApprovedUserIDNull();
                     ppRow.SetApprovedUserNameNull();
                     ppRow.SetApprovedDateNull();
                     ppRow.IsApproved = false;
                     ppRow.EndEdit();
-                    ppRow.AcceptChanges();
+                    // The local approval fields already match the server, so when the header has no
+                    // other pending edits they are accepted and a later Update does not send them.
+                    if (!hadPendingEdits)
+                    {
+                        ppRow.AcceptChanges();
+                    }
                 }
             }
 
