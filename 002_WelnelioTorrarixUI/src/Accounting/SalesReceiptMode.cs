@@ -163,7 +163,7 @@ namespace Welnelio.Torrarix.UI.Accounting
 
         /// <summary>
         /// Mirror of Approve: the approver fields are cleared only on an empty-string result, and
-        /// the row is marked unchanged.
+        /// the row is marked unchanged when it held no other pending edits.
         /// </summary>
         public string UnApprove()
         {
@@ -174,12 +174,19 @@ namespace Welnelio.Torrarix.UI.Accounting
                 result = client.UnApproved(row.SalesReceiptID);
                 if (result == "")
                 {
+                    row.EndEdit();
+                    bool hadPendingEdits = _SalesReceiptDS.SalesReceipt.HasChangesReally();
                     row.SetApprovedUserIDNull();
                     row.SetApprovedUserNameNull();
                     row.SetApprovedDateNull();
                     row.IsApproved = false;
                     row.EndEdit();
-                    row.AcceptChanges();
+                    // The local approval fields already match the server, so when the header has no
+                    // other pending edits they are accepted and a later Update does not send them.
+                    if (!hadPendingEdits)
+                    {
+                        row.AcceptChanges();
+                    }
                 }
             }
 
