@@ -264,7 +264,7 @@ namespace Welnelio.Torrarix.UI.Info
                 _LengthBindingSource.DataSource = _LengthUnitDS.Unit;
                 e.Handled = true;
                 this.LengthGridView.MoveLast();
-                LengthGridView.FocusedRowHandle = LengthGridView.RowCount - 1;
+                LengthGridView.FocusedRowHandle = LengthGridView.GetRowHandle(_LengthBindingSource.Find("UnitID", row["UnitID"]));
                 LengthGridView.FocusedColumn = colLengthUnitName;
             }
             else if (e.Button.ButtonType == NavigatorButtonType.Remove)
@@ -308,7 +308,7 @@ namespace Welnelio.Torrarix.UI.Info
                 _WeightBindingSource.DataSource = _WeightUnitDS.Unit;
                 e.Handled = true;
                 this.WeightGridView.MoveLast();
-                WeightGridView.FocusedRowHandle = WeightGridView.DataRowCount - 1;
+                WeightGridView.FocusedRowHandle = WeightGridView.GetRowHandle(_WeightBindingSource.Find("UnitID", row["UnitID"]));
                 WeightGridView.FocusedColumn = colUnitName;
             }
             else if (e.Button.ButtonType == NavigatorButtonType.Remove)
