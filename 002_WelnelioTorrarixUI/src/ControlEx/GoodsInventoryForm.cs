@@ -1770,12 +1770,12 @@ namespace Welnelio.Torrarix.UI.ControlEx
                 if (oldRow1.Length > 0)
                 {
                     oldRow1[0]["StoreRoll"] =Convert.ToInt32(oldRow1[0]["StoreRoll"]) + 1;
-                    oldRow1[0]["StoreLength"] = Convert.ToInt32(oldRow1[0]["StoreLength"]) + cutLength_1;
+                    oldRow1[0]["StoreLength"] = Convert.ToDecimal(oldRow1[0]["StoreLength"]) + cutLength_1;
                     oldRow1[0]["StoreWeight"] = Convert.ToInt32(oldRow1[0]["StoreRoll"]) + cutWeight_1;
                 }
                 if (oldRow2.Length > 0)
                 {
-                    oldRow1[0]["StoreLength"] = Convert.ToInt32(oldRow1[0]["StoreLength"]) + cutLength_2;
+                    oldRow1[0]["StoreLength"] = Convert.ToDecimal(oldRow1[0]["StoreLength"]) + cutLength_2;
                     oldRow1[0]["StoreWeight"] = Convert.ToInt32(oldRow1[0]["StoreRoll"]) + cutWeight_2;
                 }
             }
