@@ -114,6 +114,29 @@ namespace Welnelio.Tests.Torrarix
             });
         }
 
+        // An approved receipt refuses a save; its date changed, it is unapproved and then saved with the new date.
+        [Fact]
+        public void SalesReceiptDateChangedBeforeUnapprovalIsSaved()
+        {
+            Login.Torrarix();
+            int customer = Customer("Acme");
+            int id;
+            using (var doc = FormDriver.Open(new SalesReceiptDocForm(0, DocEditMode.New)))
+            {
+                Type(doc, "_PartyLookUpEdit", customer);
+                AddRow(FormDriver.Field<GridView>(doc, "gridView1"), "SalesOrderNumber", "SD-1", "Amount", 80m, "PayAmount", 80m);
+                Assert.Equal(new[] { "保存成功。" }, Save(doc));
+                Assert.Equal(new[] { "确定审核当前单据吗?" }, Approve(doc));
+                Type(doc, "_OrderDateEdit", new DateTime(2020, 1, 15));
+                Assert.Equal(new[] { "单据已审核，不能再编辑。" }, Save(doc));
+                Assert.Equal(new[] { "确定弃审当前单据吗？" }, Approve(doc));
+                Assert.Equal(new[] { "保存成功。" }, Save(doc));
+                id = (int)((System.Data.DataRowView)FormDriver.Field<BindingSource>(doc, "_BindingSource").Current)["SalesReceiptID"];
+            }
+            using (var ws = new Welnelio.Torrarix.UI.Accounting.SalesReceiptWS.SalesReceiptServiceClient())
+                Assert.Equal(new DateTime(2020, 1, 15), ws.GetSalesReceiptDataSet(id).SalesReceipt[0].OrderDate.Date);
+        }
+
         [Fact]
         public void PurchasePaymentIsNumberedSavedApprovedPrintedAndListed()
         {
