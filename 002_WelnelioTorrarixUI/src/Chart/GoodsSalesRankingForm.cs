@@ -95,10 +95,10 @@ namespace Welnelio.Torrarix.UI.Chart
             this._BranchLookUpEdit.EditValue = Welnelio.Torrarix.DataEntity.Context.BranchID;
             // Start of the current month, at midnight. On the 17th, 1 - 17 =
             // -16 days gives the 1st.
-            this._FromDateEdit.EditValue = DateTime.Today.AddDays((double) (1 - DateTime.Today.Day));
+            this._FromDateEdit.EditValue = DateTime.Today.AddDays(1 - DateTime.Today.Day);
             // End of the current month: the 1st plus one month minus one second, so 1 March becomes 1
             // April, then 31 March 23:59:59.
-            this._ToDateEdit.EditValue = DateTime.Today.AddDays((double) (1 - DateTime.Today.Day)).AddMonths(1).AddSeconds(-1.0);
+            this._ToDateEdit.EditValue = DateTime.Today.AddDays(1 - DateTime.Today.Day).AddMonths(1).AddSeconds(-1);
             // Runs once on load with the defaults.
             this.Search();
         }

@@ -84,10 +84,10 @@ namespace Welnelio.Torrarix.UI.Report
             this._BranchLookUpEdit.DataBind();
             // Start of the current month, at midnight: on the 17th, AddDays(1 - 17) steps back 16
             // days to the 1st.
-            this._OrderDateFrom.EditValue = DateTime.Today.AddDays((double) (1 - DateTime.Today.Day));
+            this._OrderDateFrom.EditValue = DateTime.Today.AddDays(1 - DateTime.Today.Day);
             // End of the current month: from the 1st, one month on and one second back, so March 1
             // becomes April 1 and then March 31 23:59:59.
-            this._OrderDateTo.EditValue = DateTime.Today.AddDays((double) (1 - DateTime.Today.Day)).AddMonths(1).AddSeconds(-1.0);
+            this._OrderDateTo.EditValue = DateTime.Today.AddDays(1 - DateTime.Today.Day).AddMonths(1).AddSeconds(-1);
             // The first search uses the current-month range set above.
             this.Search();
         }
