@@ -702,10 +702,10 @@ namespace Welnelio.Torrarix.UI.Client
 
         private void _WorkOrderBarButtonItem_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            SHowWorkOrderListForm();
+            ShowWorkOrderListForm();
         }
 
-        private void SHowWorkOrderListForm()
+        private void ShowWorkOrderListForm()
         {
             if (!IsShown("WorkOrderListForm"))
             {

@@ -26,7 +26,7 @@ namespace Welnelio.Torrarix.UI.Main
 
     private void BaseForm_Load(object sender, EventArgs e)
     {
-      ResotreLayout();
+      RestoreLayout();
     }
 
     private void BaseForm_Activated(object sender, EventArgs e)
@@ -105,7 +105,7 @@ namespace Welnelio.Torrarix.UI.Main
       }
     }
 
-    private void ResotreLayout()
+    private void RestoreLayout()
     {
       // The list is rebuilt on every call so it picks up grids added after construction and never
       // holds entries from an earlier scan.
