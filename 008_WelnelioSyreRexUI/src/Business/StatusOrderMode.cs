@@ -69,11 +69,11 @@ namespace Welnelio.SyreRex.UI.Business
         /// 删除状态单据
         /// </summary>
         /// <param name="StatusOrderID"></param>
-        public static void Delete(Guid StatusOrderID)
+        public static string Delete(Guid StatusOrderID)
         {
             using (StatusOrderServiceClient StatusOrderClient = new StatusOrderServiceClient())
             {
-                StatusOrderClient.Delete(StatusOrderID);
+                return StatusOrderClient.Delete(StatusOrderID);
             }
         }
 
