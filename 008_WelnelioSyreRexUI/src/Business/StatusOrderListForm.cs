@@ -62,7 +62,9 @@ namespace Welnelio.SyreRex.UI.Business
             DataRowView drv = _StatusOrderBindingSource.Current as DataRowView;
             if (drv == null || XtraMessageBox.Show("确定删除当前记录吗？", Text, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) != DialogResult.OK)
                 return;
-            StatusOrderMode.Delete((Guid)drv["StatusOrderID"]);
+            string message = StatusOrderMode.Delete((Guid)drv["StatusOrderID"]);
+            if (message != "")
+                ShowWarning(message);
             Search();
         }
     }
