@@ -266,11 +266,8 @@ namespace Welnelio.SyreRex.Device
             {
                 int iResult = LinkToPCDLL.API.clsLinkToPCBDll_API.DischargeCard(IsPrint, ref   Status, WaitTime);
 
-                // The port is closed only when ejecting succeeded; on failure it stays open.
-                if (iResult == 0)
-                {
-                    CloseDevice();
-                }
+                // The port is closed whether or not ejecting succeeded.
+                CloseDevice();
             }
 
         }
