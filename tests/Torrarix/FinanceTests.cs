@@ -244,6 +244,27 @@ namespace Welnelio.Tests.Torrarix
             }
         }
 
+        // An income order's only line, saved and then removed on the grid's navigator, leaves a subtotal of 0.
+        [Fact]
+        public void IncomeOrderLineRemovedLeavesASubTotalOfZero()
+        {
+            Login.Torrarix();
+            using (var list = FormDriver.Open(new IncomeOrderListForm(ListEditMode.Edit)))
+            {
+                var doc = NewFromList<IncomeOrderDocForm>(list);
+                var lines = FormDriver.Field<GridView>(doc, "gridView1");
+                var subTotal = FormDriver.Field<TextEdit>(doc, "_SubTotalTextEditEx");
+                Type(doc, "_PayMethodLookUpEdit", PayMethod("Cash"));
+                AddRow(lines, "Amount", 120m, "Remark", "rent");
+                Assert.Equal(new[] { "保存成功。" }, Save(doc));
+                Assert.Equal(120m, subTotal.EditValue);
+                FormDriver.Press(lines.GridControl.EmbeddedNavigator.Buttons.Remove);
+                Assert.Equal(0, lines.RowCount);
+                Assert.Equal(0m, subTotal.EditValue);
+                Close(doc);
+            }
+        }
+
         // Setup: an approved sales delivery (or return, of that type; total 300) through its service; returns its id.
         static int Delivery(int customer, string type = "SalesDelivery")
         {

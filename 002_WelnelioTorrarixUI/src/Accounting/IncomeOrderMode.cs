@@ -179,14 +179,14 @@ namespace Welnelio.Torrarix.UI.Accounting
             // remaining lines.
             object objValue = tbDetail.Compute("SUM(Amount)", "");
             // Compute returns DBNull when no row has an Amount, and string.Concat turns DBNull
-            // into "". In that case SubTotal keeps its previous value. For example, amounts 100
+            // into "". In that case SubTotal is set to 0. For example, amounts 100
             // and 250.5 give a SubTotal of 350.5.
             if (string.Concat(objValue) != "")
             {
                 dTotal += Convert.ToDecimal(objValue);
-                HeaderRow.SubTotal = dTotal;
-                HeaderRow.EndEdit();
             }
+            HeaderRow.SubTotal = dTotal;
+            HeaderRow.EndEdit();
         }
 
         /// <summary>
