@@ -61,14 +61,13 @@ namespace Welnelio.Torrarix.UI.ControlEx
         /// <summary>
         /// 获取布品下拉框用的Repository
         /// </summary>
-        public static RepositoryItemLookUpEdit GetGoodsRepository()
+        public static RepositoryItemGridLookUpEdit GetGoodsRepository()
         {
             GoodsLookUpEdit goodsSpec = new GoodsLookUpEdit();
             goodsSpec.DataBind();
             // The clone keeps the data source, members and view settings, so one fetch can serve
-            // many grid columns. The result is null if Properties is not a
-            // RepositoryItemLookUpEdit.
-            return goodsSpec.Properties.Clone() as RepositoryItemLookUpEdit;
+            // many grid columns.
+            return goodsSpec.Properties.Clone() as RepositoryItemGridLookUpEdit;
         }
 
         #region 组件设计器生成的代码
