@@ -464,14 +464,15 @@ namespace Welnelio.Tests.Torrarix
             }
         }
 
-        // Setup: an other income or expense (其它收入/其它支出) of one line through its document form.
-        static void IncomeOrder(string type, int payMethod, int chargeType, decimal amount)
+        // Setup: an other income or expense (其它收入/其它支出) of one line through its document form; approved if asked.
+        static void IncomeOrder(string type, int payMethod, int chargeType, decimal amount, bool approve = false)
         {
             using (var doc = FormDriver.Open(new IncomeOrderDocForm(0, DocEditMode.New, type)))
             {
                 Type(doc, "_PayMethodLookUpEdit", payMethod);
                 AddRow(FormDriver.Field<GridView>(doc, "gridView1"), "ExtraChargeCategoryID", chargeType, "Amount", amount);
                 Assert.Equal(new[] { "保存成功。" }, Save(doc));
+                if (approve) Dialogs.Answer(DialogResult.OK, () => FormDriver.Click(doc, "_ApproveBarButtonItem"));
                 Close(doc);
             }
         }
@@ -492,6 +493,24 @@ namespace Welnelio.Tests.Torrarix
                 Search(form, "_OrderDateFrom", DateTime.Today.AddYears(-1));
                 Search(form, "_OrderDateTo", DateTime.Today.AddDays(-1));
                 Assert.Empty(Column(form, "Amount"));
+            }
+        }
+
+        // 其它收支明细表: an approval date range shows only the lines of the orders approved within it.
+        [Fact]
+        public void IncomeAndExpensesReportSearchesByApprovalDate()
+        {
+            Login.Torrarix();
+            int cash = Category(() => new Welnelio.Torrarix.UI.Info.PayMethodForm(), "PayMethod", "Cash");
+            IncomeOrder("IncomeOrder", cash, Category(() => new Welnelio.Torrarix.UI.Info.ExtrachargeCategoryForm(), "ExtraChargeCategory", "Rent"), 120m, true);
+            DateTime between = DateTime.Now;
+            IncomeOrder("IncomeOrder", cash, Category(() => new Welnelio.Torrarix.UI.Info.ExtrachargeCategoryForm(), "ExtraChargeCategory", "Freight"), 45m, true);
+            using (var form = FormDriver.Open(new IncomeAndExpensesOrderReportForm(ListEditMode.Report)))
+            {
+                Assert.Equal(2, Column(form, "Amount").Length);
+                Search(form, "_ApprovedDateFrom", DateTime.Today.AddDays(-1));
+                Search(form, "_ApprovedDateTo", between);
+                Assert.Equal(new[] { "Rent|120.00" }, Column(form, "ExtraChargeCategoryName").Zip(Money(form, "Amount"), (c, m) => c + "|" + m));
             }
         }
     }

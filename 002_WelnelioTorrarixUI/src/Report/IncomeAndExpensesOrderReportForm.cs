@@ -121,6 +121,16 @@ namespace Welnelio.Torrarix.UI.Report
                 object[] objArray4 = new object[] { "ToDate", (DateTime) this._OrderDateTo.EditValue };
                 list.Add(objArray4);
             }
+            if (this._ApprovedDateFrom.EditValue + "" != "")
+            {
+                object[] objArray6 = new object[] { "ApprovedDateFrom", (DateTime) this._ApprovedDateFrom.EditValue };
+                list.Add(objArray6);
+            }
+            if (this._ApprovedDateTo.EditValue + "" != "")
+            {
+                object[] objArray7 = new object[] { "ApprovedDateTo", (DateTime) this._ApprovedDateTo.EditValue };
+                list.Add(objArray7);
+            }
             // AllowGrayed gives a third state; grayed leaves out the approval filter, otherwise
             // true or false is sent.
             if (this._IsApprovedCheckEdit.CheckState != CheckState.Indeterminate)
