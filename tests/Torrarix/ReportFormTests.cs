@@ -170,18 +170,20 @@ namespace Welnelio.Tests.Torrarix
             }
         }
 
-        // Setup: an approved sales delivery of one goods line, through the delivery service.
-        static void Delivery(int customer, int goods, decimal total)
+        // Setup: an approved sales delivery (or return) of one goods line with its taxes, through the delivery service.
+        static void Delivery(int customer, int goods, decimal total, string type = "SalesDelivery", decimal taxes = 0m)
         {
             using (var ws = new Welnelio.Torrarix.UI.Sales.SalesDeliveryWS.SalesDeliveryServiceClient())
             {
                 var ds = new SalesDeliveryDataSet();
                 var h = ds.SalesDelivery.Rows.Add();
                 h["SalesDeliveryNumber"] = ws.GetNextNumber("SD");
-                h["OrderType"] = "SalesDelivery";
+                h["OrderType"] = type;
                 h["CustomerID"] = customer;
                 h["OrderDate"] = DateTime.Today;
-                h["SubTotal"] = h["RealityTotal"] = total;
+                h["SubTotal"] = total;
+                h["Taxes"] = taxes;
+                h["RealityTotal"] = total + taxes;
                 var d = ds.SalesDeliveryDetail.Rows.Add();
                 d.SetParentRow(h);
                 d["GoodsID"] = goods;
@@ -353,6 +355,23 @@ namespace Welnelio.Tests.Torrarix
                 var texts = Print(form);
                 Assert.Contains("Twill", texts);
                 Assert.Contains("220.00", texts);
+            }
+        }
+
+        // 销售应收对账单: a return's taxes lower the balance as its lines do (300 delivered − 100 returned − 10 tax on the return).
+        [Fact]
+        public void CustomerChargeFlowTakesAReturnsTaxesOffTheBalance()
+        {
+            Login.Torrarix();
+            int acme = Customer("Acme"), twill = GoodsByLength("Twill");
+            Delivery(acme, twill, 300m);
+            Delivery(acme, twill, 100m, "SalesReturn", 10m);
+            using (var form = FormDriver.Open(new CustomerChargeFlowReportForm(ListEditMode.Report)))
+            {
+                Search(form, "_CustomerLookUpEdit", acme);
+                var texts = Print(form);
+                Assert.Contains("190.00", texts);
+                Assert.DoesNotContain("210.00", texts);
             }
         }
 

@@ -241,9 +241,9 @@ namespace Welnelio.Torrarix.UI.Report
                             }
                         }
 
-                        // Taxes are read once per document, after all of its detail lines, and are
-                        // added for both deliveries and returns. Continuing the example, a tax of
-                        // 50 brings the balance to 1550.
+                        // Taxes are read once per document, after all of its detail lines; a
+                        // delivery adds them and a return subtracts them. Continuing the example, a
+                        // tax of 50 brings the balance to 1550.
                         taxes = modelRow.IsTaxesNull() ? 0 : modelRow.Taxes;
 
                         if (taxes != 0)
@@ -253,7 +253,10 @@ namespace Welnelio.Torrarix.UI.Report
                             prow.OrderNumber = modelRow.IsOrderNumberNull() ? "" : modelRow.OrderNumber;
                             prow.OperationType = modelRow.OperationType;
                             prow.SubTotal = taxes;
-                            preBalance += taxes;
+                            if (opetype == "销售发货单")
+                                preBalance += taxes;
+                            else
+                                preBalance -= taxes;
                             prow.UnPayAmount = preBalance;
 
                             prow.Remark = "税金";
