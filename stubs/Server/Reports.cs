@@ -128,7 +128,7 @@ namespace Welnelio.Server
             t.DefaultView.Sort = "OrderDate";
             t = t.DefaultView.ToTable();
             decimal debt = 0;
-            foreach (DataRow r in t.Rows) r["DebtAmount"] = debt += (Same(r["OperationType"], "销售退货单") || Same(r["OperationType"], "采购退货") ? -1 : 1) * Dec(r["SubTotal"]) + Dec(r["Taxes"]) - Dec(r["ReceiptAmount"]);
+            foreach (DataRow r in t.Rows) r["DebtAmount"] = debt += (Same(r["OperationType"], "销售退货单") || Same(r["OperationType"], "采购退货") ? -1 : 1) * (Dec(r["SubTotal"]) + Dec(r["Taxes"])) - Dec(r["ReceiptAmount"]);
             return t;
         }
 
