@@ -287,6 +287,21 @@ namespace Welnelio.Tests.Torrarix
                 Assert.Equal(2m, report.CurrentRow["StoreRollQty"]);
         }
 
+        // 盘点单: a roll line typed by hand (no 账面) takes its counted rolls (实盘匹数) into the goods line's 实盘数量.
+        [Fact]
+        public void StocktakingRollsTypedWithoutBookCountsAreCounted()
+        {
+            Login.Torrarix();
+            int goods = Twill(), location = Location("Main store");
+            using (var doc = FormDriver.Open(new StocktakingDocForm(0, DocEditMode.New)))
+            {
+                AddRow(FormDriver.Field<GridView>(doc, "gridView1"), "GoodsID", goods, "LocationID", location);
+                AddRow(FormDriver.Field<GridView>(doc, "gridView2"), "RollValue", 50m, "AcutalRoll", 2m);
+                Assert.Equal(100m, FormDriver.Field<GridView>(doc, "gridView1").GetRowCellValue(0, "ActualQty"));
+                Close(doc);
+            }
+        }
+
         // 布品库存明细表 (Report): stock is what the approved entering orders brought in less what the outgoing ones took out.
         [Fact]
         public void GoodsInventoryReflectsApprovedEnteringAndOutgoingOrders()

@@ -156,7 +156,7 @@ namespace Welnelio.Torrarix.UI.Inventory
                     // Book weight per roll is taken from the book totals, e.g. 250 book weight
                     // over 10 book rolls gives 25, so 4 counted rolls give an actual weight of
                     // 100. Zero book rolls give 0 per roll instead of a divide-by-zero.
-                    decimal accountWeightPerRoll = childRow.AccountRoll == 0 ? 0 : childRow.AccountWeight / childRow.AccountRoll;
+                    decimal accountWeightPerRoll = childRow.IsAccountRollNull() || childRow.IsAccountWeightNull() || childRow.AccountRoll == 0 ? 0 : childRow.AccountWeight / childRow.AccountRoll;
                     decimal acutalRoll = childRow.IsAcutalRollNull() ? 0 : childRow.AcutalRoll;
                     decimal acutalLength = childRow.IsAcutalLengthNull() ? 0 : childRow.AcutalLength;
                     decimal acutalWeight = childRow.IsAcutalWeightNull() ? 0 : childRow.AcutalWeight;
@@ -215,7 +215,7 @@ namespace Welnelio.Torrarix.UI.Inventory
                     StocktakingDataSet.StocktakingQtyRow childRow = e.Row as StocktakingDataSet.StocktakingQtyRow;
                     if (!childRow.IsAcutalRollNull())
                     {
-                        decimal acutalRoll = childRow.IsAccountRollNull() ? 0 : childRow.AcutalRoll;
+                        decimal acutalRoll = childRow.IsAcutalRollNull() ? 0 : childRow.AcutalRoll;
                         decimal acutalWeight = childRow.IsAccountWeightNull() ? 0 : childRow.AccountWeight;
                         decimal newAcutalWeight = 0;
                         // With zero counted rolls the actual weight is forced to 0, so no weight
