@@ -93,6 +93,8 @@ namespace Welnelio.Server
                 main = Stock(setType);
                 mainTable = main.Tables[n.Contains("RollValue") || n.Contains("QtyStore") ? "GoodsQtyInventory" : "GoodsInventory"];
                 if (criteria != null) criteria = criteria.Where(p => p == null || !"StoreRollQty".Equals(p[0])).ToArray();
+                // An id of 0 (GetGoodsQtyStoreTable(goods, 0, location, "")) is stock without that colour or warehouse.
+                for (int i = 0; i < args.Length; i++) if (Equals(args[i], 0)) args[i] = DBNull.Value;
             }
             // Numbers are made by GetNext… and, on the entering order services, Get<Kind>NextNumber.
             bool next = n.StartsWith("GetNext") || n.EndsWith("NextNumber");
