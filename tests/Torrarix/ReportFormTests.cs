@@ -375,6 +375,46 @@ namespace Welnelio.Tests.Torrarix
             }
         }
 
+        // Setup: an approved purchase receiving (or return) of one goods line with its taxes, through the receiving service.
+        static void Receiving(int supplier, int goods, decimal total, string type = "PurchaseReceiving", decimal taxes = 0m)
+        {
+            using (var ws = new Welnelio.Torrarix.UI.Purchase.PurchaseReceivingWS.PurchaseReceivingServiceClient())
+            {
+                var ds = new PurchaseReceivingDataSet();
+                var h = ds.PurchaseReceiving.Rows.Add();
+                h["PurchaseReceivingNumber"] = ws.GetNextNumber(type);
+                h["OrderType"] = type;
+                h["SupplierID"] = supplier;
+                h["OrderDate"] = DateTime.Today;
+                h["SubTotal"] = total;
+                h["Taxes"] = taxes;
+                h["RealityTotal"] = total + taxes;
+                var d = ds.PurchaseReceivingDetail.Rows.Add();
+                d.SetParentRow(h);
+                d["GoodsID"] = goods;
+                d["LineTotal"] = total;
+                int id = (int)ws.Update(ds).PurchaseReceiving.Rows.Cast<System.Data.DataRow>().Last()["PurchaseReceivingID"];
+                Assert.Equal("", ws.Approve(Context.UserID, id, type));
+            }
+        }
+
+        // 采购应付对账单: a return's taxes lower the balance as its lines do (300 received − 100 returned − 10 tax on the return).
+        [Fact]
+        public void SupplierChargeFlowTakesAReturnsTaxesOffTheBalance()
+        {
+            Login.Torrarix();
+            int mill = Supplier("Mill"), twill = GoodsByLength("Twill");
+            Receiving(mill, twill, 300m);
+            Receiving(mill, twill, 100m, "PurchaseReturn", 10m);
+            using (var form = FormDriver.Open(new SupplierChargeFlowForm(ListEditMode.Report)))
+            {
+                Search(form, "_SupplierLookUpEdit", mill);
+                var texts = Print(form);
+                Assert.Contains("190.00", texts);
+                Assert.DoesNotContain("210.00", texts);
+            }
+        }
+
         // 客户定金流水账: a customer criterion shows only that customer's deposits; the grid printed.
         [Fact]
         public void SalesDepositReportSearchesByCustomer()

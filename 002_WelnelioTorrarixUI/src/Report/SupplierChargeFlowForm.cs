@@ -209,8 +209,8 @@ namespace Welnelio.Torrarix.UI.Report
                             }
 
                         }
-                        // A nonzero tax gets a separate row marked 税金 and is added to the balance
-                        // for both receipts and returns.
+                        // A nonzero tax gets a separate row marked 税金; a receipt adds it to the
+                        // balance and a return subtracts it.
                         taxes = spr.IsTaxesNull() ? 0 : spr.Taxes;
                         if (taxes != 0)
                         {
@@ -219,7 +219,10 @@ namespace Welnelio.Torrarix.UI.Report
                             pSpReceivableRow.OrderNumber = spr.IsOrderNumberNull() ? "" : spr.OrderNumber;
                             pSpReceivableRow.OperationType = spr.OperationType;
                             pSpReceivableRow.SubTotal = taxes;
-                            spUnPayAmount += taxes;
+                            if (type == "采购入库单")
+                                spUnPayAmount += taxes;
+                            else
+                                spUnPayAmount -= taxes;
                             pSpReceivableRow.UnPayAmount = spUnPayAmount;
                             pSpReceivableRow.Remark = "税金";
                             scDS.PrintSupplierChargeFlow.AddPrintSupplierChargeFlowRow(pSpReceivableRow);
